@@ -1,0 +1,9 @@
+namespace Teltavel.Projects.ProjectMgr
+{
+    /// <summary>
+    /// Project.
+    /// </summary>
+    public class Project
+    {
+    }
+}

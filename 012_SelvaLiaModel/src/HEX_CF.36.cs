@@ -1,0 +1,557 @@
+using ExcelModel.Core;
+
+namespace SelvaLia.Model
+{
+    public partial class HEX_CF : CompiledModelBase
+    {
+        /// <summary>
+        /// Seeds constant cells on the manufacturing sheet: the tail of the rotor-model
+        /// availability table, a size list with maximum lengths, a thickness summary block and two
+        /// humidity-coefficient tables. Every call writes a literal number or text, so there is no
+        /// order dependency between cells in this method.
+        /// </summary>
+        private void InitializeFormulas_Part15()
+        {
+            // Columns V and W of the availability table hold the two plate thicknesses, 2.16 and
+            // 3.16, as numbers. The header row 196 labels them "2.16mm" and "3.16mm", so a new
+            // thickness needs a header change as well as a column change.
+            base.SetInitialValue("manufacturing!V185", CellValue.FromNumber(2.16));
+            base.SetInitialValue("manufacturing!W185", CellValue.FromNumber(3.16));
+            // Each HW row follows one pattern. P and U carry the same model name, Q to S are 1.0
+            // flags, and V/W repeat the thicknesses. Keep P and U identical when renaming a model.
+            base.SetInitialValue("manufacturing!P186", CellValue.FromText("HW-1400"));
+            base.SetInitialValue("manufacturing!Q186", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!R186", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!S186", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!U186", CellValue.FromText("HW-1400"));
+            base.SetInitialValue("manufacturing!V186", CellValue.FromNumber(2.16));
+            base.SetInitialValue("manufacturing!W186", CellValue.FromNumber(3.16));
+            base.SetInitialValue("manufacturing!P187", CellValue.FromText("HW-1500"));
+            base.SetInitialValue("manufacturing!Q187", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!R187", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!S187", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!U187", CellValue.FromText("HW-1500"));
+            base.SetInitialValue("manufacturing!V187", CellValue.FromNumber(2.16));
+            base.SetInitialValue("manufacturing!W187", CellValue.FromNumber(3.16));
+            base.SetInitialValue("manufacturing!P188", CellValue.FromText("HW-1600"));
+            base.SetInitialValue("manufacturing!Q188", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!R188", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!S188", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!U188", CellValue.FromText("HW-1600"));
+            base.SetInitialValue("manufacturing!V188", CellValue.FromNumber(2.16));
+            base.SetInitialValue("manufacturing!W188", CellValue.FromNumber(3.16));
+            base.SetInitialValue("manufacturing!P189", CellValue.FromText("HW-1700"));
+            base.SetInitialValue("manufacturing!Q189", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!R189", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!S189", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!U189", CellValue.FromText("HW-1700"));
+            base.SetInitialValue("manufacturing!V189", CellValue.FromNumber(2.16));
+            base.SetInitialValue("manufacturing!W189", CellValue.FromNumber(3.16));
+            base.SetInitialValue("manufacturing!P190", CellValue.FromText("HW-1800"));
+            base.SetInitialValue("manufacturing!Q190", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!R190", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!S190", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!U190", CellValue.FromText("HW-1800"));
+            base.SetInitialValue("manufacturing!V190", CellValue.FromNumber(2.16));
+            base.SetInitialValue("manufacturing!W190", CellValue.FromNumber(3.16));
+            base.SetInitialValue("manufacturing!P191", CellValue.FromText("HW-1900"));
+            base.SetInitialValue("manufacturing!Q191", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!R191", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!S191", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!U191", CellValue.FromText("HW-1900"));
+            base.SetInitialValue("manufacturing!V191", CellValue.FromNumber(2.16));
+            base.SetInitialValue("manufacturing!W191", CellValue.FromNumber(3.16));
+            base.SetInitialValue("manufacturing!P192", CellValue.FromText("HW-2000"));
+            base.SetInitialValue("manufacturing!Q192", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!R192", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!S192", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!U192", CellValue.FromText("HW-2000"));
+            base.SetInitialValue("manufacturing!V192", CellValue.FromNumber(2.16));
+            base.SetInitialValue("manufacturing!W192", CellValue.FromNumber(3.16));
+            base.SetInitialValue("manufacturing!P193", CellValue.FromText("HW-2200"));
+            base.SetInitialValue("manufacturing!Q193", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!R193", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!S193", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!U193", CellValue.FromText("HW-2200"));
+            base.SetInitialValue("manufacturing!V193", CellValue.FromNumber(2.16));
+            base.SetInitialValue("manufacturing!W193", CellValue.FromNumber(3.16));
+            base.SetInitialValue("manufacturing!P194", CellValue.FromText("HW-2400"));
+            base.SetInitialValue("manufacturing!Q194", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!R194", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!S194", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!U194", CellValue.FromText("HW-2400"));
+            base.SetInitialValue("manufacturing!V194", CellValue.FromNumber(2.16));
+            base.SetInitialValue("manufacturing!W194", CellValue.FromNumber(3.16));
+            // Header for column C. C196 to C202 give lengths of 500, 500, 700, 700, 800, 800 and
+            // 800 mm for the sizes in column B. The model rows from 205 use 10000.0 throughout.
+            base.SetInitialValue("manufacturing!C195", CellValue.FromText("max length mm"));
+            // The left list pairs a number in A with a size label in B, for example 95 with
+            // "110L". The right table repeats the same pairs one row lower, with the label in O
+            // and the number in P (O197 "110L", P197 95), so edits must be made in both places.
+            base.SetInitialValue("manufacturing!A196", CellValue.FromNumber(95.0));
+            base.SetInitialValue("manufacturing!B196", CellValue.FromText("110L"));
+            base.SetInitialValue("manufacturing!C196", CellValue.FromNumber(500.0));
+            base.SetInitialValue("manufacturing!P196", CellValue.FromText("Plastic"));
+            // Row 196 is the header for the Plastic block. Q labels the availability flag, R and S
+            // the two thicknesses, and U to W form a second copy of the same headings.
+            base.SetInitialValue("manufacturing!Q196", CellValue.FromText("availability"));
+            base.SetInitialValue("manufacturing!R196", CellValue.FromText("2.16mm"));
+            base.SetInitialValue("manufacturing!S196", CellValue.FromText("3.16mm"));
+            base.SetInitialValue("manufacturing!U196", CellValue.FromText("avialibility"));
+            base.SetInitialValue("manufacturing!V196", CellValue.FromText("2.16mm"));
+            base.SetInitialValue("manufacturing!W196", CellValue.FromText("3.16mm"));
+            base.SetInitialValue("manufacturing!A197", CellValue.FromNumber(67.0));
+            base.SetInitialValue("manufacturing!B197", CellValue.FromText("90L"));
+            base.SetInitialValue("manufacturing!C197", CellValue.FromNumber(500.0));
+            base.SetInitialValue("manufacturing!O197", CellValue.FromText("110L"));
+            base.SetInitialValue("manufacturing!P197", CellValue.FromNumber(95.0));
+            // Q to S are 0/1 flags. Rows 197 to 200 and 204 to 205 are 0 and show "-" in U to W.
+            // Rows 201 and 202 are 1 and copy the P number into U, with the thicknesses in V/W.
+            base.SetInitialValue("manufacturing!Q197", CellValue.FromNumber(0.0));
+            base.SetInitialValue("manufacturing!R197", CellValue.FromNumber(0.0));
+            base.SetInitialValue("manufacturing!S197", CellValue.FromNumber(0.0));
+            base.SetInitialValue("manufacturing!U197", CellValue.FromText("-"));
+            base.SetInitialValue("manufacturing!V197", CellValue.FromText("-"));
+            base.SetInitialValue("manufacturing!W197", CellValue.FromText("-"));
+            base.SetInitialValue("manufacturing!A198", CellValue.FromNumber(53.0));
+            base.SetInitialValue("manufacturing!B198", CellValue.FromText("75L"));
+            base.SetInitialValue("manufacturing!C198", CellValue.FromNumber(700.0));
+            base.SetInitialValue("manufacturing!O198", CellValue.FromText("90L"));
+            base.SetInitialValue("manufacturing!P198", CellValue.FromNumber(67.0));
+            base.SetInitialValue("manufacturing!Q198", CellValue.FromNumber(0.0));
+            base.SetInitialValue("manufacturing!R198", CellValue.FromNumber(0.0));
+            base.SetInitialValue("manufacturing!S198", CellValue.FromNumber(0.0));
+            base.SetInitialValue("manufacturing!U198", CellValue.FromText("-"));
+            base.SetInitialValue("manufacturing!V198", CellValue.FromText("-"));
+            base.SetInitialValue("manufacturing!W198", CellValue.FromText("-"));
+            base.SetInitialValue("manufacturing!A199", CellValue.FromNumber(48.0));
+            base.SetInitialValue("manufacturing!B199", CellValue.FromText("70L"));
+            base.SetInitialValue("manufacturing!C199", CellValue.FromNumber(700.0));
+            base.SetInitialValue("manufacturing!O199", CellValue.FromText("75L"));
+            base.SetInitialValue("manufacturing!P199", CellValue.FromNumber(53.0));
+            base.SetInitialValue("manufacturing!Q199", CellValue.FromNumber(0.0));
+            base.SetInitialValue("manufacturing!R199", CellValue.FromNumber(0.0));
+            base.SetInitialValue("manufacturing!S199", CellValue.FromNumber(0.0));
+            base.SetInitialValue("manufacturing!U199", CellValue.FromText("-"));
+            base.SetInitialValue("manufacturing!V199", CellValue.FromText("-"));
+            base.SetInitialValue("manufacturing!W199", CellValue.FromText("-"));
+            base.SetInitialValue("manufacturing!A200", CellValue.FromNumber(39.0));
+            base.SetInitialValue("manufacturing!B200", CellValue.FromText("62L"));
+            base.SetInitialValue("manufacturing!C200", CellValue.FromNumber(800.0));
+            base.SetInitialValue("manufacturing!O200", CellValue.FromText("70L"));
+            base.SetInitialValue("manufacturing!P200", CellValue.FromNumber(48.0));
+            base.SetInitialValue("manufacturing!Q200", CellValue.FromNumber(0.0));
+            base.SetInitialValue("manufacturing!R200", CellValue.FromNumber(0.0));
+            base.SetInitialValue("manufacturing!S200", CellValue.FromNumber(0.0));
+            base.SetInitialValue("manufacturing!U200", CellValue.FromText("-"));
+            base.SetInitialValue("manufacturing!V200", CellValue.FromText("-"));
+            base.SetInitialValue("manufacturing!W200", CellValue.FromText("-"));
+            base.SetInitialValue("manufacturing!A201", CellValue.FromNumber(31.0));
+            base.SetInitialValue("manufacturing!B201", CellValue.FromText("53L"));
+            base.SetInitialValue("manufacturing!C201", CellValue.FromNumber(800.0));
+            base.SetInitialValue("manufacturing!O201", CellValue.FromText("62L"));
+            base.SetInitialValue("manufacturing!P201", CellValue.FromNumber(39.0));
+            base.SetInitialValue("manufacturing!Q201", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!R201", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!S201", CellValue.FromNumber(1.0));
+            // U holds the size number here (39), not the "62L" label, so U is mixed, holding
+            // numbers for sizes and text for model names.
+            base.SetInitialValue("manufacturing!U201", CellValue.FromNumber(39.0));
+            base.SetInitialValue("manufacturing!V201", CellValue.FromNumber(2.16));
+            base.SetInitialValue("manufacturing!W201", CellValue.FromNumber(3.16));
+            base.SetInitialValue("manufacturing!A202", CellValue.FromNumber(27.0));
+            base.SetInitialValue("manufacturing!B202", CellValue.FromText("50L"));
+            base.SetInitialValue("manufacturing!C202", CellValue.FromNumber(800.0));
+            base.SetInitialValue("manufacturing!O202", CellValue.FromText("53L"));
+            base.SetInitialValue("manufacturing!P202", CellValue.FromNumber(31.0));
+            base.SetInitialValue("manufacturing!Q202", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!R202", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!S202", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!U202", CellValue.FromNumber(31.0));
+            base.SetInitialValue("manufacturing!V202", CellValue.FromNumber(2.16));
+            base.SetInitialValue("manufacturing!W202", CellValue.FromNumber(3.16));
+            base.SetInitialValue("manufacturing!A203", CellValue.FromNumber(23.0));
+            base.SetInitialValue("manufacturing!B203", CellValue.FromText("45L"));
+            // Row 203 onward has no column C value, so no maximum length is seeded for "45L" and
+            // "36L".
+            base.SetInitialValue("manufacturing!O203", CellValue.FromText("50L"));
+            base.SetInitialValue("manufacturing!P203", CellValue.FromNumber(27.0));
+            base.SetInitialValue("manufacturing!Q203", CellValue.FromNumber(0.0));
+            base.SetInitialValue("manufacturing!R203", CellValue.FromNumber(0.0));
+            base.SetInitialValue("manufacturing!S203", CellValue.FromNumber(0.0));
+            base.SetInitialValue("manufacturing!U203", CellValue.FromNumber(27.0));
+            base.SetInitialValue("manufacturing!V203", CellValue.FromNumber(2.16));
+            base.SetInitialValue("manufacturing!W203", CellValue.FromNumber(3.16));
+            base.SetInitialValue("manufacturing!A204", CellValue.FromNumber(366.0));
+            base.SetInitialValue("manufacturing!B204", CellValue.FromText("36L"));
+            base.SetInitialValue("manufacturing!O204", CellValue.FromText("45L"));
+            base.SetInitialValue("manufacturing!P204", CellValue.FromNumber(23.0));
+            base.SetInitialValue("manufacturing!Q204", CellValue.FromNumber(0.0));
+            base.SetInitialValue("manufacturing!R204", CellValue.FromNumber(0.0));
+            base.SetInitialValue("manufacturing!S204", CellValue.FromNumber(0.0));
+            base.SetInitialValue("manufacturing!U204", CellValue.FromText("-"));
+            base.SetInitialValue("manufacturing!V204", CellValue.FromText("-"));
+            base.SetInitialValue("manufacturing!W204", CellValue.FromText("-"));
+            // From row 205 column A switches from numeric sizes to model names, with B fixed at
+            // "53L" and C at 10000.0. The right table keeps its one-row offset, so P206 takes the
+            // name from A205.
+            base.SetInitialValue("manufacturing!A205", CellValue.FromText("VVS-021"));
+            base.SetInitialValue("manufacturing!B205", CellValue.FromText("53L"));
+            base.SetInitialValue("manufacturing!C205", CellValue.FromNumber(10000.0));
+            base.SetInitialValue("manufacturing!O205", CellValue.FromText("36L"));
+            base.SetInitialValue("manufacturing!P205", CellValue.FromNumber(366.0));
+            base.SetInitialValue("manufacturing!Q205", CellValue.FromNumber(0.0));
+            base.SetInitialValue("manufacturing!R205", CellValue.FromNumber(0.0));
+            base.SetInitialValue("manufacturing!S205", CellValue.FromNumber(0.0));
+            base.SetInitialValue("manufacturing!U205", CellValue.FromText("-"));
+            base.SetInitialValue("manufacturing!V205", CellValue.FromText("-"));
+            base.SetInitialValue("manufacturing!W205", CellValue.FromText("-"));
+            base.SetInitialValue("manufacturing!A206", CellValue.FromText("VVS-030"));
+            base.SetInitialValue("manufacturing!B206", CellValue.FromText("53L"));
+            base.SetInitialValue("manufacturing!C206", CellValue.FromNumber(10000.0));
+            // From here P holds model-name text instead of a size number, so any reader of column
+            // P must handle both text and numbers.
+            base.SetInitialValue("manufacturing!P206", CellValue.FromText("VVS-021"));
+            base.SetInitialValue("manufacturing!Q206", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!R206", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!S206", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!U206", CellValue.FromText("VVS-021"));
+            base.SetInitialValue("manufacturing!V206", CellValue.FromNumber(2.16));
+            base.SetInitialValue("manufacturing!W206", CellValue.FromNumber(3.16));
+            base.SetInitialValue("manufacturing!A207", CellValue.FromText("VVS-040"));
+            base.SetInitialValue("manufacturing!B207", CellValue.FromText("53L"));
+            base.SetInitialValue("manufacturing!C207", CellValue.FromNumber(10000.0));
+            base.SetInitialValue("manufacturing!P207", CellValue.FromText("VVS-030"));
+            base.SetInitialValue("manufacturing!Q207", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!R207", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!S207", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!U207", CellValue.FromText("VVS-030"));
+            base.SetInitialValue("manufacturing!V207", CellValue.FromNumber(2.16));
+            base.SetInitialValue("manufacturing!W207", CellValue.FromNumber(3.16));
+            base.SetInitialValue("manufacturing!A208", CellValue.FromText("VVS-055"));
+            base.SetInitialValue("manufacturing!B208", CellValue.FromText("53L"));
+            base.SetInitialValue("manufacturing!C208", CellValue.FromNumber(10000.0));
+            base.SetInitialValue("manufacturing!P208", CellValue.FromText("VVS-040"));
+            base.SetInitialValue("manufacturing!Q208", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!R208", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!S208", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!U208", CellValue.FromText("VVS-040"));
+            base.SetInitialValue("manufacturing!V208", CellValue.FromNumber(2.16));
+            base.SetInitialValue("manufacturing!W208", CellValue.FromNumber(3.16));
+            base.SetInitialValue("manufacturing!A209", CellValue.FromText("VVS-075"));
+            base.SetInitialValue("manufacturing!B209", CellValue.FromText("53L"));
+            base.SetInitialValue("manufacturing!C209", CellValue.FromNumber(10000.0));
+            base.SetInitialValue("manufacturing!P209", CellValue.FromText("VVS-055"));
+            base.SetInitialValue("manufacturing!Q209", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!R209", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!S209", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!U209", CellValue.FromText("VVS-055"));
+            base.SetInitialValue("manufacturing!V209", CellValue.FromNumber(2.16));
+            base.SetInitialValue("manufacturing!W209", CellValue.FromNumber(3.16));
+            base.SetInitialValue("manufacturing!A210", CellValue.FromText("VVS-100"));
+            base.SetInitialValue("manufacturing!B210", CellValue.FromText("53L"));
+            base.SetInitialValue("manufacturing!C210", CellValue.FromNumber(10000.0));
+            base.SetInitialValue("manufacturing!P210", CellValue.FromText("VVS-075"));
+            base.SetInitialValue("manufacturing!Q210", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!R210", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!S210", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!U210", CellValue.FromText("VVS-075"));
+            base.SetInitialValue("manufacturing!V210", CellValue.FromNumber(2.16));
+            base.SetInitialValue("manufacturing!W210", CellValue.FromNumber(3.16));
+            base.SetInitialValue("manufacturing!A211", CellValue.FromText("VVS-120"));
+            base.SetInitialValue("manufacturing!B211", CellValue.FromText("53L"));
+            base.SetInitialValue("manufacturing!C211", CellValue.FromNumber(10000.0));
+            base.SetInitialValue("manufacturing!P211", CellValue.FromText("VVS-100"));
+            base.SetInitialValue("manufacturing!Q211", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!R211", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!S211", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!U211", CellValue.FromText("VVS-100"));
+            base.SetInitialValue("manufacturing!V211", CellValue.FromNumber(2.16));
+            base.SetInitialValue("manufacturing!W211", CellValue.FromNumber(3.16));
+            base.SetInitialValue("manufacturing!A212", CellValue.FromText("VVS-150"));
+            base.SetInitialValue("manufacturing!B212", CellValue.FromText("53L"));
+            base.SetInitialValue("manufacturing!C212", CellValue.FromNumber(10000.0));
+            base.SetInitialValue("manufacturing!P212", CellValue.FromText("VVS-120"));
+            base.SetInitialValue("manufacturing!Q212", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!R212", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!S212", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!U212", CellValue.FromText("VVS-120"));
+            base.SetInitialValue("manufacturing!V212", CellValue.FromNumber(2.16));
+            base.SetInitialValue("manufacturing!W212", CellValue.FromNumber(3.16));
+            base.SetInitialValue("manufacturing!A213", CellValue.FromText("HW-600"));
+            base.SetInitialValue("manufacturing!B213", CellValue.FromText("53L"));
+            base.SetInitialValue("manufacturing!C213", CellValue.FromNumber(10000.0));
+            base.SetInitialValue("manufacturing!P213", CellValue.FromText("VVS-150"));
+            base.SetInitialValue("manufacturing!Q213", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!R213", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!S213", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!U213", CellValue.FromText("VVS-150"));
+            base.SetInitialValue("manufacturing!V213", CellValue.FromNumber(2.16));
+            base.SetInitialValue("manufacturing!W213", CellValue.FromNumber(3.16));
+            base.SetInitialValue("manufacturing!A214", CellValue.FromText("HW-700"));
+            base.SetInitialValue("manufacturing!B214", CellValue.FromText("53L"));
+            base.SetInitialValue("manufacturing!C214", CellValue.FromNumber(10000.0));
+            base.SetInitialValue("manufacturing!P214", CellValue.FromText("HW-600"));
+            base.SetInitialValue("manufacturing!Q214", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!R214", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!S214", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!U214", CellValue.FromText("HW-600"));
+            base.SetInitialValue("manufacturing!V214", CellValue.FromNumber(2.16));
+            base.SetInitialValue("manufacturing!W214", CellValue.FromNumber(3.16));
+            base.SetInitialValue("manufacturing!A215", CellValue.FromText("HW-800"));
+            base.SetInitialValue("manufacturing!B215", CellValue.FromText("53L"));
+            base.SetInitialValue("manufacturing!C215", CellValue.FromNumber(10000.0));
+            base.SetInitialValue("manufacturing!P215", CellValue.FromText("HW-700"));
+            base.SetInitialValue("manufacturing!Q215", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!R215", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!S215", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!U215", CellValue.FromText("HW-700"));
+            base.SetInitialValue("manufacturing!V215", CellValue.FromNumber(2.16));
+            base.SetInitialValue("manufacturing!W215", CellValue.FromNumber(3.16));
+            base.SetInitialValue("manufacturing!A216", CellValue.FromText("HW-900"));
+            base.SetInitialValue("manufacturing!B216", CellValue.FromText("53L"));
+            base.SetInitialValue("manufacturing!C216", CellValue.FromNumber(10000.0));
+            base.SetInitialValue("manufacturing!P216", CellValue.FromText("HW-800"));
+            base.SetInitialValue("manufacturing!Q216", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!R216", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!S216", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!U216", CellValue.FromText("HW-800"));
+            base.SetInitialValue("manufacturing!V216", CellValue.FromNumber(2.16));
+            base.SetInitialValue("manufacturing!W216", CellValue.FromNumber(3.16));
+            base.SetInitialValue("manufacturing!A217", CellValue.FromText("HW-1000"));
+            base.SetInitialValue("manufacturing!B217", CellValue.FromText("53L"));
+            base.SetInitialValue("manufacturing!C217", CellValue.FromNumber(10000.0));
+            base.SetInitialValue("manufacturing!P217", CellValue.FromText("HW-900"));
+            base.SetInitialValue("manufacturing!Q217", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!R217", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!S217", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!U217", CellValue.FromText("HW-900"));
+            base.SetInitialValue("manufacturing!V217", CellValue.FromNumber(2.16));
+            base.SetInitialValue("manufacturing!W217", CellValue.FromNumber(3.16));
+            base.SetInitialValue("manufacturing!A218", CellValue.FromText("HW-1100"));
+            base.SetInitialValue("manufacturing!B218", CellValue.FromText("53L"));
+            base.SetInitialValue("manufacturing!C218", CellValue.FromNumber(10000.0));
+            base.SetInitialValue("manufacturing!P218", CellValue.FromText("HW-1000"));
+            base.SetInitialValue("manufacturing!Q218", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!R218", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!S218", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!U218", CellValue.FromText("HW-1000"));
+            base.SetInitialValue("manufacturing!V218", CellValue.FromNumber(2.16));
+            base.SetInitialValue("manufacturing!W218", CellValue.FromNumber(3.16));
+            base.SetInitialValue("manufacturing!A219", CellValue.FromText("HW-1200"));
+            base.SetInitialValue("manufacturing!B219", CellValue.FromText("53L"));
+            base.SetInitialValue("manufacturing!C219", CellValue.FromNumber(10000.0));
+            base.SetInitialValue("manufacturing!P219", CellValue.FromText("HW-1100"));
+            base.SetInitialValue("manufacturing!Q219", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!R219", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!S219", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!U219", CellValue.FromText("HW-1100"));
+            base.SetInitialValue("manufacturing!V219", CellValue.FromNumber(2.16));
+            base.SetInitialValue("manufacturing!W219", CellValue.FromNumber(3.16));
+            base.SetInitialValue("manufacturing!A220", CellValue.FromText("HW-1300"));
+            base.SetInitialValue("manufacturing!B220", CellValue.FromText("53L"));
+            base.SetInitialValue("manufacturing!C220", CellValue.FromNumber(10000.0));
+            base.SetInitialValue("manufacturing!P220", CellValue.FromText("HW-1200"));
+            base.SetInitialValue("manufacturing!Q220", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!R220", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!S220", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!U220", CellValue.FromText("HW-1200"));
+            base.SetInitialValue("manufacturing!V220", CellValue.FromNumber(2.16));
+            base.SetInitialValue("manufacturing!W220", CellValue.FromNumber(3.16));
+            base.SetInitialValue("manufacturing!A221", CellValue.FromText("HW-1400"));
+            base.SetInitialValue("manufacturing!B221", CellValue.FromText("53L"));
+            base.SetInitialValue("manufacturing!C221", CellValue.FromNumber(10000.0));
+            base.SetInitialValue("manufacturing!P221", CellValue.FromText("HW-1300"));
+            base.SetInitialValue("manufacturing!Q221", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!R221", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!S221", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!U221", CellValue.FromText("HW-1300"));
+            base.SetInitialValue("manufacturing!V221", CellValue.FromNumber(2.16));
+            base.SetInitialValue("manufacturing!W221", CellValue.FromNumber(3.16));
+            base.SetInitialValue("manufacturing!A222", CellValue.FromText("HW-1500"));
+            base.SetInitialValue("manufacturing!B222", CellValue.FromText("53L"));
+            base.SetInitialValue("manufacturing!C222", CellValue.FromNumber(10000.0));
+            base.SetInitialValue("manufacturing!P222", CellValue.FromText("HW-1400"));
+            base.SetInitialValue("manufacturing!Q222", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!R222", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!S222", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!U222", CellValue.FromText("HW-1400"));
+            base.SetInitialValue("manufacturing!V222", CellValue.FromNumber(2.16));
+            base.SetInitialValue("manufacturing!W222", CellValue.FromNumber(3.16));
+            base.SetInitialValue("manufacturing!A223", CellValue.FromText("HW-1600"));
+            base.SetInitialValue("manufacturing!B223", CellValue.FromText("53L"));
+            base.SetInitialValue("manufacturing!C223", CellValue.FromNumber(10000.0));
+            base.SetInitialValue("manufacturing!P223", CellValue.FromText("HW-1500"));
+            base.SetInitialValue("manufacturing!Q223", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!R223", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!S223", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!U223", CellValue.FromText("HW-1500"));
+            base.SetInitialValue("manufacturing!V223", CellValue.FromNumber(2.16));
+            base.SetInitialValue("manufacturing!W223", CellValue.FromNumber(3.16));
+            base.SetInitialValue("manufacturing!A224", CellValue.FromText("HW-1700"));
+            base.SetInitialValue("manufacturing!B224", CellValue.FromText("53L"));
+            base.SetInitialValue("manufacturing!C224", CellValue.FromNumber(10000.0));
+            base.SetInitialValue("manufacturing!P224", CellValue.FromText("HW-1600"));
+            base.SetInitialValue("manufacturing!Q224", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!R224", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!S224", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!U224", CellValue.FromText("HW-1600"));
+            base.SetInitialValue("manufacturing!V224", CellValue.FromNumber(2.16));
+            base.SetInitialValue("manufacturing!W224", CellValue.FromNumber(3.16));
+            base.SetInitialValue("manufacturing!A225", CellValue.FromText("HW-1800"));
+            base.SetInitialValue("manufacturing!B225", CellValue.FromText("53L"));
+            base.SetInitialValue("manufacturing!C225", CellValue.FromNumber(10000.0));
+            base.SetInitialValue("manufacturing!P225", CellValue.FromText("HW-1700"));
+            base.SetInitialValue("manufacturing!Q225", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!R225", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!S225", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!U225", CellValue.FromText("HW-1700"));
+            base.SetInitialValue("manufacturing!V225", CellValue.FromNumber(2.16));
+            base.SetInitialValue("manufacturing!W225", CellValue.FromNumber(3.16));
+            base.SetInitialValue("manufacturing!A226", CellValue.FromText("HW-1900"));
+            base.SetInitialValue("manufacturing!B226", CellValue.FromText("53L"));
+            base.SetInitialValue("manufacturing!C226", CellValue.FromNumber(10000.0));
+            base.SetInitialValue("manufacturing!P226", CellValue.FromText("HW-1800"));
+            base.SetInitialValue("manufacturing!Q226", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!R226", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!S226", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!U226", CellValue.FromText("HW-1800"));
+            base.SetInitialValue("manufacturing!V226", CellValue.FromNumber(2.16));
+            base.SetInitialValue("manufacturing!W226", CellValue.FromNumber(3.16));
+            base.SetInitialValue("manufacturing!A227", CellValue.FromText("HW-2000"));
+            base.SetInitialValue("manufacturing!B227", CellValue.FromText("53L"));
+            base.SetInitialValue("manufacturing!C227", CellValue.FromNumber(10000.0));
+            base.SetInitialValue("manufacturing!P227", CellValue.FromText("HW-1900"));
+            base.SetInitialValue("manufacturing!Q227", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!R227", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!S227", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!U227", CellValue.FromText("HW-1900"));
+            base.SetInitialValue("manufacturing!V227", CellValue.FromNumber(2.16));
+            base.SetInitialValue("manufacturing!W227", CellValue.FromNumber(3.16));
+            base.SetInitialValue("manufacturing!A228", CellValue.FromText("HW-2000"));
+            base.SetInitialValue("manufacturing!B228", CellValue.FromText("53L"));
+            base.SetInitialValue("manufacturing!C228", CellValue.FromNumber(10000.0));
+            base.SetInitialValue("manufacturing!P228", CellValue.FromText("HW-2000"));
+            base.SetInitialValue("manufacturing!Q228", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!R228", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!S228", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!U228", CellValue.FromText("HW-2000"));
+            base.SetInitialValue("manufacturing!V228", CellValue.FromNumber(2.16));
+            base.SetInitialValue("manufacturing!W228", CellValue.FromNumber(3.16));
+            base.SetInitialValue("manufacturing!A229", CellValue.FromText("HW-2400"));
+            base.SetInitialValue("manufacturing!B229", CellValue.FromText("53L"));
+            base.SetInitialValue("manufacturing!C229", CellValue.FromNumber(10000.0));
+            base.SetInitialValue("manufacturing!P229", CellValue.FromText("HW-2200"));
+            base.SetInitialValue("manufacturing!Q229", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!R229", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!S229", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!U229", CellValue.FromText("HW-2200"));
+            base.SetInitialValue("manufacturing!V229", CellValue.FromNumber(2.16));
+            base.SetInitialValue("manufacturing!W229", CellValue.FromNumber(3.16));
+            base.SetInitialValue("manufacturing!P230", CellValue.FromText("HW-2400"));
+            base.SetInitialValue("manufacturing!Q230", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!R230", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!S230", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!U230", CellValue.FromText("HW-2400"));
+            base.SetInitialValue("manufacturing!V230", CellValue.FromNumber(2.16));
+            base.SetInitialValue("manufacturing!W230", CellValue.FromNumber(3.16));
+            // Row 231 opens the summary block. N gives the selection note, and U/V head the
+            // SIZE_CHECK and SPACE_CHECK columns used in the rows below.
+            base.SetInitialValue("manufacturing!N231", CellValue.FromText("as per selection"));
+            base.SetInitialValue("manufacturing!U231", CellValue.FromText("SIZE_CHECK"));
+            base.SetInitialValue("manufacturing!V231", CellValue.FromText("SPACE_CHECK"));
+            // D232 (50) and I232 (90) equal the first RH entries of the two coefficient tables,
+            // C234 and H234.
+            base.SetInitialValue("manufacturing!D232", CellValue.FromNumber(50.0));
+            base.SetInitialValue("manufacturing!I232", CellValue.FromNumber(90.0));
+            base.SetInitialValue("manufacturing!N232", CellValue.FromText("Plastic"));
+            base.SetInitialValue("manufacturing!O232", CellValue.FromNumber(0.0));
+            base.SetInitialValue("manufacturing!P232", CellValue.FromText("-"));
+            // R232 and R233 list the two thicknesses with their unit in S. The U/V values are 0/1
+            // numbers: row 232 has V=1 and row 233 has V=0.
+            base.SetInitialValue("manufacturing!R232", CellValue.FromNumber(2.16));
+            base.SetInitialValue("manufacturing!S232", CellValue.FromText("mm"));
+            base.SetInitialValue("manufacturing!U232", CellValue.FromNumber(0.0));
+            base.SetInitialValue("manufacturing!V232", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!W232", CellValue.FromText(""));
+            // Y holds each thickness as text ending in a comma, so joining the rows in order gives
+            // "2.16,3.16,". Leave the comma in place if the pieces are concatenated.
+            base.SetInitialValue("manufacturing!Y232", CellValue.FromText("2.16,"));
+            base.SetInitialValue("manufacturing!P233", CellValue.FromText("-"));
+            base.SetInitialValue("manufacturing!R233", CellValue.FromNumber(3.16));
+            base.SetInitialValue("manufacturing!S233", CellValue.FromText("mm"));
+            base.SetInitialValue("manufacturing!U233", CellValue.FromNumber(0.0));
+            base.SetInitialValue("manufacturing!V233", CellValue.FromNumber(0.0));
+            base.SetInitialValue("manufacturing!W233", CellValue.FromText(""));
+            base.SetInitialValue("manufacturing!Y233", CellValue.FromText("3.16,"));
+            // Two side-by-side RH tables. A/B and F/G list RH in steps of 5 from 0 with
+            // coefficient 0. C/D and H/I hold RH from 50 and from 90 with their coefficients, for
+            // example 50 maps to 4.3 and 55 to 3.9, while 90 and 95 map to 0.
+            base.SetInitialValue("manufacturing!A234", CellValue.FromText("RH"));
+            base.SetInitialValue("manufacturing!B234", CellValue.FromText("coefficient"));
+            base.SetInitialValue("manufacturing!C234", CellValue.FromNumber(50.0));
+            base.SetInitialValue("manufacturing!D234", CellValue.FromNumber(4.3));
+            base.SetInitialValue("manufacturing!F234", CellValue.FromText("RH"));
+            base.SetInitialValue("manufacturing!G234", CellValue.FromText("coefficient"));
+            base.SetInitialValue("manufacturing!H234", CellValue.FromNumber(90.0));
+            base.SetInitialValue("manufacturing!I234", CellValue.FromNumber(0.0));
+            base.SetInitialValue("manufacturing!P234", CellValue.FromText("-"));
+            base.SetInitialValue("manufacturing!U234", CellValue.FromNumber(0.0));
+            base.SetInitialValue("manufacturing!V234", CellValue.FromNumber(0.0));
+            base.SetInitialValue("manufacturing!W234", CellValue.FromText(""));
+            // RH rows continue at 0, 5, 10, 15, 20 and 25. Keep the step at 5 in both copies (A
+            // and F) so the two tables stay aligned row for row.
+            base.SetInitialValue("manufacturing!A235", CellValue.FromNumber(0.0));
+            base.SetInitialValue("manufacturing!B235", CellValue.FromNumber(0.0));
+            base.SetInitialValue("manufacturing!C235", CellValue.FromNumber(55.0));
+            base.SetInitialValue("manufacturing!D235", CellValue.FromNumber(3.9));
+            base.SetInitialValue("manufacturing!F235", CellValue.FromNumber(0.0));
+            base.SetInitialValue("manufacturing!G235", CellValue.FromNumber(0.0));
+            base.SetInitialValue("manufacturing!H235", CellValue.FromNumber(95.0));
+            base.SetInitialValue("manufacturing!I235", CellValue.FromNumber(0.0));
+            base.SetInitialValue("manufacturing!P235", CellValue.FromText("-"));
+            base.SetInitialValue("manufacturing!U235", CellValue.FromNumber(0.0));
+            base.SetInitialValue("manufacturing!V235", CellValue.FromNumber(0.0));
+            base.SetInitialValue("manufacturing!W235", CellValue.FromText(""));
+            base.SetInitialValue("manufacturing!A236", CellValue.FromNumber(5.0));
+            base.SetInitialValue("manufacturing!B236", CellValue.FromNumber(0.0));
+            base.SetInitialValue("manufacturing!F236", CellValue.FromNumber(5.0));
+            base.SetInitialValue("manufacturing!G236", CellValue.FromNumber(0.0));
+            // P236 and P237 seed the sizes 39 and 31. W repeats them as comma-terminated text
+            // ("39,", "31,"), while the "-" rows leave W as empty text, so joining W in order
+            // gives "39,31,".
+            base.SetInitialValue("manufacturing!P236", CellValue.FromNumber(39.0));
+            base.SetInitialValue("manufacturing!U236", CellValue.FromNumber(1.0));
+            base.SetInitialValue("manufacturing!V236", CellValue.FromNumber(0.0));
+            base.SetInitialValue("manufacturing!W236", CellValue.FromText("39,"));
+            base.SetInitialValue("manufacturing!A237", CellValue.FromNumber(10.0));
+            base.SetInitialValue("manufacturing!B237", CellValue.FromNumber(0.0));
+            // D237 repeats the 4.3 coefficient from D234, and I237 repeats the 0 from I234.
+            base.SetInitialValue("manufacturing!D237", CellValue.FromNumber(4.3));
+            base.SetInitialValue("manufacturing!F237", CellValue.FromNumber(10.0));
+            base.SetInitialValue("manufacturing!G237", CellValue.FromNumber(0.0));
+            base.SetInitialValue("manufacturing!I237", CellValue.FromNumber(0.0));
+            base.SetInitialValue("manufacturing!P237", CellValue.FromNumber(31.0));
+            base.SetInitialValue("manufacturing!U237", CellValue.FromNumber(0.0));
+            base.SetInitialValue("manufacturing!V237", CellValue.FromNumber(0.0));
+            base.SetInitialValue("manufacturing!W237", CellValue.FromText("31,"));
+            base.SetInitialValue("manufacturing!A238", CellValue.FromNumber(15.0));
+            base.SetInitialValue("manufacturing!B238", CellValue.FromNumber(0.0));
+            base.SetInitialValue("manufacturing!F238", CellValue.FromNumber(15.0));
+            base.SetInitialValue("manufacturing!G238", CellValue.FromNumber(0.0));
+            base.SetInitialValue("manufacturing!P238", CellValue.FromText("-"));
+            base.SetInitialValue("manufacturing!U238", CellValue.FromNumber(0.0));
+            base.SetInitialValue("manufacturing!V238", CellValue.FromNumber(0.0));
+            base.SetInitialValue("manufacturing!W238", CellValue.FromText(""));
+            base.SetInitialValue("manufacturing!A239", CellValue.FromNumber(20.0));
+            base.SetInitialValue("manufacturing!B239", CellValue.FromNumber(0.0));
+            base.SetInitialValue("manufacturing!F239", CellValue.FromNumber(20.0));
+            base.SetInitialValue("manufacturing!G239", CellValue.FromNumber(0.0));
+            base.SetInitialValue("manufacturing!P239", CellValue.FromText("-"));
+            base.SetInitialValue("manufacturing!U239", CellValue.FromNumber(0.0));
+            base.SetInitialValue("manufacturing!V239", CellValue.FromNumber(0.0));
+            base.SetInitialValue("manufacturing!A240", CellValue.FromNumber(25.0));
+            base.SetInitialValue("manufacturing!B240", CellValue.FromNumber(0.0));
+        }
+    }
+}

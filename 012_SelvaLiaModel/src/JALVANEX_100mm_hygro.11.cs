@@ -1,0 +1,561 @@
+namespace SelvaLia.Model
+{
+    using ExcelModel.Core;
+
+    public partial class JALVANEX_100mm_hygro : CompiledModelBase
+    {
+        /// <summary>
+        /// Registers a fixed set of literal addresses as inputs, in the form
+        /// "SheetN!&lt;column&gt;&lt;row&gt;". The method only calls RegisterInput and takes no
+        /// arguments, so changing the input set means editing this list. Each address must match a
+        /// cell on the worksheet exactly. Sheet names and cell references are spelled out in each
+        /// string and nothing here checks them, so a mistyped address is passed on as written. The
+        /// list holds no repeated address; keep it that way when adding cells.
+        /// </summary>
+        private void InitializeFormulas_Part8()
+        {
+            // Sheet2 row 235 is registered from AG to AK only, 5 cells. Rows 236 to 238 below each
+            // take the full run V to AK, which is 17 columns per row. That gives 5 + 3 × 17 = 56
+            // Sheet2 inputs.
+            this.RegisterInput("Sheet2!AG235");
+            this.RegisterInput("Sheet2!AH235");
+            this.RegisterInput("Sheet2!AI235");
+            this.RegisterInput("Sheet2!AJ235");
+            this.RegisterInput("Sheet2!AK235");
+            // V is the first column of each full Sheet2 row here. Any cell added to this block
+            // should stay inside V to AK unless the sheet layout changes.
+            this.RegisterInput("Sheet2!V236");
+            this.RegisterInput("Sheet2!W236");
+            this.RegisterInput("Sheet2!X236");
+            this.RegisterInput("Sheet2!Y236");
+            this.RegisterInput("Sheet2!Z236");
+            this.RegisterInput("Sheet2!AA236");
+            this.RegisterInput("Sheet2!AB236");
+            this.RegisterInput("Sheet2!AC236");
+            this.RegisterInput("Sheet2!AD236");
+            this.RegisterInput("Sheet2!AE236");
+            this.RegisterInput("Sheet2!AF236");
+            this.RegisterInput("Sheet2!AG236");
+            this.RegisterInput("Sheet2!AH236");
+            this.RegisterInput("Sheet2!AI236");
+            this.RegisterInput("Sheet2!AJ236");
+            this.RegisterInput("Sheet2!AK236");
+            this.RegisterInput("Sheet2!V237");
+            this.RegisterInput("Sheet2!W237");
+            this.RegisterInput("Sheet2!X237");
+            this.RegisterInput("Sheet2!Y237");
+            this.RegisterInput("Sheet2!Z237");
+            this.RegisterInput("Sheet2!AA237");
+            this.RegisterInput("Sheet2!AB237");
+            this.RegisterInput("Sheet2!AC237");
+            this.RegisterInput("Sheet2!AD237");
+            this.RegisterInput("Sheet2!AE237");
+            this.RegisterInput("Sheet2!AF237");
+            this.RegisterInput("Sheet2!AG237");
+            this.RegisterInput("Sheet2!AH237");
+            this.RegisterInput("Sheet2!AI237");
+            this.RegisterInput("Sheet2!AJ237");
+            this.RegisterInput("Sheet2!AK237");
+            this.RegisterInput("Sheet2!V238");
+            this.RegisterInput("Sheet2!W238");
+            this.RegisterInput("Sheet2!X238");
+            this.RegisterInput("Sheet2!Y238");
+            this.RegisterInput("Sheet2!Z238");
+            this.RegisterInput("Sheet2!AA238");
+            this.RegisterInput("Sheet2!AB238");
+            this.RegisterInput("Sheet2!AC238");
+            this.RegisterInput("Sheet2!AD238");
+            this.RegisterInput("Sheet2!AE238");
+            this.RegisterInput("Sheet2!AF238");
+            this.RegisterInput("Sheet2!AG238");
+            this.RegisterInput("Sheet2!AH238");
+            this.RegisterInput("Sheet2!AI238");
+            this.RegisterInput("Sheet2!AJ238");
+            this.RegisterInput("Sheet2!AK238");
+            // Sheet3 row 3 registers A, skips B, then takes C through AQ. That is 1 + 41 = 42
+            // cells. B3 is deliberately not in the list.
+            this.RegisterInput("Sheet3!A3");
+            this.RegisterInput("Sheet3!C3");
+            this.RegisterInput("Sheet3!D3");
+            this.RegisterInput("Sheet3!E3");
+            this.RegisterInput("Sheet3!F3");
+            this.RegisterInput("Sheet3!G3");
+            this.RegisterInput("Sheet3!H3");
+            this.RegisterInput("Sheet3!I3");
+            this.RegisterInput("Sheet3!J3");
+            this.RegisterInput("Sheet3!K3");
+            this.RegisterInput("Sheet3!L3");
+            this.RegisterInput("Sheet3!M3");
+            this.RegisterInput("Sheet3!N3");
+            this.RegisterInput("Sheet3!O3");
+            this.RegisterInput("Sheet3!P3");
+            this.RegisterInput("Sheet3!Q3");
+            this.RegisterInput("Sheet3!R3");
+            this.RegisterInput("Sheet3!S3");
+            this.RegisterInput("Sheet3!T3");
+            this.RegisterInput("Sheet3!U3");
+            this.RegisterInput("Sheet3!V3");
+            this.RegisterInput("Sheet3!W3");
+            this.RegisterInput("Sheet3!X3");
+            this.RegisterInput("Sheet3!Y3");
+            this.RegisterInput("Sheet3!Z3");
+            this.RegisterInput("Sheet3!AA3");
+            this.RegisterInput("Sheet3!AB3");
+            this.RegisterInput("Sheet3!AC3");
+            this.RegisterInput("Sheet3!AD3");
+            this.RegisterInput("Sheet3!AE3");
+            this.RegisterInput("Sheet3!AF3");
+            this.RegisterInput("Sheet3!AG3");
+            this.RegisterInput("Sheet3!AH3");
+            this.RegisterInput("Sheet3!AI3");
+            this.RegisterInput("Sheet3!AJ3");
+            this.RegisterInput("Sheet3!AK3");
+            this.RegisterInput("Sheet3!AL3");
+            this.RegisterInput("Sheet3!AM3");
+            this.RegisterInput("Sheet3!AN3");
+            this.RegisterInput("Sheet3!AO3");
+            this.RegisterInput("Sheet3!AP3");
+            this.RegisterInput("Sheet3!AQ3");
+            // Row 4 repeats C through AQ, 41 cells, with neither A4 nor B4. Rows 3 and 4 share the
+            // same column span; if one is widened, check the other against the sheet.
+            this.RegisterInput("Sheet3!C4");
+            this.RegisterInput("Sheet3!D4");
+            this.RegisterInput("Sheet3!E4");
+            this.RegisterInput("Sheet3!F4");
+            this.RegisterInput("Sheet3!G4");
+            this.RegisterInput("Sheet3!H4");
+            this.RegisterInput("Sheet3!I4");
+            this.RegisterInput("Sheet3!J4");
+            this.RegisterInput("Sheet3!K4");
+            this.RegisterInput("Sheet3!L4");
+            this.RegisterInput("Sheet3!M4");
+            this.RegisterInput("Sheet3!N4");
+            this.RegisterInput("Sheet3!O4");
+            this.RegisterInput("Sheet3!P4");
+            this.RegisterInput("Sheet3!Q4");
+            this.RegisterInput("Sheet3!R4");
+            this.RegisterInput("Sheet3!S4");
+            this.RegisterInput("Sheet3!T4");
+            this.RegisterInput("Sheet3!U4");
+            this.RegisterInput("Sheet3!V4");
+            this.RegisterInput("Sheet3!W4");
+            this.RegisterInput("Sheet3!X4");
+            this.RegisterInput("Sheet3!Y4");
+            this.RegisterInput("Sheet3!Z4");
+            this.RegisterInput("Sheet3!AA4");
+            this.RegisterInput("Sheet3!AB4");
+            this.RegisterInput("Sheet3!AC4");
+            this.RegisterInput("Sheet3!AD4");
+            this.RegisterInput("Sheet3!AE4");
+            this.RegisterInput("Sheet3!AF4");
+            this.RegisterInput("Sheet3!AG4");
+            this.RegisterInput("Sheet3!AH4");
+            this.RegisterInput("Sheet3!AI4");
+            this.RegisterInput("Sheet3!AJ4");
+            this.RegisterInput("Sheet3!AK4");
+            this.RegisterInput("Sheet3!AL4");
+            this.RegisterInput("Sheet3!AM4");
+            this.RegisterInput("Sheet3!AN4");
+            this.RegisterInput("Sheet3!AO4");
+            this.RegisterInput("Sheet3!AP4");
+            this.RegisterInput("Sheet3!AQ4");
+            // From row 5 on, Sheet3 is registered as sparse columns, not contiguous runs. A5
+            // stands alone, and rows 6 to 8 take only A and B.
+            this.RegisterInput("Sheet3!A5");
+            this.RegisterInput("Sheet3!A6");
+            this.RegisterInput("Sheet3!B6");
+            this.RegisterInput("Sheet3!A7");
+            this.RegisterInput("Sheet3!B7");
+            this.RegisterInput("Sheet3!A8");
+            this.RegisterInput("Sheet3!B8");
+            this.RegisterInput("Sheet3!A9");
+            this.RegisterInput("Sheet3!B9");
+            // Rows 9 to 12 each register A and B, followed by the same 13 columns: F, G, J, N, R,
+            // T, X, AB, AD, AH, AI, AJ and AK. The same column set recurs in rows 17 to 20 and 25
+            // to 29. Adding a column to one of these rows usually means adding it to all the
+            // matching rows.
+            this.RegisterInput("Sheet3!F9");
+            this.RegisterInput("Sheet3!G9");
+            this.RegisterInput("Sheet3!J9");
+            this.RegisterInput("Sheet3!N9");
+            this.RegisterInput("Sheet3!R9");
+            this.RegisterInput("Sheet3!T9");
+            this.RegisterInput("Sheet3!X9");
+            this.RegisterInput("Sheet3!AB9");
+            this.RegisterInput("Sheet3!AD9");
+            this.RegisterInput("Sheet3!AH9");
+            this.RegisterInput("Sheet3!AI9");
+            this.RegisterInput("Sheet3!AJ9");
+            this.RegisterInput("Sheet3!AK9");
+            this.RegisterInput("Sheet3!A10");
+            this.RegisterInput("Sheet3!B10");
+            this.RegisterInput("Sheet3!F10");
+            this.RegisterInput("Sheet3!G10");
+            this.RegisterInput("Sheet3!J10");
+            this.RegisterInput("Sheet3!N10");
+            this.RegisterInput("Sheet3!R10");
+            this.RegisterInput("Sheet3!T10");
+            this.RegisterInput("Sheet3!X10");
+            this.RegisterInput("Sheet3!AB10");
+            this.RegisterInput("Sheet3!AD10");
+            this.RegisterInput("Sheet3!AH10");
+            this.RegisterInput("Sheet3!AI10");
+            this.RegisterInput("Sheet3!AJ10");
+            this.RegisterInput("Sheet3!AK10");
+            this.RegisterInput("Sheet3!A11");
+            this.RegisterInput("Sheet3!B11");
+            this.RegisterInput("Sheet3!F11");
+            this.RegisterInput("Sheet3!G11");
+            this.RegisterInput("Sheet3!J11");
+            this.RegisterInput("Sheet3!N11");
+            this.RegisterInput("Sheet3!R11");
+            this.RegisterInput("Sheet3!T11");
+            this.RegisterInput("Sheet3!X11");
+            this.RegisterInput("Sheet3!AB11");
+            this.RegisterInput("Sheet3!AD11");
+            this.RegisterInput("Sheet3!AH11");
+            this.RegisterInput("Sheet3!AI11");
+            this.RegisterInput("Sheet3!AJ11");
+            this.RegisterInput("Sheet3!AK11");
+            this.RegisterInput("Sheet3!A12");
+            this.RegisterInput("Sheet3!B12");
+            this.RegisterInput("Sheet3!F12");
+            this.RegisterInput("Sheet3!G12");
+            this.RegisterInput("Sheet3!J12");
+            this.RegisterInput("Sheet3!N12");
+            this.RegisterInput("Sheet3!R12");
+            this.RegisterInput("Sheet3!T12");
+            this.RegisterInput("Sheet3!X12");
+            this.RegisterInput("Sheet3!AB12");
+            this.RegisterInput("Sheet3!AD12");
+            this.RegisterInput("Sheet3!AH12");
+            this.RegisterInput("Sheet3!AI12");
+            this.RegisterInput("Sheet3!AJ12");
+            this.RegisterInput("Sheet3!AK12");
+            // Row 13 carries the 13-column set without A and B. Rows 21 and 29 follow the same
+            // shape.
+            this.RegisterInput("Sheet3!F13");
+            this.RegisterInput("Sheet3!G13");
+            this.RegisterInput("Sheet3!J13");
+            this.RegisterInput("Sheet3!N13");
+            this.RegisterInput("Sheet3!R13");
+            this.RegisterInput("Sheet3!T13");
+            this.RegisterInput("Sheet3!X13");
+            this.RegisterInput("Sheet3!AB13");
+            this.RegisterInput("Sheet3!AD13");
+            this.RegisterInput("Sheet3!AH13");
+            this.RegisterInput("Sheet3!AI13");
+            this.RegisterInput("Sheet3!AJ13");
+            this.RegisterInput("Sheet3!AK13");
+            // Rows 14 to 16 register only A and B, which separates the second group of 13-column
+            // rows from the first.
+            this.RegisterInput("Sheet3!A14");
+            this.RegisterInput("Sheet3!B14");
+            this.RegisterInput("Sheet3!A15");
+            this.RegisterInput("Sheet3!B15");
+            this.RegisterInput("Sheet3!A16");
+            this.RegisterInput("Sheet3!B16");
+            this.RegisterInput("Sheet3!A17");
+            this.RegisterInput("Sheet3!B17");
+            this.RegisterInput("Sheet3!F17");
+            this.RegisterInput("Sheet3!G17");
+            this.RegisterInput("Sheet3!J17");
+            this.RegisterInput("Sheet3!N17");
+            this.RegisterInput("Sheet3!R17");
+            this.RegisterInput("Sheet3!T17");
+            this.RegisterInput("Sheet3!X17");
+            this.RegisterInput("Sheet3!AB17");
+            this.RegisterInput("Sheet3!AD17");
+            this.RegisterInput("Sheet3!AH17");
+            this.RegisterInput("Sheet3!AI17");
+            this.RegisterInput("Sheet3!AJ17");
+            this.RegisterInput("Sheet3!AK17");
+            this.RegisterInput("Sheet3!A18");
+            this.RegisterInput("Sheet3!B18");
+            this.RegisterInput("Sheet3!F18");
+            this.RegisterInput("Sheet3!G18");
+            this.RegisterInput("Sheet3!J18");
+            this.RegisterInput("Sheet3!N18");
+            this.RegisterInput("Sheet3!R18");
+            this.RegisterInput("Sheet3!T18");
+            this.RegisterInput("Sheet3!X18");
+            this.RegisterInput("Sheet3!AB18");
+            this.RegisterInput("Sheet3!AD18");
+            this.RegisterInput("Sheet3!AH18");
+            this.RegisterInput("Sheet3!AI18");
+            this.RegisterInput("Sheet3!AJ18");
+            this.RegisterInput("Sheet3!AK18");
+            this.RegisterInput("Sheet3!A19");
+            this.RegisterInput("Sheet3!B19");
+            this.RegisterInput("Sheet3!F19");
+            this.RegisterInput("Sheet3!G19");
+            this.RegisterInput("Sheet3!J19");
+            this.RegisterInput("Sheet3!N19");
+            this.RegisterInput("Sheet3!R19");
+            this.RegisterInput("Sheet3!T19");
+            this.RegisterInput("Sheet3!X19");
+            this.RegisterInput("Sheet3!AB19");
+            this.RegisterInput("Sheet3!AD19");
+            this.RegisterInput("Sheet3!AH19");
+            this.RegisterInput("Sheet3!AI19");
+            this.RegisterInput("Sheet3!AJ19");
+            this.RegisterInput("Sheet3!AK19");
+            this.RegisterInput("Sheet3!A20");
+            this.RegisterInput("Sheet3!B20");
+            this.RegisterInput("Sheet3!F20");
+            this.RegisterInput("Sheet3!G20");
+            this.RegisterInput("Sheet3!J20");
+            this.RegisterInput("Sheet3!N20");
+            this.RegisterInput("Sheet3!R20");
+            this.RegisterInput("Sheet3!T20");
+            this.RegisterInput("Sheet3!X20");
+            this.RegisterInput("Sheet3!AB20");
+            this.RegisterInput("Sheet3!AD20");
+            this.RegisterInput("Sheet3!AH20");
+            this.RegisterInput("Sheet3!AI20");
+            this.RegisterInput("Sheet3!AJ20");
+            this.RegisterInput("Sheet3!AK20");
+            // Row 21 closes the second group: the 13 columns without A and B.
+            this.RegisterInput("Sheet3!F21");
+            this.RegisterInput("Sheet3!G21");
+            this.RegisterInput("Sheet3!J21");
+            this.RegisterInput("Sheet3!N21");
+            this.RegisterInput("Sheet3!R21");
+            this.RegisterInput("Sheet3!T21");
+            this.RegisterInput("Sheet3!X21");
+            this.RegisterInput("Sheet3!AB21");
+            this.RegisterInput("Sheet3!AD21");
+            this.RegisterInput("Sheet3!AH21");
+            this.RegisterInput("Sheet3!AI21");
+            this.RegisterInput("Sheet3!AJ21");
+            this.RegisterInput("Sheet3!AK21");
+            // Rows 22 to 24 again take only A and B before the third group begins.
+            this.RegisterInput("Sheet3!A22");
+            this.RegisterInput("Sheet3!B22");
+            this.RegisterInput("Sheet3!A23");
+            this.RegisterInput("Sheet3!B23");
+            this.RegisterInput("Sheet3!A24");
+            this.RegisterInput("Sheet3!B24");
+            this.RegisterInput("Sheet3!A25");
+            this.RegisterInput("Sheet3!B25");
+            // Row 25 stops at AI; AJ25 and AK25 are not registered. All other rows of the third
+            // group go through AK.
+            this.RegisterInput("Sheet3!F25");
+            this.RegisterInput("Sheet3!G25");
+            this.RegisterInput("Sheet3!J25");
+            this.RegisterInput("Sheet3!N25");
+            this.RegisterInput("Sheet3!R25");
+            this.RegisterInput("Sheet3!T25");
+            this.RegisterInput("Sheet3!X25");
+            this.RegisterInput("Sheet3!AB25");
+            this.RegisterInput("Sheet3!AD25");
+            this.RegisterInput("Sheet3!AH25");
+            this.RegisterInput("Sheet3!AI25");
+            // Rows 26 to 28 register A, B and the full 13 columns through AK.
+            this.RegisterInput("Sheet3!A26");
+            this.RegisterInput("Sheet3!B26");
+            this.RegisterInput("Sheet3!F26");
+            this.RegisterInput("Sheet3!G26");
+            this.RegisterInput("Sheet3!J26");
+            this.RegisterInput("Sheet3!N26");
+            this.RegisterInput("Sheet3!R26");
+            this.RegisterInput("Sheet3!T26");
+            this.RegisterInput("Sheet3!X26");
+            this.RegisterInput("Sheet3!AB26");
+            this.RegisterInput("Sheet3!AD26");
+            this.RegisterInput("Sheet3!AH26");
+            this.RegisterInput("Sheet3!AI26");
+            this.RegisterInput("Sheet3!AJ26");
+            this.RegisterInput("Sheet3!AK26");
+            this.RegisterInput("Sheet3!A27");
+            this.RegisterInput("Sheet3!B27");
+            this.RegisterInput("Sheet3!F27");
+            this.RegisterInput("Sheet3!G27");
+            this.RegisterInput("Sheet3!J27");
+            this.RegisterInput("Sheet3!N27");
+            this.RegisterInput("Sheet3!R27");
+            this.RegisterInput("Sheet3!T27");
+            this.RegisterInput("Sheet3!X27");
+            this.RegisterInput("Sheet3!AB27");
+            this.RegisterInput("Sheet3!AD27");
+            this.RegisterInput("Sheet3!AH27");
+            this.RegisterInput("Sheet3!AI27");
+            this.RegisterInput("Sheet3!AJ27");
+            this.RegisterInput("Sheet3!AK27");
+            this.RegisterInput("Sheet3!A28");
+            this.RegisterInput("Sheet3!B28");
+            this.RegisterInput("Sheet3!F28");
+            this.RegisterInput("Sheet3!G28");
+            this.RegisterInput("Sheet3!J28");
+            this.RegisterInput("Sheet3!N28");
+            this.RegisterInput("Sheet3!R28");
+            this.RegisterInput("Sheet3!T28");
+            this.RegisterInput("Sheet3!X28");
+            this.RegisterInput("Sheet3!AB28");
+            this.RegisterInput("Sheet3!AD28");
+            this.RegisterInput("Sheet3!AH28");
+            this.RegisterInput("Sheet3!AI28");
+            this.RegisterInput("Sheet3!AJ28");
+            this.RegisterInput("Sheet3!AK28");
+            // Row 29 ends the third group with the 13 columns and no A or B. Row 30 then takes A
+            // and B alone.
+            this.RegisterInput("Sheet3!F29");
+            this.RegisterInput("Sheet3!G29");
+            this.RegisterInput("Sheet3!J29");
+            this.RegisterInput("Sheet3!N29");
+            this.RegisterInput("Sheet3!R29");
+            this.RegisterInput("Sheet3!T29");
+            this.RegisterInput("Sheet3!X29");
+            this.RegisterInput("Sheet3!AB29");
+            this.RegisterInput("Sheet3!AD29");
+            this.RegisterInput("Sheet3!AH29");
+            this.RegisterInput("Sheet3!AI29");
+            this.RegisterInput("Sheet3!AJ29");
+            this.RegisterInput("Sheet3!AK29");
+            this.RegisterInput("Sheet3!A30");
+            this.RegisterInput("Sheet3!B30");
+            // Row 34 registers four spaced cells: A, G, N and U.
+            this.RegisterInput("Sheet3!A34");
+            this.RegisterInput("Sheet3!G34");
+            this.RegisterInput("Sheet3!N34");
+            this.RegisterInput("Sheet3!U34");
+            // Row 35 registers B, then G through AA contiguously, which is 21 columns. C35 is not
+            // included.
+            this.RegisterInput("Sheet3!B35");
+            this.RegisterInput("Sheet3!G35");
+            this.RegisterInput("Sheet3!H35");
+            this.RegisterInput("Sheet3!I35");
+            this.RegisterInput("Sheet3!J35");
+            this.RegisterInput("Sheet3!K35");
+            this.RegisterInput("Sheet3!L35");
+            this.RegisterInput("Sheet3!M35");
+            this.RegisterInput("Sheet3!N35");
+            this.RegisterInput("Sheet3!O35");
+            this.RegisterInput("Sheet3!P35");
+            this.RegisterInput("Sheet3!Q35");
+            this.RegisterInput("Sheet3!R35");
+            this.RegisterInput("Sheet3!S35");
+            this.RegisterInput("Sheet3!T35");
+            this.RegisterInput("Sheet3!U35");
+            this.RegisterInput("Sheet3!V35");
+            this.RegisterInput("Sheet3!W35");
+            this.RegisterInput("Sheet3!X35");
+            this.RegisterInput("Sheet3!Y35");
+            this.RegisterInput("Sheet3!Z35");
+            this.RegisterInput("Sheet3!AA35");
+            // Row 36 matches row 35 from G to AA, but starts with both B and C.
+            this.RegisterInput("Sheet3!B36");
+            this.RegisterInput("Sheet3!C36");
+            this.RegisterInput("Sheet3!G36");
+            this.RegisterInput("Sheet3!H36");
+            this.RegisterInput("Sheet3!I36");
+            this.RegisterInput("Sheet3!J36");
+            this.RegisterInput("Sheet3!K36");
+            this.RegisterInput("Sheet3!L36");
+            this.RegisterInput("Sheet3!M36");
+            this.RegisterInput("Sheet3!N36");
+            this.RegisterInput("Sheet3!O36");
+            this.RegisterInput("Sheet3!P36");
+            this.RegisterInput("Sheet3!Q36");
+            this.RegisterInput("Sheet3!R36");
+            this.RegisterInput("Sheet3!S36");
+            this.RegisterInput("Sheet3!T36");
+            this.RegisterInput("Sheet3!U36");
+            this.RegisterInput("Sheet3!V36");
+            this.RegisterInput("Sheet3!W36");
+            this.RegisterInput("Sheet3!X36");
+            this.RegisterInput("Sheet3!Y36");
+            this.RegisterInput("Sheet3!Z36");
+            this.RegisterInput("Sheet3!AA36");
+            // Column AD is registered on every row from 37 to 77, 41 cells in all. Column A
+            // appears only on selected rows in this span: 40, 41, 44, 48, 52, 54, 58, 62, 64, 68
+            // and 69.
+            this.RegisterInput("Sheet3!AD37");
+            this.RegisterInput("Sheet3!AD38");
+            this.RegisterInput("Sheet3!AD39");
+            // A40 comes before AD40 so that each row's cells stay together. The list is grouped
+            // row by row, with columns in sheet order inside each row.
+            this.RegisterInput("Sheet3!A40");
+            this.RegisterInput("Sheet3!AD40");
+            this.RegisterInput("Sheet3!A41");
+            this.RegisterInput("Sheet3!AD41");
+            this.RegisterInput("Sheet3!AD42");
+            this.RegisterInput("Sheet3!AD43");
+            this.RegisterInput("Sheet3!A44");
+            this.RegisterInput("Sheet3!AD44");
+            this.RegisterInput("Sheet3!AD45");
+            this.RegisterInput("Sheet3!AD46");
+            this.RegisterInput("Sheet3!AD47");
+            this.RegisterInput("Sheet3!A48");
+            this.RegisterInput("Sheet3!AD48");
+            this.RegisterInput("Sheet3!AD49");
+            this.RegisterInput("Sheet3!AD50");
+            this.RegisterInput("Sheet3!AD51");
+            this.RegisterInput("Sheet3!A52");
+            this.RegisterInput("Sheet3!AD52");
+            this.RegisterInput("Sheet3!AD53");
+            this.RegisterInput("Sheet3!A54");
+            this.RegisterInput("Sheet3!AD54");
+            this.RegisterInput("Sheet3!AD55");
+            this.RegisterInput("Sheet3!AD56");
+            this.RegisterInput("Sheet3!AD57");
+            this.RegisterInput("Sheet3!A58");
+            this.RegisterInput("Sheet3!AD58");
+            this.RegisterInput("Sheet3!AD59");
+            this.RegisterInput("Sheet3!AD60");
+            this.RegisterInput("Sheet3!AD61");
+            this.RegisterInput("Sheet3!A62");
+            this.RegisterInput("Sheet3!AD62");
+            this.RegisterInput("Sheet3!AD63");
+            this.RegisterInput("Sheet3!A64");
+            this.RegisterInput("Sheet3!AD64");
+            this.RegisterInput("Sheet3!AD65");
+            this.RegisterInput("Sheet3!AD66");
+            this.RegisterInput("Sheet3!AD67");
+            this.RegisterInput("Sheet3!A68");
+            this.RegisterInput("Sheet3!AD68");
+            this.RegisterInput("Sheet3!A69");
+            this.RegisterInput("Sheet3!AD69");
+            this.RegisterInput("Sheet3!AD70");
+            this.RegisterInput("Sheet3!AD71");
+            this.RegisterInput("Sheet3!AD72");
+            this.RegisterInput("Sheet3!AD73");
+            this.RegisterInput("Sheet3!AD74");
+            this.RegisterInput("Sheet3!AD75");
+            this.RegisterInput("Sheet3!AD76");
+            this.RegisterInput("Sheet3!AD77");
+            // A79 stands alone between the AD column and the block of rows 98 to 106.
+            this.RegisterInput("Sheet3!A79");
+            // Rows 98 to 106 use only columns F to K, and each row takes a different subset. Row
+            // 102 is absent entirely.
+            this.RegisterInput("Sheet3!F98");
+            this.RegisterInput("Sheet3!F99");
+            this.RegisterInput("Sheet3!F100");
+            this.RegisterInput("Sheet3!G100");
+            this.RegisterInput("Sheet3!H100");
+            // Row 100 takes F, G, H and J, skipping I100.
+            this.RegisterInput("Sheet3!J100");
+            // Row 101 is the only row in this block that takes every column from F to K.
+            this.RegisterInput("Sheet3!F101");
+            this.RegisterInput("Sheet3!G101");
+            this.RegisterInput("Sheet3!H101");
+            this.RegisterInput("Sheet3!I101");
+            this.RegisterInput("Sheet3!J101");
+            this.RegisterInput("Sheet3!K101");
+            this.RegisterInput("Sheet3!F103");
+            this.RegisterInput("Sheet3!G103");
+            this.RegisterInput("Sheet3!H103");
+            // Row 104 takes F alone.
+            this.RegisterInput("Sheet3!F104");
+            this.RegisterInput("Sheet3!G105");
+            this.RegisterInput("Sheet3!I105");
+            this.RegisterInput("Sheet3!K105");
+            // Row 106 takes G through K with no gaps, but not F.
+            this.RegisterInput("Sheet3!G106");
+            this.RegisterInput("Sheet3!H106");
+            this.RegisterInput("Sheet3!I106");
+            this.RegisterInput("Sheet3!J106");
+            this.RegisterInput("Sheet3!K106");
+        }
+    }
+}

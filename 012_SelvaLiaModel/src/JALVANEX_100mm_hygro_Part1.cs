@@ -1,0 +1,556 @@
+namespace SelvaLia.Model
+{
+    public partial class JALVANEX_100mm_hygro
+    {
+        /// <summary>
+        /// Registers one slice of the cell graph: each call records that the first cell feeds the
+        /// second, so a change to the first must recalculate the second. The list is not sorted by
+        /// evaluation order, and a cell often appears here as a dependent before it appears as a
+        /// source. Any ordering of the recalculation has to come from the graph itself, not from
+        /// the order of these calls.
+        /// </summary>
+        private void InitializeDependencies_Part1()
+        {
+            // References always take the form "Sheet!Cell", even within Sheet4. Written the same
+            // way on both sides, a feeder registered from another sheet and one registered here
+            // name the same cell.
+            AddDependency("Sheet4!N6", "Sheet4!S38");
+            AddDependency("Sheet4!N6", "Sheet4!F109");
+            AddDependency("Sheet4!N6", "Sheet4!F110");
+            // Links between sheets are recorded the same way as links within a sheet. Here a
+            // Sheet5 cell drives Sheet4!N7, so a Sheet5 edit must reach every result that hangs
+            // off N7 below.
+            AddDependency("Sheet5!O10", "Sheet4!N7");
+            AddDependency("Sheet4!N7", "Sheet4!O7");
+            AddDependency("Sheet4!N7", "Sheet4!Q19");
+            AddDependency("Sheet4!N7", "Sheet4!D29");
+            AddDependency("Sheet4!N7", "Sheet4!I29");
+            AddDependency("Sheet4!O7", "Sheet4!S7");
+            AddDependency("Sheet4!D7", "Sheet4!D8");
+            AddDependency("Sheet4!D7", "Sheet4!D37");
+            AddDependency("Sheet4!D7", "Sheet4!F49");
+            AddDependency("Sheet4!D7", "Sheet4!F50");
+            AddDependency("Sheet4!D7", "Sheet4!D104");
+            AddDependency("Sheet4!I7", "Sheet4!I8");
+            AddDependency("Sheet4!I7", "Sheet4!I37");
+            AddDependency("Sheet4!I7", "Sheet4!F49");
+            AddDependency("Sheet4!I7", "Sheet4!I104");
+            AddDependency("Sheet2!M68", "Sheet4!S8");
+            AddDependency("Sheet5!D10", "Sheet4!D9");
+            AddDependency("Sheet5!D10", "Sheet4!D114");
+            AddDependency("Sheet5!D10", "Sheet5!D21");
+            // Dependents are not limited to Sheet4 and Sheet5. Changing Sheet5!D10 must also mark
+            // BoundaryConditions!P7 for recalculation.
+            AddDependency("Sheet5!D10", "BoundaryConditions!P7");
+            AddDependency("Sheet5!I10", "Sheet4!I9");
+            AddDependency("Sheet5!I10", "Sheet4!D114");
+            AddDependency("Sheet5!I10", "Sheet5!I21");
+            AddDependency("Sheet5!I10", "BoundaryConditions!P8");
+            AddDependency("Sheet4!D9", "Sheet4!D10");
+            AddDependency("Sheet4!D9", "Sheet4!D11");
+            AddDependency("Sheet4!D9", "Sheet4!D14");
+            AddDependency("Sheet4!D9", "Sheet4!D16");
+            AddDependency("Sheet4!D9", "Sheet4!N18");
+            AddDependency("Sheet4!D9", "Sheet4!D40");
+            AddDependency("Sheet4!D9", "Sheet4!D41");
+            AddDependency("Sheet4!D9", "Sheet4!F52");
+            AddDependency("Sheet4!D9", "Sheet4!D77");
+            AddDependency("Sheet4!D9", "Sheet4!I77");
+            AddDependency("Sheet4!D9", "Sheet4!D79");
+            AddDependency("Sheet4!D9", "Sheet4!I79");
+            AddDependency("Sheet4!D9", "Sheet4!D84");
+            AddDependency("Sheet4!D9", "Sheet4!I84");
+            AddDependency("Sheet4!D9", "Sheet4!D96");
+            AddDependency("Sheet4!D9", "Sheet4!D107");
+            AddDependency("Sheet4!D9", "Sheet4!D110");
+            AddDependency("Sheet4!D9", "Sheet4!I110");
+            AddDependency("Sheet4!I9", "Sheet4!I10");
+            AddDependency("Sheet4!I9", "Sheet4!I11");
+            AddDependency("Sheet4!I9", "Sheet4!I14");
+            AddDependency("Sheet4!I9", "Sheet4!I16");
+            AddDependency("Sheet4!I9", "Sheet4!N18");
+            AddDependency("Sheet4!I9", "Sheet4!I40");
+            AddDependency("Sheet4!I9", "Sheet4!I41");
+            AddDependency("Sheet4!I9", "Sheet4!F52");
+            AddDependency("Sheet4!I9", "Sheet4!D77");
+            AddDependency("Sheet4!I9", "Sheet4!I77");
+            AddDependency("Sheet4!I9", "Sheet4!D79");
+            AddDependency("Sheet4!I9", "Sheet4!I79");
+            AddDependency("Sheet4!I9", "Sheet4!D84");
+            AddDependency("Sheet4!I9", "Sheet4!I84");
+            AddDependency("Sheet4!I9", "Sheet4!D107");
+            AddDependency("Sheet4!I9", "Sheet4!D110");
+            AddDependency("Sheet4!I9", "Sheet4!I110");
+            // A cell may list several feeders. Sheet4!D11 is fed by R28, Sheet5!D11, N13, D40 and
+            // D9, and it is due for recalculation when any one of them changes.
+            AddDependency("Sheet4!R28", "Sheet4!D11");
+            AddDependency("Sheet4!R28", "Sheet4!I11");
+            AddDependency("Sheet4!R28", "Sheet4!D40");
+            AddDependency("Sheet4!R28", "Sheet4!I40");
+            AddDependency("Sheet5!D11", "Sheet4!D11");
+            AddDependency("Sheet5!D11", "Sheet4!D40");
+            AddDependency("Sheet4!N13", "Sheet4!D11");
+            AddDependency("Sheet4!N13", "Sheet4!I11");
+            AddDependency("Sheet4!N13", "Sheet4!D14");
+            AddDependency("Sheet4!N13", "Sheet4!I14");
+            AddDependency("Sheet4!N13", "Sheet4!D16");
+            AddDependency("Sheet4!N13", "Sheet4!I16");
+            AddDependency("Sheet4!N13", "Sheet4!D40");
+            AddDependency("Sheet4!N13", "Sheet4!I40");
+            AddDependency("Sheet4!N13", "Sheet4!D41");
+            AddDependency("Sheet4!N13", "Sheet4!I41");
+            AddDependency("Sheet4!N13", "Sheet4!D87");
+            AddDependency("Sheet4!N13", "Sheet4!I87");
+            AddDependency("Sheet4!N13", "Sheet4!D91");
+            AddDependency("Sheet4!N13", "Sheet4!I91");
+            AddDependency("Sheet4!N13", "Sheet4!D101");
+            AddDependency("Sheet4!N13", "Sheet4!I101");
+            AddDependency("Sheet4!N13", "Sheet4!D105");
+            AddDependency("Sheet4!N13", "Sheet4!I105");
+            // Sheet4!D40 feeds D11, and further down D11 feeds D40. The two cells depend on each
+            // other, so any traversal of this graph has to handle revisiting a cell. An order that
+            // first requires every feeder to be finished can never start this pair.
+            AddDependency("Sheet4!D40", "Sheet4!D11");
+            AddDependency("Sheet4!D40", "Sheet5!D24");
+            AddDependency("Sheet5!I11", "Sheet4!I11");
+            AddDependency("Sheet5!I11", "Sheet4!I40");
+            // This is the same two-cell loop in column I: I40 feeds I11 and I11 feeds I40.
+            AddDependency("Sheet4!I40", "Sheet4!I11");
+            AddDependency("Sheet4!I40", "Sheet5!I24");
+            AddDependency("Sheet5!O13", "Sheet4!N11");
+            AddDependency("Sheet4!D13", "Sheet4!D88");
+            AddDependency("Sheet4!D13", "Sheet4!D94");
+            AddDependency("Sheet4!D13", "Sheet4!I94");
+            AddDependency("Sheet4!D13", "Sheet5!D23");
+            AddDependency("Sheet4!I13", "Sheet4!I88");
+            AddDependency("Sheet4!I13", "Sheet4!D94");
+            AddDependency("Sheet4!I13", "Sheet4!I94");
+            AddDependency("Sheet4!I13", "Sheet5!I23");
+            // N11 feeds N13, and N13 fans out to twenty cells in columns D and I. A change to
+            // Sheet5!O13, through N11, therefore reaches far into the lower rows even though it
+            // enters at a single cell.
+            AddDependency("Sheet4!N11", "Sheet4!N13");
+            AddDependency("Sheet4!N11", "Sheet4!D17");
+            AddDependency("Sheet4!N11", "Sheet4!I17");
+            AddDependency("Sheet4!N11", "Sheet4!D86");
+            AddDependency("Sheet4!N11", "Sheet4!I86");
+            AddDependency("Sheet4!S11", "Sheet4!S12");
+            AddDependency("Sheet4!S11", "Sheet4!D80");
+            // Here a lower row feeds a higher one (D14 into D13, and I14 into I13). Row numbers
+            // say nothing about evaluation order in this model.
+            AddDependency("Sheet4!D14", "Sheet4!D13");
+            AddDependency("Sheet4!D14", "Sheet4!F52");
+            AddDependency("Sheet4!D14", "Sheet4!D97");
+            AddDependency("Sheet4!D14", "Sheet4!D107");
+            AddDependency("Sheet4!I14", "Sheet4!I13");
+            AddDependency("Sheet4!I14", "Sheet4!F52");
+            AddDependency("Sheet4!I14", "Sheet4!D107");
+            AddDependency("Sheet4!D11", "Sheet4!D14");
+            AddDependency("Sheet4!D11", "Sheet4!D16");
+            AddDependency("Sheet4!D11", "Sheet4!N20");
+            AddDependency("Sheet4!D11", "Sheet4!D40");
+            AddDependency("Sheet4!D11", "Sheet4!D41");
+            AddDependency("Sheet4!D11", "Sheet5!D22");
+            AddDependency("Sheet4!I11", "Sheet4!I14");
+            AddDependency("Sheet4!I11", "Sheet4!I16");
+            AddDependency("Sheet4!I11", "Sheet4!N20");
+            AddDependency("Sheet4!I11", "Sheet4!I40");
+            AddDependency("Sheet4!I11", "Sheet4!I41");
+            AddDependency("Sheet4!I11", "Sheet5!I22");
+            AddDependency("Sheet4!D10", "Sheet4!D17");
+            AddDependency("Sheet4!D10", "Sheet4!D18");
+            AddDependency("Sheet4!D10", "Sheet4!D19");
+            AddDependency("Sheet4!D10", "Sheet4!D20");
+            AddDependency("Sheet4!I10", "Sheet4!I17");
+            AddDependency("Sheet4!I10", "Sheet4!I18");
+            AddDependency("Sheet4!I10", "Sheet4!I19");
+            AddDependency("Sheet4!I10", "Sheet4!I20");
+            AddDependency("Sheet4!N18", "Sheet4!N19");
+            // Sheet4!Q19 has five feeders, spread over Sheet5, Sheet4 column S and U19. It is in
+            // turn recalculated whenever N7 changes.
+            AddDependency("Sheet5!S2", "Sheet4!Q19");
+            AddDependency("Sheet4!S35", "Sheet4!Q19");
+            AddDependency("Sheet4!S35", "Sheet5!O21");
+            AddDependency("Sheet4!S36", "Sheet4!Q19");
+            AddDependency("Sheet4!S36", "Sheet5!O22");
+            AddDependency("Sheet4!U19", "Sheet4!Q19");
+            AddDependency("Sheet4!D19", "Sheet4!D21");
+            AddDependency("Sheet4!D19", "Sheet4!D37");
+            AddDependency("Sheet4!D19", "Sheet4!D38");
+            AddDependency("Sheet4!D19", "Sheet4!D96");
+            AddDependency("Sheet4!D20", "Sheet4!D21");
+            AddDependency("Sheet4!D20", "Sheet4!D30");
+            AddDependency("Sheet4!D18", "Sheet4!D21");
+            AddDependency("Sheet4!D18", "Sheet4!D32");
+            AddDependency("Sheet4!D18", "Sheet4!D38");
+            AddDependency("Sheet4!I19", "Sheet4!I37");
+            AddDependency("Sheet4!I20", "Sheet4!I30");
+            AddDependency("Sheet4!I18", "Sheet4!I32");
+            AddDependency("Sheet4!N20", "Sheet4!N21");
+            // Sheet1 supplies only S21 and S22 in this slice. Those two then carry the change on
+            // into Sheet5 column O and row 125.
+            AddDependency("Sheet1!AA68", "Sheet4!S21");
+            AddDependency("Sheet4!N19", "Sheet4!F51");
+            AddDependency("Sheet1!AA69", "Sheet4!S22");
+            AddDependency("Sheet4!O6", "Sheet4!D23");
+            AddDependency("Sheet4!O6", "Sheet4!I23");
+            AddDependency("Sheet4!O6", "Sheet4!D24");
+            AddDependency("Sheet4!O6", "Sheet4!F24");
+            AddDependency("Sheet4!O6", "Sheet4!I24");
+            AddDependency("Sheet4!O6", "Sheet4!K24");
+            AddDependency("Sheet4!O6", "Sheet4!D25");
+            AddDependency("Sheet4!O6", "Sheet4!I25");
+            AddDependency("Sheet4!O28", "Sheet4!D23");
+            AddDependency("Sheet4!O28", "Sheet4!I23");
+            AddDependency("Sheet4!O28", "Sheet4!D24");
+            AddDependency("Sheet4!O28", "Sheet4!F24");
+            AddDependency("Sheet4!O28", "Sheet4!I24");
+            AddDependency("Sheet4!O28", "Sheet4!K24");
+            AddDependency("Sheet4!D6", "Sheet4!D25");
+            AddDependency("Sheet4!D6", "Sheet4!D30");
+            AddDependency("Sheet4!I6", "Sheet4!I25");
+            AddDependency("Sheet4!I6", "Sheet4!I30");
+            AddDependency("Sheet4!D25", "Sheet4!D30");
+            AddDependency("Sheet4!D29", "Sheet4!D30");
+            AddDependency("Sheet4!D29", "Sheet4!D32");
+            AddDependency("Sheet4!I25", "Sheet4!I30");
+            AddDependency("Sheet4!I29", "Sheet4!I30");
+            AddDependency("Sheet4!I29", "Sheet4!I32");
+            AddDependency("Sheet4!D23", "Sheet4!D27");
+            AddDependency("Sheet4!D23", "Sheet4!D99");
+            AddDependency("Sheet4!F24", "Sheet4!F27");
+            AddDependency("Sheet4!I23", "Sheet4!I27");
+            AddDependency("Sheet4!K24", "Sheet4!K27");
+            AddDependency("Sheet4!D30", "Sheet4!D31");
+            AddDependency("Sheet4!I30", "Sheet4!I31");
+            AddDependency("Sheet4!N28", "Sheet4!O28");
+            AddDependency("Sheet5!C11", "Sheet4!Q28");
+            AddDependency("Sheet4!Q28", "Sheet4!R28");
+            AddDependency("Sheet4!S7", "Sheet4!D29");
+            AddDependency("Sheet4!S7", "Sheet4!I29");
+            AddDependency("Sheet4!D24", "Sheet4!D30");
+            AddDependency("Sheet4!I24", "Sheet4!I30");
+            AddDependency("Sheet4!D21", "Sheet4!D31");
+            // D21 feeds both D31 and I31. This is one of the places where a column-D cell reaches
+            // into column I.
+            AddDependency("Sheet4!D21", "Sheet4!I31");
+            AddDependency("Sheet4!D31", "Sheet4!D32");
+            AddDependency("Sheet4!I31", "Sheet4!I32");
+            AddDependency("Sheet4!N31", "Sheet4!N33");
+            AddDependency("Sheet4!N31", "Sheet4!N34");
+            AddDependency("Sheet4!N31", "Sheet4!I109");
+            AddDependency("Sheet4!D37", "Sheet4!F44");
+            AddDependency("Sheet4!D37", "Sheet4!F45");
+            AddDependency("Sheet4!I37", "Sheet4!F44");
+            AddDependency("Sheet4!I37", "Sheet4!F45");
+            AddDependency("Sheet4!F27", "Sheet4!D93");
+            AddDependency("Sheet4!F27", "Sheet4!D110");
+            AddDependency("Sheet4!F27", "Sheet5!D26");
+            AddDependency("Sheet4!D34", "Sheet4!F46");
+            AddDependency("Sheet4!F44", "Sheet4!F46");
+            AddDependency("Sheet4!F44", "Sheet4!F48");
+            AddDependency("Sheet4!F44", "Sheet4!D54");
+            AddDependency("Sheet4!D32", "Sheet4!F46");
+            AddDependency("Sheet4!I32", "Sheet4!F46");
+            AddDependency("Sheet4!D35", "Sheet4!F47");
+            AddDependency("Sheet4!F47", "Sheet4!F48");
+            AddDependency("Sheet4!D36", "Sheet4!F50");
+            AddDependency("Sheet4!F49", "Sheet4!F50");
+            AddDependency("Sheet4!F50", "Sheet4!F51");
+            AddDependency("Sheet4!F50", "Sheet4!D109");
+            AddDependency("Sheet4!F50", "Sheet4!I109");
+            AddDependency("Sheet4!F53", "Sheet4!F51");
+            AddDependency("Sheet4!F48", "Sheet4!F51");
+            AddDependency("Sheet4!F48", "Sheet4!D109");
+            AddDependency("Sheet4!F48", "Sheet4!I109");
+            AddDependency("Sheet4!N21", "Sheet4!F51");
+            AddDependency("Sheet4!N21", "Sheet4!F53");
+            AddDependency("Sheet4!F45", "Sheet4!D54");
+            AddDependency("Sheet4!F46", "Sheet4!D109");
+            AddDependency("Sheet4!F46", "Sheet4!I109");
+            AddDependency("Sheet4!F46", "Sheet4!D110");
+            AddDependency("Sheet4!F46", "Sheet4!I110");
+            AddDependency("Sheet4!F52", "Sheet4!D109");
+            AddDependency("Sheet4!F52", "Sheet4!I109");
+            AddDependency("Sheet4!F52", "Sheet4!D110");
+            AddDependency("Sheet4!F52", "Sheet4!I110");
+            AddDependency("Sheet4!D54", "Sheet4!D109");
+            AddDependency("Sheet4!D54", "Sheet4!I109");
+            AddDependency("Sheet4!D38", "Sheet4!D109");
+            AddDependency("Sheet4!D38", "Sheet4!I109");
+            AddDependency("Sheet4!F51", "Sheet4!D110");
+            AddDependency("Sheet4!F51", "Sheet4!I110");
+            // The rows from 77 upward depend on results at rows 109 to 118. For example, D109
+            // feeds D77, and D77 in turn feeds D117 and D120. This confirms that evaluation runs
+            // across rows in both directions.
+            AddDependency("Sheet4!D109", "Sheet4!D77");
+            // Sheet2!C35 and Sheet2!C40 also feed D77. An edit on Sheet2 can therefore change the
+            // whole D77 to D120 chain without touching Sheet4 inputs.
+            AddDependency("Sheet2!C35", "Sheet4!D77");
+            AddDependency("Sheet2!C40", "Sheet4!D77");
+            AddDependency("Sheet4!I109", "Sheet4!I77");
+            AddDependency("Sheet4!D110", "Sheet4!D79");
+            AddDependency("Sheet4!I110", "Sheet4!I79");
+            AddDependency("Sheet4!D77", "Sheet4!D80");
+            AddDependency("Sheet4!D77", "Sheet4!D84");
+            AddDependency("Sheet4!D77", "Sheet4!D102");
+            AddDependency("Sheet4!D77", "Sheet4!D103");
+            AddDependency("Sheet4!D77", "Sheet4!D117");
+            AddDependency("Sheet4!D77", "Sheet4!D120");
+            AddDependency("Sheet4!D77", "Sheet5!D39");
+            AddDependency("Sheet4!D96", "Sheet4!D80");
+            AddDependency("Sheet4!D96", "Sheet4!I96");
+            AddDependency("Sheet4!D96", "Sheet4!D98");
+            AddDependency("Sheet4!D96", "Sheet5!D45");
+            AddDependency("Sheet4!D93", "Sheet4!D80");
+            AddDependency("Sheet4!D93", "Sheet5!D37");
+            AddDependency("Sheet4!I93", "Sheet4!D80");
+            AddDependency("Sheet4!I93", "Sheet5!I37");
+            AddDependency("Sheet4!D80", "Sheet4!D81");
+            AddDependency("Sheet4!D80", "Sheet5!D42");
+            AddDependency("Sheet4!I77", "Sheet4!I84");
+            AddDependency("Sheet4!D84", "Sheet4!D85");
+            AddDependency("Sheet4!D84", "Sheet4!D87");
+            AddDependency("Sheet4!D84", "Sheet4!D91");
+            AddDependency("Sheet4!D84", "Sheet4!D96");
+            AddDependency("Sheet4!D84", "Sheet4!D101");
+            AddDependency("Sheet4!D84", "Sheet4!D105");
+            AddDependency("Sheet4!D84", "Sheet4!D113");
+            AddDependency("Sheet4!D84", "Sheet5!D31");
+            AddDependency("Sheet4!I84", "Sheet4!I85");
+            AddDependency("Sheet4!I84", "Sheet4!I87");
+            AddDependency("Sheet4!I84", "Sheet4!I91");
+            AddDependency("Sheet4!I84", "Sheet4!I101");
+            AddDependency("Sheet4!I84", "Sheet4!I105");
+            // The column-I source I84 feeds D112 here, while D84 feeds D113. Each of them reaches
+            // both D110 and I110 through those cells.
+            AddDependency("Sheet4!I84", "Sheet4!D112");
+            AddDependency("Sheet4!I84", "Sheet5!I31");
+            AddDependency("Sheet4!D85", "Sheet4!D86");
+            AddDependency("Sheet4!I85", "Sheet4!I86");
+            AddDependency("Sheet4!D89", "Sheet4!D87");
+            AddDependency("Sheet4!D89", "Sheet4!D97");
+            AddDependency("Sheet4!I89", "Sheet4!I87");
+            AddDependency("Sheet4!D94", "Sheet4!D88");
+            AddDependency("Sheet4!D94", "Sheet4!D95");
+            AddDependency("Sheet4!D94", "Sheet5!D49");
+            AddDependency("Sheet4!I94", "Sheet4!I88");
+            AddDependency("Sheet4!I94", "Sheet4!I95");
+            AddDependency("Sheet4!I94", "Sheet5!I49");
+            AddDependency("Sheet4!D88", "Sheet4!D89");
+            AddDependency("Sheet4!D88", "Sheet5!D33");
+            AddDependency("Sheet4!I88", "Sheet4!I89");
+            AddDependency("Sheet4!I88", "Sheet5!I33");
+            AddDependency("Sheet4!D86", "Sheet4!D97");
+            AddDependency("Sheet4!D86", "Sheet4!F104");
+            AddDependency("Sheet4!D86", "Sheet4!C125");
+            AddDependency("Sheet4!I86", "Sheet4!K104");
+            AddDependency("Sheet4!I86", "Sheet4!H125");
+            AddDependency("Sheet4!D87", "Sheet4!D91");
+            AddDependency("Sheet4!D87", "Sheet4!D101");
+            AddDependency("Sheet4!D87", "Sheet4!D105");
+            AddDependency("Sheet4!D87", "Sheet5!D32");
+            AddDependency("Sheet4!I87", "Sheet4!I91");
+            AddDependency("Sheet4!I87", "Sheet4!I101");
+            AddDependency("Sheet4!I87", "Sheet4!I105");
+            AddDependency("Sheet4!I87", "Sheet5!I32");
+            AddDependency("Sheet4!K27", "Sheet4!I93");
+            AddDependency("Sheet4!K27", "Sheet5!I26");
+            AddDependency("Sheet4!D79", "Sheet4!D94");
+            AddDependency("Sheet4!D79", "Sheet4!D118");
+            AddDependency("Sheet4!D79", "Sheet5!D40");
+            AddDependency("Sheet4!I79", "Sheet4!I94");
+            AddDependency("Sheet4!D8", "Sheet4!D95");
+            AddDependency("Sheet4!D8", "Sheet5!D19");
+            AddDependency("Sheet4!I8", "Sheet4!I95");
+            AddDependency("Sheet4!I8", "Sheet5!I19");
+            AddDependency("Sheet4!D97", "Sheet4!I97");
+            AddDependency("Sheet4!D97", "Sheet4!D98");
+            AddDependency("Sheet4!D97", "Sheet5!D46");
+            AddDependency("Sheet4!D98", "Sheet4!I98");
+            AddDependency("Sheet4!D98", "Sheet5!D47");
+            AddDependency("Sheet4!D104", "Sheet4!D99");
+            AddDependency("Sheet4!D104", "Sheet4!D100");
+            AddDependency("Sheet4!D104", "Sheet5!D29");
+            AddDependency("Sheet4!F104", "Sheet4!D100");
+            AddDependency("Sheet4!I104", "Sheet4!I100");
+            AddDependency("Sheet4!K104", "Sheet4!I100");
+            // Sheet5!I1 feeds both Sheet4!D104 and Sheet5!D8. Sheet5!D8 is also reached
+            // indirectly, through D104, then Sheet5!D29, then D8, so it can be flagged by more
+            // than one path for a single change.
+            AddDependency("Sheet5!I1", "Sheet4!D104");
+            AddDependency("Sheet5!I1", "Sheet5!D8");
+            AddDependency("Sheet4!S21", "Sheet4!I104");
+            AddDependency("Sheet4!S21", "Sheet5!O31");
+            AddDependency("Sheet4!D107", "Sheet4!D112");
+            AddDependency("Sheet4!D107", "Sheet4!D113");
+            AddDependency("Sheet4!N33", "Sheet4!D109");
+            AddDependency("Sheet4!N33", "Sheet4!I109");
+            AddDependency("Sheet4!D113", "Sheet4!D110");
+            AddDependency("Sheet4!D113", "Sheet4!I110");
+            AddDependency("Sheet4!N34", "Sheet4!D110");
+            AddDependency("Sheet4!N34", "Sheet4!I110");
+            AddDependency("Sheet4!F109", "Sheet4!D110");
+            AddDependency("Sheet4!F109", "Sheet4!I110");
+            AddDependency("Sheet4!F110", "Sheet4!D110");
+            AddDependency("Sheet4!F110", "Sheet4!I110");
+            AddDependency("Sheet4!D112", "Sheet4!D110");
+            AddDependency("Sheet4!D112", "Sheet4!I110");
+            AddDependency("Sheet4!D117", "Sheet4!D114");
+            AddDependency("Sheet4!D117", "Sheet5!D65");
+            AddDependency("Sheet4!D118", "Sheet4!D114");
+            AddDependency("Sheet4!D118", "Sheet5!D66");
+            AddDependency("Sheet4!F57", "Sheet4!D117");
+            AddDependency("Sheet4!F57", "Sheet4!D118");
+            AddDependency("Sheet4!F56", "Sheet4!D117");
+            AddDependency("Sheet4!F56", "Sheet4!D118");
+            AddDependency("Sheet4!D114", "Sheet4!D120");
+            AddDependency("Sheet4!D114", "Sheet5!D54");
+            AddDependency("Sheet4!D100", "Sheet4!C125");
+            AddDependency("Sheet4!D100", "Sheet5!D30");
+            AddDependency("Sheet4!I100", "Sheet4!H125");
+            AddDependency("Sheet4!I100", "Sheet5!I30");
+            AddDependency("Sheet4!C125", "Sheet4!C126");
+            AddDependency("Sheet4!C125", "Sheet5!D77");
+            AddDependency("Sheet4!S22", "Sheet4!C126");
+            AddDependency("Sheet4!S22", "Sheet5!O32");
+            // This link stays within Sheet5. Note that Sheet5!C11 is a different cell from
+            // Sheet4!C11, because the sheet name is part of the key.
+            AddDependency("Sheet5!I3", "Sheet5!C11");
+            AddDependency("Sheet5!D29", "Sheet5!D8");
+            AddDependency("Sheet5!O31", "Sheet5!D8");
+            AddDependency("Sheet4!Q19", "Sheet5!N19");
+            AddDependency("Sheet4!S37", "Sheet5!O23");
+            AddDependency("Sheet4!S38", "Sheet5!O24");
+            AddDependency("Sheet4!D16", "Sheet5!D25");
+            AddDependency("Sheet4!I16", "Sheet5!I25");
+            AddDependency("Sheet4!S39", "Sheet5!O25");
+            AddDependency("Sheet4!S40", "Sheet5!O26");
+            AddDependency("Sheet4!D41", "Sheet5!D27");
+            AddDependency("Sheet4!I41", "Sheet5!I27");
+            AddDependency("Sheet4!S8", "Sheet5!O28");
+            AddDependency("Sheet4!S12", "Sheet5!O30");
+            AddDependency("Sheet4!D101", "Sheet5!D34");
+            AddDependency("Sheet4!I101", "Sheet5!I34");
+            AddDependency("Sheet4!D91", "Sheet5!D35");
+            AddDependency("Sheet4!I91", "Sheet5!I35");
+            // Each Sheet2 cell in columns AN and AO feeds the same set of Sheet5 cells: O35, O36,
+            // O37, O39 and O40, with O38 not among them. A change to any one of these Sheet2 cells
+            // marks all five targets. A new row added to this block should list the same targets.
+            AddDependency("Sheet2!AN39", "Sheet5!O35");
+            AddDependency("Sheet2!AN39", "Sheet5!O36");
+            AddDependency("Sheet2!AN39", "Sheet5!O37");
+            AddDependency("Sheet2!AN39", "Sheet5!O39");
+            AddDependency("Sheet2!AN39", "Sheet5!O40");
+            AddDependency("Sheet2!AO39", "Sheet5!O35");
+            AddDependency("Sheet2!AO39", "Sheet5!O36");
+            AddDependency("Sheet2!AO39", "Sheet5!O37");
+            AddDependency("Sheet2!AO39", "Sheet5!O39");
+            AddDependency("Sheet2!AO39", "Sheet5!O40");
+            AddDependency("Sheet2!AN42", "Sheet5!O35");
+            AddDependency("Sheet2!AN42", "Sheet5!O36");
+            AddDependency("Sheet2!AN42", "Sheet5!O37");
+            AddDependency("Sheet2!AN42", "Sheet5!O39");
+            AddDependency("Sheet2!AN42", "Sheet5!O40");
+            AddDependency("Sheet2!AO42", "Sheet5!O35");
+            AddDependency("Sheet2!AO42", "Sheet5!O36");
+            AddDependency("Sheet2!AO42", "Sheet5!O37");
+            AddDependency("Sheet2!AO42", "Sheet5!O39");
+            AddDependency("Sheet2!AO42", "Sheet5!O40");
+            AddDependency("Sheet2!AN45", "Sheet5!O35");
+            AddDependency("Sheet2!AN45", "Sheet5!O36");
+            AddDependency("Sheet2!AN45", "Sheet5!O37");
+            AddDependency("Sheet2!AN45", "Sheet5!O39");
+            AddDependency("Sheet2!AN45", "Sheet5!O40");
+            AddDependency("Sheet2!AO45", "Sheet5!O35");
+            AddDependency("Sheet2!AO45", "Sheet5!O36");
+            AddDependency("Sheet2!AO45", "Sheet5!O37");
+            AddDependency("Sheet2!AO45", "Sheet5!O39");
+            AddDependency("Sheet2!AO45", "Sheet5!O40");
+            AddDependency("Sheet2!AN49", "Sheet5!O35");
+            AddDependency("Sheet2!AN49", "Sheet5!O36");
+            AddDependency("Sheet2!AN49", "Sheet5!O37");
+            AddDependency("Sheet2!AN49", "Sheet5!O39");
+            AddDependency("Sheet2!AN49", "Sheet5!O40");
+            AddDependency("Sheet2!AO49", "Sheet5!O35");
+            AddDependency("Sheet2!AO49", "Sheet5!O36");
+            AddDependency("Sheet2!AO49", "Sheet5!O37");
+            AddDependency("Sheet2!AO49", "Sheet5!O39");
+            AddDependency("Sheet2!AO49", "Sheet5!O40");
+            AddDependency("Sheet2!AN53", "Sheet5!O35");
+            AddDependency("Sheet2!AN53", "Sheet5!O36");
+            AddDependency("Sheet2!AN53", "Sheet5!O37");
+            AddDependency("Sheet2!AN53", "Sheet5!O39");
+            AddDependency("Sheet2!AN53", "Sheet5!O40");
+            AddDependency("Sheet2!AO53", "Sheet5!O35");
+            AddDependency("Sheet2!AO53", "Sheet5!O36");
+            AddDependency("Sheet2!AO53", "Sheet5!O37");
+            AddDependency("Sheet2!AO53", "Sheet5!O39");
+            AddDependency("Sheet2!AO53", "Sheet5!O40");
+            AddDependency("Sheet2!AN56", "Sheet5!O35");
+            AddDependency("Sheet2!AN56", "Sheet5!O36");
+            AddDependency("Sheet2!AN56", "Sheet5!O37");
+            AddDependency("Sheet2!AN56", "Sheet5!O39");
+            AddDependency("Sheet2!AN56", "Sheet5!O40");
+            AddDependency("Sheet2!AO56", "Sheet5!O35");
+            AddDependency("Sheet2!AO56", "Sheet5!O36");
+            AddDependency("Sheet2!AO56", "Sheet5!O37");
+            AddDependency("Sheet2!AO56", "Sheet5!O39");
+            AddDependency("Sheet2!AO56", "Sheet5!O40");
+            AddDependency("Sheet2!AN61", "Sheet5!O35");
+            AddDependency("Sheet2!AN61", "Sheet5!O36");
+            AddDependency("Sheet2!AN61", "Sheet5!O37");
+            AddDependency("Sheet2!AN61", "Sheet5!O39");
+            AddDependency("Sheet2!AN61", "Sheet5!O40");
+            AddDependency("Sheet2!AO61", "Sheet5!O35");
+            AddDependency("Sheet2!AO61", "Sheet5!O36");
+            AddDependency("Sheet2!AO61", "Sheet5!O37");
+            AddDependency("Sheet2!AO61", "Sheet5!O39");
+            AddDependency("Sheet2!AO61", "Sheet5!O40");
+            AddDependency("Sheet2!AN65", "Sheet5!O35");
+            AddDependency("Sheet2!AN65", "Sheet5!O36");
+            AddDependency("Sheet2!AN65", "Sheet5!O37");
+            AddDependency("Sheet2!AN65", "Sheet5!O39");
+            AddDependency("Sheet2!AN65", "Sheet5!O40");
+            AddDependency("Sheet2!AO65", "Sheet5!O35");
+            AddDependency("Sheet2!AO65", "Sheet5!O36");
+            AddDependency("Sheet2!AO65", "Sheet5!O37");
+            AddDependency("Sheet2!AO65", "Sheet5!O39");
+            AddDependency("Sheet2!AO65", "Sheet5!O40");
+            AddDependency("Sheet2!AN68", "Sheet5!O35");
+            AddDependency("Sheet2!AN68", "Sheet5!O36");
+            AddDependency("Sheet2!AN68", "Sheet5!O37");
+            AddDependency("Sheet2!AN68", "Sheet5!O39");
+            AddDependency("Sheet2!AN68", "Sheet5!O40");
+            AddDependency("Sheet2!AO68", "Sheet5!O35");
+            AddDependency("Sheet2!AO68", "Sheet5!O36");
+            AddDependency("Sheet2!AO68", "Sheet5!O37");
+            AddDependency("Sheet2!AO68", "Sheet5!O39");
+            AddDependency("Sheet2!AO68", "Sheet5!O40");
+            AddDependency("Sheet2!AN72", "Sheet5!O35");
+            AddDependency("Sheet2!AN72", "Sheet5!O36");
+            AddDependency("Sheet2!AN72", "Sheet5!O37");
+            AddDependency("Sheet2!AN72", "Sheet5!O39");
+            AddDependency("Sheet2!AN72", "Sheet5!O40");
+            AddDependency("Sheet2!AO72", "Sheet5!O35");
+            AddDependency("Sheet2!AO72", "Sheet5!O36");
+            AddDependency("Sheet2!AO72", "Sheet5!O37");
+            AddDependency("Sheet2!AO72", "Sheet5!O39");
+            AddDependency("Sheet2!AO72", "Sheet5!O40");
+            AddDependency("Sheet2!AN73", "Sheet5!O35");
+            AddDependency("Sheet2!AN73", "Sheet5!O36");
+            AddDependency("Sheet2!AN73", "Sheet5!O37");
+            AddDependency("Sheet2!AN73", "Sheet5!O39");
+            AddDependency("Sheet2!AN73", "Sheet5!O40");
+            AddDependency("Sheet2!AO73", "Sheet5!O35");
+            AddDependency("Sheet2!AO73", "Sheet5!O36");
+            AddDependency("Sheet2!AO73", "Sheet5!O37");
+            AddDependency("Sheet2!AO73", "Sheet5!O39");
+            AddDependency("Sheet2!AO73", "Sheet5!O40");
+            AddDependency("Sheet2!AN75", "Sheet5!O35");
+            AddDependency("Sheet2!AN75", "Sheet5!O36");
+            AddDependency("Sheet2!AN75", "Sheet5!O37");
+            AddDependency("Sheet2!AN75", "Sheet5!O39");
+        }
+    }
+}

@@ -1,0 +1,559 @@
+#pragma warning disable CS0219, CS0162, CS0168, CS0414, CS8974
+
+using ExcelModel.Core;
+
+namespace SelvaLia.Model {
+    public partial class JALVANEX_100mm_non_hygro : CompiledModelBase
+    {
+        /// <summary>
+        /// Registers dependency edges as (result cell, input cell): the first argument is the cell
+        /// being computed and the second is a cell its formula reads. Each result cell in rows 228
+        /// and 229 from column W onward is tied to the same 28 inputs: sheet2!N68, sheet2!N70,
+        /// sheet2!N74 through N96 (23 cells), SFC_12_CALC!T11, sheet4!T11 and sheet4!T12. That
+        /// gives 2 + 23 + 3 = 28 edges per cell.
+        /// </summary>
+        private void InitializeDependencies_Part16() {
+            // In this method AE228 is registered only against N87 to N96 and the three single
+            // cells at the end, so 13 edges rather than the full 28. Changing AE228's inputs means
+            // editing these lines together with every other registration of AE228.
+            AddDependency("sheet2!AE228", "sheet2!N87");
+            AddDependency("sheet2!AE228", "sheet2!N88");
+            AddDependency("sheet2!AE228", "sheet2!N89");
+            AddDependency("sheet2!AE228", "sheet2!N90");
+            AddDependency("sheet2!AE228", "sheet2!N91");
+            AddDependency("sheet2!AE228", "sheet2!N92");
+            AddDependency("sheet2!AE228", "sheet2!N93");
+            AddDependency("sheet2!AE228", "sheet2!N94");
+            AddDependency("sheet2!AE228", "sheet2!N95");
+            AddDependency("sheet2!AE228", "sheet2!N96");
+            // These three inputs live on other sheets. Recalculation order therefore has to cross
+            // sheet boundaries: SFC_12_CALC!T11, sheet4!T11 and sheet4!T12 must be settled before
+            // any cell in this method is computed.
+            AddDependency("sheet2!AE228", "SFC_12_CALC!T11");
+            AddDependency("sheet2!AE228", "sheet4!T11");
+            AddDependency("sheet2!AE228", "sheet4!T12");
+            // First full block: AF228 gets all 28 inputs. The N-column list is not a contiguous
+            // range, because N69 and N71 to N73 are not registered. Rewriting these lines as a
+            // loop over N68 to N96 would add four edges the model does not have.
+            AddDependency("sheet2!AF228", "sheet2!N68");
+            AddDependency("sheet2!AF228", "sheet2!N70");
+            AddDependency("sheet2!AF228", "sheet2!N74");
+            AddDependency("sheet2!AF228", "sheet2!N75");
+            AddDependency("sheet2!AF228", "sheet2!N76");
+            AddDependency("sheet2!AF228", "sheet2!N77");
+            AddDependency("sheet2!AF228", "sheet2!N78");
+            AddDependency("sheet2!AF228", "sheet2!N79");
+            AddDependency("sheet2!AF228", "sheet2!N80");
+            AddDependency("sheet2!AF228", "sheet2!N81");
+            AddDependency("sheet2!AF228", "sheet2!N82");
+            AddDependency("sheet2!AF228", "sheet2!N83");
+            AddDependency("sheet2!AF228", "sheet2!N84");
+            AddDependency("sheet2!AF228", "sheet2!N85");
+            AddDependency("sheet2!AF228", "sheet2!N86");
+            // From N87 on, the list matches the tail registered for AE228 above. Every cell in
+            // this method shares these ten N inputs.
+            AddDependency("sheet2!AF228", "sheet2!N87");
+            AddDependency("sheet2!AF228", "sheet2!N88");
+            AddDependency("sheet2!AF228", "sheet2!N89");
+            AddDependency("sheet2!AF228", "sheet2!N90");
+            AddDependency("sheet2!AF228", "sheet2!N91");
+            AddDependency("sheet2!AF228", "sheet2!N92");
+            AddDependency("sheet2!AF228", "sheet2!N93");
+            AddDependency("sheet2!AF228", "sheet2!N94");
+            AddDependency("sheet2!AF228", "sheet2!N95");
+            AddDependency("sheet2!AF228", "sheet2!N96");
+            // Each block ends with the same three cross-sheet inputs in the same order. Keep them
+            // in every block when adding a result cell, or that cell can be computed before those
+            // inputs are current.
+            AddDependency("sheet2!AF228", "SFC_12_CALC!T11");
+            AddDependency("sheet2!AF228", "sheet4!T11");
+            AddDependency("sheet2!AF228", "sheet4!T12");
+            // AG228 repeats AF228's 28 inputs exactly. The blocks differ only in the result cell,
+            // so a change to any shared input reaches every result cell in the row.
+            AddDependency("sheet2!AG228", "sheet2!N68");
+            AddDependency("sheet2!AG228", "sheet2!N70");
+            AddDependency("sheet2!AG228", "sheet2!N74");
+            AddDependency("sheet2!AG228", "sheet2!N75");
+            AddDependency("sheet2!AG228", "sheet2!N76");
+            AddDependency("sheet2!AG228", "sheet2!N77");
+            AddDependency("sheet2!AG228", "sheet2!N78");
+            AddDependency("sheet2!AG228", "sheet2!N79");
+            AddDependency("sheet2!AG228", "sheet2!N80");
+            AddDependency("sheet2!AG228", "sheet2!N81");
+            AddDependency("sheet2!AG228", "sheet2!N82");
+            AddDependency("sheet2!AG228", "sheet2!N83");
+            AddDependency("sheet2!AG228", "sheet2!N84");
+            AddDependency("sheet2!AG228", "sheet2!N85");
+            AddDependency("sheet2!AG228", "sheet2!N86");
+            AddDependency("sheet2!AG228", "sheet2!N87");
+            AddDependency("sheet2!AG228", "sheet2!N88");
+            AddDependency("sheet2!AG228", "sheet2!N89");
+            AddDependency("sheet2!AG228", "sheet2!N90");
+            AddDependency("sheet2!AG228", "sheet2!N91");
+            AddDependency("sheet2!AG228", "sheet2!N92");
+            AddDependency("sheet2!AG228", "sheet2!N93");
+            AddDependency("sheet2!AG228", "sheet2!N94");
+            AddDependency("sheet2!AG228", "sheet2!N95");
+            AddDependency("sheet2!AG228", "sheet2!N96");
+            AddDependency("sheet2!AG228", "SFC_12_CALC!T11");
+            AddDependency("sheet2!AG228", "sheet4!T11");
+            AddDependency("sheet2!AG228", "sheet4!T12");
+            // AH228 uses the same 28 inputs. Row 228 runs through AK here, and AF228 to AK228 are
+            // 6 cells × 28 = 168 edges.
+            AddDependency("sheet2!AH228", "sheet2!N68");
+            AddDependency("sheet2!AH228", "sheet2!N70");
+            AddDependency("sheet2!AH228", "sheet2!N74");
+            AddDependency("sheet2!AH228", "sheet2!N75");
+            AddDependency("sheet2!AH228", "sheet2!N76");
+            AddDependency("sheet2!AH228", "sheet2!N77");
+            AddDependency("sheet2!AH228", "sheet2!N78");
+            AddDependency("sheet2!AH228", "sheet2!N79");
+            AddDependency("sheet2!AH228", "sheet2!N80");
+            AddDependency("sheet2!AH228", "sheet2!N81");
+            AddDependency("sheet2!AH228", "sheet2!N82");
+            AddDependency("sheet2!AH228", "sheet2!N83");
+            AddDependency("sheet2!AH228", "sheet2!N84");
+            AddDependency("sheet2!AH228", "sheet2!N85");
+            AddDependency("sheet2!AH228", "sheet2!N86");
+            AddDependency("sheet2!AH228", "sheet2!N87");
+            AddDependency("sheet2!AH228", "sheet2!N88");
+            AddDependency("sheet2!AH228", "sheet2!N89");
+            AddDependency("sheet2!AH228", "sheet2!N90");
+            AddDependency("sheet2!AH228", "sheet2!N91");
+            AddDependency("sheet2!AH228", "sheet2!N92");
+            AddDependency("sheet2!AH228", "sheet2!N93");
+            AddDependency("sheet2!AH228", "sheet2!N94");
+            AddDependency("sheet2!AH228", "sheet2!N95");
+            AddDependency("sheet2!AH228", "sheet2!N96");
+            AddDependency("sheet2!AH228", "SFC_12_CALC!T11");
+            AddDependency("sheet2!AH228", "sheet4!T11");
+            AddDependency("sheet2!AH228", "sheet4!T12");
+            // AI228 uses the same 28 inputs as its neighbours in row 228.
+            AddDependency("sheet2!AI228", "sheet2!N68");
+            AddDependency("sheet2!AI228", "sheet2!N70");
+            AddDependency("sheet2!AI228", "sheet2!N74");
+            AddDependency("sheet2!AI228", "sheet2!N75");
+            AddDependency("sheet2!AI228", "sheet2!N76");
+            AddDependency("sheet2!AI228", "sheet2!N77");
+            AddDependency("sheet2!AI228", "sheet2!N78");
+            AddDependency("sheet2!AI228", "sheet2!N79");
+            AddDependency("sheet2!AI228", "sheet2!N80");
+            AddDependency("sheet2!AI228", "sheet2!N81");
+            AddDependency("sheet2!AI228", "sheet2!N82");
+            AddDependency("sheet2!AI228", "sheet2!N83");
+            AddDependency("sheet2!AI228", "sheet2!N84");
+            AddDependency("sheet2!AI228", "sheet2!N85");
+            AddDependency("sheet2!AI228", "sheet2!N86");
+            AddDependency("sheet2!AI228", "sheet2!N87");
+            AddDependency("sheet2!AI228", "sheet2!N88");
+            AddDependency("sheet2!AI228", "sheet2!N89");
+            AddDependency("sheet2!AI228", "sheet2!N90");
+            AddDependency("sheet2!AI228", "sheet2!N91");
+            AddDependency("sheet2!AI228", "sheet2!N92");
+            AddDependency("sheet2!AI228", "sheet2!N93");
+            AddDependency("sheet2!AI228", "sheet2!N94");
+            AddDependency("sheet2!AI228", "sheet2!N95");
+            AddDependency("sheet2!AI228", "sheet2!N96");
+            AddDependency("sheet2!AI228", "SFC_12_CALC!T11");
+            AddDependency("sheet2!AI228", "sheet4!T11");
+            AddDependency("sheet2!AI228", "sheet4!T12");
+            // AJ228 uses the same 28 inputs as the other row 228 cells.
+            AddDependency("sheet2!AJ228", "sheet2!N68");
+            AddDependency("sheet2!AJ228", "sheet2!N70");
+            AddDependency("sheet2!AJ228", "sheet2!N74");
+            AddDependency("sheet2!AJ228", "sheet2!N75");
+            AddDependency("sheet2!AJ228", "sheet2!N76");
+            AddDependency("sheet2!AJ228", "sheet2!N77");
+            AddDependency("sheet2!AJ228", "sheet2!N78");
+            AddDependency("sheet2!AJ228", "sheet2!N79");
+            AddDependency("sheet2!AJ228", "sheet2!N80");
+            AddDependency("sheet2!AJ228", "sheet2!N81");
+            AddDependency("sheet2!AJ228", "sheet2!N82");
+            AddDependency("sheet2!AJ228", "sheet2!N83");
+            AddDependency("sheet2!AJ228", "sheet2!N84");
+            AddDependency("sheet2!AJ228", "sheet2!N85");
+            AddDependency("sheet2!AJ228", "sheet2!N86");
+            AddDependency("sheet2!AJ228", "sheet2!N87");
+            AddDependency("sheet2!AJ228", "sheet2!N88");
+            AddDependency("sheet2!AJ228", "sheet2!N89");
+            AddDependency("sheet2!AJ228", "sheet2!N90");
+            AddDependency("sheet2!AJ228", "sheet2!N91");
+            AddDependency("sheet2!AJ228", "sheet2!N92");
+            AddDependency("sheet2!AJ228", "sheet2!N93");
+            AddDependency("sheet2!AJ228", "sheet2!N94");
+            AddDependency("sheet2!AJ228", "sheet2!N95");
+            AddDependency("sheet2!AJ228", "sheet2!N96");
+            AddDependency("sheet2!AJ228", "SFC_12_CALC!T11");
+            AddDependency("sheet2!AJ228", "sheet4!T11");
+            AddDependency("sheet2!AJ228", "sheet4!T12");
+            // AK228 is the last row 228 cell in this method, with the same 28 inputs. W through AK
+            // spans 15 columns: W, X, Y, Z, then AA to AK.
+            AddDependency("sheet2!AK228", "sheet2!N68");
+            AddDependency("sheet2!AK228", "sheet2!N70");
+            AddDependency("sheet2!AK228", "sheet2!N74");
+            AddDependency("sheet2!AK228", "sheet2!N75");
+            AddDependency("sheet2!AK228", "sheet2!N76");
+            AddDependency("sheet2!AK228", "sheet2!N77");
+            AddDependency("sheet2!AK228", "sheet2!N78");
+            AddDependency("sheet2!AK228", "sheet2!N79");
+            AddDependency("sheet2!AK228", "sheet2!N80");
+            AddDependency("sheet2!AK228", "sheet2!N81");
+            AddDependency("sheet2!AK228", "sheet2!N82");
+            AddDependency("sheet2!AK228", "sheet2!N83");
+            AddDependency("sheet2!AK228", "sheet2!N84");
+            AddDependency("sheet2!AK228", "sheet2!N85");
+            AddDependency("sheet2!AK228", "sheet2!N86");
+            AddDependency("sheet2!AK228", "sheet2!N87");
+            AddDependency("sheet2!AK228", "sheet2!N88");
+            AddDependency("sheet2!AK228", "sheet2!N89");
+            AddDependency("sheet2!AK228", "sheet2!N90");
+            AddDependency("sheet2!AK228", "sheet2!N91");
+            AddDependency("sheet2!AK228", "sheet2!N92");
+            AddDependency("sheet2!AK228", "sheet2!N93");
+            AddDependency("sheet2!AK228", "sheet2!N94");
+            AddDependency("sheet2!AK228", "sheet2!N95");
+            AddDependency("sheet2!AK228", "sheet2!N96");
+            AddDependency("sheet2!AK228", "SFC_12_CALC!T11");
+            AddDependency("sheet2!AK228", "sheet4!T11");
+            AddDependency("sheet2!AK228", "sheet4!T12");
+            // Row 229 starts again at column W with the identical 28 inputs used by row 228. Both
+            // rows therefore depend on one shared input set, and editing that set for one row
+            // without the other makes their recalculation order diverge.
+            AddDependency("sheet2!W229", "sheet2!N68");
+            AddDependency("sheet2!W229", "sheet2!N70");
+            AddDependency("sheet2!W229", "sheet2!N74");
+            AddDependency("sheet2!W229", "sheet2!N75");
+            AddDependency("sheet2!W229", "sheet2!N76");
+            AddDependency("sheet2!W229", "sheet2!N77");
+            AddDependency("sheet2!W229", "sheet2!N78");
+            AddDependency("sheet2!W229", "sheet2!N79");
+            AddDependency("sheet2!W229", "sheet2!N80");
+            AddDependency("sheet2!W229", "sheet2!N81");
+            AddDependency("sheet2!W229", "sheet2!N82");
+            AddDependency("sheet2!W229", "sheet2!N83");
+            AddDependency("sheet2!W229", "sheet2!N84");
+            AddDependency("sheet2!W229", "sheet2!N85");
+            AddDependency("sheet2!W229", "sheet2!N86");
+            AddDependency("sheet2!W229", "sheet2!N87");
+            AddDependency("sheet2!W229", "sheet2!N88");
+            AddDependency("sheet2!W229", "sheet2!N89");
+            AddDependency("sheet2!W229", "sheet2!N90");
+            AddDependency("sheet2!W229", "sheet2!N91");
+            AddDependency("sheet2!W229", "sheet2!N92");
+            AddDependency("sheet2!W229", "sheet2!N93");
+            AddDependency("sheet2!W229", "sheet2!N94");
+            AddDependency("sheet2!W229", "sheet2!N95");
+            AddDependency("sheet2!W229", "sheet2!N96");
+            AddDependency("sheet2!W229", "SFC_12_CALC!T11");
+            AddDependency("sheet2!W229", "sheet4!T11");
+            AddDependency("sheet2!W229", "sheet4!T12");
+            // X229 uses the same 28 inputs.
+            AddDependency("sheet2!X229", "sheet2!N68");
+            AddDependency("sheet2!X229", "sheet2!N70");
+            AddDependency("sheet2!X229", "sheet2!N74");
+            AddDependency("sheet2!X229", "sheet2!N75");
+            AddDependency("sheet2!X229", "sheet2!N76");
+            AddDependency("sheet2!X229", "sheet2!N77");
+            AddDependency("sheet2!X229", "sheet2!N78");
+            AddDependency("sheet2!X229", "sheet2!N79");
+            AddDependency("sheet2!X229", "sheet2!N80");
+            AddDependency("sheet2!X229", "sheet2!N81");
+            AddDependency("sheet2!X229", "sheet2!N82");
+            AddDependency("sheet2!X229", "sheet2!N83");
+            AddDependency("sheet2!X229", "sheet2!N84");
+            AddDependency("sheet2!X229", "sheet2!N85");
+            AddDependency("sheet2!X229", "sheet2!N86");
+            AddDependency("sheet2!X229", "sheet2!N87");
+            AddDependency("sheet2!X229", "sheet2!N88");
+            AddDependency("sheet2!X229", "sheet2!N89");
+            AddDependency("sheet2!X229", "sheet2!N90");
+            AddDependency("sheet2!X229", "sheet2!N91");
+            AddDependency("sheet2!X229", "sheet2!N92");
+            AddDependency("sheet2!X229", "sheet2!N93");
+            AddDependency("sheet2!X229", "sheet2!N94");
+            AddDependency("sheet2!X229", "sheet2!N95");
+            AddDependency("sheet2!X229", "sheet2!N96");
+            AddDependency("sheet2!X229", "SFC_12_CALC!T11");
+            AddDependency("sheet2!X229", "sheet4!T11");
+            AddDependency("sheet2!X229", "sheet4!T12");
+            // Y229 uses the same 28 inputs.
+            AddDependency("sheet2!Y229", "sheet2!N68");
+            AddDependency("sheet2!Y229", "sheet2!N70");
+            AddDependency("sheet2!Y229", "sheet2!N74");
+            AddDependency("sheet2!Y229", "sheet2!N75");
+            AddDependency("sheet2!Y229", "sheet2!N76");
+            AddDependency("sheet2!Y229", "sheet2!N77");
+            AddDependency("sheet2!Y229", "sheet2!N78");
+            AddDependency("sheet2!Y229", "sheet2!N79");
+            AddDependency("sheet2!Y229", "sheet2!N80");
+            AddDependency("sheet2!Y229", "sheet2!N81");
+            AddDependency("sheet2!Y229", "sheet2!N82");
+            AddDependency("sheet2!Y229", "sheet2!N83");
+            AddDependency("sheet2!Y229", "sheet2!N84");
+            AddDependency("sheet2!Y229", "sheet2!N85");
+            AddDependency("sheet2!Y229", "sheet2!N86");
+            AddDependency("sheet2!Y229", "sheet2!N87");
+            AddDependency("sheet2!Y229", "sheet2!N88");
+            AddDependency("sheet2!Y229", "sheet2!N89");
+            AddDependency("sheet2!Y229", "sheet2!N90");
+            AddDependency("sheet2!Y229", "sheet2!N91");
+            AddDependency("sheet2!Y229", "sheet2!N92");
+            AddDependency("sheet2!Y229", "sheet2!N93");
+            AddDependency("sheet2!Y229", "sheet2!N94");
+            AddDependency("sheet2!Y229", "sheet2!N95");
+            AddDependency("sheet2!Y229", "sheet2!N96");
+            AddDependency("sheet2!Y229", "SFC_12_CALC!T11");
+            AddDependency("sheet2!Y229", "sheet4!T11");
+            AddDependency("sheet2!Y229", "sheet4!T12");
+            // Z229 is followed by AA229, since the column letters roll over from Z to AA. A
+            // generated or hand-written column sequence must follow that rule, not plain
+            // alphabetical order.
+            AddDependency("sheet2!Z229", "sheet2!N68");
+            AddDependency("sheet2!Z229", "sheet2!N70");
+            AddDependency("sheet2!Z229", "sheet2!N74");
+            AddDependency("sheet2!Z229", "sheet2!N75");
+            AddDependency("sheet2!Z229", "sheet2!N76");
+            AddDependency("sheet2!Z229", "sheet2!N77");
+            AddDependency("sheet2!Z229", "sheet2!N78");
+            AddDependency("sheet2!Z229", "sheet2!N79");
+            AddDependency("sheet2!Z229", "sheet2!N80");
+            AddDependency("sheet2!Z229", "sheet2!N81");
+            AddDependency("sheet2!Z229", "sheet2!N82");
+            AddDependency("sheet2!Z229", "sheet2!N83");
+            AddDependency("sheet2!Z229", "sheet2!N84");
+            AddDependency("sheet2!Z229", "sheet2!N85");
+            AddDependency("sheet2!Z229", "sheet2!N86");
+            AddDependency("sheet2!Z229", "sheet2!N87");
+            AddDependency("sheet2!Z229", "sheet2!N88");
+            AddDependency("sheet2!Z229", "sheet2!N89");
+            AddDependency("sheet2!Z229", "sheet2!N90");
+            AddDependency("sheet2!Z229", "sheet2!N91");
+            AddDependency("sheet2!Z229", "sheet2!N92");
+            AddDependency("sheet2!Z229", "sheet2!N93");
+            AddDependency("sheet2!Z229", "sheet2!N94");
+            AddDependency("sheet2!Z229", "sheet2!N95");
+            AddDependency("sheet2!Z229", "sheet2!N96");
+            AddDependency("sheet2!Z229", "SFC_12_CALC!T11");
+            AddDependency("sheet2!Z229", "sheet4!T11");
+            AddDependency("sheet2!Z229", "sheet4!T12");
+            // AA229 uses the same 28 inputs.
+            AddDependency("sheet2!AA229", "sheet2!N68");
+            AddDependency("sheet2!AA229", "sheet2!N70");
+            AddDependency("sheet2!AA229", "sheet2!N74");
+            AddDependency("sheet2!AA229", "sheet2!N75");
+            AddDependency("sheet2!AA229", "sheet2!N76");
+            AddDependency("sheet2!AA229", "sheet2!N77");
+            AddDependency("sheet2!AA229", "sheet2!N78");
+            AddDependency("sheet2!AA229", "sheet2!N79");
+            AddDependency("sheet2!AA229", "sheet2!N80");
+            AddDependency("sheet2!AA229", "sheet2!N81");
+            AddDependency("sheet2!AA229", "sheet2!N82");
+            AddDependency("sheet2!AA229", "sheet2!N83");
+            AddDependency("sheet2!AA229", "sheet2!N84");
+            AddDependency("sheet2!AA229", "sheet2!N85");
+            AddDependency("sheet2!AA229", "sheet2!N86");
+            AddDependency("sheet2!AA229", "sheet2!N87");
+            AddDependency("sheet2!AA229", "sheet2!N88");
+            AddDependency("sheet2!AA229", "sheet2!N89");
+            AddDependency("sheet2!AA229", "sheet2!N90");
+            AddDependency("sheet2!AA229", "sheet2!N91");
+            AddDependency("sheet2!AA229", "sheet2!N92");
+            AddDependency("sheet2!AA229", "sheet2!N93");
+            AddDependency("sheet2!AA229", "sheet2!N94");
+            AddDependency("sheet2!AA229", "sheet2!N95");
+            AddDependency("sheet2!AA229", "sheet2!N96");
+            AddDependency("sheet2!AA229", "SFC_12_CALC!T11");
+            AddDependency("sheet2!AA229", "sheet4!T11");
+            AddDependency("sheet2!AA229", "sheet4!T12");
+            // AB229 uses the same 28 inputs.
+            AddDependency("sheet2!AB229", "sheet2!N68");
+            AddDependency("sheet2!AB229", "sheet2!N70");
+            AddDependency("sheet2!AB229", "sheet2!N74");
+            AddDependency("sheet2!AB229", "sheet2!N75");
+            AddDependency("sheet2!AB229", "sheet2!N76");
+            AddDependency("sheet2!AB229", "sheet2!N77");
+            AddDependency("sheet2!AB229", "sheet2!N78");
+            AddDependency("sheet2!AB229", "sheet2!N79");
+            AddDependency("sheet2!AB229", "sheet2!N80");
+            AddDependency("sheet2!AB229", "sheet2!N81");
+            AddDependency("sheet2!AB229", "sheet2!N82");
+            AddDependency("sheet2!AB229", "sheet2!N83");
+            AddDependency("sheet2!AB229", "sheet2!N84");
+            AddDependency("sheet2!AB229", "sheet2!N85");
+            AddDependency("sheet2!AB229", "sheet2!N86");
+            AddDependency("sheet2!AB229", "sheet2!N87");
+            AddDependency("sheet2!AB229", "sheet2!N88");
+            AddDependency("sheet2!AB229", "sheet2!N89");
+            AddDependency("sheet2!AB229", "sheet2!N90");
+            AddDependency("sheet2!AB229", "sheet2!N91");
+            AddDependency("sheet2!AB229", "sheet2!N92");
+            AddDependency("sheet2!AB229", "sheet2!N93");
+            AddDependency("sheet2!AB229", "sheet2!N94");
+            AddDependency("sheet2!AB229", "sheet2!N95");
+            AddDependency("sheet2!AB229", "sheet2!N96");
+            AddDependency("sheet2!AB229", "SFC_12_CALC!T11");
+            AddDependency("sheet2!AB229", "sheet4!T11");
+            AddDependency("sheet2!AB229", "sheet4!T12");
+            // AC229 uses the same 28 inputs.
+            AddDependency("sheet2!AC229", "sheet2!N68");
+            AddDependency("sheet2!AC229", "sheet2!N70");
+            AddDependency("sheet2!AC229", "sheet2!N74");
+            AddDependency("sheet2!AC229", "sheet2!N75");
+            AddDependency("sheet2!AC229", "sheet2!N76");
+            AddDependency("sheet2!AC229", "sheet2!N77");
+            AddDependency("sheet2!AC229", "sheet2!N78");
+            AddDependency("sheet2!AC229", "sheet2!N79");
+            AddDependency("sheet2!AC229", "sheet2!N80");
+            AddDependency("sheet2!AC229", "sheet2!N81");
+            AddDependency("sheet2!AC229", "sheet2!N82");
+            AddDependency("sheet2!AC229", "sheet2!N83");
+            AddDependency("sheet2!AC229", "sheet2!N84");
+            AddDependency("sheet2!AC229", "sheet2!N85");
+            AddDependency("sheet2!AC229", "sheet2!N86");
+            AddDependency("sheet2!AC229", "sheet2!N87");
+            AddDependency("sheet2!AC229", "sheet2!N88");
+            AddDependency("sheet2!AC229", "sheet2!N89");
+            AddDependency("sheet2!AC229", "sheet2!N90");
+            AddDependency("sheet2!AC229", "sheet2!N91");
+            AddDependency("sheet2!AC229", "sheet2!N92");
+            AddDependency("sheet2!AC229", "sheet2!N93");
+            AddDependency("sheet2!AC229", "sheet2!N94");
+            AddDependency("sheet2!AC229", "sheet2!N95");
+            AddDependency("sheet2!AC229", "sheet2!N96");
+            AddDependency("sheet2!AC229", "SFC_12_CALC!T11");
+            AddDependency("sheet2!AC229", "sheet4!T11");
+            AddDependency("sheet2!AC229", "sheet4!T12");
+            // AD229 uses the same 28 inputs.
+            AddDependency("sheet2!AD229", "sheet2!N68");
+            AddDependency("sheet2!AD229", "sheet2!N70");
+            AddDependency("sheet2!AD229", "sheet2!N74");
+            AddDependency("sheet2!AD229", "sheet2!N75");
+            AddDependency("sheet2!AD229", "sheet2!N76");
+            AddDependency("sheet2!AD229", "sheet2!N77");
+            AddDependency("sheet2!AD229", "sheet2!N78");
+            AddDependency("sheet2!AD229", "sheet2!N79");
+            AddDependency("sheet2!AD229", "sheet2!N80");
+            AddDependency("sheet2!AD229", "sheet2!N81");
+            AddDependency("sheet2!AD229", "sheet2!N82");
+            AddDependency("sheet2!AD229", "sheet2!N83");
+            AddDependency("sheet2!AD229", "sheet2!N84");
+            AddDependency("sheet2!AD229", "sheet2!N85");
+            AddDependency("sheet2!AD229", "sheet2!N86");
+            AddDependency("sheet2!AD229", "sheet2!N87");
+            AddDependency("sheet2!AD229", "sheet2!N88");
+            AddDependency("sheet2!AD229", "sheet2!N89");
+            AddDependency("sheet2!AD229", "sheet2!N90");
+            AddDependency("sheet2!AD229", "sheet2!N91");
+            AddDependency("sheet2!AD229", "sheet2!N92");
+            AddDependency("sheet2!AD229", "sheet2!N93");
+            AddDependency("sheet2!AD229", "sheet2!N94");
+            AddDependency("sheet2!AD229", "sheet2!N95");
+            AddDependency("sheet2!AD229", "sheet2!N96");
+            AddDependency("sheet2!AD229", "SFC_12_CALC!T11");
+            AddDependency("sheet2!AD229", "sheet4!T11");
+            AddDependency("sheet2!AD229", "sheet4!T12");
+            // AE229 gets all 28 inputs, unlike AE228 in this method, which lists only 13.
+            AddDependency("sheet2!AE229", "sheet2!N68");
+            AddDependency("sheet2!AE229", "sheet2!N70");
+            AddDependency("sheet2!AE229", "sheet2!N74");
+            AddDependency("sheet2!AE229", "sheet2!N75");
+            AddDependency("sheet2!AE229", "sheet2!N76");
+            AddDependency("sheet2!AE229", "sheet2!N77");
+            AddDependency("sheet2!AE229", "sheet2!N78");
+            AddDependency("sheet2!AE229", "sheet2!N79");
+            AddDependency("sheet2!AE229", "sheet2!N80");
+            AddDependency("sheet2!AE229", "sheet2!N81");
+            AddDependency("sheet2!AE229", "sheet2!N82");
+            AddDependency("sheet2!AE229", "sheet2!N83");
+            AddDependency("sheet2!AE229", "sheet2!N84");
+            AddDependency("sheet2!AE229", "sheet2!N85");
+            AddDependency("sheet2!AE229", "sheet2!N86");
+            AddDependency("sheet2!AE229", "sheet2!N87");
+            AddDependency("sheet2!AE229", "sheet2!N88");
+            AddDependency("sheet2!AE229", "sheet2!N89");
+            AddDependency("sheet2!AE229", "sheet2!N90");
+            AddDependency("sheet2!AE229", "sheet2!N91");
+            AddDependency("sheet2!AE229", "sheet2!N92");
+            AddDependency("sheet2!AE229", "sheet2!N93");
+            AddDependency("sheet2!AE229", "sheet2!N94");
+            AddDependency("sheet2!AE229", "sheet2!N95");
+            AddDependency("sheet2!AE229", "sheet2!N96");
+            AddDependency("sheet2!AE229", "SFC_12_CALC!T11");
+            AddDependency("sheet2!AE229", "sheet4!T11");
+            AddDependency("sheet2!AE229", "sheet4!T12");
+            // AF229 uses the same 28 inputs.
+            AddDependency("sheet2!AF229", "sheet2!N68");
+            AddDependency("sheet2!AF229", "sheet2!N70");
+            AddDependency("sheet2!AF229", "sheet2!N74");
+            AddDependency("sheet2!AF229", "sheet2!N75");
+            AddDependency("sheet2!AF229", "sheet2!N76");
+            AddDependency("sheet2!AF229", "sheet2!N77");
+            AddDependency("sheet2!AF229", "sheet2!N78");
+            AddDependency("sheet2!AF229", "sheet2!N79");
+            AddDependency("sheet2!AF229", "sheet2!N80");
+            AddDependency("sheet2!AF229", "sheet2!N81");
+            AddDependency("sheet2!AF229", "sheet2!N82");
+            AddDependency("sheet2!AF229", "sheet2!N83");
+            AddDependency("sheet2!AF229", "sheet2!N84");
+            AddDependency("sheet2!AF229", "sheet2!N85");
+            AddDependency("sheet2!AF229", "sheet2!N86");
+            AddDependency("sheet2!AF229", "sheet2!N87");
+            AddDependency("sheet2!AF229", "sheet2!N88");
+            AddDependency("sheet2!AF229", "sheet2!N89");
+            AddDependency("sheet2!AF229", "sheet2!N90");
+            AddDependency("sheet2!AF229", "sheet2!N91");
+            AddDependency("sheet2!AF229", "sheet2!N92");
+            AddDependency("sheet2!AF229", "sheet2!N93");
+            AddDependency("sheet2!AF229", "sheet2!N94");
+            AddDependency("sheet2!AF229", "sheet2!N95");
+            AddDependency("sheet2!AF229", "sheet2!N96");
+            AddDependency("sheet2!AF229", "SFC_12_CALC!T11");
+            AddDependency("sheet2!AF229", "sheet4!T11");
+            AddDependency("sheet2!AF229", "sheet4!T12");
+            // AG229 is the last full block in row 229. W229 to AG229 are 11 cells × 28 = 308
+            // edges.
+            AddDependency("sheet2!AG229", "sheet2!N68");
+            AddDependency("sheet2!AG229", "sheet2!N70");
+            AddDependency("sheet2!AG229", "sheet2!N74");
+            AddDependency("sheet2!AG229", "sheet2!N75");
+            AddDependency("sheet2!AG229", "sheet2!N76");
+            AddDependency("sheet2!AG229", "sheet2!N77");
+            AddDependency("sheet2!AG229", "sheet2!N78");
+            AddDependency("sheet2!AG229", "sheet2!N79");
+            AddDependency("sheet2!AG229", "sheet2!N80");
+            AddDependency("sheet2!AG229", "sheet2!N81");
+            AddDependency("sheet2!AG229", "sheet2!N82");
+            AddDependency("sheet2!AG229", "sheet2!N83");
+            AddDependency("sheet2!AG229", "sheet2!N84");
+            AddDependency("sheet2!AG229", "sheet2!N85");
+            AddDependency("sheet2!AG229", "sheet2!N86");
+            AddDependency("sheet2!AG229", "sheet2!N87");
+            AddDependency("sheet2!AG229", "sheet2!N88");
+            AddDependency("sheet2!AG229", "sheet2!N89");
+            AddDependency("sheet2!AG229", "sheet2!N90");
+            AddDependency("sheet2!AG229", "sheet2!N91");
+            AddDependency("sheet2!AG229", "sheet2!N92");
+            AddDependency("sheet2!AG229", "sheet2!N93");
+            AddDependency("sheet2!AG229", "sheet2!N94");
+            AddDependency("sheet2!AG229", "sheet2!N95");
+            AddDependency("sheet2!AG229", "sheet2!N96");
+            AddDependency("sheet2!AG229", "SFC_12_CALC!T11");
+            AddDependency("sheet2!AG229", "sheet4!T11");
+            AddDependency("sheet2!AG229", "sheet4!T12");
+            // AH229 is registered here only against N68, N70 and N74 to N82, which is 2 + 9 = 11
+            // edges. Its remaining inputs, N83 to N96 and the three cross-sheet cells, are not
+            // added in this method.
+            AddDependency("sheet2!AH229", "sheet2!N68");
+            AddDependency("sheet2!AH229", "sheet2!N70");
+            AddDependency("sheet2!AH229", "sheet2!N74");
+            AddDependency("sheet2!AH229", "sheet2!N75");
+            AddDependency("sheet2!AH229", "sheet2!N76");
+            AddDependency("sheet2!AH229", "sheet2!N77");
+            AddDependency("sheet2!AH229", "sheet2!N78");
+            AddDependency("sheet2!AH229", "sheet2!N79");
+            AddDependency("sheet2!AH229", "sheet2!N80");
+            AddDependency("sheet2!AH229", "sheet2!N81");
+            AddDependency("sheet2!AH229", "sheet2!N82");
+        }
+    }
+}

@@ -1,0 +1,558 @@
+using ExcelModel.Core;
+using CymeDex;
+
+namespace SelvaLia.Model
+{
+    public partial class JALVANEX_100mm_non_hygro : CompiledModelBase
+    {
+        /// <summary>
+        /// Registers dependencies for result cells of sheet2 in columns AL to AU on rows 226 to
+        /// 228, all of them on N-column cells of the same sheet. Each call pairs the result cell
+        /// (first argument) with one cell it reads (second argument). A pair that is left out means
+        /// the result is not recalculated when that input changes. Swapping the two arguments would
+        /// reverse which of the pair is treated as the dependent.
+        /// </summary>
+        private void InitializeDependencies_Part24()
+        {
+            // AM226 is listed against N82 through N96, which is 15 inputs. The blocks from AN226
+            // to AM228 each list 24: N70 plus N74 through N96. Check which list a cell is meant to
+            // have before copying one block over another.
+            AddDependency("sheet2!AM226", "sheet2!N82");
+            AddDependency("sheet2!AM226", "sheet2!N83");
+            AddDependency("sheet2!AM226", "sheet2!N84");
+            AddDependency("sheet2!AM226", "sheet2!N85");
+            AddDependency("sheet2!AM226", "sheet2!N86");
+            AddDependency("sheet2!AM226", "sheet2!N87");
+            AddDependency("sheet2!AM226", "sheet2!N88");
+            AddDependency("sheet2!AM226", "sheet2!N89");
+            AddDependency("sheet2!AM226", "sheet2!N90");
+            AddDependency("sheet2!AM226", "sheet2!N91");
+            AddDependency("sheet2!AM226", "sheet2!N92");
+            AddDependency("sheet2!AM226", "sheet2!N93");
+            AddDependency("sheet2!AM226", "sheet2!N94");
+            AddDependency("sheet2!AM226", "sheet2!N95");
+            AddDependency("sheet2!AM226", "sheet2!N96");
+
+            // The inputs are the same across most blocks, so one input change fans out widely.
+            // Editing N90 reaches AM226 to AU226 (9 cells), AL227 to AU227 (10) and AL228 and
+            // AM228 (2) through these entries, 9 + 10 + 2 = 21 cells. A full block holds 1 + 23 =
+            // 24 calls, N70 plus N74 to N96.
+            AddDependency("sheet2!AN226", "sheet2!N70");
+            // Every full block skips N71, N72 and N73: after N70 the list jumps to N74. A change
+            // to one of those three cells marks none of these result cells through these entries.
+            // Adding an input in that gap means adding a line to each block that should see it.
+            AddDependency("sheet2!AN226", "sheet2!N74");
+            AddDependency("sheet2!AN226", "sheet2!N75");
+            AddDependency("sheet2!AN226", "sheet2!N76");
+            AddDependency("sheet2!AN226", "sheet2!N77");
+            AddDependency("sheet2!AN226", "sheet2!N78");
+            AddDependency("sheet2!AN226", "sheet2!N79");
+            AddDependency("sheet2!AN226", "sheet2!N80");
+            AddDependency("sheet2!AN226", "sheet2!N81");
+            AddDependency("sheet2!AN226", "sheet2!N82");
+            AddDependency("sheet2!AN226", "sheet2!N83");
+            AddDependency("sheet2!AN226", "sheet2!N84");
+            AddDependency("sheet2!AN226", "sheet2!N85");
+            AddDependency("sheet2!AN226", "sheet2!N86");
+            AddDependency("sheet2!AN226", "sheet2!N87");
+            AddDependency("sheet2!AN226", "sheet2!N88");
+            AddDependency("sheet2!AN226", "sheet2!N89");
+            AddDependency("sheet2!AN226", "sheet2!N90");
+            AddDependency("sheet2!AN226", "sheet2!N91");
+            AddDependency("sheet2!AN226", "sheet2!N92");
+            AddDependency("sheet2!AN226", "sheet2!N93");
+            AddDependency("sheet2!AN226", "sheet2!N94");
+            AddDependency("sheet2!AN226", "sheet2!N95");
+            AddDependency("sheet2!AN226", "sheet2!N96");
+
+            // AO226 to AU226 repeat the AN226 input list exactly. A change to the inputs of this
+            // row has to be made in each of those blocks as well as in AN226, or the cells of the
+            // row will disagree about when they are recalculated.
+            AddDependency("sheet2!AO226", "sheet2!N70");
+            AddDependency("sheet2!AO226", "sheet2!N74");
+            AddDependency("sheet2!AO226", "sheet2!N75");
+            AddDependency("sheet2!AO226", "sheet2!N76");
+            AddDependency("sheet2!AO226", "sheet2!N77");
+            AddDependency("sheet2!AO226", "sheet2!N78");
+            AddDependency("sheet2!AO226", "sheet2!N79");
+            AddDependency("sheet2!AO226", "sheet2!N80");
+            AddDependency("sheet2!AO226", "sheet2!N81");
+            AddDependency("sheet2!AO226", "sheet2!N82");
+            AddDependency("sheet2!AO226", "sheet2!N83");
+            AddDependency("sheet2!AO226", "sheet2!N84");
+            AddDependency("sheet2!AO226", "sheet2!N85");
+            AddDependency("sheet2!AO226", "sheet2!N86");
+            AddDependency("sheet2!AO226", "sheet2!N87");
+            AddDependency("sheet2!AO226", "sheet2!N88");
+            AddDependency("sheet2!AO226", "sheet2!N89");
+            AddDependency("sheet2!AO226", "sheet2!N90");
+            AddDependency("sheet2!AO226", "sheet2!N91");
+            AddDependency("sheet2!AO226", "sheet2!N92");
+            AddDependency("sheet2!AO226", "sheet2!N93");
+            AddDependency("sheet2!AO226", "sheet2!N94");
+            AddDependency("sheet2!AO226", "sheet2!N95");
+            AddDependency("sheet2!AO226", "sheet2!N96");
+
+            AddDependency("sheet2!AP226", "sheet2!N70");
+            AddDependency("sheet2!AP226", "sheet2!N74");
+            AddDependency("sheet2!AP226", "sheet2!N75");
+            AddDependency("sheet2!AP226", "sheet2!N76");
+            AddDependency("sheet2!AP226", "sheet2!N77");
+            AddDependency("sheet2!AP226", "sheet2!N78");
+            AddDependency("sheet2!AP226", "sheet2!N79");
+            AddDependency("sheet2!AP226", "sheet2!N80");
+            AddDependency("sheet2!AP226", "sheet2!N81");
+            AddDependency("sheet2!AP226", "sheet2!N82");
+            AddDependency("sheet2!AP226", "sheet2!N83");
+            AddDependency("sheet2!AP226", "sheet2!N84");
+            AddDependency("sheet2!AP226", "sheet2!N85");
+            AddDependency("sheet2!AP226", "sheet2!N86");
+            AddDependency("sheet2!AP226", "sheet2!N87");
+            AddDependency("sheet2!AP226", "sheet2!N88");
+            AddDependency("sheet2!AP226", "sheet2!N89");
+            AddDependency("sheet2!AP226", "sheet2!N90");
+            AddDependency("sheet2!AP226", "sheet2!N91");
+            AddDependency("sheet2!AP226", "sheet2!N92");
+            AddDependency("sheet2!AP226", "sheet2!N93");
+            AddDependency("sheet2!AP226", "sheet2!N94");
+            AddDependency("sheet2!AP226", "sheet2!N95");
+            AddDependency("sheet2!AP226", "sheet2!N96");
+
+            AddDependency("sheet2!AQ226", "sheet2!N70");
+            AddDependency("sheet2!AQ226", "sheet2!N74");
+            AddDependency("sheet2!AQ226", "sheet2!N75");
+            AddDependency("sheet2!AQ226", "sheet2!N76");
+            AddDependency("sheet2!AQ226", "sheet2!N77");
+            AddDependency("sheet2!AQ226", "sheet2!N78");
+            AddDependency("sheet2!AQ226", "sheet2!N79");
+            AddDependency("sheet2!AQ226", "sheet2!N80");
+            AddDependency("sheet2!AQ226", "sheet2!N81");
+            AddDependency("sheet2!AQ226", "sheet2!N82");
+            AddDependency("sheet2!AQ226", "sheet2!N83");
+            AddDependency("sheet2!AQ226", "sheet2!N84");
+            AddDependency("sheet2!AQ226", "sheet2!N85");
+            AddDependency("sheet2!AQ226", "sheet2!N86");
+            AddDependency("sheet2!AQ226", "sheet2!N87");
+            AddDependency("sheet2!AQ226", "sheet2!N88");
+            AddDependency("sheet2!AQ226", "sheet2!N89");
+            AddDependency("sheet2!AQ226", "sheet2!N90");
+            AddDependency("sheet2!AQ226", "sheet2!N91");
+            AddDependency("sheet2!AQ226", "sheet2!N92");
+            AddDependency("sheet2!AQ226", "sheet2!N93");
+            AddDependency("sheet2!AQ226", "sheet2!N94");
+            AddDependency("sheet2!AQ226", "sheet2!N95");
+            AddDependency("sheet2!AQ226", "sheet2!N96");
+
+            AddDependency("sheet2!AR226", "sheet2!N70");
+            AddDependency("sheet2!AR226", "sheet2!N74");
+            AddDependency("sheet2!AR226", "sheet2!N75");
+            AddDependency("sheet2!AR226", "sheet2!N76");
+            AddDependency("sheet2!AR226", "sheet2!N77");
+            AddDependency("sheet2!AR226", "sheet2!N78");
+            AddDependency("sheet2!AR226", "sheet2!N79");
+            AddDependency("sheet2!AR226", "sheet2!N80");
+            AddDependency("sheet2!AR226", "sheet2!N81");
+            AddDependency("sheet2!AR226", "sheet2!N82");
+            AddDependency("sheet2!AR226", "sheet2!N83");
+            AddDependency("sheet2!AR226", "sheet2!N84");
+            AddDependency("sheet2!AR226", "sheet2!N85");
+            AddDependency("sheet2!AR226", "sheet2!N86");
+            AddDependency("sheet2!AR226", "sheet2!N87");
+            AddDependency("sheet2!AR226", "sheet2!N88");
+            AddDependency("sheet2!AR226", "sheet2!N89");
+            AddDependency("sheet2!AR226", "sheet2!N90");
+            AddDependency("sheet2!AR226", "sheet2!N91");
+            AddDependency("sheet2!AR226", "sheet2!N92");
+            AddDependency("sheet2!AR226", "sheet2!N93");
+            AddDependency("sheet2!AR226", "sheet2!N94");
+            AddDependency("sheet2!AR226", "sheet2!N95");
+            AddDependency("sheet2!AR226", "sheet2!N96");
+
+            AddDependency("sheet2!AS226", "sheet2!N70");
+            AddDependency("sheet2!AS226", "sheet2!N74");
+            AddDependency("sheet2!AS226", "sheet2!N75");
+            AddDependency("sheet2!AS226", "sheet2!N76");
+            AddDependency("sheet2!AS226", "sheet2!N77");
+            AddDependency("sheet2!AS226", "sheet2!N78");
+            AddDependency("sheet2!AS226", "sheet2!N79");
+            AddDependency("sheet2!AS226", "sheet2!N80");
+            AddDependency("sheet2!AS226", "sheet2!N81");
+            AddDependency("sheet2!AS226", "sheet2!N82");
+            AddDependency("sheet2!AS226", "sheet2!N83");
+            AddDependency("sheet2!AS226", "sheet2!N84");
+            AddDependency("sheet2!AS226", "sheet2!N85");
+            AddDependency("sheet2!AS226", "sheet2!N86");
+            AddDependency("sheet2!AS226", "sheet2!N87");
+            AddDependency("sheet2!AS226", "sheet2!N88");
+            AddDependency("sheet2!AS226", "sheet2!N89");
+            AddDependency("sheet2!AS226", "sheet2!N90");
+            AddDependency("sheet2!AS226", "sheet2!N91");
+            AddDependency("sheet2!AS226", "sheet2!N92");
+            AddDependency("sheet2!AS226", "sheet2!N93");
+            AddDependency("sheet2!AS226", "sheet2!N94");
+            AddDependency("sheet2!AS226", "sheet2!N95");
+            AddDependency("sheet2!AS226", "sheet2!N96");
+
+            AddDependency("sheet2!AT226", "sheet2!N70");
+            AddDependency("sheet2!AT226", "sheet2!N74");
+            AddDependency("sheet2!AT226", "sheet2!N75");
+            AddDependency("sheet2!AT226", "sheet2!N76");
+            AddDependency("sheet2!AT226", "sheet2!N77");
+            AddDependency("sheet2!AT226", "sheet2!N78");
+            AddDependency("sheet2!AT226", "sheet2!N79");
+            AddDependency("sheet2!AT226", "sheet2!N80");
+            AddDependency("sheet2!AT226", "sheet2!N81");
+            AddDependency("sheet2!AT226", "sheet2!N82");
+            AddDependency("sheet2!AT226", "sheet2!N83");
+            AddDependency("sheet2!AT226", "sheet2!N84");
+            AddDependency("sheet2!AT226", "sheet2!N85");
+            AddDependency("sheet2!AT226", "sheet2!N86");
+            AddDependency("sheet2!AT226", "sheet2!N87");
+            AddDependency("sheet2!AT226", "sheet2!N88");
+            AddDependency("sheet2!AT226", "sheet2!N89");
+            AddDependency("sheet2!AT226", "sheet2!N90");
+            AddDependency("sheet2!AT226", "sheet2!N91");
+            AddDependency("sheet2!AT226", "sheet2!N92");
+            AddDependency("sheet2!AT226", "sheet2!N93");
+            AddDependency("sheet2!AT226", "sheet2!N94");
+            AddDependency("sheet2!AT226", "sheet2!N95");
+            AddDependency("sheet2!AT226", "sheet2!N96");
+
+            AddDependency("sheet2!AU226", "sheet2!N70");
+            AddDependency("sheet2!AU226", "sheet2!N74");
+            AddDependency("sheet2!AU226", "sheet2!N75");
+            AddDependency("sheet2!AU226", "sheet2!N76");
+            AddDependency("sheet2!AU226", "sheet2!N77");
+            AddDependency("sheet2!AU226", "sheet2!N78");
+            AddDependency("sheet2!AU226", "sheet2!N79");
+            AddDependency("sheet2!AU226", "sheet2!N80");
+            AddDependency("sheet2!AU226", "sheet2!N81");
+            AddDependency("sheet2!AU226", "sheet2!N82");
+            AddDependency("sheet2!AU226", "sheet2!N83");
+            AddDependency("sheet2!AU226", "sheet2!N84");
+            AddDependency("sheet2!AU226", "sheet2!N85");
+            AddDependency("sheet2!AU226", "sheet2!N86");
+            AddDependency("sheet2!AU226", "sheet2!N87");
+            AddDependency("sheet2!AU226", "sheet2!N88");
+            AddDependency("sheet2!AU226", "sheet2!N89");
+            AddDependency("sheet2!AU226", "sheet2!N90");
+            AddDependency("sheet2!AU226", "sheet2!N91");
+            AddDependency("sheet2!AU226", "sheet2!N92");
+            AddDependency("sheet2!AU226", "sheet2!N93");
+            AddDependency("sheet2!AU226", "sheet2!N94");
+            AddDependency("sheet2!AU226", "sheet2!N95");
+            AddDependency("sheet2!AU226", "sheet2!N96");
+            // Row 227 runs from AL to AU, ten result cells with the same 24 inputs, so this row
+            // alone is 10 × 24 = 240 calls. Only the address marks the step from row 226 to row
+            // 227, since no blank line separates AU226 from AL227.
+            AddDependency("sheet2!AL227", "sheet2!N70");
+            AddDependency("sheet2!AL227", "sheet2!N74");
+            AddDependency("sheet2!AL227", "sheet2!N75");
+            AddDependency("sheet2!AL227", "sheet2!N76");
+            AddDependency("sheet2!AL227", "sheet2!N77");
+            AddDependency("sheet2!AL227", "sheet2!N78");
+            AddDependency("sheet2!AL227", "sheet2!N79");
+            AddDependency("sheet2!AL227", "sheet2!N80");
+            AddDependency("sheet2!AL227", "sheet2!N81");
+            AddDependency("sheet2!AL227", "sheet2!N82");
+            AddDependency("sheet2!AL227", "sheet2!N83");
+            AddDependency("sheet2!AL227", "sheet2!N84");
+            AddDependency("sheet2!AL227", "sheet2!N85");
+            AddDependency("sheet2!AL227", "sheet2!N86");
+            AddDependency("sheet2!AL227", "sheet2!N87");
+            AddDependency("sheet2!AL227", "sheet2!N88");
+            AddDependency("sheet2!AL227", "sheet2!N89");
+            AddDependency("sheet2!AL227", "sheet2!N90");
+            AddDependency("sheet2!AL227", "sheet2!N91");
+            AddDependency("sheet2!AL227", "sheet2!N92");
+            AddDependency("sheet2!AL227", "sheet2!N93");
+            AddDependency("sheet2!AL227", "sheet2!N94");
+            AddDependency("sheet2!AL227", "sheet2!N95");
+            AddDependency("sheet2!AL227", "sheet2!N96");
+
+            // AM227 carries the full list from N70, unlike AM226 one row up, which starts at N82.
+            AddDependency("sheet2!AM227", "sheet2!N70");
+            AddDependency("sheet2!AM227", "sheet2!N74");
+            AddDependency("sheet2!AM227", "sheet2!N75");
+            AddDependency("sheet2!AM227", "sheet2!N76");
+            AddDependency("sheet2!AM227", "sheet2!N77");
+            AddDependency("sheet2!AM227", "sheet2!N78");
+            AddDependency("sheet2!AM227", "sheet2!N79");
+            AddDependency("sheet2!AM227", "sheet2!N80");
+            AddDependency("sheet2!AM227", "sheet2!N81");
+            AddDependency("sheet2!AM227", "sheet2!N82");
+            AddDependency("sheet2!AM227", "sheet2!N83");
+            AddDependency("sheet2!AM227", "sheet2!N84");
+            AddDependency("sheet2!AM227", "sheet2!N85");
+            AddDependency("sheet2!AM227", "sheet2!N86");
+            AddDependency("sheet2!AM227", "sheet2!N87");
+            AddDependency("sheet2!AM227", "sheet2!N88");
+            AddDependency("sheet2!AM227", "sheet2!N89");
+            AddDependency("sheet2!AM227", "sheet2!N90");
+            AddDependency("sheet2!AM227", "sheet2!N91");
+            AddDependency("sheet2!AM227", "sheet2!N92");
+            AddDependency("sheet2!AM227", "sheet2!N93");
+            AddDependency("sheet2!AM227", "sheet2!N94");
+            AddDependency("sheet2!AM227", "sheet2!N95");
+            AddDependency("sheet2!AM227", "sheet2!N96");
+
+            AddDependency("sheet2!AN227", "sheet2!N70");
+            AddDependency("sheet2!AN227", "sheet2!N74");
+            AddDependency("sheet2!AN227", "sheet2!N75");
+            AddDependency("sheet2!AN227", "sheet2!N76");
+            AddDependency("sheet2!AN227", "sheet2!N77");
+            AddDependency("sheet2!AN227", "sheet2!N78");
+            AddDependency("sheet2!AN227", "sheet2!N79");
+            AddDependency("sheet2!AN227", "sheet2!N80");
+            AddDependency("sheet2!AN227", "sheet2!N81");
+            AddDependency("sheet2!AN227", "sheet2!N82");
+            AddDependency("sheet2!AN227", "sheet2!N83");
+            AddDependency("sheet2!AN227", "sheet2!N84");
+            AddDependency("sheet2!AN227", "sheet2!N85");
+            AddDependency("sheet2!AN227", "sheet2!N86");
+            AddDependency("sheet2!AN227", "sheet2!N87");
+            AddDependency("sheet2!AN227", "sheet2!N88");
+            AddDependency("sheet2!AN227", "sheet2!N89");
+            AddDependency("sheet2!AN227", "sheet2!N90");
+            AddDependency("sheet2!AN227", "sheet2!N91");
+            AddDependency("sheet2!AN227", "sheet2!N92");
+            AddDependency("sheet2!AN227", "sheet2!N93");
+            AddDependency("sheet2!AN227", "sheet2!N94");
+            AddDependency("sheet2!AN227", "sheet2!N95");
+            AddDependency("sheet2!AN227", "sheet2!N96");
+
+            AddDependency("sheet2!AO227", "sheet2!N70");
+            AddDependency("sheet2!AO227", "sheet2!N74");
+            AddDependency("sheet2!AO227", "sheet2!N75");
+            AddDependency("sheet2!AO227", "sheet2!N76");
+            AddDependency("sheet2!AO227", "sheet2!N77");
+            AddDependency("sheet2!AO227", "sheet2!N78");
+            AddDependency("sheet2!AO227", "sheet2!N79");
+            AddDependency("sheet2!AO227", "sheet2!N80");
+            AddDependency("sheet2!AO227", "sheet2!N81");
+            AddDependency("sheet2!AO227", "sheet2!N82");
+            AddDependency("sheet2!AO227", "sheet2!N83");
+            AddDependency("sheet2!AO227", "sheet2!N84");
+            AddDependency("sheet2!AO227", "sheet2!N85");
+            AddDependency("sheet2!AO227", "sheet2!N86");
+            AddDependency("sheet2!AO227", "sheet2!N87");
+            AddDependency("sheet2!AO227", "sheet2!N88");
+            AddDependency("sheet2!AO227", "sheet2!N89");
+            AddDependency("sheet2!AO227", "sheet2!N90");
+            AddDependency("sheet2!AO227", "sheet2!N91");
+            AddDependency("sheet2!AO227", "sheet2!N92");
+            AddDependency("sheet2!AO227", "sheet2!N93");
+            AddDependency("sheet2!AO227", "sheet2!N94");
+            AddDependency("sheet2!AO227", "sheet2!N95");
+            AddDependency("sheet2!AO227", "sheet2!N96");
+
+            AddDependency("sheet2!AP227", "sheet2!N70");
+            AddDependency("sheet2!AP227", "sheet2!N74");
+            AddDependency("sheet2!AP227", "sheet2!N75");
+            AddDependency("sheet2!AP227", "sheet2!N76");
+            AddDependency("sheet2!AP227", "sheet2!N77");
+            AddDependency("sheet2!AP227", "sheet2!N78");
+            AddDependency("sheet2!AP227", "sheet2!N79");
+            AddDependency("sheet2!AP227", "sheet2!N80");
+            AddDependency("sheet2!AP227", "sheet2!N81");
+            AddDependency("sheet2!AP227", "sheet2!N82");
+            AddDependency("sheet2!AP227", "sheet2!N83");
+            AddDependency("sheet2!AP227", "sheet2!N84");
+            AddDependency("sheet2!AP227", "sheet2!N85");
+            AddDependency("sheet2!AP227", "sheet2!N86");
+            AddDependency("sheet2!AP227", "sheet2!N87");
+            AddDependency("sheet2!AP227", "sheet2!N88");
+            AddDependency("sheet2!AP227", "sheet2!N89");
+            AddDependency("sheet2!AP227", "sheet2!N90");
+            AddDependency("sheet2!AP227", "sheet2!N91");
+            AddDependency("sheet2!AP227", "sheet2!N92");
+            AddDependency("sheet2!AP227", "sheet2!N93");
+            AddDependency("sheet2!AP227", "sheet2!N94");
+            AddDependency("sheet2!AP227", "sheet2!N95");
+            AddDependency("sheet2!AP227", "sheet2!N96");
+
+            AddDependency("sheet2!AQ227", "sheet2!N70");
+            AddDependency("sheet2!AQ227", "sheet2!N74");
+            AddDependency("sheet2!AQ227", "sheet2!N75");
+            AddDependency("sheet2!AQ227", "sheet2!N76");
+            AddDependency("sheet2!AQ227", "sheet2!N77");
+            AddDependency("sheet2!AQ227", "sheet2!N78");
+            AddDependency("sheet2!AQ227", "sheet2!N79");
+            AddDependency("sheet2!AQ227", "sheet2!N80");
+            AddDependency("sheet2!AQ227", "sheet2!N81");
+            AddDependency("sheet2!AQ227", "sheet2!N82");
+            AddDependency("sheet2!AQ227", "sheet2!N83");
+            AddDependency("sheet2!AQ227", "sheet2!N84");
+            AddDependency("sheet2!AQ227", "sheet2!N85");
+            AddDependency("sheet2!AQ227", "sheet2!N86");
+            AddDependency("sheet2!AQ227", "sheet2!N87");
+            AddDependency("sheet2!AQ227", "sheet2!N88");
+            AddDependency("sheet2!AQ227", "sheet2!N89");
+            AddDependency("sheet2!AQ227", "sheet2!N90");
+            AddDependency("sheet2!AQ227", "sheet2!N91");
+            AddDependency("sheet2!AQ227", "sheet2!N92");
+            AddDependency("sheet2!AQ227", "sheet2!N93");
+            AddDependency("sheet2!AQ227", "sheet2!N94");
+            AddDependency("sheet2!AQ227", "sheet2!N95");
+            AddDependency("sheet2!AQ227", "sheet2!N96");
+
+            AddDependency("sheet2!AR227", "sheet2!N70");
+            AddDependency("sheet2!AR227", "sheet2!N74");
+            AddDependency("sheet2!AR227", "sheet2!N75");
+            AddDependency("sheet2!AR227", "sheet2!N76");
+            AddDependency("sheet2!AR227", "sheet2!N77");
+            AddDependency("sheet2!AR227", "sheet2!N78");
+            AddDependency("sheet2!AR227", "sheet2!N79");
+            AddDependency("sheet2!AR227", "sheet2!N80");
+            AddDependency("sheet2!AR227", "sheet2!N81");
+            AddDependency("sheet2!AR227", "sheet2!N82");
+            AddDependency("sheet2!AR227", "sheet2!N83");
+            AddDependency("sheet2!AR227", "sheet2!N84");
+            AddDependency("sheet2!AR227", "sheet2!N85");
+            AddDependency("sheet2!AR227", "sheet2!N86");
+            AddDependency("sheet2!AR227", "sheet2!N87");
+            AddDependency("sheet2!AR227", "sheet2!N88");
+            AddDependency("sheet2!AR227", "sheet2!N89");
+            AddDependency("sheet2!AR227", "sheet2!N90");
+            AddDependency("sheet2!AR227", "sheet2!N91");
+            AddDependency("sheet2!AR227", "sheet2!N92");
+            AddDependency("sheet2!AR227", "sheet2!N93");
+            AddDependency("sheet2!AR227", "sheet2!N94");
+            AddDependency("sheet2!AR227", "sheet2!N95");
+            AddDependency("sheet2!AR227", "sheet2!N96");
+
+            AddDependency("sheet2!AS227", "sheet2!N70");
+            AddDependency("sheet2!AS227", "sheet2!N74");
+            AddDependency("sheet2!AS227", "sheet2!N75");
+            AddDependency("sheet2!AS227", "sheet2!N76");
+            AddDependency("sheet2!AS227", "sheet2!N77");
+            AddDependency("sheet2!AS227", "sheet2!N78");
+            AddDependency("sheet2!AS227", "sheet2!N79");
+            AddDependency("sheet2!AS227", "sheet2!N80");
+            AddDependency("sheet2!AS227", "sheet2!N81");
+            AddDependency("sheet2!AS227", "sheet2!N82");
+            AddDependency("sheet2!AS227", "sheet2!N83");
+            AddDependency("sheet2!AS227", "sheet2!N84");
+            AddDependency("sheet2!AS227", "sheet2!N85");
+            AddDependency("sheet2!AS227", "sheet2!N86");
+            AddDependency("sheet2!AS227", "sheet2!N87");
+            AddDependency("sheet2!AS227", "sheet2!N88");
+            AddDependency("sheet2!AS227", "sheet2!N89");
+            AddDependency("sheet2!AS227", "sheet2!N90");
+            AddDependency("sheet2!AS227", "sheet2!N91");
+            AddDependency("sheet2!AS227", "sheet2!N92");
+            AddDependency("sheet2!AS227", "sheet2!N93");
+            AddDependency("sheet2!AS227", "sheet2!N94");
+            AddDependency("sheet2!AS227", "sheet2!N95");
+            AddDependency("sheet2!AS227", "sheet2!N96");
+
+            AddDependency("sheet2!AT227", "sheet2!N70");
+            AddDependency("sheet2!AT227", "sheet2!N74");
+            AddDependency("sheet2!AT227", "sheet2!N75");
+            AddDependency("sheet2!AT227", "sheet2!N76");
+            AddDependency("sheet2!AT227", "sheet2!N77");
+            AddDependency("sheet2!AT227", "sheet2!N78");
+            AddDependency("sheet2!AT227", "sheet2!N79");
+            AddDependency("sheet2!AT227", "sheet2!N80");
+            AddDependency("sheet2!AT227", "sheet2!N81");
+            AddDependency("sheet2!AT227", "sheet2!N82");
+            AddDependency("sheet2!AT227", "sheet2!N83");
+            AddDependency("sheet2!AT227", "sheet2!N84");
+            AddDependency("sheet2!AT227", "sheet2!N85");
+            AddDependency("sheet2!AT227", "sheet2!N86");
+            AddDependency("sheet2!AT227", "sheet2!N87");
+            AddDependency("sheet2!AT227", "sheet2!N88");
+            AddDependency("sheet2!AT227", "sheet2!N89");
+            AddDependency("sheet2!AT227", "sheet2!N90");
+            AddDependency("sheet2!AT227", "sheet2!N91");
+            AddDependency("sheet2!AT227", "sheet2!N92");
+            AddDependency("sheet2!AT227", "sheet2!N93");
+            AddDependency("sheet2!AT227", "sheet2!N94");
+            AddDependency("sheet2!AT227", "sheet2!N95");
+            AddDependency("sheet2!AT227", "sheet2!N96");
+
+            AddDependency("sheet2!AU227", "sheet2!N70");
+            AddDependency("sheet2!AU227", "sheet2!N74");
+            AddDependency("sheet2!AU227", "sheet2!N75");
+            AddDependency("sheet2!AU227", "sheet2!N76");
+            AddDependency("sheet2!AU227", "sheet2!N77");
+            AddDependency("sheet2!AU227", "sheet2!N78");
+            AddDependency("sheet2!AU227", "sheet2!N79");
+            AddDependency("sheet2!AU227", "sheet2!N80");
+            AddDependency("sheet2!AU227", "sheet2!N81");
+            AddDependency("sheet2!AU227", "sheet2!N82");
+            AddDependency("sheet2!AU227", "sheet2!N83");
+            AddDependency("sheet2!AU227", "sheet2!N84");
+            AddDependency("sheet2!AU227", "sheet2!N85");
+            AddDependency("sheet2!AU227", "sheet2!N86");
+            AddDependency("sheet2!AU227", "sheet2!N87");
+            AddDependency("sheet2!AU227", "sheet2!N88");
+            AddDependency("sheet2!AU227", "sheet2!N89");
+            AddDependency("sheet2!AU227", "sheet2!N90");
+            AddDependency("sheet2!AU227", "sheet2!N91");
+            AddDependency("sheet2!AU227", "sheet2!N92");
+            AddDependency("sheet2!AU227", "sheet2!N93");
+            AddDependency("sheet2!AU227", "sheet2!N94");
+            AddDependency("sheet2!AU227", "sheet2!N95");
+            AddDependency("sheet2!AU227", "sheet2!N96");
+            // Row 228 starts again at column AL, with the same N70 and N74 to N96 list as row 227.
+            AddDependency("sheet2!AL228", "sheet2!N70");
+            AddDependency("sheet2!AL228", "sheet2!N74");
+            AddDependency("sheet2!AL228", "sheet2!N75");
+            AddDependency("sheet2!AL228", "sheet2!N76");
+            AddDependency("sheet2!AL228", "sheet2!N77");
+            AddDependency("sheet2!AL228", "sheet2!N78");
+            AddDependency("sheet2!AL228", "sheet2!N79");
+            AddDependency("sheet2!AL228", "sheet2!N80");
+            AddDependency("sheet2!AL228", "sheet2!N81");
+            AddDependency("sheet2!AL228", "sheet2!N82");
+            AddDependency("sheet2!AL228", "sheet2!N83");
+            AddDependency("sheet2!AL228", "sheet2!N84");
+            AddDependency("sheet2!AL228", "sheet2!N85");
+            AddDependency("sheet2!AL228", "sheet2!N86");
+            AddDependency("sheet2!AL228", "sheet2!N87");
+            AddDependency("sheet2!AL228", "sheet2!N88");
+            AddDependency("sheet2!AL228", "sheet2!N89");
+            AddDependency("sheet2!AL228", "sheet2!N90");
+            AddDependency("sheet2!AL228", "sheet2!N91");
+            AddDependency("sheet2!AL228", "sheet2!N92");
+            AddDependency("sheet2!AL228", "sheet2!N93");
+            AddDependency("sheet2!AL228", "sheet2!N94");
+            AddDependency("sheet2!AL228", "sheet2!N95");
+            AddDependency("sheet2!AL228", "sheet2!N96");
+
+            AddDependency("sheet2!AM228", "sheet2!N70");
+            AddDependency("sheet2!AM228", "sheet2!N74");
+            AddDependency("sheet2!AM228", "sheet2!N75");
+            AddDependency("sheet2!AM228", "sheet2!N76");
+            AddDependency("sheet2!AM228", "sheet2!N77");
+            AddDependency("sheet2!AM228", "sheet2!N78");
+            AddDependency("sheet2!AM228", "sheet2!N79");
+            AddDependency("sheet2!AM228", "sheet2!N80");
+            AddDependency("sheet2!AM228", "sheet2!N81");
+            AddDependency("sheet2!AM228", "sheet2!N82");
+            AddDependency("sheet2!AM228", "sheet2!N83");
+            AddDependency("sheet2!AM228", "sheet2!N84");
+            AddDependency("sheet2!AM228", "sheet2!N85");
+            AddDependency("sheet2!AM228", "sheet2!N86");
+            AddDependency("sheet2!AM228", "sheet2!N87");
+            AddDependency("sheet2!AM228", "sheet2!N88");
+            AddDependency("sheet2!AM228", "sheet2!N89");
+            AddDependency("sheet2!AM228", "sheet2!N90");
+            AddDependency("sheet2!AM228", "sheet2!N91");
+            AddDependency("sheet2!AM228", "sheet2!N92");
+            AddDependency("sheet2!AM228", "sheet2!N93");
+            AddDependency("sheet2!AM228", "sheet2!N94");
+            AddDependency("sheet2!AM228", "sheet2!N95");
+            AddDependency("sheet2!AM228", "sheet2!N96");
+
+            // AN228 is paired here with N70 and N74 through N77, so among its inputs a change to
+            // N75 reaches it through these entries while a change to N90 does not.
+            AddDependency("sheet2!AN228", "sheet2!N70");
+            AddDependency("sheet2!AN228", "sheet2!N74");
+            AddDependency("sheet2!AN228", "sheet2!N75");
+            AddDependency("sheet2!AN228", "sheet2!N76");
+            AddDependency("sheet2!AN228", "sheet2!N77");
+        }
+    }
+}

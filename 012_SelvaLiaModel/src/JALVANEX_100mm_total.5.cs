@@ -1,0 +1,561 @@
+using ExcelModel.Core;
+using CymeDex;
+
+namespace SelvaLia.Model
+{
+    public partial class JALVANEX_100mm_total : CompiledModelBase
+    {
+        /// <summary>
+        /// Registers one batch of cell-to-cell links for this model. Each call pairs a cell in row
+        /// 38, columns AA to AO, with a cell in row 60 or row 61, columns AA to AR. The method has
+        /// no access modifier, so it is private. Because the class is partial, any part of
+        /// JALVANEX_100mm_total can call it, but nothing outside the class can. Count check: 17 calls
+        /// for AA38, plus 36 calls for each of the 13 cells AB38 to AN38 (468), plus 15 calls for
+        /// AO38, gives 500 calls. Per the model's purpose, changing an input should recalculate
+        /// every affected result cell. A pair left out here means that result can miss a
+        /// recalculation when the linked row 38 cell changes. When a formula in row 60 or row 61 is
+        /// changed to read different row 38 cells, the calls here have to change with it.
+        /// </summary>
+        void InitializeDependencies_Part4()
+        {
+            // AA38 is paired here with row 61 only, from AB61 through AR61, which is 17 calls.
+            // This method links neither AA61 nor any row 60 cell to AA38, unlike every block from
+            // AB38 to AN38. Do not copy the shape of a later block onto this one, or the reverse,
+            // without checking which cells the formulas actually read.
+            base.AddDependency("Sheet1!AA38", "Sheet1!AB61");
+            base.AddDependency("Sheet1!AA38", "Sheet1!AC61");
+            base.AddDependency("Sheet1!AA38", "Sheet1!AD61");
+            base.AddDependency("Sheet1!AA38", "Sheet1!AE61");
+            base.AddDependency("Sheet1!AA38", "Sheet1!AF61");
+            base.AddDependency("Sheet1!AA38", "Sheet1!AG61");
+            base.AddDependency("Sheet1!AA38", "Sheet1!AH61");
+            base.AddDependency("Sheet1!AA38", "Sheet1!AI61");
+            base.AddDependency("Sheet1!AA38", "Sheet1!AJ61");
+            base.AddDependency("Sheet1!AA38", "Sheet1!AK61");
+            base.AddDependency("Sheet1!AA38", "Sheet1!AL61");
+            base.AddDependency("Sheet1!AA38", "Sheet1!AM61");
+            base.AddDependency("Sheet1!AA38", "Sheet1!AN61");
+            base.AddDependency("Sheet1!AA38", "Sheet1!AO61");
+            base.AddDependency("Sheet1!AA38", "Sheet1!AP61");
+            base.AddDependency("Sheet1!AA38", "Sheet1!AQ61");
+            base.AddDependency("Sheet1!AA38", "Sheet1!AR61");
+            // From AB38 on, every block has the same shape. First come 18 calls across row 60,
+            // from AA60 to AR60, then 18 calls across row 61, from AA61 to AR61. AA is column 27
+            // and AR is column 44, so 44 - 27 + 1 = 18 cells per row and 36 per block. The first
+            // argument stays fixed for the whole block. A block that is longer or shorter than 36
+            // calls has gained or lost a pair.
+            base.AddDependency("Sheet1!AB38", "Sheet1!AA60");
+            base.AddDependency("Sheet1!AB38", "Sheet1!AB60");
+            base.AddDependency("Sheet1!AB38", "Sheet1!AC60");
+            base.AddDependency("Sheet1!AB38", "Sheet1!AD60");
+            base.AddDependency("Sheet1!AB38", "Sheet1!AE60");
+            base.AddDependency("Sheet1!AB38", "Sheet1!AF60");
+            base.AddDependency("Sheet1!AB38", "Sheet1!AG60");
+            base.AddDependency("Sheet1!AB38", "Sheet1!AH60");
+            base.AddDependency("Sheet1!AB38", "Sheet1!AI60");
+            base.AddDependency("Sheet1!AB38", "Sheet1!AJ60");
+            base.AddDependency("Sheet1!AB38", "Sheet1!AK60");
+            base.AddDependency("Sheet1!AB38", "Sheet1!AL60");
+            base.AddDependency("Sheet1!AB38", "Sheet1!AM60");
+            base.AddDependency("Sheet1!AB38", "Sheet1!AN60");
+            base.AddDependency("Sheet1!AB38", "Sheet1!AO60");
+            base.AddDependency("Sheet1!AB38", "Sheet1!AP60");
+            base.AddDependency("Sheet1!AB38", "Sheet1!AQ60");
+            base.AddDependency("Sheet1!AB38", "Sheet1!AR60");
+            // This is the row 61 half of the AB38 block, AA61 through AR61. Running total at the
+            // end of this block: 17 + 36 = 53 calls. The references are plain string literals of
+            // the form "Sheet1!" plus column letters plus row number, so the compiler does not
+            // check them. A mistyped column or row still builds and only yields a wrong pair.
+            base.AddDependency("Sheet1!AB38", "Sheet1!AA61");
+            base.AddDependency("Sheet1!AB38", "Sheet1!AB61");
+            base.AddDependency("Sheet1!AB38", "Sheet1!AC61");
+            base.AddDependency("Sheet1!AB38", "Sheet1!AD61");
+            base.AddDependency("Sheet1!AB38", "Sheet1!AE61");
+            base.AddDependency("Sheet1!AB38", "Sheet1!AF61");
+            base.AddDependency("Sheet1!AB38", "Sheet1!AG61");
+            base.AddDependency("Sheet1!AB38", "Sheet1!AH61");
+            base.AddDependency("Sheet1!AB38", "Sheet1!AI61");
+            base.AddDependency("Sheet1!AB38", "Sheet1!AJ61");
+            base.AddDependency("Sheet1!AB38", "Sheet1!AK61");
+            base.AddDependency("Sheet1!AB38", "Sheet1!AL61");
+            base.AddDependency("Sheet1!AB38", "Sheet1!AM61");
+            base.AddDependency("Sheet1!AB38", "Sheet1!AN61");
+            base.AddDependency("Sheet1!AB38", "Sheet1!AO61");
+            base.AddDependency("Sheet1!AB38", "Sheet1!AP61");
+            base.AddDependency("Sheet1!AB38", "Sheet1!AQ61");
+            base.AddDependency("Sheet1!AB38", "Sheet1!AR61");
+            // AC38 block, 36 calls, same two-row shape as AB38. Like every full block, it includes
+            // the same-column pairs, here AC60 and AC61. Running total after it: 89.
+            base.AddDependency("Sheet1!AC38", "Sheet1!AA60");
+            base.AddDependency("Sheet1!AC38", "Sheet1!AB60");
+            base.AddDependency("Sheet1!AC38", "Sheet1!AC60");
+            base.AddDependency("Sheet1!AC38", "Sheet1!AD60");
+            base.AddDependency("Sheet1!AC38", "Sheet1!AE60");
+            base.AddDependency("Sheet1!AC38", "Sheet1!AF60");
+            base.AddDependency("Sheet1!AC38", "Sheet1!AG60");
+            base.AddDependency("Sheet1!AC38", "Sheet1!AH60");
+            base.AddDependency("Sheet1!AC38", "Sheet1!AI60");
+            base.AddDependency("Sheet1!AC38", "Sheet1!AJ60");
+            base.AddDependency("Sheet1!AC38", "Sheet1!AK60");
+            base.AddDependency("Sheet1!AC38", "Sheet1!AL60");
+            base.AddDependency("Sheet1!AC38", "Sheet1!AM60");
+            base.AddDependency("Sheet1!AC38", "Sheet1!AN60");
+            base.AddDependency("Sheet1!AC38", "Sheet1!AO60");
+            base.AddDependency("Sheet1!AC38", "Sheet1!AP60");
+            base.AddDependency("Sheet1!AC38", "Sheet1!AQ60");
+            base.AddDependency("Sheet1!AC38", "Sheet1!AR60");
+            // The AC38 block switches from row 60 to row 61 here. Within each full block, the row
+            // 60 run always comes before the row 61 run, and both go from AA to AR in column
+            // order. Keeping that order makes a missing or doubled pair easy to spot by eye.
+            base.AddDependency("Sheet1!AC38", "Sheet1!AA61");
+            base.AddDependency("Sheet1!AC38", "Sheet1!AB61");
+            base.AddDependency("Sheet1!AC38", "Sheet1!AC61");
+            base.AddDependency("Sheet1!AC38", "Sheet1!AD61");
+            base.AddDependency("Sheet1!AC38", "Sheet1!AE61");
+            base.AddDependency("Sheet1!AC38", "Sheet1!AF61");
+            base.AddDependency("Sheet1!AC38", "Sheet1!AG61");
+            base.AddDependency("Sheet1!AC38", "Sheet1!AH61");
+            base.AddDependency("Sheet1!AC38", "Sheet1!AI61");
+            base.AddDependency("Sheet1!AC38", "Sheet1!AJ61");
+            base.AddDependency("Sheet1!AC38", "Sheet1!AK61");
+            base.AddDependency("Sheet1!AC38", "Sheet1!AL61");
+            base.AddDependency("Sheet1!AC38", "Sheet1!AM61");
+            base.AddDependency("Sheet1!AC38", "Sheet1!AN61");
+            base.AddDependency("Sheet1!AC38", "Sheet1!AO61");
+            base.AddDependency("Sheet1!AC38", "Sheet1!AP61");
+            base.AddDependency("Sheet1!AC38", "Sheet1!AQ61");
+            base.AddDependency("Sheet1!AC38", "Sheet1!AR61");
+            // AD38 block, 36 calls across rows 60 and 61. Running total after it: 125.
+            base.AddDependency("Sheet1!AD38", "Sheet1!AA60");
+            base.AddDependency("Sheet1!AD38", "Sheet1!AB60");
+            base.AddDependency("Sheet1!AD38", "Sheet1!AC60");
+            base.AddDependency("Sheet1!AD38", "Sheet1!AD60");
+            base.AddDependency("Sheet1!AD38", "Sheet1!AE60");
+            base.AddDependency("Sheet1!AD38", "Sheet1!AF60");
+            base.AddDependency("Sheet1!AD38", "Sheet1!AG60");
+            base.AddDependency("Sheet1!AD38", "Sheet1!AH60");
+            base.AddDependency("Sheet1!AD38", "Sheet1!AI60");
+            base.AddDependency("Sheet1!AD38", "Sheet1!AJ60");
+            base.AddDependency("Sheet1!AD38", "Sheet1!AK60");
+            base.AddDependency("Sheet1!AD38", "Sheet1!AL60");
+            base.AddDependency("Sheet1!AD38", "Sheet1!AM60");
+            base.AddDependency("Sheet1!AD38", "Sheet1!AN60");
+            base.AddDependency("Sheet1!AD38", "Sheet1!AO60");
+            base.AddDependency("Sheet1!AD38", "Sheet1!AP60");
+            base.AddDependency("Sheet1!AD38", "Sheet1!AQ60");
+            base.AddDependency("Sheet1!AD38", "Sheet1!AR60");
+            base.AddDependency("Sheet1!AD38", "Sheet1!AA61");
+            base.AddDependency("Sheet1!AD38", "Sheet1!AB61");
+            base.AddDependency("Sheet1!AD38", "Sheet1!AC61");
+            base.AddDependency("Sheet1!AD38", "Sheet1!AD61");
+            base.AddDependency("Sheet1!AD38", "Sheet1!AE61");
+            base.AddDependency("Sheet1!AD38", "Sheet1!AF61");
+            base.AddDependency("Sheet1!AD38", "Sheet1!AG61");
+            base.AddDependency("Sheet1!AD38", "Sheet1!AH61");
+            base.AddDependency("Sheet1!AD38", "Sheet1!AI61");
+            base.AddDependency("Sheet1!AD38", "Sheet1!AJ61");
+            base.AddDependency("Sheet1!AD38", "Sheet1!AK61");
+            base.AddDependency("Sheet1!AD38", "Sheet1!AL61");
+            base.AddDependency("Sheet1!AD38", "Sheet1!AM61");
+            base.AddDependency("Sheet1!AD38", "Sheet1!AN61");
+            base.AddDependency("Sheet1!AD38", "Sheet1!AO61");
+            base.AddDependency("Sheet1!AD38", "Sheet1!AP61");
+            base.AddDependency("Sheet1!AD38", "Sheet1!AQ61");
+            base.AddDependency("Sheet1!AD38", "Sheet1!AR61");
+            // AE38 block, 36 calls across rows 60 and 61. Running total after it: 161.
+            base.AddDependency("Sheet1!AE38", "Sheet1!AA60");
+            base.AddDependency("Sheet1!AE38", "Sheet1!AB60");
+            base.AddDependency("Sheet1!AE38", "Sheet1!AC60");
+            base.AddDependency("Sheet1!AE38", "Sheet1!AD60");
+            base.AddDependency("Sheet1!AE38", "Sheet1!AE60");
+            base.AddDependency("Sheet1!AE38", "Sheet1!AF60");
+            base.AddDependency("Sheet1!AE38", "Sheet1!AG60");
+            base.AddDependency("Sheet1!AE38", "Sheet1!AH60");
+            base.AddDependency("Sheet1!AE38", "Sheet1!AI60");
+            base.AddDependency("Sheet1!AE38", "Sheet1!AJ60");
+            base.AddDependency("Sheet1!AE38", "Sheet1!AK60");
+            base.AddDependency("Sheet1!AE38", "Sheet1!AL60");
+            base.AddDependency("Sheet1!AE38", "Sheet1!AM60");
+            base.AddDependency("Sheet1!AE38", "Sheet1!AN60");
+            base.AddDependency("Sheet1!AE38", "Sheet1!AO60");
+            base.AddDependency("Sheet1!AE38", "Sheet1!AP60");
+            base.AddDependency("Sheet1!AE38", "Sheet1!AQ60");
+            base.AddDependency("Sheet1!AE38", "Sheet1!AR60");
+            base.AddDependency("Sheet1!AE38", "Sheet1!AA61");
+            base.AddDependency("Sheet1!AE38", "Sheet1!AB61");
+            base.AddDependency("Sheet1!AE38", "Sheet1!AC61");
+            base.AddDependency("Sheet1!AE38", "Sheet1!AD61");
+            base.AddDependency("Sheet1!AE38", "Sheet1!AE61");
+            base.AddDependency("Sheet1!AE38", "Sheet1!AF61");
+            base.AddDependency("Sheet1!AE38", "Sheet1!AG61");
+            base.AddDependency("Sheet1!AE38", "Sheet1!AH61");
+            base.AddDependency("Sheet1!AE38", "Sheet1!AI61");
+            base.AddDependency("Sheet1!AE38", "Sheet1!AJ61");
+            base.AddDependency("Sheet1!AE38", "Sheet1!AK61");
+            base.AddDependency("Sheet1!AE38", "Sheet1!AL61");
+            base.AddDependency("Sheet1!AE38", "Sheet1!AM61");
+            base.AddDependency("Sheet1!AE38", "Sheet1!AN61");
+            base.AddDependency("Sheet1!AE38", "Sheet1!AO61");
+            base.AddDependency("Sheet1!AE38", "Sheet1!AP61");
+            base.AddDependency("Sheet1!AE38", "Sheet1!AQ61");
+            base.AddDependency("Sheet1!AE38", "Sheet1!AR61");
+            // AF38 block, 36 calls across rows 60 and 61. Running total after it: 197.
+            base.AddDependency("Sheet1!AF38", "Sheet1!AA60");
+            base.AddDependency("Sheet1!AF38", "Sheet1!AB60");
+            base.AddDependency("Sheet1!AF38", "Sheet1!AC60");
+            base.AddDependency("Sheet1!AF38", "Sheet1!AD60");
+            base.AddDependency("Sheet1!AF38", "Sheet1!AE60");
+            base.AddDependency("Sheet1!AF38", "Sheet1!AF60");
+            base.AddDependency("Sheet1!AF38", "Sheet1!AG60");
+            base.AddDependency("Sheet1!AF38", "Sheet1!AH60");
+            base.AddDependency("Sheet1!AF38", "Sheet1!AI60");
+            base.AddDependency("Sheet1!AF38", "Sheet1!AJ60");
+            base.AddDependency("Sheet1!AF38", "Sheet1!AK60");
+            base.AddDependency("Sheet1!AF38", "Sheet1!AL60");
+            base.AddDependency("Sheet1!AF38", "Sheet1!AM60");
+            base.AddDependency("Sheet1!AF38", "Sheet1!AN60");
+            base.AddDependency("Sheet1!AF38", "Sheet1!AO60");
+            base.AddDependency("Sheet1!AF38", "Sheet1!AP60");
+            base.AddDependency("Sheet1!AF38", "Sheet1!AQ60");
+            base.AddDependency("Sheet1!AF38", "Sheet1!AR60");
+            base.AddDependency("Sheet1!AF38", "Sheet1!AA61");
+            base.AddDependency("Sheet1!AF38", "Sheet1!AB61");
+            base.AddDependency("Sheet1!AF38", "Sheet1!AC61");
+            base.AddDependency("Sheet1!AF38", "Sheet1!AD61");
+            base.AddDependency("Sheet1!AF38", "Sheet1!AE61");
+            base.AddDependency("Sheet1!AF38", "Sheet1!AF61");
+            base.AddDependency("Sheet1!AF38", "Sheet1!AG61");
+            base.AddDependency("Sheet1!AF38", "Sheet1!AH61");
+            base.AddDependency("Sheet1!AF38", "Sheet1!AI61");
+            base.AddDependency("Sheet1!AF38", "Sheet1!AJ61");
+            base.AddDependency("Sheet1!AF38", "Sheet1!AK61");
+            base.AddDependency("Sheet1!AF38", "Sheet1!AL61");
+            base.AddDependency("Sheet1!AF38", "Sheet1!AM61");
+            base.AddDependency("Sheet1!AF38", "Sheet1!AN61");
+            base.AddDependency("Sheet1!AF38", "Sheet1!AO61");
+            base.AddDependency("Sheet1!AF38", "Sheet1!AP61");
+            base.AddDependency("Sheet1!AF38", "Sheet1!AQ61");
+            base.AddDependency("Sheet1!AF38", "Sheet1!AR61");
+            // AG38 block, 36 calls across rows 60 and 61. Running total after it: 233.
+            base.AddDependency("Sheet1!AG38", "Sheet1!AA60");
+            base.AddDependency("Sheet1!AG38", "Sheet1!AB60");
+            base.AddDependency("Sheet1!AG38", "Sheet1!AC60");
+            base.AddDependency("Sheet1!AG38", "Sheet1!AD60");
+            base.AddDependency("Sheet1!AG38", "Sheet1!AE60");
+            base.AddDependency("Sheet1!AG38", "Sheet1!AF60");
+            base.AddDependency("Sheet1!AG38", "Sheet1!AG60");
+            base.AddDependency("Sheet1!AG38", "Sheet1!AH60");
+            base.AddDependency("Sheet1!AG38", "Sheet1!AI60");
+            base.AddDependency("Sheet1!AG38", "Sheet1!AJ60");
+            base.AddDependency("Sheet1!AG38", "Sheet1!AK60");
+            base.AddDependency("Sheet1!AG38", "Sheet1!AL60");
+            base.AddDependency("Sheet1!AG38", "Sheet1!AM60");
+            base.AddDependency("Sheet1!AG38", "Sheet1!AN60");
+            base.AddDependency("Sheet1!AG38", "Sheet1!AO60");
+            base.AddDependency("Sheet1!AG38", "Sheet1!AP60");
+            base.AddDependency("Sheet1!AG38", "Sheet1!AQ60");
+            base.AddDependency("Sheet1!AG38", "Sheet1!AR60");
+            base.AddDependency("Sheet1!AG38", "Sheet1!AA61");
+            base.AddDependency("Sheet1!AG38", "Sheet1!AB61");
+            base.AddDependency("Sheet1!AG38", "Sheet1!AC61");
+            base.AddDependency("Sheet1!AG38", "Sheet1!AD61");
+            base.AddDependency("Sheet1!AG38", "Sheet1!AE61");
+            base.AddDependency("Sheet1!AG38", "Sheet1!AF61");
+            base.AddDependency("Sheet1!AG38", "Sheet1!AG61");
+            base.AddDependency("Sheet1!AG38", "Sheet1!AH61");
+            base.AddDependency("Sheet1!AG38", "Sheet1!AI61");
+            base.AddDependency("Sheet1!AG38", "Sheet1!AJ61");
+            base.AddDependency("Sheet1!AG38", "Sheet1!AK61");
+            base.AddDependency("Sheet1!AG38", "Sheet1!AL61");
+            base.AddDependency("Sheet1!AG38", "Sheet1!AM61");
+            base.AddDependency("Sheet1!AG38", "Sheet1!AN61");
+            base.AddDependency("Sheet1!AG38", "Sheet1!AO61");
+            base.AddDependency("Sheet1!AG38", "Sheet1!AP61");
+            base.AddDependency("Sheet1!AG38", "Sheet1!AQ61");
+            base.AddDependency("Sheet1!AG38", "Sheet1!AR61");
+            // AH38 block, 36 calls across rows 60 and 61. Running total after it: 269.
+            base.AddDependency("Sheet1!AH38", "Sheet1!AA60");
+            base.AddDependency("Sheet1!AH38", "Sheet1!AB60");
+            base.AddDependency("Sheet1!AH38", "Sheet1!AC60");
+            base.AddDependency("Sheet1!AH38", "Sheet1!AD60");
+            base.AddDependency("Sheet1!AH38", "Sheet1!AE60");
+            base.AddDependency("Sheet1!AH38", "Sheet1!AF60");
+            base.AddDependency("Sheet1!AH38", "Sheet1!AG60");
+            base.AddDependency("Sheet1!AH38", "Sheet1!AH60");
+            base.AddDependency("Sheet1!AH38", "Sheet1!AI60");
+            base.AddDependency("Sheet1!AH38", "Sheet1!AJ60");
+            base.AddDependency("Sheet1!AH38", "Sheet1!AK60");
+            base.AddDependency("Sheet1!AH38", "Sheet1!AL60");
+            base.AddDependency("Sheet1!AH38", "Sheet1!AM60");
+            base.AddDependency("Sheet1!AH38", "Sheet1!AN60");
+            base.AddDependency("Sheet1!AH38", "Sheet1!AO60");
+            base.AddDependency("Sheet1!AH38", "Sheet1!AP60");
+            base.AddDependency("Sheet1!AH38", "Sheet1!AQ60");
+            base.AddDependency("Sheet1!AH38", "Sheet1!AR60");
+            base.AddDependency("Sheet1!AH38", "Sheet1!AA61");
+            base.AddDependency("Sheet1!AH38", "Sheet1!AB61");
+            base.AddDependency("Sheet1!AH38", "Sheet1!AC61");
+            base.AddDependency("Sheet1!AH38", "Sheet1!AD61");
+            base.AddDependency("Sheet1!AH38", "Sheet1!AE61");
+            base.AddDependency("Sheet1!AH38", "Sheet1!AF61");
+            base.AddDependency("Sheet1!AH38", "Sheet1!AG61");
+            base.AddDependency("Sheet1!AH38", "Sheet1!AH61");
+            base.AddDependency("Sheet1!AH38", "Sheet1!AI61");
+            base.AddDependency("Sheet1!AH38", "Sheet1!AJ61");
+            base.AddDependency("Sheet1!AH38", "Sheet1!AK61");
+            base.AddDependency("Sheet1!AH38", "Sheet1!AL61");
+            base.AddDependency("Sheet1!AH38", "Sheet1!AM61");
+            base.AddDependency("Sheet1!AH38", "Sheet1!AN61");
+            base.AddDependency("Sheet1!AH38", "Sheet1!AO61");
+            base.AddDependency("Sheet1!AH38", "Sheet1!AP61");
+            base.AddDependency("Sheet1!AH38", "Sheet1!AQ61");
+            base.AddDependency("Sheet1!AH38", "Sheet1!AR61");
+            // AI38 block, 36 calls across rows 60 and 61. Running total after it: 305.
+            base.AddDependency("Sheet1!AI38", "Sheet1!AA60");
+            base.AddDependency("Sheet1!AI38", "Sheet1!AB60");
+            base.AddDependency("Sheet1!AI38", "Sheet1!AC60");
+            base.AddDependency("Sheet1!AI38", "Sheet1!AD60");
+            base.AddDependency("Sheet1!AI38", "Sheet1!AE60");
+            base.AddDependency("Sheet1!AI38", "Sheet1!AF60");
+            base.AddDependency("Sheet1!AI38", "Sheet1!AG60");
+            base.AddDependency("Sheet1!AI38", "Sheet1!AH60");
+            base.AddDependency("Sheet1!AI38", "Sheet1!AI60");
+            base.AddDependency("Sheet1!AI38", "Sheet1!AJ60");
+            base.AddDependency("Sheet1!AI38", "Sheet1!AK60");
+            base.AddDependency("Sheet1!AI38", "Sheet1!AL60");
+            base.AddDependency("Sheet1!AI38", "Sheet1!AM60");
+            base.AddDependency("Sheet1!AI38", "Sheet1!AN60");
+            base.AddDependency("Sheet1!AI38", "Sheet1!AO60");
+            base.AddDependency("Sheet1!AI38", "Sheet1!AP60");
+            base.AddDependency("Sheet1!AI38", "Sheet1!AQ60");
+            base.AddDependency("Sheet1!AI38", "Sheet1!AR60");
+            base.AddDependency("Sheet1!AI38", "Sheet1!AA61");
+            base.AddDependency("Sheet1!AI38", "Sheet1!AB61");
+            base.AddDependency("Sheet1!AI38", "Sheet1!AC61");
+            base.AddDependency("Sheet1!AI38", "Sheet1!AD61");
+            base.AddDependency("Sheet1!AI38", "Sheet1!AE61");
+            base.AddDependency("Sheet1!AI38", "Sheet1!AF61");
+            base.AddDependency("Sheet1!AI38", "Sheet1!AG61");
+            base.AddDependency("Sheet1!AI38", "Sheet1!AH61");
+            base.AddDependency("Sheet1!AI38", "Sheet1!AI61");
+            base.AddDependency("Sheet1!AI38", "Sheet1!AJ61");
+            base.AddDependency("Sheet1!AI38", "Sheet1!AK61");
+            base.AddDependency("Sheet1!AI38", "Sheet1!AL61");
+            base.AddDependency("Sheet1!AI38", "Sheet1!AM61");
+            base.AddDependency("Sheet1!AI38", "Sheet1!AN61");
+            base.AddDependency("Sheet1!AI38", "Sheet1!AO61");
+            base.AddDependency("Sheet1!AI38", "Sheet1!AP61");
+            base.AddDependency("Sheet1!AI38", "Sheet1!AQ61");
+            base.AddDependency("Sheet1!AI38", "Sheet1!AR61");
+            // AJ38 block, 36 calls across rows 60 and 61. Running total after it: 341.
+            base.AddDependency("Sheet1!AJ38", "Sheet1!AA60");
+            base.AddDependency("Sheet1!AJ38", "Sheet1!AB60");
+            base.AddDependency("Sheet1!AJ38", "Sheet1!AC60");
+            base.AddDependency("Sheet1!AJ38", "Sheet1!AD60");
+            base.AddDependency("Sheet1!AJ38", "Sheet1!AE60");
+            base.AddDependency("Sheet1!AJ38", "Sheet1!AF60");
+            base.AddDependency("Sheet1!AJ38", "Sheet1!AG60");
+            base.AddDependency("Sheet1!AJ38", "Sheet1!AH60");
+            base.AddDependency("Sheet1!AJ38", "Sheet1!AI60");
+            base.AddDependency("Sheet1!AJ38", "Sheet1!AJ60");
+            base.AddDependency("Sheet1!AJ38", "Sheet1!AK60");
+            base.AddDependency("Sheet1!AJ38", "Sheet1!AL60");
+            base.AddDependency("Sheet1!AJ38", "Sheet1!AM60");
+            base.AddDependency("Sheet1!AJ38", "Sheet1!AN60");
+            base.AddDependency("Sheet1!AJ38", "Sheet1!AO60");
+            base.AddDependency("Sheet1!AJ38", "Sheet1!AP60");
+            base.AddDependency("Sheet1!AJ38", "Sheet1!AQ60");
+            base.AddDependency("Sheet1!AJ38", "Sheet1!AR60");
+            base.AddDependency("Sheet1!AJ38", "Sheet1!AA61");
+            base.AddDependency("Sheet1!AJ38", "Sheet1!AB61");
+            base.AddDependency("Sheet1!AJ38", "Sheet1!AC61");
+            base.AddDependency("Sheet1!AJ38", "Sheet1!AD61");
+            base.AddDependency("Sheet1!AJ38", "Sheet1!AE61");
+            base.AddDependency("Sheet1!AJ38", "Sheet1!AF61");
+            base.AddDependency("Sheet1!AJ38", "Sheet1!AG61");
+            base.AddDependency("Sheet1!AJ38", "Sheet1!AH61");
+            base.AddDependency("Sheet1!AJ38", "Sheet1!AI61");
+            base.AddDependency("Sheet1!AJ38", "Sheet1!AJ61");
+            base.AddDependency("Sheet1!AJ38", "Sheet1!AK61");
+            base.AddDependency("Sheet1!AJ38", "Sheet1!AL61");
+            base.AddDependency("Sheet1!AJ38", "Sheet1!AM61");
+            base.AddDependency("Sheet1!AJ38", "Sheet1!AN61");
+            base.AddDependency("Sheet1!AJ38", "Sheet1!AO61");
+            base.AddDependency("Sheet1!AJ38", "Sheet1!AP61");
+            base.AddDependency("Sheet1!AJ38", "Sheet1!AQ61");
+            base.AddDependency("Sheet1!AJ38", "Sheet1!AR61");
+            // AK38 block, 36 calls across rows 60 and 61. Running total after it: 377.
+            base.AddDependency("Sheet1!AK38", "Sheet1!AA60");
+            base.AddDependency("Sheet1!AK38", "Sheet1!AB60");
+            base.AddDependency("Sheet1!AK38", "Sheet1!AC60");
+            base.AddDependency("Sheet1!AK38", "Sheet1!AD60");
+            base.AddDependency("Sheet1!AK38", "Sheet1!AE60");
+            base.AddDependency("Sheet1!AK38", "Sheet1!AF60");
+            base.AddDependency("Sheet1!AK38", "Sheet1!AG60");
+            base.AddDependency("Sheet1!AK38", "Sheet1!AH60");
+            base.AddDependency("Sheet1!AK38", "Sheet1!AI60");
+            base.AddDependency("Sheet1!AK38", "Sheet1!AJ60");
+            base.AddDependency("Sheet1!AK38", "Sheet1!AK60");
+            base.AddDependency("Sheet1!AK38", "Sheet1!AL60");
+            base.AddDependency("Sheet1!AK38", "Sheet1!AM60");
+            base.AddDependency("Sheet1!AK38", "Sheet1!AN60");
+            base.AddDependency("Sheet1!AK38", "Sheet1!AO60");
+            base.AddDependency("Sheet1!AK38", "Sheet1!AP60");
+            base.AddDependency("Sheet1!AK38", "Sheet1!AQ60");
+            base.AddDependency("Sheet1!AK38", "Sheet1!AR60");
+            base.AddDependency("Sheet1!AK38", "Sheet1!AA61");
+            base.AddDependency("Sheet1!AK38", "Sheet1!AB61");
+            base.AddDependency("Sheet1!AK38", "Sheet1!AC61");
+            base.AddDependency("Sheet1!AK38", "Sheet1!AD61");
+            base.AddDependency("Sheet1!AK38", "Sheet1!AE61");
+            base.AddDependency("Sheet1!AK38", "Sheet1!AF61");
+            base.AddDependency("Sheet1!AK38", "Sheet1!AG61");
+            base.AddDependency("Sheet1!AK38", "Sheet1!AH61");
+            base.AddDependency("Sheet1!AK38", "Sheet1!AI61");
+            base.AddDependency("Sheet1!AK38", "Sheet1!AJ61");
+            base.AddDependency("Sheet1!AK38", "Sheet1!AK61");
+            base.AddDependency("Sheet1!AK38", "Sheet1!AL61");
+            base.AddDependency("Sheet1!AK38", "Sheet1!AM61");
+            base.AddDependency("Sheet1!AK38", "Sheet1!AN61");
+            base.AddDependency("Sheet1!AK38", "Sheet1!AO61");
+            base.AddDependency("Sheet1!AK38", "Sheet1!AP61");
+            base.AddDependency("Sheet1!AK38", "Sheet1!AQ61");
+            base.AddDependency("Sheet1!AK38", "Sheet1!AR61");
+            // AL38 block, 36 calls across rows 60 and 61. Running total after it: 413.
+            base.AddDependency("Sheet1!AL38", "Sheet1!AA60");
+            base.AddDependency("Sheet1!AL38", "Sheet1!AB60");
+            base.AddDependency("Sheet1!AL38", "Sheet1!AC60");
+            base.AddDependency("Sheet1!AL38", "Sheet1!AD60");
+            base.AddDependency("Sheet1!AL38", "Sheet1!AE60");
+            base.AddDependency("Sheet1!AL38", "Sheet1!AF60");
+            base.AddDependency("Sheet1!AL38", "Sheet1!AG60");
+            base.AddDependency("Sheet1!AL38", "Sheet1!AH60");
+            base.AddDependency("Sheet1!AL38", "Sheet1!AI60");
+            base.AddDependency("Sheet1!AL38", "Sheet1!AJ60");
+            base.AddDependency("Sheet1!AL38", "Sheet1!AK60");
+            base.AddDependency("Sheet1!AL38", "Sheet1!AL60");
+            base.AddDependency("Sheet1!AL38", "Sheet1!AM60");
+            base.AddDependency("Sheet1!AL38", "Sheet1!AN60");
+            base.AddDependency("Sheet1!AL38", "Sheet1!AO60");
+            base.AddDependency("Sheet1!AL38", "Sheet1!AP60");
+            base.AddDependency("Sheet1!AL38", "Sheet1!AQ60");
+            base.AddDependency("Sheet1!AL38", "Sheet1!AR60");
+            base.AddDependency("Sheet1!AL38", "Sheet1!AA61");
+            base.AddDependency("Sheet1!AL38", "Sheet1!AB61");
+            base.AddDependency("Sheet1!AL38", "Sheet1!AC61");
+            base.AddDependency("Sheet1!AL38", "Sheet1!AD61");
+            base.AddDependency("Sheet1!AL38", "Sheet1!AE61");
+            base.AddDependency("Sheet1!AL38", "Sheet1!AF61");
+            base.AddDependency("Sheet1!AL38", "Sheet1!AG61");
+            base.AddDependency("Sheet1!AL38", "Sheet1!AH61");
+            base.AddDependency("Sheet1!AL38", "Sheet1!AI61");
+            base.AddDependency("Sheet1!AL38", "Sheet1!AJ61");
+            base.AddDependency("Sheet1!AL38", "Sheet1!AK61");
+            base.AddDependency("Sheet1!AL38", "Sheet1!AL61");
+            base.AddDependency("Sheet1!AL38", "Sheet1!AM61");
+            base.AddDependency("Sheet1!AL38", "Sheet1!AN61");
+            base.AddDependency("Sheet1!AL38", "Sheet1!AO61");
+            base.AddDependency("Sheet1!AL38", "Sheet1!AP61");
+            base.AddDependency("Sheet1!AL38", "Sheet1!AQ61");
+            base.AddDependency("Sheet1!AL38", "Sheet1!AR61");
+            // AM38 block, 36 calls across rows 60 and 61. Running total after it: 449.
+            base.AddDependency("Sheet1!AM38", "Sheet1!AA60");
+            base.AddDependency("Sheet1!AM38", "Sheet1!AB60");
+            base.AddDependency("Sheet1!AM38", "Sheet1!AC60");
+            base.AddDependency("Sheet1!AM38", "Sheet1!AD60");
+            base.AddDependency("Sheet1!AM38", "Sheet1!AE60");
+            base.AddDependency("Sheet1!AM38", "Sheet1!AF60");
+            base.AddDependency("Sheet1!AM38", "Sheet1!AG60");
+            base.AddDependency("Sheet1!AM38", "Sheet1!AH60");
+            base.AddDependency("Sheet1!AM38", "Sheet1!AI60");
+            base.AddDependency("Sheet1!AM38", "Sheet1!AJ60");
+            base.AddDependency("Sheet1!AM38", "Sheet1!AK60");
+            base.AddDependency("Sheet1!AM38", "Sheet1!AL60");
+            base.AddDependency("Sheet1!AM38", "Sheet1!AM60");
+            base.AddDependency("Sheet1!AM38", "Sheet1!AN60");
+            base.AddDependency("Sheet1!AM38", "Sheet1!AO60");
+            base.AddDependency("Sheet1!AM38", "Sheet1!AP60");
+            base.AddDependency("Sheet1!AM38", "Sheet1!AQ60");
+            base.AddDependency("Sheet1!AM38", "Sheet1!AR60");
+            base.AddDependency("Sheet1!AM38", "Sheet1!AA61");
+            base.AddDependency("Sheet1!AM38", "Sheet1!AB61");
+            base.AddDependency("Sheet1!AM38", "Sheet1!AC61");
+            base.AddDependency("Sheet1!AM38", "Sheet1!AD61");
+            base.AddDependency("Sheet1!AM38", "Sheet1!AE61");
+            base.AddDependency("Sheet1!AM38", "Sheet1!AF61");
+            base.AddDependency("Sheet1!AM38", "Sheet1!AG61");
+            base.AddDependency("Sheet1!AM38", "Sheet1!AH61");
+            base.AddDependency("Sheet1!AM38", "Sheet1!AI61");
+            base.AddDependency("Sheet1!AM38", "Sheet1!AJ61");
+            base.AddDependency("Sheet1!AM38", "Sheet1!AK61");
+            base.AddDependency("Sheet1!AM38", "Sheet1!AL61");
+            base.AddDependency("Sheet1!AM38", "Sheet1!AM61");
+            base.AddDependency("Sheet1!AM38", "Sheet1!AN61");
+            base.AddDependency("Sheet1!AM38", "Sheet1!AO61");
+            base.AddDependency("Sheet1!AM38", "Sheet1!AP61");
+            base.AddDependency("Sheet1!AM38", "Sheet1!AQ61");
+            base.AddDependency("Sheet1!AM38", "Sheet1!AR61");
+            // AN38 block, 36 calls across rows 60 and 61, and the last full block in this method.
+            // Running total after it: 485. Adding the 15 AO38 calls that follow gives the 500
+            // total.
+            base.AddDependency("Sheet1!AN38", "Sheet1!AA60");
+            base.AddDependency("Sheet1!AN38", "Sheet1!AB60");
+            base.AddDependency("Sheet1!AN38", "Sheet1!AC60");
+            base.AddDependency("Sheet1!AN38", "Sheet1!AD60");
+            base.AddDependency("Sheet1!AN38", "Sheet1!AE60");
+            base.AddDependency("Sheet1!AN38", "Sheet1!AF60");
+            base.AddDependency("Sheet1!AN38", "Sheet1!AG60");
+            base.AddDependency("Sheet1!AN38", "Sheet1!AH60");
+            base.AddDependency("Sheet1!AN38", "Sheet1!AI60");
+            base.AddDependency("Sheet1!AN38", "Sheet1!AJ60");
+            base.AddDependency("Sheet1!AN38", "Sheet1!AK60");
+            base.AddDependency("Sheet1!AN38", "Sheet1!AL60");
+            base.AddDependency("Sheet1!AN38", "Sheet1!AM60");
+            base.AddDependency("Sheet1!AN38", "Sheet1!AN60");
+            base.AddDependency("Sheet1!AN38", "Sheet1!AO60");
+            base.AddDependency("Sheet1!AN38", "Sheet1!AP60");
+            base.AddDependency("Sheet1!AN38", "Sheet1!AQ60");
+            base.AddDependency("Sheet1!AN38", "Sheet1!AR60");
+            base.AddDependency("Sheet1!AN38", "Sheet1!AA61");
+            base.AddDependency("Sheet1!AN38", "Sheet1!AB61");
+            base.AddDependency("Sheet1!AN38", "Sheet1!AC61");
+            base.AddDependency("Sheet1!AN38", "Sheet1!AD61");
+            base.AddDependency("Sheet1!AN38", "Sheet1!AE61");
+            base.AddDependency("Sheet1!AN38", "Sheet1!AF61");
+            base.AddDependency("Sheet1!AN38", "Sheet1!AG61");
+            base.AddDependency("Sheet1!AN38", "Sheet1!AH61");
+            base.AddDependency("Sheet1!AN38", "Sheet1!AI61");
+            base.AddDependency("Sheet1!AN38", "Sheet1!AJ61");
+            base.AddDependency("Sheet1!AN38", "Sheet1!AK61");
+            base.AddDependency("Sheet1!AN38", "Sheet1!AL61");
+            base.AddDependency("Sheet1!AN38", "Sheet1!AM61");
+            base.AddDependency("Sheet1!AN38", "Sheet1!AN61");
+            base.AddDependency("Sheet1!AN38", "Sheet1!AO61");
+            base.AddDependency("Sheet1!AN38", "Sheet1!AP61");
+            base.AddDependency("Sheet1!AN38", "Sheet1!AQ61");
+            base.AddDependency("Sheet1!AN38", "Sheet1!AR61");
+            // AO38 gets only 15 calls in this method, pairing it with AA60 through AO60. The
+            // method ends right after AO60, so AP60, AQ60, AR60 and the whole AA61 to AR61 run are
+            // not linked to AO38 here. A full block like the ones for AB38 to AN38 would have 36
+            // calls. If a row 60 or row 61 formula reads AO38, check that the pair is registered
+            // before relying on it.
+            base.AddDependency("Sheet1!AO38", "Sheet1!AA60");
+            base.AddDependency("Sheet1!AO38", "Sheet1!AB60");
+            base.AddDependency("Sheet1!AO38", "Sheet1!AC60");
+            base.AddDependency("Sheet1!AO38", "Sheet1!AD60");
+            base.AddDependency("Sheet1!AO38", "Sheet1!AE60");
+            base.AddDependency("Sheet1!AO38", "Sheet1!AF60");
+            base.AddDependency("Sheet1!AO38", "Sheet1!AG60");
+            base.AddDependency("Sheet1!AO38", "Sheet1!AH60");
+            base.AddDependency("Sheet1!AO38", "Sheet1!AI60");
+            base.AddDependency("Sheet1!AO38", "Sheet1!AJ60");
+            base.AddDependency("Sheet1!AO38", "Sheet1!AK60");
+            base.AddDependency("Sheet1!AO38", "Sheet1!AL60");
+            base.AddDependency("Sheet1!AO38", "Sheet1!AM60");
+            base.AddDependency("Sheet1!AO38", "Sheet1!AN60");
+            // Last call of the method. AO60 is the 15th cell from AA60 (column 41 minus 27 plus
+            // 1), which matches the short AO38 block described above.
+            base.AddDependency("Sheet1!AO38", "Sheet1!AO60");
+        }
+    }
+}

@@ -1,0 +1,556 @@
+using ExcelModel.Core;
+
+namespace SelvaLia.Model;
+
+public partial class JALVANEX_100mm_total
+{
+    /// <summary>
+    /// Seeds constant cells of the Sheet3 reference table, one row per wheel size. Every value is a
+    /// literal, so this order carries no dependency. It only has to run before anything reads these
+    /// cells. Within a row, AF always repeats AD, and AG and AH are always 1.
+    /// </summary>
+    private void InitializeFormulas_Part43()
+    {
+        // Finishes row 48. Its B to AC cells are set before this point.
+        SetInitialValue("Sheet3!AF48", CellValue.FromNumber(1.3777920000000001));
+        SetInitialValue("Sheet3!AG48", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!AH48", CellValue.FromNumber(1));
+        // Column B is the wheel diameter. From row 49 to row 77, B rises strictly, from 1000 to
+        // 2400. Row 78 starts a second block at 635. Keep each block ascending when inserting a
+        // size, so any ordered reading of the column stays valid.
+        SetInitialValue("Sheet3!B49", CellValue.FromNumber(1000));
+        SetInitialValue("Sheet3!U49", CellValue.FromNumber(13.1));
+        SetInitialValue("Sheet3!V49", CellValue.FromNumber(8.3));
+        // W is the sum of U and V, here 13.1 + 8.3 = 21.4. The rows hold W as a literal, so
+        // changing U or V also means updating W by hand.
+        SetInitialValue("Sheet3!W49", CellValue.FromNumber(21.4));
+        // Y keeps a fixed ratio to W of about 5.2656. Here 21.4 × 5.2656 ≈ 112.68, and row 50
+        // gives 24.4 × 5.2656 ≈ 128.48. Z is about 20.78 × Y, and AA is about 0.995 × Z. Rescale
+        // all three together when W changes.
+        SetInitialValue("Sheet3!Y49", CellValue.FromNumber(112.68495603180452));
+        SetInitialValue("Sheet3!Z49", CellValue.FromNumber(2341.224838240761));
+        SetInitialValue("Sheet3!AA49", CellValue.FromNumber(2329.5187140495573));
+        // AC type codes are stored as exact text, spaces included. Both the "SF - 1000" style and
+        // the "SF-42" style appear, so a text match must use the string exactly as written here.
+        SetInitialValue("Sheet3!AC49", CellValue.FromText("SF - 1000"));
+        // AD falls in steps as the diameter grows, and neighbouring sizes often share one value.
+        // Here rows 49 and 50 both hold 1.358656.
+        SetInitialValue("Sheet3!AD49", CellValue.FromNumber(1.358656));
+        // In the SF block, AE follows (1.27 − 0.00007 × B) / 0.95. For B = 1000 that gives 1.2 /
+        // 0.95 = 1.263158. Row 50 gives (1.27 − 0.07406) / 0.95 = 1.258884.
+        SetInitialValue("Sheet3!AE49", CellValue.FromNumber(1.263157894736842));
+        SetInitialValue("Sheet3!AF49", CellValue.FromNumber(1.358656));
+        SetInitialValue("Sheet3!AG49", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!AH49", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!B50", CellValue.FromNumber(1058));
+        SetInitialValue("Sheet3!U50", CellValue.FromNumber(14.8));
+        SetInitialValue("Sheet3!V50", CellValue.FromNumber(9.6));
+        SetInitialValue("Sheet3!W50", CellValue.FromNumber(24.4));
+        SetInitialValue("Sheet3!Y50", CellValue.FromNumber(128.48191248486123));
+        SetInitialValue("Sheet3!Z50", CellValue.FromNumber(2669.433927713765));
+        SetInitialValue("Sheet3!AA50", CellValue.FromNumber(2656.0867580751965));
+        SetInitialValue("Sheet3!AC50", CellValue.FromText("SF-42"));
+        SetInitialValue("Sheet3!AD50", CellValue.FromNumber(1.358656));
+        SetInitialValue("Sheet3!AE50", CellValue.FromNumber(1.2588842105263158));
+        SetInitialValue("Sheet3!AF50", CellValue.FromNumber(1.358656));
+        SetInitialValue("Sheet3!AG50", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!AH50", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!B51", CellValue.FromNumber(1100));
+        SetInitialValue("Sheet3!U51", CellValue.FromNumber(15.8));
+        SetInitialValue("Sheet3!V51", CellValue.FromNumber(10.6));
+        SetInitialValue("Sheet3!W51", CellValue.FromNumber(26.4));
+        SetInitialValue("Sheet3!Y51", CellValue.FromNumber(139.01321678689902));
+        SetInitialValue("Sheet3!Z51", CellValue.FromNumber(2888.239987362434));
+        SetInitialValue("Sheet3!AA51", CellValue.FromNumber(2873.798787425622));
+        SetInitialValue("Sheet3!AC51", CellValue.FromText("SF - 1100"));
+        SetInitialValue("Sheet3!AD51", CellValue.FromNumber(1.3490879999999998));
+        SetInitialValue("Sheet3!AE51", CellValue.FromNumber(1.2557894736842106));
+        SetInitialValue("Sheet3!AF51", CellValue.FromNumber(1.3490879999999998));
+        SetInitialValue("Sheet3!AG51", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!AH51", CellValue.FromNumber(1));
+        // Column A, and the X and AB cells, are filled only on rows that carry a label such as "VS
+        // 75". Unlabelled rows leave them unset, so readers of those columns must allow for empty
+        // cells.
+        SetInitialValue("Sheet3!A52", CellValue.FromText("VS 75"));
+        SetInitialValue("Sheet3!B52", CellValue.FromNumber(1190));
+        SetInitialValue("Sheet3!U52", CellValue.FromNumber(17.9));
+        SetInitialValue("Sheet3!V52", CellValue.FromNumber(12.3));
+        SetInitialValue("Sheet3!W52", CellValue.FromNumber(30.2));
+        // X is 0 on most labelled rows. It is 2 only on rows 62 and 69.
+        SetInitialValue("Sheet3!X52", CellValue.FromNumber(0));
+        SetInitialValue("Sheet3!Y52", CellValue.FromNumber(159.02269496077088));
+        SetInitialValue("Sheet3!Z52", CellValue.FromNumber(3303.9715006949064));
+        SetInitialValue("Sheet3!AA52", CellValue.FromNumber(3287.4516431914317));
+        // AB holds a text code on the VS rows. On SFC rows without a code, AB holds the number 0
+        // instead, so the column mixes text and numbers.
+        SetInitialValue("Sheet3!AB52", CellValue.FromText("RTS-1305"));
+        SetInitialValue("Sheet3!AC52", CellValue.FromText("SF - 1165"));
+        SetInitialValue("Sheet3!AD52", CellValue.FromNumber(1.33952));
+        SetInitialValue("Sheet3!AE52", CellValue.FromNumber(1.249157894736842));
+        SetInitialValue("Sheet3!AF52", CellValue.FromNumber(1.33952));
+        SetInitialValue("Sheet3!AG52", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!AH52", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!B53", CellValue.FromNumber(1200));
+        SetInitialValue("Sheet3!U53", CellValue.FromNumber(18));
+        SetInitialValue("Sheet3!V53", CellValue.FromNumber(12.4));
+        SetInitialValue("Sheet3!W53", CellValue.FromNumber(30.4));
+        SetInitialValue("Sheet3!Y53", CellValue.FromNumber(160.07582539097464));
+        SetInitialValue("Sheet3!Z53", CellValue.FromNumber(3325.8521066597727));
+        SetInitialValue("Sheet3!AA53", CellValue.FromNumber(3309.2228461264735));
+        SetInitialValue("Sheet3!AC53", CellValue.FromText("SF - 1200"));
+        SetInitialValue("Sheet3!AD53", CellValue.FromNumber(1.320384));
+        SetInitialValue("Sheet3!AE53", CellValue.FromNumber(1.2484210526315789));
+        SetInitialValue("Sheet3!AF53", CellValue.FromNumber(1.320384));
+        SetInitialValue("Sheet3!AG53", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!AH53", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!A54", CellValue.FromText("VS 100"));
+        SetInitialValue("Sheet3!B54", CellValue.FromNumber(1210));
+        SetInitialValue("Sheet3!U54", CellValue.FromNumber(18.9));
+        SetInitialValue("Sheet3!V54", CellValue.FromNumber(13.2));
+        // 18.9 + 13.2 in binary floating point gives 32.099999999999994. Row 56 and row 65 carry
+        // the same kind of tail. An exact equality test against 32.1 would fail.
+        SetInitialValue("Sheet3!W54", CellValue.FromNumber(32.099999999999994));
+        SetInitialValue("Sheet3!X54", CellValue.FromNumber(0));
+        SetInitialValue("Sheet3!Y54", CellValue.FromNumber(169.02743404770675));
+        SetInitialValue("Sheet3!Z54", CellValue.FromNumber(3511.8372573611414));
+        SetInitialValue("Sheet3!AA54", CellValue.FromNumber(3494.2780710743355));
+        SetInitialValue("Sheet3!AB54", CellValue.FromText("RTS-1485"));
+        SetInitialValue("Sheet3!AC54", CellValue.FromText("SF-48"));
+        SetInitialValue("Sheet3!AD54", CellValue.FromNumber(1.320384));
+        SetInitialValue("Sheet3!AE54", CellValue.FromNumber(1.2476842105263157));
+        SetInitialValue("Sheet3!AF54", CellValue.FromNumber(1.320384));
+        SetInitialValue("Sheet3!AG54", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!AH54", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!B55", CellValue.FromNumber(1300));
+        SetInitialValue("Sheet3!U55", CellValue.FromNumber(21.7));
+        SetInitialValue("Sheet3!V55", CellValue.FromNumber(15.5));
+        SetInitialValue("Sheet3!W55", CellValue.FromNumber(37.2));
+        SetInitialValue("Sheet3!Y55", CellValue.FromNumber(195.8822600179032));
+        SetInitialValue("Sheet3!Z55", CellValue.FromNumber(4069.792709465249));
+        SetInitialValue("Sheet3!AA55", CellValue.FromNumber(4049.443745917923));
+        SetInitialValue("Sheet3!AC55", CellValue.FromText("SF - 1300"));
+        SetInitialValue("Sheet3!AD55", CellValue.FromNumber(1.3012480000000002));
+        SetInitialValue("Sheet3!AE55", CellValue.FromNumber(1.2410526315789474));
+        SetInitialValue("Sheet3!AF55", CellValue.FromNumber(1.3012480000000002));
+        SetInitialValue("Sheet3!AG55", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!AH55", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!B56", CellValue.FromNumber(1305));
+        SetInitialValue("Sheet3!U56", CellValue.FromNumber(21.9));
+        SetInitialValue("Sheet3!V56", CellValue.FromNumber(15.7));
+        SetInitialValue("Sheet3!W56", CellValue.FromNumber(37.599999999999994));
+        SetInitialValue("Sheet3!Y56", CellValue.FromNumber(197.98852087831074));
+        SetInitialValue("Sheet3!Z56", CellValue.FromNumber(4113.553921394982));
+        SetInitialValue("Sheet3!AA56", CellValue.FromNumber(4092.9861517880076));
+        SetInitialValue("Sheet3!AC56", CellValue.FromText("SF - 1305"));
+        SetInitialValue("Sheet3!AD56", CellValue.FromNumber(1.3012480000000002));
+        SetInitialValue("Sheet3!AE56", CellValue.FromNumber(1.2406842105263158));
+        SetInitialValue("Sheet3!AF56", CellValue.FromNumber(1.3012480000000002));
+        SetInitialValue("Sheet3!AG56", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!AH56", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!B57", CellValue.FromNumber(1367));
+        SetInitialValue("Sheet3!U57", CellValue.FromNumber(24.5));
+        SetInitialValue("Sheet3!V57", CellValue.FromNumber(17));
+        SetInitialValue("Sheet3!W57", CellValue.FromNumber(41.5));
+        SetInitialValue("Sheet3!Y57", CellValue.FromNumber(218.5245642672845));
+        SetInitialValue("Sheet3!Z57", CellValue.FromNumber(4540.225737709888));
+        SetInitialValue("Sheet3!AA57", CellValue.FromNumber(4517.524609021339));
+        SetInitialValue("Sheet3!AC57", CellValue.FromText("SF-54"));
+        SetInitialValue("Sheet3!AD57", CellValue.FromNumber(1.2821120000000001));
+        SetInitialValue("Sheet3!AE57", CellValue.FromNumber(1.2361157894736843));
+        SetInitialValue("Sheet3!AF57", CellValue.FromNumber(1.2821120000000001));
+        SetInitialValue("Sheet3!AG57", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!AH57", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!A58", CellValue.FromText("VS 120"));
+        SetInitialValue("Sheet3!B58", CellValue.FromNumber(1400));
+        SetInitialValue("Sheet3!U58", CellValue.FromNumber(25.5));
+        SetInitialValue("Sheet3!V58", CellValue.FromNumber(18));
+        SetInitialValue("Sheet3!W58", CellValue.FromNumber(43.5));
+        SetInitialValue("Sheet3!X58", CellValue.FromNumber(0));
+        SetInitialValue("Sheet3!Y58", CellValue.FromNumber(229.05586856932229));
+        SetInitialValue("Sheet3!Z58", CellValue.FromNumber(4759.031797358557));
+        SetInitialValue("Sheet3!AA58", CellValue.FromNumber(4735.236638371764));
+        SetInitialValue("Sheet3!AB58", CellValue.FromText("RTS-1680"));
+        SetInitialValue("Sheet3!AC58", CellValue.FromText("SF - 1400"));
+        SetInitialValue("Sheet3!AD58", CellValue.FromNumber(1.2821120000000001));
+        SetInitialValue("Sheet3!AE58", CellValue.FromNumber(1.2336842105263157));
+        SetInitialValue("Sheet3!AF58", CellValue.FromNumber(1.2821120000000001));
+        SetInitialValue("Sheet3!AG58", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!AH58", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!B59", CellValue.FromNumber(1485));
+        SetInitialValue("Sheet3!U59", CellValue.FromNumber(28));
+        SetInitialValue("Sheet3!V59", CellValue.FromNumber(21));
+        SetInitialValue("Sheet3!W59", CellValue.FromNumber(49));
+        SetInitialValue("Sheet3!Y59", CellValue.FromNumber(258.01695539992625));
+        SetInitialValue("Sheet3!Z59", CellValue.FromNumber(5360.748461392397));
+        SetInitialValue("Sheet3!AA59", CellValue.FromNumber(5333.944719085435));
+        SetInitialValue("Sheet3!AC59", CellValue.FromText("SF - 1485"));
+        SetInitialValue("Sheet3!AD59", CellValue.FromNumber(1.262976));
+        SetInitialValue("Sheet3!AE59", CellValue.FromNumber(1.227421052631579));
+        SetInitialValue("Sheet3!AF59", CellValue.FromNumber(1.262976));
+        SetInitialValue("Sheet3!AG59", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!AH59", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!B60", CellValue.FromNumber(1500));
+        SetInitialValue("Sheet3!U60", CellValue.FromNumber(28.2));
+        SetInitialValue("Sheet3!V60", CellValue.FromNumber(21.3));
+        SetInitialValue("Sheet3!W60", CellValue.FromNumber(49.5));
+        SetInitialValue("Sheet3!Y60", CellValue.FromNumber(260.6497814754357));
+        SetInitialValue("Sheet3!Z60", CellValue.FromNumber(5415.449976304565));
+        SetInitialValue("Sheet3!AA60", CellValue.FromNumber(5388.372726423042));
+        SetInitialValue("Sheet3!AC60", CellValue.FromText("SF - 1500"));
+        SetInitialValue("Sheet3!AD60", CellValue.FromNumber(1.262976));
+        SetInitialValue("Sheet3!AE60", CellValue.FromNumber(1.2263157894736842));
+        SetInitialValue("Sheet3!AF60", CellValue.FromNumber(1.262976));
+        SetInitialValue("Sheet3!AG60", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!AH60", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!B61", CellValue.FromNumber(1526));
+        SetInitialValue("Sheet3!U61", CellValue.FromNumber(29.2));
+        SetInitialValue("Sheet3!V61", CellValue.FromNumber(22.3));
+        SetInitialValue("Sheet3!W61", CellValue.FromNumber(51.5));
+        SetInitialValue("Sheet3!Y61", CellValue.FromNumber(271.1810857774735));
+        SetInitialValue("Sheet3!Z61", CellValue.FromNumber(5634.2560359532345));
+        SetInitialValue("Sheet3!AA61", CellValue.FromNumber(5606.084755773469));
+        SetInitialValue("Sheet3!AC61", CellValue.FromText("SF-60"));
+        SetInitialValue("Sheet3!AD61", CellValue.FromNumber(1.253408));
+        SetInitialValue("Sheet3!AE61", CellValue.FromNumber(1.2244));
+        SetInitialValue("Sheet3!AF61", CellValue.FromNumber(1.253408));
+        SetInitialValue("Sheet3!AG61", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!AH61", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!A62", CellValue.FromText("VS 150"));
+        SetInitialValue("Sheet3!B62", CellValue.FromNumber(1600));
+        SetInitialValue("Sheet3!U62", CellValue.FromNumber(31.6));
+        SetInitialValue("Sheet3!V62", CellValue.FromNumber(24.6));
+        SetInitialValue("Sheet3!W62", CellValue.FromNumber(56.2));
+        SetInitialValue("Sheet3!X62", CellValue.FromNumber(2));
+        SetInitialValue("Sheet3!Y62", CellValue.FromNumber(295.92965088726237));
+        SetInitialValue("Sheet3!Z62", CellValue.FromNumber(6148.450276127607));
+        SetInitialValue("Sheet3!AA62", CellValue.FromNumber(6117.7080247469685));
+        SetInitialValue("Sheet3!AB62", CellValue.FromText("RTS-1870"));
+        SetInitialValue("Sheet3!AC62", CellValue.FromText("SF - 1600"));
+        SetInitialValue("Sheet3!AD62", CellValue.FromNumber(1.253408));
+        SetInitialValue("Sheet3!AE62", CellValue.FromNumber(1.2189473684210526));
+        SetInitialValue("Sheet3!AF62", CellValue.FromNumber(1.253408));
+        SetInitialValue("Sheet3!AG62", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!AH62", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!B63", CellValue.FromNumber(1667));
+        SetInitialValue("Sheet3!U63", CellValue.FromNumber(35.1));
+        SetInitialValue("Sheet3!V63", CellValue.FromNumber(26.5));
+        SetInitialValue("Sheet3!W63", CellValue.FromNumber(61.6));
+        SetInitialValue("Sheet3!Y63", CellValue.FromNumber(324.36417250276446));
+        SetInitialValue("Sheet3!Z63", CellValue.FromNumber(6739.226637179015));
+        SetInitialValue("Sheet3!AA63", CellValue.FromNumber(6705.530503993119));
+        SetInitialValue("Sheet3!AC63", CellValue.FromText("SF-66"));
+        SetInitialValue("Sheet3!AD63", CellValue.FromNumber(1.234272));
+        SetInitialValue("Sheet3!AE63", CellValue.FromNumber(1.2140105263157894));
+        SetInitialValue("Sheet3!AF63", CellValue.FromNumber(1.234272));
+        SetInitialValue("Sheet3!AG63", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!AH63", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!A64", CellValue.FromText("VS 180"));
+        SetInitialValue("Sheet3!B64", CellValue.FromNumber(1680));
+        SetInitialValue("Sheet3!U64", CellValue.FromNumber(35.7));
+        SetInitialValue("Sheet3!V64", CellValue.FromNumber(27));
+        SetInitialValue("Sheet3!W64", CellValue.FromNumber(62.7));
+        SetInitialValue("Sheet3!X64", CellValue.FromNumber(0));
+        SetInitialValue("Sheet3!Y64", CellValue.FromNumber(330.15638986888524));
+        SetInitialValue("Sheet3!Z64", CellValue.FromNumber(6859.569969985782));
+        SetInitialValue("Sheet3!AA64", CellValue.FromNumber(6825.272120135854));
+        SetInitialValue("Sheet3!AB64", CellValue.FromText("RTS-1940"));
+        SetInitialValue("Sheet3!AC64", CellValue.FromText("SF - 1680"));
+        SetInitialValue("Sheet3!AD64", CellValue.FromNumber(1.234272));
+        SetInitialValue("Sheet3!AE64", CellValue.FromNumber(1.2130526315789474));
+        SetInitialValue("Sheet3!AF64", CellValue.FromNumber(1.234272));
+        SetInitialValue("Sheet3!AG64", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!AH64", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!B65", CellValue.FromNumber(1700));
+        SetInitialValue("Sheet3!U65", CellValue.FromNumber(36.7));
+        SetInitialValue("Sheet3!V65", CellValue.FromNumber(27.6));
+        SetInitialValue("Sheet3!W65", CellValue.FromNumber(64.30000000000001));
+        SetInitialValue("Sheet3!Y65", CellValue.FromNumber(338.58143331051554));
+        SetInitialValue("Sheet3!Z65", CellValue.FromNumber(7034.614817704719));
+        SetInitialValue("Sheet3!AA65", CellValue.FromNumber(6999.441743616195));
+        // This code carries a trailing space, "SF - 1700 ". An exact text comparison without it
+        // will not find this row.
+        SetInitialValue("Sheet3!AC65", CellValue.FromText("SF - 1700 "));
+        SetInitialValue("Sheet3!AD65", CellValue.FromNumber(1.229488));
+        SetInitialValue("Sheet3!AE65", CellValue.FromNumber(1.211578947368421));
+        SetInitialValue("Sheet3!AF65", CellValue.FromNumber(1.229488));
+        SetInitialValue("Sheet3!AG65", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!AH65", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!B66", CellValue.FromNumber(1769));
+        SetInitialValue("Sheet3!U66", CellValue.FromNumber(39.2));
+        SetInitialValue("Sheet3!V66", CellValue.FromNumber(29.8));
+        SetInitialValue("Sheet3!W66", CellValue.FromNumber(69));
+        SetInitialValue("Sheet3!Y66", CellValue.FromNumber(363.3299984203043));
+        SetInitialValue("Sheet3!Z66", CellValue.FromNumber(7548.809057879091));
+        SetInitialValue("Sheet3!AA66", CellValue.FromNumber(7511.0650125896955));
+        SetInitialValue("Sheet3!AC66", CellValue.FromText("SF-70"));
+        SetInitialValue("Sheet3!AD66", CellValue.FromNumber(1.2266176000000002));
+        SetInitialValue("Sheet3!AE66", CellValue.FromNumber(1.2064947368421053));
+        SetInitialValue("Sheet3!AF66", CellValue.FromNumber(1.2266176000000002));
+        SetInitialValue("Sheet3!AG66", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!AH66", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!B67", CellValue.FromNumber(1800));
+        SetInitialValue("Sheet3!U67", CellValue.FromNumber(40.6));
+        SetInitialValue("Sheet3!V67", CellValue.FromNumber(31));
+        SetInitialValue("Sheet3!W67", CellValue.FromNumber(71.6));
+        SetInitialValue("Sheet3!Y67", CellValue.FromNumber(377.0206940129534));
+        SetInitialValue("Sheet3!Z67", CellValue.FromNumber(7833.25693542236));
+        SetInitialValue("Sheet3!AA67", CellValue.FromNumber(7794.090650745248));
+        SetInitialValue("Sheet3!AC67", CellValue.FromText("SF - 1800"));
+        SetInitialValue("Sheet3!AD67", CellValue.FromNumber(1.2227904000000003));
+        SetInitialValue("Sheet3!AE67", CellValue.FromNumber(1.2042105263157894));
+        SetInitialValue("Sheet3!AF67", CellValue.FromNumber(1.2227904000000003));
+        SetInitialValue("Sheet3!AG67", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!AH67", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!A68", CellValue.FromText("VS 230"));
+        SetInitialValue("Sheet3!B68", CellValue.FromNumber(1870));
+        SetInitialValue("Sheet3!U68", CellValue.FromNumber(42.6));
+        SetInitialValue("Sheet3!V68", CellValue.FromNumber(33.5));
+        SetInitialValue("Sheet3!W68", CellValue.FromNumber(76.1));
+        SetInitialValue("Sheet3!X68", CellValue.FromNumber(0));
+        SetInitialValue("Sheet3!Y68", CellValue.FromNumber(400.7161286925385));
+        SetInitialValue("Sheet3!Z68", CellValue.FromNumber(8325.570569631866));
+        SetInitialValue("Sheet3!AA68", CellValue.FromNumber(8283.942716783706));
+        SetInitialValue("Sheet3!AB68", CellValue.FromText("RTS-2240"));
+        SetInitialValue("Sheet3!AC68", CellValue.FromText("SF - 1870"));
+        SetInitialValue("Sheet3!AD68", CellValue.FromNumber(1.2189632000000001));
+        SetInitialValue("Sheet3!AE68", CellValue.FromNumber(1.1990526315789474));
+        SetInitialValue("Sheet3!AF68", CellValue.FromNumber(1.2189632000000001));
+        SetInitialValue("Sheet3!AG68", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!AH68", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!A69", CellValue.FromText("VS 300"));
+        SetInitialValue("Sheet3!B69", CellValue.FromNumber(1900));
+        SetInitialValue("Sheet3!U69", CellValue.FromNumber(43.1));
+        SetInitialValue("Sheet3!V69", CellValue.FromNumber(35.8));
+        SetInitialValue("Sheet3!W69", CellValue.FromNumber(78.9));
+        SetInitialValue("Sheet3!X69", CellValue.FromNumber(2));
+        SetInitialValue("Sheet3!Y69", CellValue.FromNumber(415.45995471539146));
+        SetInitialValue("Sheet3!Z69", CellValue.FromNumber(8631.899053140003));
+        SetInitialValue("Sheet3!AA69", CellValue.FromNumber(8588.739557874304));
+        SetInitialValue("Sheet3!AB69", CellValue.FromText("RTS-2335"));
+        SetInitialValue("Sheet3!AC69", CellValue.FromText("SF - 1900"));
+        SetInitialValue("Sheet3!AD69", CellValue.FromNumber(1.2122656));
+        SetInitialValue("Sheet3!AE69", CellValue.FromNumber(1.196842105263158));
+        SetInitialValue("Sheet3!AF69", CellValue.FromNumber(1.2122656));
+        SetInitialValue("Sheet3!AG69", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!AH69", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!B70", CellValue.FromNumber(1921));
+        SetInitialValue("Sheet3!U70", CellValue.FromNumber(44));
+        SetInitialValue("Sheet3!V70", CellValue.FromNumber(36.5));
+        SetInitialValue("Sheet3!W70", CellValue.FromNumber(80.5));
+        SetInitialValue("Sheet3!Y70", CellValue.FromNumber(423.8849981570217));
+        SetInitialValue("Sheet3!Z70", CellValue.FromNumber(8806.943900858938));
+        SetInitialValue("Sheet3!AA70", CellValue.FromNumber(8762.909181354644));
+        SetInitialValue("Sheet3!AC70", CellValue.FromText("SF-76"));
+        SetInitialValue("Sheet3!AD70", CellValue.FromNumber(1.2122656));
+        SetInitialValue("Sheet3!AE70", CellValue.FromNumber(1.1952947368421052));
+        SetInitialValue("Sheet3!AF70", CellValue.FromNumber(1.2122656));
+        SetInitialValue("Sheet3!AG70", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!AH70", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!B71", CellValue.FromNumber(1930));
+        SetInitialValue("Sheet3!U71", CellValue.FromNumber(45));
+        SetInitialValue("Sheet3!V71", CellValue.FromNumber(37));
+        SetInitialValue("Sheet3!W71", CellValue.FromNumber(82));
+        SetInitialValue("Sheet3!Y71", CellValue.FromNumber(431.78347638355007));
+        SetInitialValue("Sheet3!Z71", CellValue.FromNumber(8971.048445595441));
+        SetInitialValue("Sheet3!AA71", CellValue.FromNumber(8926.193203367464));
+        SetInitialValue("Sheet3!AC71", CellValue.FromText("SF - 1940"));
+        SetInitialValue("Sheet3!AD71", CellValue.FromNumber(1.210352));
+        SetInitialValue("Sheet3!AE71", CellValue.FromNumber(1.1946315789473683));
+        SetInitialValue("Sheet3!AF71", CellValue.FromNumber(1.210352));
+        SetInitialValue("Sheet3!AG71", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!AH71", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!B72", CellValue.FromNumber(2000));
+        SetInitialValue("Sheet3!U72", CellValue.FromNumber(47.6));
+        SetInitialValue("Sheet3!V72", CellValue.FromNumber(40));
+        SetInitialValue("Sheet3!W72", CellValue.FromNumber(87.6));
+        SetInitialValue("Sheet3!Y72", CellValue.FromNumber(461.2711284292559));
+        SetInitialValue("Sheet3!Z72", CellValue.FromNumber(9583.705412611715));
+        SetInitialValue("Sheet3!AA72", CellValue.FromNumber(9535.786885548656));
+        SetInitialValue("Sheet3!AC72", CellValue.FromText("SF - 2000"));
+        SetInitialValue("Sheet3!AD72", CellValue.FromNumber(1.2036544000000002));
+        SetInitialValue("Sheet3!AE72", CellValue.FromNumber(1.1894736842105262));
+        SetInitialValue("Sheet3!AF72", CellValue.FromNumber(1.2036544000000002));
+        SetInitialValue("Sheet3!AG72", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!AH72", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!B73", CellValue.FromNumber(2099));
+        SetInitialValue("Sheet3!U73", CellValue.FromNumber(52.1));
+        SetInitialValue("Sheet3!V73", CellValue.FromNumber(44.3));
+        SetInitialValue("Sheet3!W73", CellValue.FromNumber(96.4));
+        SetInitialValue("Sheet3!Y73", CellValue.FromNumber(507.60886735822226));
+        SetInitialValue("Sheet3!Z73", CellValue.FromNumber(10546.45207506586));
+        SetInitialValue("Sheet3!AA73", CellValue.FromNumber(10493.71981469053));
+        SetInitialValue("Sheet3!AC73", CellValue.FromText("SF-83"));
+        SetInitialValue("Sheet3!AD73", CellValue.FromNumber(1.1950432000000002));
+        SetInitialValue("Sheet3!AE73", CellValue.FromNumber(1.182178947368421));
+        SetInitialValue("Sheet3!AF73", CellValue.FromNumber(1.1950432000000002));
+        SetInitialValue("Sheet3!AG73", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!AH73", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!B74", CellValue.FromNumber(2200));
+        SetInitialValue("Sheet3!U74", CellValue.FromNumber(56.1));
+        SetInitialValue("Sheet3!V74", CellValue.FromNumber(49.5));
+        SetInitialValue("Sheet3!W74", CellValue.FromNumber(105.6));
+        SetInitialValue("Sheet3!Y74", CellValue.FromNumber(556.0528671475961));
+        SetInitialValue("Sheet3!Z74", CellValue.FromNumber(11552.959949449736));
+        SetInitialValue("Sheet3!AA74", CellValue.FromNumber(11495.195149702487));
+        SetInitialValue("Sheet3!AC74", CellValue.FromText("SF - 2200"));
+        SetInitialValue("Sheet3!AD74", CellValue.FromNumber(1.1902592));
+        SetInitialValue("Sheet3!AE74", CellValue.FromNumber(1.174736842105263));
+        SetInitialValue("Sheet3!AF74", CellValue.FromNumber(1.1902592));
+        SetInitialValue("Sheet3!AG74", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!AH74", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!B75", CellValue.FromNumber(2240));
+        SetInitialValue("Sheet3!U75", CellValue.FromNumber(58.4));
+        SetInitialValue("Sheet3!V75", CellValue.FromNumber(51.5));
+        SetInitialValue("Sheet3!W75", CellValue.FromNumber(109.9));
+        SetInitialValue("Sheet3!Y75", CellValue.FromNumber(578.6951713969775));
+        SetInitialValue("Sheet3!Z75", CellValue.FromNumber(12023.392977694377));
+        SetInitialValue("Sheet3!AA75", CellValue.FromNumber(11963.276012805905));
+        SetInitialValue("Sheet3!AC75", CellValue.FromText("SF - 2240"));
+        SetInitialValue("Sheet3!AD75", CellValue.FromNumber(1.1854752000000002));
+        SetInitialValue("Sheet3!AE75", CellValue.FromNumber(1.1717894736842105));
+        SetInitialValue("Sheet3!AF75", CellValue.FromNumber(1.1854752000000002));
+        SetInitialValue("Sheet3!AG75", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!AH75", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!B76", CellValue.FromNumber(2335));
+        SetInitialValue("Sheet3!U76", CellValue.FromNumber(63.1));
+        SetInitialValue("Sheet3!V76", CellValue.FromNumber(56.5));
+        SetInitialValue("Sheet3!W76", CellValue.FromNumber(119.6));
+        SetInitialValue("Sheet3!Y76", CellValue.FromNumber(629.7719972618607));
+        SetInitialValue("Sheet3!Z76", CellValue.FromNumber(13084.602366990423));
+        SetInitialValue("Sheet3!AA76", CellValue.FromNumber(13019.17935515547));
+        SetInitialValue("Sheet3!AC76", CellValue.FromText("SF - 2335"));
+        SetInitialValue("Sheet3!AD76", CellValue.FromNumber(1.176864));
+        SetInitialValue("Sheet3!AE76", CellValue.FromNumber(1.1647894736842104));
+        SetInitialValue("Sheet3!AF76", CellValue.FromNumber(1.176864));
+        SetInitialValue("Sheet3!AG76", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!AH76", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!B77", CellValue.FromNumber(2400));
+        SetInitialValue("Sheet3!U77", CellValue.FromNumber(66.6));
+        SetInitialValue("Sheet3!V77", CellValue.FromNumber(59.5));
+        SetInitialValue("Sheet3!W77", CellValue.FromNumber(126.1));
+        SetInitialValue("Sheet3!Y77", CellValue.FromNumber(663.9987362434837));
+        SetInitialValue("Sheet3!Z77", CellValue.FromNumber(13795.722060848599));
+        SetInitialValue("Sheet3!AA77", CellValue.FromNumber(13726.743450544356));
+        SetInitialValue("Sheet3!AC77", CellValue.FromText("SF - 2400"));
+        SetInitialValue("Sheet3!AD77", CellValue.FromNumber(1.1749504000000002));
+        // At the top of the SF block, B = 2400 gives (1.27 − 0.168) / 0.95 = 1.16 exactly.
+        SetInitialValue("Sheet3!AE77", CellValue.FromNumber(1.16));
+        SetInitialValue("Sheet3!AF77", CellValue.FromNumber(1.1749504000000002));
+        SetInitialValue("Sheet3!AG77", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!AH77", CellValue.FromNumber(1));
+        // The SFC block starts here. Its A and AC hold the same label, and its B values are
+        // non-integer on some rows, such as 914.4 and 1041.4.
+        SetInitialValue("Sheet3!A78", CellValue.FromText("SFC - 25"));
+        SetInitialValue("Sheet3!B78", CellValue.FromNumber(635));
+        SetInitialValue("Sheet3!U78", CellValue.FromNumber(4.6));
+        SetInitialValue("Sheet3!V78", CellValue.FromNumber(3));
+        SetInitialValue("Sheet3!W78", CellValue.FromNumber(7.6));
+        SetInitialValue("Sheet3!X78", CellValue.FromNumber(0));
+        SetInitialValue("Sheet3!Y78", CellValue.FromNumber(40.01895634774366));
+        SetInitialValue("Sheet3!Z78", CellValue.FromNumber(831.4630266649432));
+        SetInitialValue("Sheet3!AA78", CellValue.FromNumber(827.3057115316184));
+        SetInitialValue("Sheet3!AB78", CellValue.FromNumber(0));
+        SetInitialValue("Sheet3!AC78", CellValue.FromText("SFC - 25"));
+        SetInitialValue("Sheet3!AD78", CellValue.FromNumber(1.6074240000000002));
+        // The SF-block AE formula does not hold here. For B = 635 it gives 1.2256, but the row
+        // holds 1.2926. SFC AE values are literals and must be maintained one by one.
+        SetInitialValue("Sheet3!AE78", CellValue.FromNumber(1.2926315789473684));
+        SetInitialValue("Sheet3!AF78", CellValue.FromNumber(1.6074240000000002));
+        SetInitialValue("Sheet3!AG78", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!AH78", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!A79", CellValue.FromText("SFC - 30"));
+        SetInitialValue("Sheet3!B79", CellValue.FromNumber(762));
+        SetInitialValue("Sheet3!U79", CellValue.FromNumber(8.4));
+        SetInitialValue("Sheet3!V79", CellValue.FromNumber(5.4));
+        SetInitialValue("Sheet3!W79", CellValue.FromNumber(13.8));
+        SetInitialValue("Sheet3!X79", CellValue.FromNumber(0));
+        SetInitialValue("Sheet3!Y79", CellValue.FromNumber(72.66599968406086));
+        SetInitialValue("Sheet3!Z79", CellValue.FromNumber(1509.761811575818));
+        SetInitialValue("Sheet3!AA79", CellValue.FromNumber(1502.213002517939));
+        SetInitialValue("Sheet3!AB79", CellValue.FromNumber(0));
+        SetInitialValue("Sheet3!AC79", CellValue.FromText("SFC - 30"));
+        SetInitialValue("Sheet3!AD79", CellValue.FromNumber(1.4639040000000003));
+        SetInitialValue("Sheet3!AE79", CellValue.FromNumber(1.2778947368421052));
+        SetInitialValue("Sheet3!AF79", CellValue.FromNumber(1.4639040000000003));
+        SetInitialValue("Sheet3!AG79", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!AH79", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!A80", CellValue.FromText("SFC - 36"));
+        SetInitialValue("Sheet3!B80", CellValue.FromNumber(914.4));
+        SetInitialValue("Sheet3!U80", CellValue.FromNumber(10.7));
+        SetInitialValue("Sheet3!V80", CellValue.FromNumber(7));
+        SetInitialValue("Sheet3!W80", CellValue.FromNumber(17.7));
+        SetInitialValue("Sheet3!X80", CellValue.FromNumber(0));
+        SetInitialValue("Sheet3!Y80", CellValue.FromNumber(93.20204307303457));
+        SetInitialValue("Sheet3!Z80", CellValue.FromNumber(1936.4336278907228));
+        SetInitialValue("Sheet3!AA80", CellValue.FromNumber(1926.751459751269));
+        SetInitialValue("Sheet3!AB80", CellValue.FromNumber(0));
+        SetInitialValue("Sheet3!AC80", CellValue.FromText("SFC - 36"));
+        SetInitialValue("Sheet3!AD80", CellValue.FromNumber(1.4160640000000002));
+        SetInitialValue("Sheet3!AE80", CellValue.FromNumber(1.2705263157894737));
+        SetInitialValue("Sheet3!AF80", CellValue.FromNumber(1.4160640000000002));
+        SetInitialValue("Sheet3!AG80", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!AH80", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!A81", CellValue.FromText("SFC - 41"));
+        // 1041.3999999999999 is the floating-point form of 1041.4. Matching on B needs a
+        // tolerance, not exact equality.
+        SetInitialValue("Sheet3!B81", CellValue.FromNumber(1041.3999999999999));
+        // From U to AF, this row repeats row 52 (B = 1190, "RTS-1305") value for value, even
+        // though its own B is 1041.4. Its AE of 1.249158 fits B = 1190 under the SF-block formula,
+        // not this row's B.
+        SetInitialValue("Sheet3!U81", CellValue.FromNumber(17.9));
+        SetInitialValue("Sheet3!V81", CellValue.FromNumber(12.3));
+        SetInitialValue("Sheet3!W81", CellValue.FromNumber(30.2));
+        SetInitialValue("Sheet3!X81", CellValue.FromNumber(0));
+        SetInitialValue("Sheet3!Y81", CellValue.FromNumber(159.02269496077088));
+        SetInitialValue("Sheet3!Z81", CellValue.FromNumber(3303.9715006949064));
+        SetInitialValue("Sheet3!AA81", CellValue.FromNumber(3287.4516431914317));
+        SetInitialValue("Sheet3!AB81", CellValue.FromText("RTS-1305"));
+        SetInitialValue("Sheet3!AC81", CellValue.FromText("SFC - 41"));
+        SetInitialValue("Sheet3!AD81", CellValue.FromNumber(1.33952));
+        SetInitialValue("Sheet3!AE81", CellValue.FromNumber(1.249157894736842));
+        SetInitialValue("Sheet3!AF81", CellValue.FromNumber(1.33952));
+        SetInitialValue("Sheet3!AG81", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!AH81", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!A82", CellValue.FromText("SFC - 46"));
+        SetInitialValue("Sheet3!B82", CellValue.FromNumber(1168.3999999999999));
+        // From U to AF, this row repeats row 53 (B = 1200), apart from AB, which is 0 here.
+        // Editing row 53 does not carry over, so keep the two rows in step by hand if they must
+        // match.
+        SetInitialValue("Sheet3!U82", CellValue.FromNumber(18));
+        SetInitialValue("Sheet3!V82", CellValue.FromNumber(12.4));
+        SetInitialValue("Sheet3!W82", CellValue.FromNumber(30.4));
+        SetInitialValue("Sheet3!X82", CellValue.FromNumber(0));
+        SetInitialValue("Sheet3!Y82", CellValue.FromNumber(160.07582539097464));
+        SetInitialValue("Sheet3!Z82", CellValue.FromNumber(3325.8521066597727));
+        SetInitialValue("Sheet3!AA82", CellValue.FromNumber(3309.2228461264735));
+        SetInitialValue("Sheet3!AB82", CellValue.FromNumber(0));
+        SetInitialValue("Sheet3!AC82", CellValue.FromText("SFC - 46"));
+        SetInitialValue("Sheet3!AD82", CellValue.FromNumber(1.320384));
+        SetInitialValue("Sheet3!AE82", CellValue.FromNumber(1.2484210526315789));
+        SetInitialValue("Sheet3!AF82", CellValue.FromNumber(1.320384));
+        SetInitialValue("Sheet3!AG82", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!AH82", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!A83", CellValue.FromText("SFC - 52"));
+        SetInitialValue("Sheet3!B83", CellValue.FromNumber(1320.8));
+        // From U to AF, this row repeats row 57 (B = 1367), apart from AB, which is 0 here, even
+        // though its own B is 1320.8.
+        SetInitialValue("Sheet3!U83", CellValue.FromNumber(24.5));
+        SetInitialValue("Sheet3!V83", CellValue.FromNumber(17));
+        SetInitialValue("Sheet3!W83", CellValue.FromNumber(41.5));
+        SetInitialValue("Sheet3!X83", CellValue.FromNumber(0));
+        SetInitialValue("Sheet3!Y83", CellValue.FromNumber(218.5245642672845));
+        SetInitialValue("Sheet3!Z83", CellValue.FromNumber(4540.225737709888));
+        SetInitialValue("Sheet3!AA83", CellValue.FromNumber(4517.524609021339));
+        SetInitialValue("Sheet3!AB83", CellValue.FromNumber(0));
+        SetInitialValue("Sheet3!AC83", CellValue.FromText("SFC - 52"));
+        SetInitialValue("Sheet3!AD83", CellValue.FromNumber(1.2821120000000001));
+        SetInitialValue("Sheet3!AE83", CellValue.FromNumber(1.2361157894736843));
+        SetInitialValue("Sheet3!AF83", CellValue.FromNumber(1.2821120000000001));
+        SetInitialValue("Sheet3!AG83", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!AH83", CellValue.FromNumber(1));
+        SetInitialValue("Sheet3!A84", CellValue.FromText("SFC - 58"));
+        // Row 84 begins here with the SFC - 58 size, at B = 1473.
+        SetInitialValue("Sheet3!B84", CellValue.FromNumber(1473));
+        SetInitialValue("Sheet3!U84", CellValue.FromNumber(28));
+    }
+}

@@ -1,0 +1,558 @@
+namespace SelvaLia.Model
+{
+    using ExcelModel.Core;
+
+    public partial class JALVANEX_200mm_hygro : CompiledModelBase
+    {
+        /// <summary>
+        /// Second batch of precedent-to-dependent edges for the worksheet graph, with the first
+        /// argument as the precedent and the second as the dependent. Each block below repeats the
+        /// same per-row shape, so a change to one row's formulas usually has to be mirrored in
+        /// every row from 38 to 48.
+        /// </summary>
+        private void InitializeDependencies_Part2()
+        {
+            // Row 38's N cell feeds the three Sheet4 result cells D38, D39 and D40. Every
+            // intermediate cell in rows 38 to 48 is wired to all three, so editing any
+            // intermediate marks the whole Sheet4 block stale.
+            AddDependency("Sheet3!N38", "Sheet4!D38");
+            AddDependency("Sheet3!N38", "Sheet4!D39");
+            AddDependency("Sheet3!N38", "Sheet4!D40");
+            // Column D of the input area maps to row 38 in this table. Each next input column maps
+            // to the next row: E to 39, F to 40, and on through N to 48.
+            AddDependency("Sheet3!D16", "Sheet3!P38");
+            // P feeds both Q and AC directly. Q also feeds AC, so AC must come after both P and Q
+            // in any evaluation order built from these edges.
+            AddDependency("Sheet3!P38", "Sheet3!Q38");
+            AddDependency("Sheet3!P38", "Sheet3!AC38");
+            AddDependency("Sheet3!P38", "Sheet4!D38");
+            AddDependency("Sheet3!P38", "Sheet4!D39");
+            AddDependency("Sheet3!P38", "Sheet4!D40");
+            // This is the O branch of the row, running O then S, T and AB. It does not meet the P
+            // and Q branch, so changing O leaves Q and AC untouched.
+            AddDependency("Sheet3!O38", "Sheet3!S38");
+            AddDependency("Sheet3!O38", "Sheet4!D38");
+            AddDependency("Sheet3!O38", "Sheet4!D39");
+            AddDependency("Sheet3!O38", "Sheet4!D40");
+            // S reaches AB only through T. Dropping this edge would leave T, AB and the Sheet4
+            // results stale when S changes.
+            AddDependency("Sheet3!S38", "Sheet3!T38");
+            AddDependency("Sheet3!S38", "Sheet4!D38");
+            AddDependency("Sheet3!S38", "Sheet4!D39");
+            AddDependency("Sheet3!S38", "Sheet4!D40");
+            // AB is a leaf within Sheet3. Nothing here depends on it, and its only link to Sheet4
+            // is through T.
+            AddDependency("Sheet3!T38", "Sheet3!AB38");
+            AddDependency("Sheet3!T38", "Sheet4!D38");
+            AddDependency("Sheet3!T38", "Sheet4!D39");
+            AddDependency("Sheet3!T38", "Sheet4!D40");
+            // This closes the Q to AC link. Together with the P to AC edge above, a change in P
+            // reaches AC both directly and through Q.
+            AddDependency("Sheet3!Q38", "Sheet3!AC38");
+            AddDependency("Sheet3!Q38", "Sheet4!D38");
+            AddDependency("Sheet3!Q38", "Sheet4!D39");
+            AddDependency("Sheet3!Q38", "Sheet4!D40");
+            // The row 39 block starts here, driven by input column E. Row 7 feeds G, row 8 feeds
+            // I, row 15 feeds N and row 16 feeds P. For example, changing F8 would dirty I40, then
+            // J40, K40 and L40, and then Sheet4 D38 to D40.
+            AddDependency("Sheet3!E7", "Sheet3!G39");
+            // G fans out to H, which continues to L, and to K. K also receives I, so K must be
+            // recalculated after both G and I.
+            AddDependency("Sheet3!G39", "Sheet3!H39");
+            AddDependency("Sheet3!G39", "Sheet3!K39");
+            AddDependency("Sheet3!G39", "Sheet4!D38");
+            AddDependency("Sheet3!G39", "Sheet4!D39");
+            AddDependency("Sheet3!G39", "Sheet4!D40");
+            AddDependency("Sheet3!E8", "Sheet3!I39");
+            AddDependency("Sheet3!I39", "Sheet3!J39");
+            AddDependency("Sheet3!I39", "Sheet3!K39");
+            AddDependency("Sheet3!I39", "Sheet4!D38");
+            AddDependency("Sheet3!I39", "Sheet4!D39");
+            AddDependency("Sheet3!I39", "Sheet4!D40");
+            // H is the G path's half of L. Without this edge a change to row 7 input would not
+            // reach L.
+            AddDependency("Sheet3!H39", "Sheet3!L39");
+            AddDependency("Sheet3!H39", "Sheet4!D38");
+            AddDependency("Sheet3!H39", "Sheet4!D39");
+            AddDependency("Sheet3!H39", "Sheet4!D40");
+            AddDependency("Sheet3!J39", "Sheet3!L39");
+            AddDependency("Sheet3!J39", "Sheet4!D38");
+            AddDependency("Sheet3!J39", "Sheet4!D39");
+            AddDependency("Sheet3!J39", "Sheet4!D40");
+            // The row 15 input drives N. N then splits into O, which starts the S, T and AB chain,
+            // and into Q.
+            AddDependency("Sheet3!E15", "Sheet3!N39");
+            AddDependency("Sheet3!N39", "Sheet3!O39");
+            AddDependency("Sheet3!N39", "Sheet3!Q39");
+            AddDependency("Sheet3!N39", "Sheet4!D38");
+            AddDependency("Sheet3!N39", "Sheet4!D39");
+            AddDependency("Sheet3!N39", "Sheet4!D40");
+            // The row 16 input drives P. P meets N at Q, so Q depends on both the row 15 input and
+            // the row 16 input of the same column.
+            AddDependency("Sheet3!E16", "Sheet3!P39");
+            AddDependency("Sheet3!P39", "Sheet3!Q39");
+            AddDependency("Sheet3!P39", "Sheet3!AC39");
+            AddDependency("Sheet3!P39", "Sheet4!D38");
+            AddDependency("Sheet3!P39", "Sheet4!D39");
+            AddDependency("Sheet3!P39", "Sheet4!D40");
+            AddDependency("Sheet3!O39", "Sheet3!S39");
+            AddDependency("Sheet3!O39", "Sheet4!D38");
+            AddDependency("Sheet3!O39", "Sheet4!D39");
+            AddDependency("Sheet3!O39", "Sheet4!D40");
+            AddDependency("Sheet3!S39", "Sheet3!T39");
+            AddDependency("Sheet3!S39", "Sheet4!D38");
+            AddDependency("Sheet3!S39", "Sheet4!D39");
+            AddDependency("Sheet3!S39", "Sheet4!D40");
+            AddDependency("Sheet3!T39", "Sheet3!AB39");
+            AddDependency("Sheet3!T39", "Sheet4!D38");
+            AddDependency("Sheet3!T39", "Sheet4!D39");
+            AddDependency("Sheet3!T39", "Sheet4!D40");
+            AddDependency("Sheet3!Q39", "Sheet3!AC39");
+            AddDependency("Sheet3!Q39", "Sheet4!D38");
+            AddDependency("Sheet3!Q39", "Sheet4!D39");
+            AddDependency("Sheet3!Q39", "Sheet4!D40");
+            // Row 40 uses column F inputs. The edge set is identical to row 39 except that the
+            // input column and the row number are each shifted by one.
+            AddDependency("Sheet3!F7", "Sheet3!G40");
+            AddDependency("Sheet3!G40", "Sheet3!H40");
+            AddDependency("Sheet3!G40", "Sheet3!K40");
+            AddDependency("Sheet3!G40", "Sheet4!D38");
+            AddDependency("Sheet3!G40", "Sheet4!D39");
+            AddDependency("Sheet3!G40", "Sheet4!D40");
+            AddDependency("Sheet3!F8", "Sheet3!I40");
+            AddDependency("Sheet3!I40", "Sheet3!J40");
+            AddDependency("Sheet3!I40", "Sheet3!K40");
+            AddDependency("Sheet3!I40", "Sheet4!D38");
+            AddDependency("Sheet3!I40", "Sheet4!D39");
+            AddDependency("Sheet3!I40", "Sheet4!D40");
+            AddDependency("Sheet3!H40", "Sheet3!L40");
+            AddDependency("Sheet3!H40", "Sheet4!D38");
+            AddDependency("Sheet3!H40", "Sheet4!D39");
+            AddDependency("Sheet3!H40", "Sheet4!D40");
+            AddDependency("Sheet3!J40", "Sheet3!L40");
+            AddDependency("Sheet3!J40", "Sheet4!D38");
+            AddDependency("Sheet3!J40", "Sheet4!D39");
+            AddDependency("Sheet3!J40", "Sheet4!D40");
+            AddDependency("Sheet3!F15", "Sheet3!N40");
+            AddDependency("Sheet3!N40", "Sheet3!O40");
+            AddDependency("Sheet3!N40", "Sheet3!Q40");
+            AddDependency("Sheet3!N40", "Sheet4!D38");
+            AddDependency("Sheet3!N40", "Sheet4!D39");
+            AddDependency("Sheet3!N40", "Sheet4!D40");
+            AddDependency("Sheet3!F16", "Sheet3!P40");
+            AddDependency("Sheet3!P40", "Sheet3!Q40");
+            AddDependency("Sheet3!P40", "Sheet3!AC40");
+            AddDependency("Sheet3!P40", "Sheet4!D38");
+            AddDependency("Sheet3!P40", "Sheet4!D39");
+            AddDependency("Sheet3!P40", "Sheet4!D40");
+            AddDependency("Sheet3!O40", "Sheet3!S40");
+            AddDependency("Sheet3!O40", "Sheet4!D38");
+            AddDependency("Sheet3!O40", "Sheet4!D39");
+            AddDependency("Sheet3!O40", "Sheet4!D40");
+            AddDependency("Sheet3!S40", "Sheet3!T40");
+            AddDependency("Sheet3!S40", "Sheet4!D38");
+            AddDependency("Sheet3!S40", "Sheet4!D39");
+            AddDependency("Sheet3!S40", "Sheet4!D40");
+            AddDependency("Sheet3!T40", "Sheet3!AB40");
+            AddDependency("Sheet3!T40", "Sheet4!D38");
+            AddDependency("Sheet3!T40", "Sheet4!D39");
+            AddDependency("Sheet3!T40", "Sheet4!D40");
+            AddDependency("Sheet3!Q40", "Sheet3!AC40");
+            AddDependency("Sheet3!Q40", "Sheet4!D38");
+            AddDependency("Sheet3!Q40", "Sheet4!D39");
+            AddDependency("Sheet3!Q40", "Sheet4!D40");
+            // Row 41 uses column G inputs. Here G7 feeds G41, so column G appears both as an input
+            // column and as a per-row intermediate column. They are distinct cells because they
+            // sit in different rows.
+            AddDependency("Sheet3!G7", "Sheet3!G41");
+            AddDependency("Sheet3!G41", "Sheet3!H41");
+            AddDependency("Sheet3!G41", "Sheet3!K41");
+            AddDependency("Sheet3!G41", "Sheet4!D38");
+            AddDependency("Sheet3!G41", "Sheet4!D39");
+            AddDependency("Sheet3!G41", "Sheet4!D40");
+            AddDependency("Sheet3!G8", "Sheet3!I41");
+            AddDependency("Sheet3!I41", "Sheet3!J41");
+            AddDependency("Sheet3!I41", "Sheet3!K41");
+            AddDependency("Sheet3!I41", "Sheet4!D38");
+            AddDependency("Sheet3!I41", "Sheet4!D39");
+            AddDependency("Sheet3!I41", "Sheet4!D40");
+            AddDependency("Sheet3!H41", "Sheet3!L41");
+            AddDependency("Sheet3!H41", "Sheet4!D38");
+            AddDependency("Sheet3!H41", "Sheet4!D39");
+            AddDependency("Sheet3!H41", "Sheet4!D40");
+            AddDependency("Sheet3!J41", "Sheet3!L41");
+            AddDependency("Sheet3!J41", "Sheet4!D38");
+            AddDependency("Sheet3!J41", "Sheet4!D39");
+            AddDependency("Sheet3!J41", "Sheet4!D40");
+            AddDependency("Sheet3!G15", "Sheet3!N41");
+            AddDependency("Sheet3!N41", "Sheet3!O41");
+            AddDependency("Sheet3!N41", "Sheet3!Q41");
+            AddDependency("Sheet3!N41", "Sheet4!D38");
+            AddDependency("Sheet3!N41", "Sheet4!D39");
+            AddDependency("Sheet3!N41", "Sheet4!D40");
+            AddDependency("Sheet3!G16", "Sheet3!P41");
+            AddDependency("Sheet3!P41", "Sheet3!Q41");
+            AddDependency("Sheet3!P41", "Sheet3!AC41");
+            AddDependency("Sheet3!P41", "Sheet4!D38");
+            AddDependency("Sheet3!P41", "Sheet4!D39");
+            AddDependency("Sheet3!P41", "Sheet4!D40");
+            AddDependency("Sheet3!O41", "Sheet3!S41");
+            AddDependency("Sheet3!O41", "Sheet4!D38");
+            AddDependency("Sheet3!O41", "Sheet4!D39");
+            AddDependency("Sheet3!O41", "Sheet4!D40");
+            AddDependency("Sheet3!S41", "Sheet3!T41");
+            AddDependency("Sheet3!S41", "Sheet4!D38");
+            AddDependency("Sheet3!S41", "Sheet4!D39");
+            AddDependency("Sheet3!S41", "Sheet4!D40");
+            AddDependency("Sheet3!T41", "Sheet3!AB41");
+            AddDependency("Sheet3!T41", "Sheet4!D38");
+            AddDependency("Sheet3!T41", "Sheet4!D39");
+            AddDependency("Sheet3!T41", "Sheet4!D40");
+            AddDependency("Sheet3!Q41", "Sheet3!AC41");
+            AddDependency("Sheet3!Q41", "Sheet4!D38");
+            AddDependency("Sheet3!Q41", "Sheet4!D39");
+            AddDependency("Sheet3!Q41", "Sheet4!D40");
+            // Row 42 uses column H inputs. As with column G, H8 and H15 are inputs while H42 is an
+            // intermediate on the G path.
+            AddDependency("Sheet3!H7", "Sheet3!G42");
+            AddDependency("Sheet3!G42", "Sheet3!H42");
+            AddDependency("Sheet3!G42", "Sheet3!K42");
+            AddDependency("Sheet3!G42", "Sheet4!D38");
+            AddDependency("Sheet3!G42", "Sheet4!D39");
+            AddDependency("Sheet3!G42", "Sheet4!D40");
+            AddDependency("Sheet3!H8", "Sheet3!I42");
+            AddDependency("Sheet3!I42", "Sheet3!J42");
+            AddDependency("Sheet3!I42", "Sheet3!K42");
+            AddDependency("Sheet3!I42", "Sheet4!D38");
+            AddDependency("Sheet3!I42", "Sheet4!D39");
+            AddDependency("Sheet3!I42", "Sheet4!D40");
+            AddDependency("Sheet3!H42", "Sheet3!L42");
+            AddDependency("Sheet3!H42", "Sheet4!D38");
+            AddDependency("Sheet3!H42", "Sheet4!D39");
+            AddDependency("Sheet3!H42", "Sheet4!D40");
+            AddDependency("Sheet3!J42", "Sheet3!L42");
+            AddDependency("Sheet3!J42", "Sheet4!D38");
+            AddDependency("Sheet3!J42", "Sheet4!D39");
+            AddDependency("Sheet3!J42", "Sheet4!D40");
+            AddDependency("Sheet3!H15", "Sheet3!N42");
+            AddDependency("Sheet3!N42", "Sheet3!O42");
+            AddDependency("Sheet3!N42", "Sheet3!Q42");
+            AddDependency("Sheet3!N42", "Sheet4!D38");
+            AddDependency("Sheet3!N42", "Sheet4!D39");
+            AddDependency("Sheet3!N42", "Sheet4!D40");
+            AddDependency("Sheet3!H16", "Sheet3!P42");
+            AddDependency("Sheet3!P42", "Sheet3!Q42");
+            AddDependency("Sheet3!P42", "Sheet3!AC42");
+            AddDependency("Sheet3!P42", "Sheet4!D38");
+            AddDependency("Sheet3!P42", "Sheet4!D39");
+            AddDependency("Sheet3!P42", "Sheet4!D40");
+            AddDependency("Sheet3!O42", "Sheet3!S42");
+            AddDependency("Sheet3!O42", "Sheet4!D38");
+            AddDependency("Sheet3!O42", "Sheet4!D39");
+            AddDependency("Sheet3!O42", "Sheet4!D40");
+            AddDependency("Sheet3!S42", "Sheet3!T42");
+            AddDependency("Sheet3!S42", "Sheet4!D38");
+            AddDependency("Sheet3!S42", "Sheet4!D39");
+            AddDependency("Sheet3!S42", "Sheet4!D40");
+            AddDependency("Sheet3!T42", "Sheet3!AB42");
+            AddDependency("Sheet3!T42", "Sheet4!D38");
+            AddDependency("Sheet3!T42", "Sheet4!D39");
+            AddDependency("Sheet3!T42", "Sheet4!D40");
+            AddDependency("Sheet3!Q42", "Sheet3!AC42");
+            AddDependency("Sheet3!Q42", "Sheet4!D38");
+            AddDependency("Sheet3!Q42", "Sheet4!D39");
+            AddDependency("Sheet3!Q42", "Sheet4!D40");
+            AddDependency("Sheet3!I7", "Sheet3!G43");
+            AddDependency("Sheet3!G43", "Sheet3!H43");
+            AddDependency("Sheet3!G43", "Sheet3!K43");
+            AddDependency("Sheet3!G43", "Sheet4!D38");
+            AddDependency("Sheet3!G43", "Sheet4!D39");
+            AddDependency("Sheet3!G43", "Sheet4!D40");
+            AddDependency("Sheet3!I8", "Sheet3!I43");
+            AddDependency("Sheet3!I43", "Sheet3!J43");
+            AddDependency("Sheet3!I43", "Sheet3!K43");
+            AddDependency("Sheet3!I43", "Sheet4!D38");
+            AddDependency("Sheet3!I43", "Sheet4!D39");
+            AddDependency("Sheet3!I43", "Sheet4!D40");
+            AddDependency("Sheet3!H43", "Sheet3!L43");
+            AddDependency("Sheet3!H43", "Sheet4!D38");
+            AddDependency("Sheet3!H43", "Sheet4!D39");
+            AddDependency("Sheet3!H43", "Sheet4!D40");
+            AddDependency("Sheet3!J43", "Sheet3!L43");
+            AddDependency("Sheet3!J43", "Sheet4!D38");
+            AddDependency("Sheet3!J43", "Sheet4!D39");
+            AddDependency("Sheet3!J43", "Sheet4!D40");
+            AddDependency("Sheet3!I15", "Sheet3!N43");
+            AddDependency("Sheet3!N43", "Sheet3!O43");
+            AddDependency("Sheet3!N43", "Sheet3!Q43");
+            AddDependency("Sheet3!N43", "Sheet4!D38");
+            AddDependency("Sheet3!N43", "Sheet4!D39");
+            AddDependency("Sheet3!N43", "Sheet4!D40");
+            AddDependency("Sheet3!I16", "Sheet3!P43");
+            AddDependency("Sheet3!P43", "Sheet3!Q43");
+            AddDependency("Sheet3!P43", "Sheet3!AC43");
+            AddDependency("Sheet3!P43", "Sheet4!D38");
+            AddDependency("Sheet3!P43", "Sheet4!D39");
+            AddDependency("Sheet3!P43", "Sheet4!D40");
+            AddDependency("Sheet3!O43", "Sheet3!S43");
+            AddDependency("Sheet3!O43", "Sheet4!D38");
+            AddDependency("Sheet3!O43", "Sheet4!D39");
+            AddDependency("Sheet3!O43", "Sheet4!D40");
+            AddDependency("Sheet3!S43", "Sheet3!T43");
+            AddDependency("Sheet3!S43", "Sheet4!D38");
+            AddDependency("Sheet3!S43", "Sheet4!D39");
+            AddDependency("Sheet3!S43", "Sheet4!D40");
+            AddDependency("Sheet3!T43", "Sheet3!AB43");
+            AddDependency("Sheet3!T43", "Sheet4!D38");
+            AddDependency("Sheet3!T43", "Sheet4!D39");
+            AddDependency("Sheet3!T43", "Sheet4!D40");
+            AddDependency("Sheet3!Q43", "Sheet3!AC43");
+            AddDependency("Sheet3!Q43", "Sheet4!D38");
+            AddDependency("Sheet3!Q43", "Sheet4!D39");
+            AddDependency("Sheet3!Q43", "Sheet4!D40");
+            // Row 44 uses column J inputs.
+            AddDependency("Sheet3!J7", "Sheet3!G44");
+            AddDependency("Sheet3!G44", "Sheet3!H44");
+            AddDependency("Sheet3!G44", "Sheet3!K44");
+            AddDependency("Sheet3!G44", "Sheet4!D38");
+            AddDependency("Sheet3!G44", "Sheet4!D39");
+            AddDependency("Sheet3!G44", "Sheet4!D40");
+            AddDependency("Sheet3!J8", "Sheet3!I44");
+            AddDependency("Sheet3!I44", "Sheet3!J44");
+            AddDependency("Sheet3!I44", "Sheet3!K44");
+            AddDependency("Sheet3!I44", "Sheet4!D38");
+            AddDependency("Sheet3!I44", "Sheet4!D39");
+            AddDependency("Sheet3!I44", "Sheet4!D40");
+            AddDependency("Sheet3!H44", "Sheet3!L44");
+            AddDependency("Sheet3!H44", "Sheet4!D38");
+            AddDependency("Sheet3!H44", "Sheet4!D39");
+            AddDependency("Sheet3!H44", "Sheet4!D40");
+            AddDependency("Sheet3!J44", "Sheet3!L44");
+            AddDependency("Sheet3!J44", "Sheet4!D38");
+            AddDependency("Sheet3!J44", "Sheet4!D39");
+            AddDependency("Sheet3!J44", "Sheet4!D40");
+            AddDependency("Sheet3!J15", "Sheet3!N44");
+            AddDependency("Sheet3!N44", "Sheet3!O44");
+            AddDependency("Sheet3!N44", "Sheet3!Q44");
+            AddDependency("Sheet3!N44", "Sheet4!D38");
+            AddDependency("Sheet3!N44", "Sheet4!D39");
+            AddDependency("Sheet3!N44", "Sheet4!D40");
+            AddDependency("Sheet3!J16", "Sheet3!P44");
+            AddDependency("Sheet3!P44", "Sheet3!Q44");
+            AddDependency("Sheet3!P44", "Sheet3!AC44");
+            AddDependency("Sheet3!P44", "Sheet4!D38");
+            AddDependency("Sheet3!P44", "Sheet4!D39");
+            AddDependency("Sheet3!P44", "Sheet4!D40");
+            AddDependency("Sheet3!O44", "Sheet3!S44");
+            AddDependency("Sheet3!O44", "Sheet4!D38");
+            AddDependency("Sheet3!O44", "Sheet4!D39");
+            AddDependency("Sheet3!O44", "Sheet4!D40");
+            AddDependency("Sheet3!S44", "Sheet3!T44");
+            AddDependency("Sheet3!S44", "Sheet4!D38");
+            AddDependency("Sheet3!S44", "Sheet4!D39");
+            AddDependency("Sheet3!S44", "Sheet4!D40");
+            AddDependency("Sheet3!T44", "Sheet3!AB44");
+            AddDependency("Sheet3!T44", "Sheet4!D38");
+            AddDependency("Sheet3!T44", "Sheet4!D39");
+            AddDependency("Sheet3!T44", "Sheet4!D40");
+            AddDependency("Sheet3!Q44", "Sheet3!AC44");
+            AddDependency("Sheet3!Q44", "Sheet4!D38");
+            AddDependency("Sheet3!Q44", "Sheet4!D39");
+            AddDependency("Sheet3!Q44", "Sheet4!D40");
+            AddDependency("Sheet3!K7", "Sheet3!G45");
+            AddDependency("Sheet3!G45", "Sheet3!H45");
+            AddDependency("Sheet3!G45", "Sheet3!K45");
+            AddDependency("Sheet3!G45", "Sheet4!D38");
+            AddDependency("Sheet3!G45", "Sheet4!D39");
+            AddDependency("Sheet3!G45", "Sheet4!D40");
+            AddDependency("Sheet3!K8", "Sheet3!I45");
+            AddDependency("Sheet3!I45", "Sheet3!J45");
+            AddDependency("Sheet3!I45", "Sheet3!K45");
+            AddDependency("Sheet3!I45", "Sheet4!D38");
+            AddDependency("Sheet3!I45", "Sheet4!D39");
+            AddDependency("Sheet3!I45", "Sheet4!D40");
+            AddDependency("Sheet3!H45", "Sheet3!L45");
+            AddDependency("Sheet3!H45", "Sheet4!D38");
+            AddDependency("Sheet3!H45", "Sheet4!D39");
+            AddDependency("Sheet3!H45", "Sheet4!D40");
+            AddDependency("Sheet3!J45", "Sheet3!L45");
+            AddDependency("Sheet3!J45", "Sheet4!D38");
+            AddDependency("Sheet3!J45", "Sheet4!D39");
+            AddDependency("Sheet3!J45", "Sheet4!D40");
+            AddDependency("Sheet3!K15", "Sheet3!N45");
+            AddDependency("Sheet3!N45", "Sheet3!O45");
+            AddDependency("Sheet3!N45", "Sheet3!Q45");
+            AddDependency("Sheet3!N45", "Sheet4!D38");
+            AddDependency("Sheet3!N45", "Sheet4!D39");
+            AddDependency("Sheet3!N45", "Sheet4!D40");
+            AddDependency("Sheet3!K16", "Sheet3!P45");
+            AddDependency("Sheet3!P45", "Sheet3!Q45");
+            AddDependency("Sheet3!P45", "Sheet3!AC45");
+            AddDependency("Sheet3!P45", "Sheet4!D38");
+            AddDependency("Sheet3!P45", "Sheet4!D39");
+            AddDependency("Sheet3!P45", "Sheet4!D40");
+            AddDependency("Sheet3!O45", "Sheet3!S45");
+            AddDependency("Sheet3!O45", "Sheet4!D38");
+            AddDependency("Sheet3!O45", "Sheet4!D39");
+            AddDependency("Sheet3!O45", "Sheet4!D40");
+            AddDependency("Sheet3!S45", "Sheet3!T45");
+            AddDependency("Sheet3!S45", "Sheet4!D38");
+            AddDependency("Sheet3!S45", "Sheet4!D39");
+            AddDependency("Sheet3!S45", "Sheet4!D40");
+            AddDependency("Sheet3!T45", "Sheet3!AB45");
+            AddDependency("Sheet3!T45", "Sheet4!D38");
+            AddDependency("Sheet3!T45", "Sheet4!D39");
+            AddDependency("Sheet3!T45", "Sheet4!D40");
+            AddDependency("Sheet3!Q45", "Sheet3!AC45");
+            AddDependency("Sheet3!Q45", "Sheet4!D38");
+            AddDependency("Sheet3!Q45", "Sheet4!D39");
+            AddDependency("Sheet3!Q45", "Sheet4!D40");
+            // Row 46 uses column L inputs. L46 is also the join cell of the H and J paths.
+            AddDependency("Sheet3!L7", "Sheet3!G46");
+            AddDependency("Sheet3!G46", "Sheet3!H46");
+            AddDependency("Sheet3!G46", "Sheet3!K46");
+            AddDependency("Sheet3!G46", "Sheet4!D38");
+            AddDependency("Sheet3!G46", "Sheet4!D39");
+            AddDependency("Sheet3!G46", "Sheet4!D40");
+            AddDependency("Sheet3!L8", "Sheet3!I46");
+            AddDependency("Sheet3!I46", "Sheet3!J46");
+            AddDependency("Sheet3!I46", "Sheet3!K46");
+            AddDependency("Sheet3!I46", "Sheet4!D38");
+            AddDependency("Sheet3!I46", "Sheet4!D39");
+            AddDependency("Sheet3!I46", "Sheet4!D40");
+            AddDependency("Sheet3!H46", "Sheet3!L46");
+            AddDependency("Sheet3!H46", "Sheet4!D38");
+            AddDependency("Sheet3!H46", "Sheet4!D39");
+            AddDependency("Sheet3!H46", "Sheet4!D40");
+            AddDependency("Sheet3!J46", "Sheet3!L46");
+            AddDependency("Sheet3!J46", "Sheet4!D38");
+            AddDependency("Sheet3!J46", "Sheet4!D39");
+            AddDependency("Sheet3!J46", "Sheet4!D40");
+            AddDependency("Sheet3!L15", "Sheet3!N46");
+            AddDependency("Sheet3!N46", "Sheet3!O46");
+            AddDependency("Sheet3!N46", "Sheet3!Q46");
+            AddDependency("Sheet3!N46", "Sheet4!D38");
+            AddDependency("Sheet3!N46", "Sheet4!D39");
+            AddDependency("Sheet3!N46", "Sheet4!D40");
+            AddDependency("Sheet3!L16", "Sheet3!P46");
+            AddDependency("Sheet3!P46", "Sheet3!Q46");
+            AddDependency("Sheet3!P46", "Sheet3!AC46");
+            AddDependency("Sheet3!P46", "Sheet4!D38");
+            AddDependency("Sheet3!P46", "Sheet4!D39");
+            AddDependency("Sheet3!P46", "Sheet4!D40");
+            AddDependency("Sheet3!O46", "Sheet3!S46");
+            AddDependency("Sheet3!O46", "Sheet4!D38");
+            AddDependency("Sheet3!O46", "Sheet4!D39");
+            AddDependency("Sheet3!O46", "Sheet4!D40");
+            AddDependency("Sheet3!S46", "Sheet3!T46");
+            AddDependency("Sheet3!S46", "Sheet4!D38");
+            AddDependency("Sheet3!S46", "Sheet4!D39");
+            AddDependency("Sheet3!S46", "Sheet4!D40");
+            AddDependency("Sheet3!T46", "Sheet3!AB46");
+            AddDependency("Sheet3!T46", "Sheet4!D38");
+            AddDependency("Sheet3!T46", "Sheet4!D39");
+            AddDependency("Sheet3!T46", "Sheet4!D40");
+            AddDependency("Sheet3!Q46", "Sheet3!AC46");
+            AddDependency("Sheet3!Q46", "Sheet4!D38");
+            AddDependency("Sheet3!Q46", "Sheet4!D39");
+            AddDependency("Sheet3!Q46", "Sheet4!D40");
+            // Row 47 uses column M inputs.
+            AddDependency("Sheet3!M7", "Sheet3!G47");
+            AddDependency("Sheet3!G47", "Sheet3!H47");
+            AddDependency("Sheet3!G47", "Sheet3!K47");
+            AddDependency("Sheet3!G47", "Sheet4!D38");
+            AddDependency("Sheet3!G47", "Sheet4!D39");
+            AddDependency("Sheet3!G47", "Sheet4!D40");
+            AddDependency("Sheet3!M8", "Sheet3!I47");
+            AddDependency("Sheet3!I47", "Sheet3!J47");
+            AddDependency("Sheet3!I47", "Sheet3!K47");
+            AddDependency("Sheet3!I47", "Sheet4!D38");
+            AddDependency("Sheet3!I47", "Sheet4!D39");
+            AddDependency("Sheet3!I47", "Sheet4!D40");
+            AddDependency("Sheet3!H47", "Sheet3!L47");
+            AddDependency("Sheet3!H47", "Sheet4!D38");
+            AddDependency("Sheet3!H47", "Sheet4!D39");
+            AddDependency("Sheet3!H47", "Sheet4!D40");
+            AddDependency("Sheet3!J47", "Sheet3!L47");
+            AddDependency("Sheet3!J47", "Sheet4!D38");
+            AddDependency("Sheet3!J47", "Sheet4!D39");
+            AddDependency("Sheet3!J47", "Sheet4!D40");
+            AddDependency("Sheet3!M15", "Sheet3!N47");
+            AddDependency("Sheet3!N47", "Sheet3!O47");
+            AddDependency("Sheet3!N47", "Sheet3!Q47");
+            AddDependency("Sheet3!N47", "Sheet4!D38");
+            AddDependency("Sheet3!N47", "Sheet4!D39");
+            AddDependency("Sheet3!N47", "Sheet4!D40");
+            AddDependency("Sheet3!M16", "Sheet3!P47");
+            AddDependency("Sheet3!P47", "Sheet3!Q47");
+            AddDependency("Sheet3!P47", "Sheet3!AC47");
+            AddDependency("Sheet3!P47", "Sheet4!D38");
+            AddDependency("Sheet3!P47", "Sheet4!D39");
+            AddDependency("Sheet3!P47", "Sheet4!D40");
+            AddDependency("Sheet3!O47", "Sheet3!S47");
+            AddDependency("Sheet3!O47", "Sheet4!D38");
+            AddDependency("Sheet3!O47", "Sheet4!D39");
+            AddDependency("Sheet3!O47", "Sheet4!D40");
+            AddDependency("Sheet3!S47", "Sheet3!T47");
+            AddDependency("Sheet3!S47", "Sheet4!D38");
+            AddDependency("Sheet3!S47", "Sheet4!D39");
+            AddDependency("Sheet3!S47", "Sheet4!D40");
+            AddDependency("Sheet3!T47", "Sheet3!AB47");
+            AddDependency("Sheet3!T47", "Sheet4!D38");
+            AddDependency("Sheet3!T47", "Sheet4!D39");
+            AddDependency("Sheet3!T47", "Sheet4!D40");
+            AddDependency("Sheet3!Q47", "Sheet3!AC47");
+            AddDependency("Sheet3!Q47", "Sheet4!D38");
+            AddDependency("Sheet3!Q47", "Sheet4!D39");
+            AddDependency("Sheet3!Q47", "Sheet4!D40");
+            // Row 48 uses column N inputs, the last column in this mapping.
+            AddDependency("Sheet3!N7", "Sheet3!G48");
+            AddDependency("Sheet3!G48", "Sheet3!H48");
+            AddDependency("Sheet3!G48", "Sheet3!K48");
+            AddDependency("Sheet3!G48", "Sheet4!D38");
+            AddDependency("Sheet3!G48", "Sheet4!D39");
+            AddDependency("Sheet3!G48", "Sheet4!D40");
+            AddDependency("Sheet3!N8", "Sheet3!I48");
+            AddDependency("Sheet3!I48", "Sheet3!J48");
+            AddDependency("Sheet3!I48", "Sheet3!K48");
+            AddDependency("Sheet3!I48", "Sheet4!D38");
+            AddDependency("Sheet3!I48", "Sheet4!D39");
+            AddDependency("Sheet3!I48", "Sheet4!D40");
+            AddDependency("Sheet3!H48", "Sheet3!L48");
+            AddDependency("Sheet3!H48", "Sheet4!D38");
+            AddDependency("Sheet3!H48", "Sheet4!D39");
+            AddDependency("Sheet3!H48", "Sheet4!D40");
+            AddDependency("Sheet3!J48", "Sheet3!L48");
+            AddDependency("Sheet3!J48", "Sheet4!D38");
+            AddDependency("Sheet3!J48", "Sheet4!D39");
+            AddDependency("Sheet3!J48", "Sheet4!D40");
+            // N15 feeds N48, so an input and an intermediate share column N. Keep the row numbers
+            // distinct when editing these lines.
+            AddDependency("Sheet3!N15", "Sheet3!N48");
+            AddDependency("Sheet3!N48", "Sheet3!O48");
+            AddDependency("Sheet3!N48", "Sheet3!Q48");
+            AddDependency("Sheet3!N48", "Sheet4!D38");
+            AddDependency("Sheet3!N48", "Sheet4!D39");
+            AddDependency("Sheet3!N48", "Sheet4!D40");
+            // N16 feeds P48. This follows the same row 16 to P pattern as every other row.
+            AddDependency("Sheet3!N16", "Sheet3!P48");
+            AddDependency("Sheet3!P48", "Sheet3!Q48");
+            AddDependency("Sheet3!P48", "Sheet3!AC48");
+            AddDependency("Sheet3!P48", "Sheet4!D38");
+            AddDependency("Sheet3!P48", "Sheet4!D39");
+            AddDependency("Sheet3!P48", "Sheet4!D40");
+            AddDependency("Sheet3!O48", "Sheet3!S48");
+            AddDependency("Sheet3!O48", "Sheet4!D38");
+            AddDependency("Sheet3!O48", "Sheet4!D39");
+            AddDependency("Sheet3!O48", "Sheet4!D40");
+            // In row 48, S continues to T and on to AB, the same as in earlier rows.
+            AddDependency("Sheet3!S48", "Sheet3!T48");
+            AddDependency("Sheet3!S48", "Sheet4!D38");
+            AddDependency("Sheet3!S48", "Sheet4!D39");
+            AddDependency("Sheet3!S48", "Sheet4!D40");
+            AddDependency("Sheet3!T48", "Sheet3!AB48");
+            AddDependency("Sheet3!T48", "Sheet4!D38");
+            AddDependency("Sheet3!T48", "Sheet4!D39");
+        }
+    }
+}

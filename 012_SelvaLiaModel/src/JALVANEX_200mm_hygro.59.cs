@@ -1,0 +1,555 @@
+namespace SelvaLia.Model {
+    using ExcelModel.Core;
+    
+    public partial class JALVANEX_200mm_hygro : CompiledModelBase {
+        /// <summary>
+        /// Fills sheet MotorData from row 147 with fixed reference values, one cell per call, row
+        /// by row from column C to AE. Every value is a literal, including the columns that follow
+        /// a ratio of other columns, so related cells have to be kept in step by hand.
+        /// </summary>
+        private void InitializeFormulas_Part62() {
+            this.SetInitialValue("MotorData!C147", CellValue.FromText("AVS"));
+            // The size code is text so the leading zero survives. Written with FromNumber it would
+            // become 12 and would no longer equal the text "012".
+            this.SetInitialValue("MotorData!D147", CellValue.FromText("012"));
+            this.SetInitialValue("MotorData!E147", CellValue.FromNumber(1.6));
+            this.SetInitialValue("MotorData!F147", CellValue.FromText("S"));
+            this.SetInitialValue("MotorData!G147", CellValue.FromText("JLEM US"));
+            this.SetInitialValue("MotorData!H147", CellValue.FromText("JL-712-4"));
+            this.SetInitialValue("MotorData!I147", CellValue.FromText("x"));
+            // Every motor row here is three-phase and lists both 50 and 60 in K and L. Q is 370 on
+            // every row, for US and Canadian supply alike.
+            this.SetInitialValue("MotorData!J147", CellValue.FromNumber(3));
+            this.SetInitialValue("MotorData!K147", CellValue.FromNumber(50));
+            this.SetInitialValue("MotorData!L147", CellValue.FromNumber(60));
+            // M to P hold the four supply voltages of the US motor, and R to U give one current
+            // per voltage in the same order: R goes with 208, S with 230, T with 380 and U with
+            // 460. Reordering either group breaks that pairing.
+            this.SetInitialValue("MotorData!M147", CellValue.FromNumber(208));
+            this.SetInitialValue("MotorData!N147", CellValue.FromNumber(230));
+            this.SetInitialValue("MotorData!O147", CellValue.FromNumber(380));
+            this.SetInitialValue("MotorData!P147", CellValue.FromNumber(460));
+            this.SetInitialValue("MotorData!Q147", CellValue.FromNumber(370));
+            this.SetInitialValue("MotorData!R147", CellValue.FromNumber(1.88));
+            this.SetInitialValue("MotorData!S147", CellValue.FromNumber(1.09));
+            this.SetInitialValue("MotorData!T147", CellValue.FromNumber(1.82));
+            this.SetInitialValue("MotorData!U147", CellValue.FromNumber(1.05));
+            // On every row here V to Y equal R to U value for value. Editing one group without the
+            // other breaks that match.
+            this.SetInitialValue("MotorData!V147", CellValue.FromNumber(1.88));
+            this.SetInitialValue("MotorData!W147", CellValue.FromNumber(1.09));
+            this.SetInitialValue("MotorData!X147", CellValue.FromNumber(1.82));
+            this.SetInitialValue("MotorData!Y147", CellValue.FromNumber(1.05));
+            // Z to AC are 1.25 times R to U, column for column: 1.88 × 1.25 = 2.35, 1.09 × 1.25 =
+            // 1.3625, 1.82 × 1.25 = 2.275, 1.05 × 1.25 = 1.3125. The literal 2.3499999999999996 is
+            // a different double from 2.35, so rewriting it as 2.35 changes the stored value. They
+            // are written as plain numbers, so a change to R to U has to be carried into Z to AC
+            // by hand.
+            this.SetInitialValue("MotorData!Z147", CellValue.FromNumber(2.3499999999999996));
+            this.SetInitialValue("MotorData!AA147", CellValue.FromNumber(1.3625));
+            this.SetInitialValue("MotorData!AB147", CellValue.FromNumber(2.275));
+            this.SetInitialValue("MotorData!AC147", CellValue.FromNumber(1.3125));
+            // AD and AE hold the pole counts. In this range the US rows carry 4 in both columns
+            // and the Canadian rows carry 2 in both.
+            this.SetInitialValue("MotorData!AD147", CellValue.FromNumber(4));
+            this.SetInitialValue("MotorData!AE147", CellValue.FromNumber(4));
+            // A Canadian-supply row has nothing in C to F. It has no wheel type or size of its own
+            // and pairs with the US row directly above it, here size 012. Each size takes two
+            // consecutive rows with the US row first, so inserting a row between them or swapping
+            // them pairs a motor with the wrong size.
+            this.SetInitialValue("MotorData!G148", CellValue.FromText("JLEM CAN"));
+            this.SetInitialValue("MotorData!H148", CellValue.FromText("JL-712-4-C"));
+            this.SetInitialValue("MotorData!I148", CellValue.FromText("x"));
+            this.SetInitialValue("MotorData!J148", CellValue.FromNumber(3));
+            this.SetInitialValue("MotorData!K148", CellValue.FromNumber(50));
+            this.SetInitialValue("MotorData!L148", CellValue.FromNumber(60));
+            // The Canadian motor has a single supply voltage, so 575 fills all four voltage
+            // columns M to P. Its one current, 0.71, fills all eight current columns R to Y.
+            // Whichever voltage column a lookup picks, it gets 575 and the matching current.
+            this.SetInitialValue("MotorData!M148", CellValue.FromNumber(575));
+            this.SetInitialValue("MotorData!N148", CellValue.FromNumber(575));
+            this.SetInitialValue("MotorData!O148", CellValue.FromNumber(575));
+            this.SetInitialValue("MotorData!P148", CellValue.FromNumber(575));
+            this.SetInitialValue("MotorData!Q148", CellValue.FromNumber(370));
+            this.SetInitialValue("MotorData!R148", CellValue.FromNumber(0.71));
+            this.SetInitialValue("MotorData!S148", CellValue.FromNumber(0.71));
+            this.SetInitialValue("MotorData!T148", CellValue.FromNumber(0.71));
+            this.SetInitialValue("MotorData!U148", CellValue.FromNumber(0.71));
+            this.SetInitialValue("MotorData!V148", CellValue.FromNumber(0.71));
+            this.SetInitialValue("MotorData!W148", CellValue.FromNumber(0.71));
+            this.SetInitialValue("MotorData!X148", CellValue.FromNumber(0.71));
+            this.SetInitialValue("MotorData!Y148", CellValue.FromNumber(0.71));
+            // Same 1.25 ratio as on the US rows: 0.71 × 1.25 = 0.8875 in all four columns.
+            this.SetInitialValue("MotorData!Z148", CellValue.FromNumber(0.8875));
+            this.SetInitialValue("MotorData!AA148", CellValue.FromNumber(0.8875));
+            this.SetInitialValue("MotorData!AB148", CellValue.FromNumber(0.8875));
+            this.SetInitialValue("MotorData!AC148", CellValue.FromNumber(0.8875));
+            this.SetInitialValue("MotorData!AD148", CellValue.FromNumber(2));
+            this.SetInitialValue("MotorData!AE148", CellValue.FromNumber(2));
+            // From E onward, the 016 pair matches the 012 pair value for value, as do the 020 and
+            // 030 pairs below.
+            this.SetInitialValue("MotorData!C149", CellValue.FromText("AVS"));
+            this.SetInitialValue("MotorData!D149", CellValue.FromText("016"));
+            this.SetInitialValue("MotorData!E149", CellValue.FromNumber(1.6));
+            this.SetInitialValue("MotorData!F149", CellValue.FromText("S"));
+            this.SetInitialValue("MotorData!G149", CellValue.FromText("JLEM US"));
+            this.SetInitialValue("MotorData!H149", CellValue.FromText("JL-712-4"));
+            this.SetInitialValue("MotorData!I149", CellValue.FromText("x"));
+            this.SetInitialValue("MotorData!J149", CellValue.FromNumber(3));
+            this.SetInitialValue("MotorData!K149", CellValue.FromNumber(50));
+            this.SetInitialValue("MotorData!L149", CellValue.FromNumber(60));
+            this.SetInitialValue("MotorData!M149", CellValue.FromNumber(208));
+            this.SetInitialValue("MotorData!N149", CellValue.FromNumber(230));
+            this.SetInitialValue("MotorData!O149", CellValue.FromNumber(380));
+            this.SetInitialValue("MotorData!P149", CellValue.FromNumber(460));
+            this.SetInitialValue("MotorData!Q149", CellValue.FromNumber(370));
+            this.SetInitialValue("MotorData!R149", CellValue.FromNumber(1.88));
+            this.SetInitialValue("MotorData!S149", CellValue.FromNumber(1.09));
+            this.SetInitialValue("MotorData!T149", CellValue.FromNumber(1.82));
+            this.SetInitialValue("MotorData!U149", CellValue.FromNumber(1.05));
+            this.SetInitialValue("MotorData!V149", CellValue.FromNumber(1.88));
+            this.SetInitialValue("MotorData!W149", CellValue.FromNumber(1.09));
+            this.SetInitialValue("MotorData!X149", CellValue.FromNumber(1.82));
+            this.SetInitialValue("MotorData!Y149", CellValue.FromNumber(1.05));
+            this.SetInitialValue("MotorData!Z149", CellValue.FromNumber(2.3499999999999996));
+            this.SetInitialValue("MotorData!AA149", CellValue.FromNumber(1.3625));
+            this.SetInitialValue("MotorData!AB149", CellValue.FromNumber(2.275));
+            this.SetInitialValue("MotorData!AC149", CellValue.FromNumber(1.3125));
+            this.SetInitialValue("MotorData!AD149", CellValue.FromNumber(4));
+            this.SetInitialValue("MotorData!AE149", CellValue.FromNumber(4));
+            this.SetInitialValue("MotorData!G150", CellValue.FromText("JLEM CAN"));
+            this.SetInitialValue("MotorData!H150", CellValue.FromText("JL-712-4-C"));
+            this.SetInitialValue("MotorData!I150", CellValue.FromText("x"));
+            this.SetInitialValue("MotorData!J150", CellValue.FromNumber(3));
+            this.SetInitialValue("MotorData!K150", CellValue.FromNumber(50));
+            this.SetInitialValue("MotorData!L150", CellValue.FromNumber(60));
+            this.SetInitialValue("MotorData!M150", CellValue.FromNumber(575));
+            this.SetInitialValue("MotorData!N150", CellValue.FromNumber(575));
+            this.SetInitialValue("MotorData!O150", CellValue.FromNumber(575));
+            this.SetInitialValue("MotorData!P150", CellValue.FromNumber(575));
+            this.SetInitialValue("MotorData!Q150", CellValue.FromNumber(370));
+            this.SetInitialValue("MotorData!R150", CellValue.FromNumber(0.71));
+            this.SetInitialValue("MotorData!S150", CellValue.FromNumber(0.71));
+            this.SetInitialValue("MotorData!T150", CellValue.FromNumber(0.71));
+            this.SetInitialValue("MotorData!U150", CellValue.FromNumber(0.71));
+            this.SetInitialValue("MotorData!V150", CellValue.FromNumber(0.71));
+            this.SetInitialValue("MotorData!W150", CellValue.FromNumber(0.71));
+            this.SetInitialValue("MotorData!X150", CellValue.FromNumber(0.71));
+            this.SetInitialValue("MotorData!Y150", CellValue.FromNumber(0.71));
+            this.SetInitialValue("MotorData!Z150", CellValue.FromNumber(0.8875));
+            this.SetInitialValue("MotorData!AA150", CellValue.FromNumber(0.8875));
+            this.SetInitialValue("MotorData!AB150", CellValue.FromNumber(0.8875));
+            this.SetInitialValue("MotorData!AC150", CellValue.FromNumber(0.8875));
+            this.SetInitialValue("MotorData!AD150", CellValue.FromNumber(2));
+            this.SetInitialValue("MotorData!AE150", CellValue.FromNumber(2));
+            this.SetInitialValue("MotorData!C151", CellValue.FromText("AVS"));
+            this.SetInitialValue("MotorData!D151", CellValue.FromText("020"));
+            this.SetInitialValue("MotorData!E151", CellValue.FromNumber(1.6));
+            this.SetInitialValue("MotorData!F151", CellValue.FromText("S"));
+            this.SetInitialValue("MotorData!G151", CellValue.FromText("JLEM US"));
+            this.SetInitialValue("MotorData!H151", CellValue.FromText("JL-712-4"));
+            this.SetInitialValue("MotorData!I151", CellValue.FromText("x"));
+            this.SetInitialValue("MotorData!J151", CellValue.FromNumber(3));
+            this.SetInitialValue("MotorData!K151", CellValue.FromNumber(50));
+            this.SetInitialValue("MotorData!L151", CellValue.FromNumber(60));
+            this.SetInitialValue("MotorData!M151", CellValue.FromNumber(208));
+            this.SetInitialValue("MotorData!N151", CellValue.FromNumber(230));
+            this.SetInitialValue("MotorData!O151", CellValue.FromNumber(380));
+            this.SetInitialValue("MotorData!P151", CellValue.FromNumber(460));
+            this.SetInitialValue("MotorData!Q151", CellValue.FromNumber(370));
+            this.SetInitialValue("MotorData!R151", CellValue.FromNumber(1.88));
+            this.SetInitialValue("MotorData!S151", CellValue.FromNumber(1.09));
+            this.SetInitialValue("MotorData!T151", CellValue.FromNumber(1.82));
+            this.SetInitialValue("MotorData!U151", CellValue.FromNumber(1.05));
+            this.SetInitialValue("MotorData!V151", CellValue.FromNumber(1.88));
+            this.SetInitialValue("MotorData!W151", CellValue.FromNumber(1.09));
+            this.SetInitialValue("MotorData!X151", CellValue.FromNumber(1.82));
+            this.SetInitialValue("MotorData!Y151", CellValue.FromNumber(1.05));
+            this.SetInitialValue("MotorData!Z151", CellValue.FromNumber(2.3499999999999996));
+            this.SetInitialValue("MotorData!AA151", CellValue.FromNumber(1.3625));
+            this.SetInitialValue("MotorData!AB151", CellValue.FromNumber(2.275));
+            this.SetInitialValue("MotorData!AC151", CellValue.FromNumber(1.3125));
+            this.SetInitialValue("MotorData!AD151", CellValue.FromNumber(4));
+            this.SetInitialValue("MotorData!AE151", CellValue.FromNumber(4));
+            this.SetInitialValue("MotorData!G152", CellValue.FromText("JLEM CAN"));
+            this.SetInitialValue("MotorData!H152", CellValue.FromText("JL-712-4-C"));
+            this.SetInitialValue("MotorData!I152", CellValue.FromText("x"));
+            this.SetInitialValue("MotorData!J152", CellValue.FromNumber(3));
+            this.SetInitialValue("MotorData!K152", CellValue.FromNumber(50));
+            this.SetInitialValue("MotorData!L152", CellValue.FromNumber(60));
+            this.SetInitialValue("MotorData!M152", CellValue.FromNumber(575));
+            this.SetInitialValue("MotorData!N152", CellValue.FromNumber(575));
+            this.SetInitialValue("MotorData!O152", CellValue.FromNumber(575));
+            this.SetInitialValue("MotorData!P152", CellValue.FromNumber(575));
+            this.SetInitialValue("MotorData!Q152", CellValue.FromNumber(370));
+            this.SetInitialValue("MotorData!R152", CellValue.FromNumber(0.71));
+            this.SetInitialValue("MotorData!S152", CellValue.FromNumber(0.71));
+            this.SetInitialValue("MotorData!T152", CellValue.FromNumber(0.71));
+            this.SetInitialValue("MotorData!U152", CellValue.FromNumber(0.71));
+            this.SetInitialValue("MotorData!V152", CellValue.FromNumber(0.71));
+            this.SetInitialValue("MotorData!W152", CellValue.FromNumber(0.71));
+            this.SetInitialValue("MotorData!X152", CellValue.FromNumber(0.71));
+            this.SetInitialValue("MotorData!Y152", CellValue.FromNumber(0.71));
+            this.SetInitialValue("MotorData!Z152", CellValue.FromNumber(0.8875));
+            this.SetInitialValue("MotorData!AA152", CellValue.FromNumber(0.8875));
+            this.SetInitialValue("MotorData!AB152", CellValue.FromNumber(0.8875));
+            this.SetInitialValue("MotorData!AC152", CellValue.FromNumber(0.8875));
+            this.SetInitialValue("MotorData!AD152", CellValue.FromNumber(2));
+            this.SetInitialValue("MotorData!AE152", CellValue.FromNumber(2));
+            this.SetInitialValue("MotorData!C153", CellValue.FromText("AVS"));
+            this.SetInitialValue("MotorData!D153", CellValue.FromText("030"));
+            this.SetInitialValue("MotorData!E153", CellValue.FromNumber(1.6));
+            this.SetInitialValue("MotorData!F153", CellValue.FromText("S"));
+            this.SetInitialValue("MotorData!G153", CellValue.FromText("JLEM US"));
+            this.SetInitialValue("MotorData!H153", CellValue.FromText("JL-712-4"));
+            this.SetInitialValue("MotorData!I153", CellValue.FromText("x"));
+            this.SetInitialValue("MotorData!J153", CellValue.FromNumber(3));
+            this.SetInitialValue("MotorData!K153", CellValue.FromNumber(50));
+            this.SetInitialValue("MotorData!L153", CellValue.FromNumber(60));
+            this.SetInitialValue("MotorData!M153", CellValue.FromNumber(208));
+            this.SetInitialValue("MotorData!N153", CellValue.FromNumber(230));
+            this.SetInitialValue("MotorData!O153", CellValue.FromNumber(380));
+            this.SetInitialValue("MotorData!P153", CellValue.FromNumber(460));
+            this.SetInitialValue("MotorData!Q153", CellValue.FromNumber(370));
+            this.SetInitialValue("MotorData!R153", CellValue.FromNumber(1.88));
+            this.SetInitialValue("MotorData!S153", CellValue.FromNumber(1.09));
+            this.SetInitialValue("MotorData!T153", CellValue.FromNumber(1.82));
+            this.SetInitialValue("MotorData!U153", CellValue.FromNumber(1.05));
+            this.SetInitialValue("MotorData!V153", CellValue.FromNumber(1.88));
+            this.SetInitialValue("MotorData!W153", CellValue.FromNumber(1.09));
+            this.SetInitialValue("MotorData!X153", CellValue.FromNumber(1.82));
+            this.SetInitialValue("MotorData!Y153", CellValue.FromNumber(1.05));
+            this.SetInitialValue("MotorData!Z153", CellValue.FromNumber(2.3499999999999996));
+            this.SetInitialValue("MotorData!AA153", CellValue.FromNumber(1.3625));
+            this.SetInitialValue("MotorData!AB153", CellValue.FromNumber(2.275));
+            this.SetInitialValue("MotorData!AC153", CellValue.FromNumber(1.3125));
+            this.SetInitialValue("MotorData!AD153", CellValue.FromNumber(4));
+            this.SetInitialValue("MotorData!AE153", CellValue.FromNumber(4));
+            this.SetInitialValue("MotorData!G154", CellValue.FromText("JLEM CAN"));
+            this.SetInitialValue("MotorData!H154", CellValue.FromText("JL-712-4-C"));
+            this.SetInitialValue("MotorData!I154", CellValue.FromText("x"));
+            this.SetInitialValue("MotorData!J154", CellValue.FromNumber(3));
+            this.SetInitialValue("MotorData!K154", CellValue.FromNumber(50));
+            this.SetInitialValue("MotorData!L154", CellValue.FromNumber(60));
+            this.SetInitialValue("MotorData!M154", CellValue.FromNumber(575));
+            this.SetInitialValue("MotorData!N154", CellValue.FromNumber(575));
+            this.SetInitialValue("MotorData!O154", CellValue.FromNumber(575));
+            this.SetInitialValue("MotorData!P154", CellValue.FromNumber(575));
+            this.SetInitialValue("MotorData!Q154", CellValue.FromNumber(370));
+            this.SetInitialValue("MotorData!R154", CellValue.FromNumber(0.71));
+            this.SetInitialValue("MotorData!S154", CellValue.FromNumber(0.71));
+            this.SetInitialValue("MotorData!T154", CellValue.FromNumber(0.71));
+            this.SetInitialValue("MotorData!U154", CellValue.FromNumber(0.71));
+            this.SetInitialValue("MotorData!V154", CellValue.FromNumber(0.71));
+            this.SetInitialValue("MotorData!W154", CellValue.FromNumber(0.71));
+            this.SetInitialValue("MotorData!X154", CellValue.FromNumber(0.71));
+            this.SetInitialValue("MotorData!Y154", CellValue.FromNumber(0.71));
+            this.SetInitialValue("MotorData!Z154", CellValue.FromNumber(0.8875));
+            this.SetInitialValue("MotorData!AA154", CellValue.FromNumber(0.8875));
+            this.SetInitialValue("MotorData!AB154", CellValue.FromNumber(0.8875));
+            this.SetInitialValue("MotorData!AC154", CellValue.FromNumber(0.8875));
+            this.SetInitialValue("MotorData!AD154", CellValue.FromNumber(2));
+            this.SetInitialValue("MotorData!AE154", CellValue.FromNumber(2));
+            this.SetInitialValue("MotorData!C155", CellValue.FromText("AVS"));
+            this.SetInitialValue("MotorData!D155", CellValue.FromText("040"));
+            this.SetInitialValue("MotorData!E155", CellValue.FromNumber(1.6));
+            this.SetInitialValue("MotorData!F155", CellValue.FromText("S"));
+            this.SetInitialValue("MotorData!G155", CellValue.FromText("JLEM US"));
+            // From size 040 the US motor model changes, and R to U drop to 1.8, 1.05, 1.65 and
+            // 0.95 for every larger size shown. The currents follow the motor model rather than
+            // the wheel size. Every row naming the same model carries identical figures, so a
+            // corrected figure has to go into all of those rows.
+            this.SetInitialValue("MotorData!H155", CellValue.FromText("JL-711-2"));
+            this.SetInitialValue("MotorData!I155", CellValue.FromText("x"));
+            this.SetInitialValue("MotorData!J155", CellValue.FromNumber(3));
+            this.SetInitialValue("MotorData!K155", CellValue.FromNumber(50));
+            this.SetInitialValue("MotorData!L155", CellValue.FromNumber(60));
+            this.SetInitialValue("MotorData!M155", CellValue.FromNumber(208));
+            this.SetInitialValue("MotorData!N155", CellValue.FromNumber(230));
+            this.SetInitialValue("MotorData!O155", CellValue.FromNumber(380));
+            this.SetInitialValue("MotorData!P155", CellValue.FromNumber(460));
+            this.SetInitialValue("MotorData!Q155", CellValue.FromNumber(370));
+            this.SetInitialValue("MotorData!R155", CellValue.FromNumber(1.8));
+            this.SetInitialValue("MotorData!S155", CellValue.FromNumber(1.05));
+            this.SetInitialValue("MotorData!T155", CellValue.FromNumber(1.65));
+            this.SetInitialValue("MotorData!U155", CellValue.FromNumber(0.95));
+            this.SetInitialValue("MotorData!V155", CellValue.FromNumber(1.8));
+            this.SetInitialValue("MotorData!W155", CellValue.FromNumber(1.05));
+            this.SetInitialValue("MotorData!X155", CellValue.FromNumber(1.65));
+            this.SetInitialValue("MotorData!Y155", CellValue.FromNumber(0.95));
+            // The 1.25 ratio holds for the new model: 1.8 gives 2.25, 1.05 gives 1.3125, 1.65
+            // gives 2.0625 and 0.95 gives 1.1875.
+            this.SetInitialValue("MotorData!Z155", CellValue.FromNumber(2.25));
+            this.SetInitialValue("MotorData!AA155", CellValue.FromNumber(1.3125));
+            this.SetInitialValue("MotorData!AB155", CellValue.FromNumber(2.0625));
+            this.SetInitialValue("MotorData!AC155", CellValue.FromNumber(1.1875));
+            this.SetInitialValue("MotorData!AD155", CellValue.FromNumber(4));
+            this.SetInitialValue("MotorData!AE155", CellValue.FromNumber(4));
+            this.SetInitialValue("MotorData!G156", CellValue.FromText("JLEM CAN"));
+            // The Canadian motor also changes model from size 040 on, and its single current
+            // becomes 0.66.
+            this.SetInitialValue("MotorData!H156", CellValue.FromText("JL-711-2-C"));
+            this.SetInitialValue("MotorData!I156", CellValue.FromText("x"));
+            this.SetInitialValue("MotorData!J156", CellValue.FromNumber(3));
+            this.SetInitialValue("MotorData!K156", CellValue.FromNumber(50));
+            this.SetInitialValue("MotorData!L156", CellValue.FromNumber(60));
+            this.SetInitialValue("MotorData!M156", CellValue.FromNumber(575));
+            this.SetInitialValue("MotorData!N156", CellValue.FromNumber(575));
+            this.SetInitialValue("MotorData!O156", CellValue.FromNumber(575));
+            this.SetInitialValue("MotorData!P156", CellValue.FromNumber(575));
+            this.SetInitialValue("MotorData!Q156", CellValue.FromNumber(370));
+            this.SetInitialValue("MotorData!R156", CellValue.FromNumber(0.66));
+            this.SetInitialValue("MotorData!S156", CellValue.FromNumber(0.66));
+            this.SetInitialValue("MotorData!T156", CellValue.FromNumber(0.66));
+            this.SetInitialValue("MotorData!U156", CellValue.FromNumber(0.66));
+            this.SetInitialValue("MotorData!V156", CellValue.FromNumber(0.66));
+            this.SetInitialValue("MotorData!W156", CellValue.FromNumber(0.66));
+            this.SetInitialValue("MotorData!X156", CellValue.FromNumber(0.66));
+            this.SetInitialValue("MotorData!Y156", CellValue.FromNumber(0.66));
+            // 0.66 × 1.25 = 0.825. The literal 0.8250000000000001 is a different double from
+            // 0.825, so it is kept exactly as written.
+            this.SetInitialValue("MotorData!Z156", CellValue.FromNumber(0.8250000000000001));
+            this.SetInitialValue("MotorData!AA156", CellValue.FromNumber(0.8250000000000001));
+            this.SetInitialValue("MotorData!AB156", CellValue.FromNumber(0.8250000000000001));
+            this.SetInitialValue("MotorData!AC156", CellValue.FromNumber(0.8250000000000001));
+            this.SetInitialValue("MotorData!AD156", CellValue.FromNumber(2));
+            this.SetInitialValue("MotorData!AE156", CellValue.FromNumber(2));
+            // Sizes 055, 065, 085, 100 and 130 repeat the 040 pair value for value, apart from the
+            // type of the size code.
+            this.SetInitialValue("MotorData!C157", CellValue.FromText("AVS"));
+            this.SetInitialValue("MotorData!D157", CellValue.FromText("055"));
+            this.SetInitialValue("MotorData!E157", CellValue.FromNumber(1.6));
+            this.SetInitialValue("MotorData!F157", CellValue.FromText("S"));
+            this.SetInitialValue("MotorData!G157", CellValue.FromText("JLEM US"));
+            this.SetInitialValue("MotorData!H157", CellValue.FromText("JL-711-2"));
+            this.SetInitialValue("MotorData!I157", CellValue.FromText("x"));
+            this.SetInitialValue("MotorData!J157", CellValue.FromNumber(3));
+            this.SetInitialValue("MotorData!K157", CellValue.FromNumber(50));
+            this.SetInitialValue("MotorData!L157", CellValue.FromNumber(60));
+            this.SetInitialValue("MotorData!M157", CellValue.FromNumber(208));
+            this.SetInitialValue("MotorData!N157", CellValue.FromNumber(230));
+            this.SetInitialValue("MotorData!O157", CellValue.FromNumber(380));
+            this.SetInitialValue("MotorData!P157", CellValue.FromNumber(460));
+            this.SetInitialValue("MotorData!Q157", CellValue.FromNumber(370));
+            this.SetInitialValue("MotorData!R157", CellValue.FromNumber(1.8));
+            this.SetInitialValue("MotorData!S157", CellValue.FromNumber(1.05));
+            this.SetInitialValue("MotorData!T157", CellValue.FromNumber(1.65));
+            this.SetInitialValue("MotorData!U157", CellValue.FromNumber(0.95));
+            this.SetInitialValue("MotorData!V157", CellValue.FromNumber(1.8));
+            this.SetInitialValue("MotorData!W157", CellValue.FromNumber(1.05));
+            this.SetInitialValue("MotorData!X157", CellValue.FromNumber(1.65));
+            this.SetInitialValue("MotorData!Y157", CellValue.FromNumber(0.95));
+            this.SetInitialValue("MotorData!Z157", CellValue.FromNumber(2.25));
+            this.SetInitialValue("MotorData!AA157", CellValue.FromNumber(1.3125));
+            this.SetInitialValue("MotorData!AB157", CellValue.FromNumber(2.0625));
+            this.SetInitialValue("MotorData!AC157", CellValue.FromNumber(1.1875));
+            this.SetInitialValue("MotorData!AD157", CellValue.FromNumber(4));
+            this.SetInitialValue("MotorData!AE157", CellValue.FromNumber(4));
+            this.SetInitialValue("MotorData!G158", CellValue.FromText("JLEM CAN"));
+            this.SetInitialValue("MotorData!H158", CellValue.FromText("JL-711-2-C"));
+            this.SetInitialValue("MotorData!I158", CellValue.FromText("x"));
+            this.SetInitialValue("MotorData!J158", CellValue.FromNumber(3));
+            this.SetInitialValue("MotorData!K158", CellValue.FromNumber(50));
+            this.SetInitialValue("MotorData!L158", CellValue.FromNumber(60));
+            this.SetInitialValue("MotorData!M158", CellValue.FromNumber(575));
+            this.SetInitialValue("MotorData!N158", CellValue.FromNumber(575));
+            this.SetInitialValue("MotorData!O158", CellValue.FromNumber(575));
+            this.SetInitialValue("MotorData!P158", CellValue.FromNumber(575));
+            this.SetInitialValue("MotorData!Q158", CellValue.FromNumber(370));
+            this.SetInitialValue("MotorData!R158", CellValue.FromNumber(0.66));
+            this.SetInitialValue("MotorData!S158", CellValue.FromNumber(0.66));
+            this.SetInitialValue("MotorData!T158", CellValue.FromNumber(0.66));
+            this.SetInitialValue("MotorData!U158", CellValue.FromNumber(0.66));
+            this.SetInitialValue("MotorData!V158", CellValue.FromNumber(0.66));
+            this.SetInitialValue("MotorData!W158", CellValue.FromNumber(0.66));
+            this.SetInitialValue("MotorData!X158", CellValue.FromNumber(0.66));
+            this.SetInitialValue("MotorData!Y158", CellValue.FromNumber(0.66));
+            this.SetInitialValue("MotorData!Z158", CellValue.FromNumber(0.8250000000000001));
+            this.SetInitialValue("MotorData!AA158", CellValue.FromNumber(0.8250000000000001));
+            this.SetInitialValue("MotorData!AB158", CellValue.FromNumber(0.8250000000000001));
+            this.SetInitialValue("MotorData!AC158", CellValue.FromNumber(0.8250000000000001));
+            this.SetInitialValue("MotorData!AD158", CellValue.FromNumber(2));
+            this.SetInitialValue("MotorData!AE158", CellValue.FromNumber(2));
+            this.SetInitialValue("MotorData!C159", CellValue.FromText("AVS"));
+            this.SetInitialValue("MotorData!D159", CellValue.FromText("065"));
+            this.SetInitialValue("MotorData!E159", CellValue.FromNumber(1.6));
+            this.SetInitialValue("MotorData!F159", CellValue.FromText("S"));
+            this.SetInitialValue("MotorData!G159", CellValue.FromText("JLEM US"));
+            this.SetInitialValue("MotorData!H159", CellValue.FromText("JL-711-2"));
+            this.SetInitialValue("MotorData!I159", CellValue.FromText("x"));
+            this.SetInitialValue("MotorData!J159", CellValue.FromNumber(3));
+            this.SetInitialValue("MotorData!K159", CellValue.FromNumber(50));
+            this.SetInitialValue("MotorData!L159", CellValue.FromNumber(60));
+            this.SetInitialValue("MotorData!M159", CellValue.FromNumber(208));
+            this.SetInitialValue("MotorData!N159", CellValue.FromNumber(230));
+            this.SetInitialValue("MotorData!O159", CellValue.FromNumber(380));
+            this.SetInitialValue("MotorData!P159", CellValue.FromNumber(460));
+            this.SetInitialValue("MotorData!Q159", CellValue.FromNumber(370));
+            this.SetInitialValue("MotorData!R159", CellValue.FromNumber(1.8));
+            this.SetInitialValue("MotorData!S159", CellValue.FromNumber(1.05));
+            this.SetInitialValue("MotorData!T159", CellValue.FromNumber(1.65));
+            this.SetInitialValue("MotorData!U159", CellValue.FromNumber(0.95));
+            this.SetInitialValue("MotorData!V159", CellValue.FromNumber(1.8));
+            this.SetInitialValue("MotorData!W159", CellValue.FromNumber(1.05));
+            this.SetInitialValue("MotorData!X159", CellValue.FromNumber(1.65));
+            this.SetInitialValue("MotorData!Y159", CellValue.FromNumber(0.95));
+            this.SetInitialValue("MotorData!Z159", CellValue.FromNumber(2.25));
+            this.SetInitialValue("MotorData!AA159", CellValue.FromNumber(1.3125));
+            this.SetInitialValue("MotorData!AB159", CellValue.FromNumber(2.0625));
+            this.SetInitialValue("MotorData!AC159", CellValue.FromNumber(1.1875));
+            this.SetInitialValue("MotorData!AD159", CellValue.FromNumber(4));
+            this.SetInitialValue("MotorData!AE159", CellValue.FromNumber(4));
+            this.SetInitialValue("MotorData!G160", CellValue.FromText("JLEM CAN"));
+            this.SetInitialValue("MotorData!H160", CellValue.FromText("JL-711-2-C"));
+            this.SetInitialValue("MotorData!I160", CellValue.FromText("x"));
+            this.SetInitialValue("MotorData!J160", CellValue.FromNumber(3));
+            this.SetInitialValue("MotorData!K160", CellValue.FromNumber(50));
+            this.SetInitialValue("MotorData!L160", CellValue.FromNumber(60));
+            this.SetInitialValue("MotorData!M160", CellValue.FromNumber(575));
+            this.SetInitialValue("MotorData!N160", CellValue.FromNumber(575));
+            this.SetInitialValue("MotorData!O160", CellValue.FromNumber(575));
+            this.SetInitialValue("MotorData!P160", CellValue.FromNumber(575));
+            this.SetInitialValue("MotorData!Q160", CellValue.FromNumber(370));
+            this.SetInitialValue("MotorData!R160", CellValue.FromNumber(0.66));
+            this.SetInitialValue("MotorData!S160", CellValue.FromNumber(0.66));
+            this.SetInitialValue("MotorData!T160", CellValue.FromNumber(0.66));
+            this.SetInitialValue("MotorData!U160", CellValue.FromNumber(0.66));
+            this.SetInitialValue("MotorData!V160", CellValue.FromNumber(0.66));
+            this.SetInitialValue("MotorData!W160", CellValue.FromNumber(0.66));
+            this.SetInitialValue("MotorData!X160", CellValue.FromNumber(0.66));
+            this.SetInitialValue("MotorData!Y160", CellValue.FromNumber(0.66));
+            this.SetInitialValue("MotorData!Z160", CellValue.FromNumber(0.8250000000000001));
+            this.SetInitialValue("MotorData!AA160", CellValue.FromNumber(0.8250000000000001));
+            this.SetInitialValue("MotorData!AB160", CellValue.FromNumber(0.8250000000000001));
+            this.SetInitialValue("MotorData!AC160", CellValue.FromNumber(0.8250000000000001));
+            this.SetInitialValue("MotorData!AD160", CellValue.FromNumber(2));
+            this.SetInitialValue("MotorData!AE160", CellValue.FromNumber(2));
+            this.SetInitialValue("MotorData!C161", CellValue.FromText("AVS"));
+            this.SetInitialValue("MotorData!D161", CellValue.FromText("085"));
+            this.SetInitialValue("MotorData!E161", CellValue.FromNumber(1.6));
+            this.SetInitialValue("MotorData!F161", CellValue.FromText("S"));
+            this.SetInitialValue("MotorData!G161", CellValue.FromText("JLEM US"));
+            this.SetInitialValue("MotorData!H161", CellValue.FromText("JL-711-2"));
+            this.SetInitialValue("MotorData!I161", CellValue.FromText("x"));
+            this.SetInitialValue("MotorData!J161", CellValue.FromNumber(3));
+            this.SetInitialValue("MotorData!K161", CellValue.FromNumber(50));
+            this.SetInitialValue("MotorData!L161", CellValue.FromNumber(60));
+            this.SetInitialValue("MotorData!M161", CellValue.FromNumber(208));
+            this.SetInitialValue("MotorData!N161", CellValue.FromNumber(230));
+            this.SetInitialValue("MotorData!O161", CellValue.FromNumber(380));
+            this.SetInitialValue("MotorData!P161", CellValue.FromNumber(460));
+            this.SetInitialValue("MotorData!Q161", CellValue.FromNumber(370));
+            this.SetInitialValue("MotorData!R161", CellValue.FromNumber(1.8));
+            this.SetInitialValue("MotorData!S161", CellValue.FromNumber(1.05));
+            this.SetInitialValue("MotorData!T161", CellValue.FromNumber(1.65));
+            this.SetInitialValue("MotorData!U161", CellValue.FromNumber(0.95));
+            this.SetInitialValue("MotorData!V161", CellValue.FromNumber(1.8));
+            this.SetInitialValue("MotorData!W161", CellValue.FromNumber(1.05));
+            this.SetInitialValue("MotorData!X161", CellValue.FromNumber(1.65));
+            this.SetInitialValue("MotorData!Y161", CellValue.FromNumber(0.95));
+            this.SetInitialValue("MotorData!Z161", CellValue.FromNumber(2.25));
+            this.SetInitialValue("MotorData!AA161", CellValue.FromNumber(1.3125));
+            this.SetInitialValue("MotorData!AB161", CellValue.FromNumber(2.0625));
+            this.SetInitialValue("MotorData!AC161", CellValue.FromNumber(1.1875));
+            this.SetInitialValue("MotorData!AD161", CellValue.FromNumber(4));
+            this.SetInitialValue("MotorData!AE161", CellValue.FromNumber(4));
+            this.SetInitialValue("MotorData!G162", CellValue.FromText("JLEM CAN"));
+            this.SetInitialValue("MotorData!H162", CellValue.FromText("JL-711-2-C"));
+            this.SetInitialValue("MotorData!I162", CellValue.FromText("x"));
+            this.SetInitialValue("MotorData!J162", CellValue.FromNumber(3));
+            this.SetInitialValue("MotorData!K162", CellValue.FromNumber(50));
+            this.SetInitialValue("MotorData!L162", CellValue.FromNumber(60));
+            this.SetInitialValue("MotorData!M162", CellValue.FromNumber(575));
+            this.SetInitialValue("MotorData!N162", CellValue.FromNumber(575));
+            this.SetInitialValue("MotorData!O162", CellValue.FromNumber(575));
+            this.SetInitialValue("MotorData!P162", CellValue.FromNumber(575));
+            this.SetInitialValue("MotorData!Q162", CellValue.FromNumber(370));
+            this.SetInitialValue("MotorData!R162", CellValue.FromNumber(0.66));
+            this.SetInitialValue("MotorData!S162", CellValue.FromNumber(0.66));
+            this.SetInitialValue("MotorData!T162", CellValue.FromNumber(0.66));
+            this.SetInitialValue("MotorData!U162", CellValue.FromNumber(0.66));
+            this.SetInitialValue("MotorData!V162", CellValue.FromNumber(0.66));
+            this.SetInitialValue("MotorData!W162", CellValue.FromNumber(0.66));
+            this.SetInitialValue("MotorData!X162", CellValue.FromNumber(0.66));
+            this.SetInitialValue("MotorData!Y162", CellValue.FromNumber(0.66));
+            this.SetInitialValue("MotorData!Z162", CellValue.FromNumber(0.8250000000000001));
+            this.SetInitialValue("MotorData!AA162", CellValue.FromNumber(0.8250000000000001));
+            this.SetInitialValue("MotorData!AB162", CellValue.FromNumber(0.8250000000000001));
+            this.SetInitialValue("MotorData!AC162", CellValue.FromNumber(0.8250000000000001));
+            this.SetInitialValue("MotorData!AD162", CellValue.FromNumber(2));
+            this.SetInitialValue("MotorData!AE162", CellValue.FromNumber(2));
+            this.SetInitialValue("MotorData!C163", CellValue.FromText("AVS"));
+            // From size 100 on, the size code in D is stored as a number, while the smaller sizes
+            // above are text such as "085". Anything that matches on column D therefore meets both
+            // numbers and text values in this range.
+            this.SetInitialValue("MotorData!D163", CellValue.FromNumber(100));
+            this.SetInitialValue("MotorData!E163", CellValue.FromNumber(1.6));
+            this.SetInitialValue("MotorData!F163", CellValue.FromText("S"));
+            this.SetInitialValue("MotorData!G163", CellValue.FromText("JLEM US"));
+            this.SetInitialValue("MotorData!H163", CellValue.FromText("JL-711-2"));
+            this.SetInitialValue("MotorData!I163", CellValue.FromText("x"));
+            this.SetInitialValue("MotorData!J163", CellValue.FromNumber(3));
+            this.SetInitialValue("MotorData!K163", CellValue.FromNumber(50));
+            this.SetInitialValue("MotorData!L163", CellValue.FromNumber(60));
+            this.SetInitialValue("MotorData!M163", CellValue.FromNumber(208));
+            this.SetInitialValue("MotorData!N163", CellValue.FromNumber(230));
+            this.SetInitialValue("MotorData!O163", CellValue.FromNumber(380));
+            this.SetInitialValue("MotorData!P163", CellValue.FromNumber(460));
+            this.SetInitialValue("MotorData!Q163", CellValue.FromNumber(370));
+            this.SetInitialValue("MotorData!R163", CellValue.FromNumber(1.8));
+            this.SetInitialValue("MotorData!S163", CellValue.FromNumber(1.05));
+            this.SetInitialValue("MotorData!T163", CellValue.FromNumber(1.65));
+            this.SetInitialValue("MotorData!U163", CellValue.FromNumber(0.95));
+            this.SetInitialValue("MotorData!V163", CellValue.FromNumber(1.8));
+            this.SetInitialValue("MotorData!W163", CellValue.FromNumber(1.05));
+            this.SetInitialValue("MotorData!X163", CellValue.FromNumber(1.65));
+            this.SetInitialValue("MotorData!Y163", CellValue.FromNumber(0.95));
+            this.SetInitialValue("MotorData!Z163", CellValue.FromNumber(2.25));
+            this.SetInitialValue("MotorData!AA163", CellValue.FromNumber(1.3125));
+            this.SetInitialValue("MotorData!AB163", CellValue.FromNumber(2.0625));
+            this.SetInitialValue("MotorData!AC163", CellValue.FromNumber(1.1875));
+            this.SetInitialValue("MotorData!AD163", CellValue.FromNumber(4));
+            this.SetInitialValue("MotorData!AE163", CellValue.FromNumber(4));
+            this.SetInitialValue("MotorData!G164", CellValue.FromText("JLEM CAN"));
+            this.SetInitialValue("MotorData!H164", CellValue.FromText("JL-711-2-C"));
+            this.SetInitialValue("MotorData!I164", CellValue.FromText("x"));
+            this.SetInitialValue("MotorData!J164", CellValue.FromNumber(3));
+            this.SetInitialValue("MotorData!K164", CellValue.FromNumber(50));
+            this.SetInitialValue("MotorData!L164", CellValue.FromNumber(60));
+            this.SetInitialValue("MotorData!M164", CellValue.FromNumber(575));
+            this.SetInitialValue("MotorData!N164", CellValue.FromNumber(575));
+            this.SetInitialValue("MotorData!O164", CellValue.FromNumber(575));
+            this.SetInitialValue("MotorData!P164", CellValue.FromNumber(575));
+            this.SetInitialValue("MotorData!Q164", CellValue.FromNumber(370));
+            this.SetInitialValue("MotorData!R164", CellValue.FromNumber(0.66));
+            this.SetInitialValue("MotorData!S164", CellValue.FromNumber(0.66));
+            this.SetInitialValue("MotorData!T164", CellValue.FromNumber(0.66));
+            this.SetInitialValue("MotorData!U164", CellValue.FromNumber(0.66));
+            this.SetInitialValue("MotorData!V164", CellValue.FromNumber(0.66));
+            this.SetInitialValue("MotorData!W164", CellValue.FromNumber(0.66));
+            this.SetInitialValue("MotorData!X164", CellValue.FromNumber(0.66));
+            this.SetInitialValue("MotorData!Y164", CellValue.FromNumber(0.66));
+            this.SetInitialValue("MotorData!Z164", CellValue.FromNumber(0.8250000000000001));
+            this.SetInitialValue("MotorData!AA164", CellValue.FromNumber(0.8250000000000001));
+            this.SetInitialValue("MotorData!AB164", CellValue.FromNumber(0.8250000000000001));
+            this.SetInitialValue("MotorData!AC164", CellValue.FromNumber(0.8250000000000001));
+            this.SetInitialValue("MotorData!AD164", CellValue.FromNumber(2));
+            this.SetInitialValue("MotorData!AE164", CellValue.FromNumber(2));
+            this.SetInitialValue("MotorData!C165", CellValue.FromText("AVS"));
+            // This size code is numeric as well, like the 100 above.
+            this.SetInitialValue("MotorData!D165", CellValue.FromNumber(130));
+            this.SetInitialValue("MotorData!E165", CellValue.FromNumber(1.6));
+            this.SetInitialValue("MotorData!F165", CellValue.FromText("S"));
+            this.SetInitialValue("MotorData!G165", CellValue.FromText("JLEM US"));
+            this.SetInitialValue("MotorData!H165", CellValue.FromText("JL-711-2"));
+            this.SetInitialValue("MotorData!I165", CellValue.FromText("x"));
+            this.SetInitialValue("MotorData!J165", CellValue.FromNumber(3));
+            this.SetInitialValue("MotorData!K165", CellValue.FromNumber(50));
+            this.SetInitialValue("MotorData!L165", CellValue.FromNumber(60));
+            this.SetInitialValue("MotorData!M165", CellValue.FromNumber(208));
+            this.SetInitialValue("MotorData!N165", CellValue.FromNumber(230));
+            this.SetInitialValue("MotorData!O165", CellValue.FromNumber(380));
+            this.SetInitialValue("MotorData!P165", CellValue.FromNumber(460));
+        }
+    }
+}

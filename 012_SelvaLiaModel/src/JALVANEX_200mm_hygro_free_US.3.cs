@@ -1,0 +1,564 @@
+namespace SelvaLia.Model
+{
+    using ExcelModel.Core;
+    using Newtonsoft.Json;
+
+    public partial class JALVANEX_200mm_hygro_free_US : CompiledModelBase
+    {
+        #region Private Methods
+
+        /// <summary>
+        /// Registers cell-address pairs, one AddDependency call per link. Each call names two
+        /// addresses in "Sheet!CellRef" form, and nothing else happens here. The links form chains:
+        /// a Sheet2 cell feeds a Sheet3 cell, which feeds the Sheet3 working rows 37 to 42, which
+        /// feed Sheet4!F109 and F110. Leaving out one pair can break that chain, so a changed input
+        /// would stop reaching the results further along. When adding or removing a cell in one
+        /// group, check the matching pairs in the other groups that follow the same pattern.
+        /// </summary>
+        private void InitializeDependencies_Part2()
+        {
+            // Sheet5!O6 is linked to one Sheet2 cell and to a BoundaryConditions cell, so it spans
+            // three sheets.
+            this.AddDependency("Sheet5!O6", "Sheet2!X146");
+            this.AddDependency("Sheet5!O6", "BoundaryConditions!O11");
+            // The 16 cells in Sheet4!S63:Z64 (columns S to Z, rows 63 and 64) each get the same
+            // eight partners. Those are Sheet2 C35, G35, C40 and G40, and Sheet4 D92, I92, D93 and
+            // I93, which makes 16 × 8 = 128 calls. A new column or row in this block needs all
+            // eight pairs, or it drops out of recalculation for the missing inputs.
+            this.AddDependency("Sheet4!S63", "Sheet2!C35");
+            this.AddDependency("Sheet4!S63", "Sheet2!G35");
+            this.AddDependency("Sheet4!S63", "Sheet2!C40");
+            this.AddDependency("Sheet4!S63", "Sheet2!G40");
+            this.AddDependency("Sheet4!S63", "Sheet4!D92");
+            this.AddDependency("Sheet4!S63", "Sheet4!I92");
+            this.AddDependency("Sheet4!S63", "Sheet4!D93");
+            this.AddDependency("Sheet4!S63", "Sheet4!I93");
+            this.AddDependency("Sheet4!T63", "Sheet2!C35");
+            this.AddDependency("Sheet4!T63", "Sheet2!G35");
+            this.AddDependency("Sheet4!T63", "Sheet2!C40");
+            this.AddDependency("Sheet4!T63", "Sheet2!G40");
+            this.AddDependency("Sheet4!T63", "Sheet4!D92");
+            this.AddDependency("Sheet4!T63", "Sheet4!I92");
+            this.AddDependency("Sheet4!T63", "Sheet4!D93");
+            this.AddDependency("Sheet4!T63", "Sheet4!I93");
+            this.AddDependency("Sheet4!U63", "Sheet2!C35");
+            this.AddDependency("Sheet4!U63", "Sheet2!G35");
+            this.AddDependency("Sheet4!U63", "Sheet2!C40");
+            this.AddDependency("Sheet4!U63", "Sheet2!G40");
+            this.AddDependency("Sheet4!U63", "Sheet4!D92");
+            this.AddDependency("Sheet4!U63", "Sheet4!I92");
+            this.AddDependency("Sheet4!U63", "Sheet4!D93");
+            this.AddDependency("Sheet4!U63", "Sheet4!I93");
+            this.AddDependency("Sheet4!V63", "Sheet2!C35");
+            this.AddDependency("Sheet4!V63", "Sheet2!G35");
+            this.AddDependency("Sheet4!V63", "Sheet2!C40");
+            this.AddDependency("Sheet4!V63", "Sheet2!G40");
+            this.AddDependency("Sheet4!V63", "Sheet4!D92");
+            this.AddDependency("Sheet4!V63", "Sheet4!I92");
+            this.AddDependency("Sheet4!V63", "Sheet4!D93");
+            this.AddDependency("Sheet4!V63", "Sheet4!I93");
+            this.AddDependency("Sheet4!W63", "Sheet2!C35");
+            this.AddDependency("Sheet4!W63", "Sheet2!G35");
+            this.AddDependency("Sheet4!W63", "Sheet2!C40");
+            this.AddDependency("Sheet4!W63", "Sheet2!G40");
+            this.AddDependency("Sheet4!W63", "Sheet4!D92");
+            this.AddDependency("Sheet4!W63", "Sheet4!I92");
+            this.AddDependency("Sheet4!W63", "Sheet4!D93");
+            this.AddDependency("Sheet4!W63", "Sheet4!I93");
+            this.AddDependency("Sheet4!X63", "Sheet2!C35");
+            this.AddDependency("Sheet4!X63", "Sheet2!G35");
+            this.AddDependency("Sheet4!X63", "Sheet2!C40");
+            this.AddDependency("Sheet4!X63", "Sheet2!G40");
+            this.AddDependency("Sheet4!X63", "Sheet4!D92");
+            this.AddDependency("Sheet4!X63", "Sheet4!I92");
+            this.AddDependency("Sheet4!X63", "Sheet4!D93");
+            this.AddDependency("Sheet4!X63", "Sheet4!I93");
+            this.AddDependency("Sheet4!Y63", "Sheet2!C35");
+            this.AddDependency("Sheet4!Y63", "Sheet2!G35");
+            this.AddDependency("Sheet4!Y63", "Sheet2!C40");
+            this.AddDependency("Sheet4!Y63", "Sheet2!G40");
+            this.AddDependency("Sheet4!Y63", "Sheet4!D92");
+            this.AddDependency("Sheet4!Y63", "Sheet4!I92");
+            this.AddDependency("Sheet4!Y63", "Sheet4!D93");
+            this.AddDependency("Sheet4!Y63", "Sheet4!I93");
+            this.AddDependency("Sheet4!Z63", "Sheet2!C35");
+            this.AddDependency("Sheet4!Z63", "Sheet2!G35");
+            this.AddDependency("Sheet4!Z63", "Sheet2!C40");
+            this.AddDependency("Sheet4!Z63", "Sheet2!G40");
+            this.AddDependency("Sheet4!Z63", "Sheet4!D92");
+            this.AddDependency("Sheet4!Z63", "Sheet4!I92");
+            this.AddDependency("Sheet4!Z63", "Sheet4!D93");
+            this.AddDependency("Sheet4!Z63", "Sheet4!I93");
+            // Row 64 repeats the row-63 pattern column by column, with the same eight partner
+            // cells.
+            this.AddDependency("Sheet4!S64", "Sheet2!C35");
+            this.AddDependency("Sheet4!S64", "Sheet2!G35");
+            this.AddDependency("Sheet4!S64", "Sheet2!C40");
+            this.AddDependency("Sheet4!S64", "Sheet2!G40");
+            this.AddDependency("Sheet4!S64", "Sheet4!D92");
+            this.AddDependency("Sheet4!S64", "Sheet4!I92");
+            this.AddDependency("Sheet4!S64", "Sheet4!D93");
+            this.AddDependency("Sheet4!S64", "Sheet4!I93");
+            this.AddDependency("Sheet4!T64", "Sheet2!C35");
+            this.AddDependency("Sheet4!T64", "Sheet2!G35");
+            this.AddDependency("Sheet4!T64", "Sheet2!C40");
+            this.AddDependency("Sheet4!T64", "Sheet2!G40");
+            this.AddDependency("Sheet4!T64", "Sheet4!D92");
+            this.AddDependency("Sheet4!T64", "Sheet4!I92");
+            this.AddDependency("Sheet4!T64", "Sheet4!D93");
+            this.AddDependency("Sheet4!T64", "Sheet4!I93");
+            this.AddDependency("Sheet4!U64", "Sheet2!C35");
+            this.AddDependency("Sheet4!U64", "Sheet2!G35");
+            this.AddDependency("Sheet4!U64", "Sheet2!C40");
+            this.AddDependency("Sheet4!U64", "Sheet2!G40");
+            this.AddDependency("Sheet4!U64", "Sheet4!D92");
+            this.AddDependency("Sheet4!U64", "Sheet4!I92");
+            this.AddDependency("Sheet4!U64", "Sheet4!D93");
+            this.AddDependency("Sheet4!U64", "Sheet4!I93");
+            this.AddDependency("Sheet4!V64", "Sheet2!C35");
+            this.AddDependency("Sheet4!V64", "Sheet2!G35");
+            this.AddDependency("Sheet4!V64", "Sheet2!C40");
+            this.AddDependency("Sheet4!V64", "Sheet2!G40");
+            this.AddDependency("Sheet4!V64", "Sheet4!D92");
+            this.AddDependency("Sheet4!V64", "Sheet4!I92");
+            this.AddDependency("Sheet4!V64", "Sheet4!D93");
+            this.AddDependency("Sheet4!V64", "Sheet4!I93");
+            this.AddDependency("Sheet4!W64", "Sheet2!C35");
+            this.AddDependency("Sheet4!W64", "Sheet2!G35");
+            this.AddDependency("Sheet4!W64", "Sheet2!C40");
+            this.AddDependency("Sheet4!W64", "Sheet2!G40");
+            this.AddDependency("Sheet4!W64", "Sheet4!D92");
+            this.AddDependency("Sheet4!W64", "Sheet4!I92");
+            this.AddDependency("Sheet4!W64", "Sheet4!D93");
+            this.AddDependency("Sheet4!W64", "Sheet4!I93");
+            this.AddDependency("Sheet4!X64", "Sheet2!C35");
+            this.AddDependency("Sheet4!X64", "Sheet2!G35");
+            this.AddDependency("Sheet4!X64", "Sheet2!C40");
+            this.AddDependency("Sheet4!X64", "Sheet2!G40");
+            this.AddDependency("Sheet4!X64", "Sheet4!D92");
+            this.AddDependency("Sheet4!X64", "Sheet4!I92");
+            this.AddDependency("Sheet4!X64", "Sheet4!D93");
+            this.AddDependency("Sheet4!X64", "Sheet4!I93");
+            this.AddDependency("Sheet4!Y64", "Sheet2!C35");
+            this.AddDependency("Sheet4!Y64", "Sheet2!G35");
+            this.AddDependency("Sheet4!Y64", "Sheet2!C40");
+            this.AddDependency("Sheet4!Y64", "Sheet2!G40");
+            this.AddDependency("Sheet4!Y64", "Sheet4!D92");
+            this.AddDependency("Sheet4!Y64", "Sheet4!I92");
+            this.AddDependency("Sheet4!Y64", "Sheet4!D93");
+            this.AddDependency("Sheet4!Y64", "Sheet4!I93");
+            this.AddDependency("Sheet4!Z64", "Sheet2!C35");
+            this.AddDependency("Sheet4!Z64", "Sheet2!G35");
+            this.AddDependency("Sheet4!Z64", "Sheet2!C40");
+            this.AddDependency("Sheet4!Z64", "Sheet2!G40");
+            this.AddDependency("Sheet4!Z64", "Sheet4!D92");
+            this.AddDependency("Sheet4!Z64", "Sheet4!I92");
+            this.AddDependency("Sheet4!Z64", "Sheet4!D93");
+            this.AddDependency("Sheet4!Z64", "Sheet4!I93");
+            // Sheet4!N6 is linked to a mix of cells: Sheet2!AD69, nearby Sheet4 cells, and
+            // Sheet4!F109 and F110. F109 and F110 are also the common end point of every Sheet3
+            // working-row chain below.
+            this.AddDependency("Sheet4!N6", "Sheet2!AD69");
+            this.AddDependency("Sheet4!N6", "Sheet4!O6");
+            this.AddDependency("Sheet4!N6", "Sheet4!Q19");
+            this.AddDependency("Sheet4!N6", "Sheet4!S35");
+            this.AddDependency("Sheet4!N6", "Sheet4!S36");
+            this.AddDependency("Sheet4!N6", "Sheet4!S38");
+            this.AddDependency("Sheet4!N6", "Sheet4!F109");
+            this.AddDependency("Sheet4!N6", "Sheet4!F110");
+            // The six cells in Sheet6!AB86:AD87 each get the same four partners: Sheet2!AE69 and
+            // Sheet3 I72, N72 and P72. That makes 6 × 4 = 24 calls.
+            this.AddDependency("Sheet6!AB86", "Sheet2!AE69");
+            this.AddDependency("Sheet6!AB86", "Sheet3!I72");
+            this.AddDependency("Sheet6!AB86", "Sheet3!N72");
+            this.AddDependency("Sheet6!AB86", "Sheet3!P72");
+            this.AddDependency("Sheet6!AC86", "Sheet2!AE69");
+            this.AddDependency("Sheet6!AC86", "Sheet3!I72");
+            this.AddDependency("Sheet6!AC86", "Sheet3!N72");
+            this.AddDependency("Sheet6!AC86", "Sheet3!P72");
+            this.AddDependency("Sheet6!AD86", "Sheet2!AE69");
+            this.AddDependency("Sheet6!AD86", "Sheet3!I72");
+            this.AddDependency("Sheet6!AD86", "Sheet3!N72");
+            this.AddDependency("Sheet6!AD86", "Sheet3!P72");
+            this.AddDependency("Sheet6!AB87", "Sheet2!AE69");
+            this.AddDependency("Sheet6!AB87", "Sheet3!I72");
+            this.AddDependency("Sheet6!AB87", "Sheet3!N72");
+            this.AddDependency("Sheet6!AB87", "Sheet3!P72");
+            this.AddDependency("Sheet6!AC87", "Sheet2!AE69");
+            this.AddDependency("Sheet6!AC87", "Sheet3!I72");
+            this.AddDependency("Sheet6!AC87", "Sheet3!N72");
+            this.AddDependency("Sheet6!AC87", "Sheet3!P72");
+            this.AddDependency("Sheet6!AD87", "Sheet2!AE69");
+            this.AddDependency("Sheet6!AD87", "Sheet3!I72");
+            this.AddDependency("Sheet6!AD87", "Sheet3!N72");
+            this.AddDependency("Sheet6!AD87", "Sheet3!P72");
+            // These are single links that stand alone and do not belong to any repeated block.
+            this.AddDependency("Sheet2!AL31", "Sheet4!D115");
+            // X145 and X146 are both linked to X174 on the same sheet. Sheet2!X146 is also paired
+            // with Sheet5!O6 above, so it takes part in two separate links.
+            this.AddDependency("Sheet2!X145", "Sheet2!X174");
+            this.AddDependency("Sheet2!X146", "Sheet2!X174");
+            // In this mapping, Sheet2 row r in a given column is linked to Sheet3 row r+1 in the
+            // same column. For example, Sheet2!C6 maps to Sheet3!C7 and Sheet2!AK15 maps to
+            // Sheet3!AK16. Columns run from C to AK, which is 35 columns, across Sheet2 rows 6, 7,
+            // 14 and 15, giving 140 calls. The column letters must match exactly on both sides of
+            // each pair.
+            this.AddDependency("Sheet2!C6", "Sheet3!C7");
+            this.AddDependency("Sheet2!D6", "Sheet3!D7");
+            this.AddDependency("Sheet2!E6", "Sheet3!E7");
+            this.AddDependency("Sheet2!F6", "Sheet3!F7");
+            this.AddDependency("Sheet2!G6", "Sheet3!G7");
+            this.AddDependency("Sheet2!H6", "Sheet3!H7");
+            this.AddDependency("Sheet2!I6", "Sheet3!I7");
+            this.AddDependency("Sheet2!J6", "Sheet3!J7");
+            this.AddDependency("Sheet2!K6", "Sheet3!K7");
+            this.AddDependency("Sheet2!L6", "Sheet3!L7");
+            this.AddDependency("Sheet2!M6", "Sheet3!M7");
+            this.AddDependency("Sheet2!N6", "Sheet3!N7");
+            this.AddDependency("Sheet2!O6", "Sheet3!O7");
+            this.AddDependency("Sheet2!P6", "Sheet3!P7");
+            this.AddDependency("Sheet2!Q6", "Sheet3!Q7");
+            this.AddDependency("Sheet2!R6", "Sheet3!R7");
+            this.AddDependency("Sheet2!S6", "Sheet3!S7");
+            this.AddDependency("Sheet2!T6", "Sheet3!T7");
+            this.AddDependency("Sheet2!U6", "Sheet3!U7");
+            this.AddDependency("Sheet2!V6", "Sheet3!V7");
+            this.AddDependency("Sheet2!W6", "Sheet3!W7");
+            this.AddDependency("Sheet2!X6", "Sheet3!X7");
+            this.AddDependency("Sheet2!Y6", "Sheet3!Y7");
+            this.AddDependency("Sheet2!Z6", "Sheet3!Z7");
+            this.AddDependency("Sheet2!AA6", "Sheet3!AA7");
+            this.AddDependency("Sheet2!AB6", "Sheet3!AB7");
+            this.AddDependency("Sheet2!AC6", "Sheet3!AC7");
+            this.AddDependency("Sheet2!AD6", "Sheet3!AD7");
+            this.AddDependency("Sheet2!AE6", "Sheet3!AE7");
+            this.AddDependency("Sheet2!AF6", "Sheet3!AF7");
+            this.AddDependency("Sheet2!AG6", "Sheet3!AG7");
+            this.AddDependency("Sheet2!AH6", "Sheet3!AH7");
+            this.AddDependency("Sheet2!AI6", "Sheet3!AI7");
+            this.AddDependency("Sheet2!AJ6", "Sheet3!AJ7");
+            this.AddDependency("Sheet2!AK6", "Sheet3!AK7");
+            // Sheet2 row 7 maps to Sheet3 row 8, following the same one-row offset.
+            this.AddDependency("Sheet2!C7", "Sheet3!C8");
+            this.AddDependency("Sheet2!D7", "Sheet3!D8");
+            this.AddDependency("Sheet2!E7", "Sheet3!E8");
+            this.AddDependency("Sheet2!F7", "Sheet3!F8");
+            this.AddDependency("Sheet2!G7", "Sheet3!G8");
+            this.AddDependency("Sheet2!H7", "Sheet3!H8");
+            this.AddDependency("Sheet2!I7", "Sheet3!I8");
+            this.AddDependency("Sheet2!J7", "Sheet3!J8");
+            this.AddDependency("Sheet2!K7", "Sheet3!K8");
+            this.AddDependency("Sheet2!L7", "Sheet3!L8");
+            this.AddDependency("Sheet2!M7", "Sheet3!M8");
+            this.AddDependency("Sheet2!N7", "Sheet3!N8");
+            this.AddDependency("Sheet2!O7", "Sheet3!O8");
+            this.AddDependency("Sheet2!P7", "Sheet3!P8");
+            this.AddDependency("Sheet2!Q7", "Sheet3!Q8");
+            this.AddDependency("Sheet2!R7", "Sheet3!R8");
+            this.AddDependency("Sheet2!S7", "Sheet3!S8");
+            this.AddDependency("Sheet2!T7", "Sheet3!T8");
+            this.AddDependency("Sheet2!U7", "Sheet3!U8");
+            this.AddDependency("Sheet2!V7", "Sheet3!V8");
+            this.AddDependency("Sheet2!W7", "Sheet3!W8");
+            this.AddDependency("Sheet2!X7", "Sheet3!X8");
+            this.AddDependency("Sheet2!Y7", "Sheet3!Y8");
+            this.AddDependency("Sheet2!Z7", "Sheet3!Z8");
+            this.AddDependency("Sheet2!AA7", "Sheet3!AA8");
+            this.AddDependency("Sheet2!AB7", "Sheet3!AB8");
+            this.AddDependency("Sheet2!AC7", "Sheet3!AC8");
+            this.AddDependency("Sheet2!AD7", "Sheet3!AD8");
+            this.AddDependency("Sheet2!AE7", "Sheet3!AE8");
+            this.AddDependency("Sheet2!AF7", "Sheet3!AF8");
+            this.AddDependency("Sheet2!AG7", "Sheet3!AG8");
+            this.AddDependency("Sheet2!AH7", "Sheet3!AH8");
+            this.AddDependency("Sheet2!AI7", "Sheet3!AI8");
+            this.AddDependency("Sheet2!AJ7", "Sheet3!AJ8");
+            this.AddDependency("Sheet2!AK7", "Sheet3!AK8");
+            // After Sheet2 row 7 the rows jump to 14 and 15. Rows 8 to 13 take no part in this
+            // mapping.
+            this.AddDependency("Sheet2!C14", "Sheet3!C15");
+            this.AddDependency("Sheet2!D14", "Sheet3!D15");
+            this.AddDependency("Sheet2!E14", "Sheet3!E15");
+            this.AddDependency("Sheet2!F14", "Sheet3!F15");
+            this.AddDependency("Sheet2!G14", "Sheet3!G15");
+            this.AddDependency("Sheet2!H14", "Sheet3!H15");
+            this.AddDependency("Sheet2!I14", "Sheet3!I15");
+            this.AddDependency("Sheet2!J14", "Sheet3!J15");
+            this.AddDependency("Sheet2!K14", "Sheet3!K15");
+            this.AddDependency("Sheet2!L14", "Sheet3!L15");
+            this.AddDependency("Sheet2!M14", "Sheet3!M15");
+            this.AddDependency("Sheet2!N14", "Sheet3!N15");
+            this.AddDependency("Sheet2!O14", "Sheet3!O15");
+            this.AddDependency("Sheet2!P14", "Sheet3!P15");
+            this.AddDependency("Sheet2!Q14", "Sheet3!Q15");
+            this.AddDependency("Sheet2!R14", "Sheet3!R15");
+            this.AddDependency("Sheet2!S14", "Sheet3!S15");
+            this.AddDependency("Sheet2!T14", "Sheet3!T15");
+            this.AddDependency("Sheet2!U14", "Sheet3!U15");
+            this.AddDependency("Sheet2!V14", "Sheet3!V15");
+            this.AddDependency("Sheet2!W14", "Sheet3!W15");
+            this.AddDependency("Sheet2!X14", "Sheet3!X15");
+            this.AddDependency("Sheet2!Y14", "Sheet3!Y15");
+            this.AddDependency("Sheet2!Z14", "Sheet3!Z15");
+            this.AddDependency("Sheet2!AA14", "Sheet3!AA15");
+            this.AddDependency("Sheet2!AB14", "Sheet3!AB15");
+            this.AddDependency("Sheet2!AC14", "Sheet3!AC15");
+            this.AddDependency("Sheet2!AD14", "Sheet3!AD15");
+            this.AddDependency("Sheet2!AE14", "Sheet3!AE15");
+            this.AddDependency("Sheet2!AF14", "Sheet3!AF15");
+            this.AddDependency("Sheet2!AG14", "Sheet3!AG15");
+            this.AddDependency("Sheet2!AH14", "Sheet3!AH15");
+            this.AddDependency("Sheet2!AI14", "Sheet3!AI15");
+            this.AddDependency("Sheet2!AJ14", "Sheet3!AJ15");
+            this.AddDependency("Sheet2!AK14", "Sheet3!AK15");
+            // Sheet2 row 15 maps to Sheet3 row 16, which completes the four source rows.
+            this.AddDependency("Sheet2!C15", "Sheet3!C16");
+            this.AddDependency("Sheet2!D15", "Sheet3!D16");
+            this.AddDependency("Sheet2!E15", "Sheet3!E16");
+            this.AddDependency("Sheet2!F15", "Sheet3!F16");
+            this.AddDependency("Sheet2!G15", "Sheet3!G16");
+            this.AddDependency("Sheet2!H15", "Sheet3!H16");
+            this.AddDependency("Sheet2!I15", "Sheet3!I16");
+            this.AddDependency("Sheet2!J15", "Sheet3!J16");
+            this.AddDependency("Sheet2!K15", "Sheet3!K16");
+            this.AddDependency("Sheet2!L15", "Sheet3!L16");
+            this.AddDependency("Sheet2!M15", "Sheet3!M16");
+            this.AddDependency("Sheet2!N15", "Sheet3!N16");
+            this.AddDependency("Sheet2!O15", "Sheet3!O16");
+            this.AddDependency("Sheet2!P15", "Sheet3!P16");
+            this.AddDependency("Sheet2!Q15", "Sheet3!Q16");
+            this.AddDependency("Sheet2!R15", "Sheet3!R16");
+            this.AddDependency("Sheet2!S15", "Sheet3!S16");
+            this.AddDependency("Sheet2!T15", "Sheet3!T16");
+            this.AddDependency("Sheet2!U15", "Sheet3!U16");
+            this.AddDependency("Sheet2!V15", "Sheet3!V16");
+            this.AddDependency("Sheet2!W15", "Sheet3!W16");
+            this.AddDependency("Sheet2!X15", "Sheet3!X16");
+            this.AddDependency("Sheet2!Y15", "Sheet3!Y16");
+            this.AddDependency("Sheet2!Z15", "Sheet3!Z16");
+            this.AddDependency("Sheet2!AA15", "Sheet3!AA16");
+            this.AddDependency("Sheet2!AB15", "Sheet3!AB16");
+            this.AddDependency("Sheet2!AC15", "Sheet3!AC16");
+            this.AddDependency("Sheet2!AD15", "Sheet3!AD16");
+            this.AddDependency("Sheet2!AE15", "Sheet3!AE16");
+            this.AddDependency("Sheet2!AF15", "Sheet3!AF16");
+            this.AddDependency("Sheet2!AG15", "Sheet3!AG16");
+            this.AddDependency("Sheet2!AH15", "Sheet3!AH16");
+            this.AddDependency("Sheet2!AI15", "Sheet3!AI16");
+            this.AddDependency("Sheet2!AJ15", "Sheet3!AJ16");
+            this.AddDependency("Sheet2!AK15", "Sheet3!AK16");
+            this.AddDependency("Sheet3!C7", "Sheet3!G37");
+            // Cell G is paired both with cells later in its own row and directly with F109 and
+            // F110. F109 and F110 are therefore reached by direct links as well as through the
+            // chain.
+            this.AddDependency("Sheet3!G37", "Sheet3!H37");
+            this.AddDependency("Sheet3!G37", "Sheet3!K37");
+            this.AddDependency("Sheet3!G37", "Sheet4!F109");
+            this.AddDependency("Sheet3!G37", "Sheet4!F110");
+            this.AddDependency("Sheet3!C8", "Sheet3!I37");
+            this.AddDependency("Sheet3!I37", "Sheet3!J37");
+            this.AddDependency("Sheet3!I37", "Sheet3!K37");
+            this.AddDependency("Sheet3!I37", "Sheet4!F109");
+            this.AddDependency("Sheet3!I37", "Sheet4!F110");
+            // H and J both lead into L. L has no direct link to F109 or F110 in this group.
+            this.AddDependency("Sheet3!H37", "Sheet3!L37");
+            this.AddDependency("Sheet3!H37", "Sheet4!F109");
+            this.AddDependency("Sheet3!H37", "Sheet4!F110");
+            this.AddDependency("Sheet3!J37", "Sheet3!L37");
+            this.AddDependency("Sheet3!J37", "Sheet4!F109");
+            this.AddDependency("Sheet3!J37", "Sheet4!F110");
+            // The row-15 input enters at N, and the row-16 input enters at P.
+            this.AddDependency("Sheet3!C15", "Sheet3!N37");
+            this.AddDependency("Sheet3!N37", "Sheet3!O37");
+            this.AddDependency("Sheet3!N37", "Sheet3!Q37");
+            this.AddDependency("Sheet3!N37", "Sheet4!F109");
+            this.AddDependency("Sheet3!N37", "Sheet4!F110");
+            this.AddDependency("Sheet3!C16", "Sheet3!P37");
+            this.AddDependency("Sheet3!P37", "Sheet3!Q37");
+            // P is linked straight to AC as well as through Q, so AC is reached by two paths.
+            this.AddDependency("Sheet3!P37", "Sheet3!AC37");
+            this.AddDependency("Sheet3!P37", "Sheet4!F109");
+            this.AddDependency("Sheet3!P37", "Sheet4!F110");
+            this.AddDependency("Sheet3!O37", "Sheet3!S37");
+            this.AddDependency("Sheet3!O37", "Sheet4!F109");
+            this.AddDependency("Sheet3!O37", "Sheet4!F110");
+            this.AddDependency("Sheet3!S37", "Sheet3!T37");
+            this.AddDependency("Sheet3!S37", "Sheet4!F109");
+            this.AddDependency("Sheet3!S37", "Sheet4!F110");
+            // T leads on to AB. AB, AC, K and L have no direct links to F109 or F110 here.
+            this.AddDependency("Sheet3!T37", "Sheet3!AB37");
+            this.AddDependency("Sheet3!T37", "Sheet4!F109");
+            this.AddDependency("Sheet3!T37", "Sheet4!F110");
+            this.AddDependency("Sheet3!Q37", "Sheet3!AC37");
+            this.AddDependency("Sheet3!Q37", "Sheet4!F109");
+            this.AddDependency("Sheet3!Q37", "Sheet4!F110");
+            // Working row 38 repeats the row-37 pattern using the column-D inputs: D7, D8, D15 and
+            // D16.
+            this.AddDependency("Sheet3!D7", "Sheet3!G38");
+            this.AddDependency("Sheet3!G38", "Sheet3!H38");
+            this.AddDependency("Sheet3!G38", "Sheet3!K38");
+            this.AddDependency("Sheet3!G38", "Sheet4!F109");
+            this.AddDependency("Sheet3!G38", "Sheet4!F110");
+            this.AddDependency("Sheet3!D8", "Sheet3!I38");
+            this.AddDependency("Sheet3!I38", "Sheet3!J38");
+            this.AddDependency("Sheet3!I38", "Sheet3!K38");
+            this.AddDependency("Sheet3!I38", "Sheet4!F109");
+            this.AddDependency("Sheet3!I38", "Sheet4!F110");
+            this.AddDependency("Sheet3!H38", "Sheet3!L38");
+            this.AddDependency("Sheet3!H38", "Sheet4!F109");
+            this.AddDependency("Sheet3!H38", "Sheet4!F110");
+            this.AddDependency("Sheet3!J38", "Sheet3!L38");
+            this.AddDependency("Sheet3!J38", "Sheet4!F109");
+            this.AddDependency("Sheet3!J38", "Sheet4!F110");
+            this.AddDependency("Sheet3!D15", "Sheet3!N38");
+            this.AddDependency("Sheet3!N38", "Sheet3!O38");
+            this.AddDependency("Sheet3!N38", "Sheet3!Q38");
+            this.AddDependency("Sheet3!N38", "Sheet4!F109");
+            this.AddDependency("Sheet3!N38", "Sheet4!F110");
+            this.AddDependency("Sheet3!D16", "Sheet3!P38");
+            this.AddDependency("Sheet3!P38", "Sheet3!Q38");
+            this.AddDependency("Sheet3!P38", "Sheet3!AC38");
+            this.AddDependency("Sheet3!P38", "Sheet4!F109");
+            this.AddDependency("Sheet3!P38", "Sheet4!F110");
+            this.AddDependency("Sheet3!O38", "Sheet3!S38");
+            this.AddDependency("Sheet3!O38", "Sheet4!F109");
+            this.AddDependency("Sheet3!O38", "Sheet4!F110");
+            this.AddDependency("Sheet3!S38", "Sheet3!T38");
+            this.AddDependency("Sheet3!S38", "Sheet4!F109");
+            this.AddDependency("Sheet3!S38", "Sheet4!F110");
+            this.AddDependency("Sheet3!T38", "Sheet3!AB38");
+            this.AddDependency("Sheet3!T38", "Sheet4!F109");
+            this.AddDependency("Sheet3!T38", "Sheet4!F110");
+            this.AddDependency("Sheet3!Q38", "Sheet3!AC38");
+            this.AddDependency("Sheet3!Q38", "Sheet4!F109");
+            this.AddDependency("Sheet3!Q38", "Sheet4!F110");
+            // Working row 39 takes the column-E inputs.
+            this.AddDependency("Sheet3!E7", "Sheet3!G39");
+            this.AddDependency("Sheet3!G39", "Sheet3!H39");
+            this.AddDependency("Sheet3!G39", "Sheet3!K39");
+            this.AddDependency("Sheet3!G39", "Sheet4!F109");
+            this.AddDependency("Sheet3!G39", "Sheet4!F110");
+            this.AddDependency("Sheet3!E8", "Sheet3!I39");
+            this.AddDependency("Sheet3!I39", "Sheet3!J39");
+            this.AddDependency("Sheet3!I39", "Sheet3!K39");
+            this.AddDependency("Sheet3!I39", "Sheet4!F109");
+            this.AddDependency("Sheet3!I39", "Sheet4!F110");
+            this.AddDependency("Sheet3!H39", "Sheet3!L39");
+            this.AddDependency("Sheet3!H39", "Sheet4!F109");
+            this.AddDependency("Sheet3!H39", "Sheet4!F110");
+            this.AddDependency("Sheet3!J39", "Sheet3!L39");
+            this.AddDependency("Sheet3!J39", "Sheet4!F109");
+            this.AddDependency("Sheet3!J39", "Sheet4!F110");
+            this.AddDependency("Sheet3!E15", "Sheet3!N39");
+            this.AddDependency("Sheet3!N39", "Sheet3!O39");
+            this.AddDependency("Sheet3!N39", "Sheet3!Q39");
+            this.AddDependency("Sheet3!N39", "Sheet4!F109");
+            this.AddDependency("Sheet3!N39", "Sheet4!F110");
+            this.AddDependency("Sheet3!E16", "Sheet3!P39");
+            this.AddDependency("Sheet3!P39", "Sheet3!Q39");
+            this.AddDependency("Sheet3!P39", "Sheet3!AC39");
+            this.AddDependency("Sheet3!P39", "Sheet4!F109");
+            this.AddDependency("Sheet3!P39", "Sheet4!F110");
+            this.AddDependency("Sheet3!O39", "Sheet3!S39");
+            this.AddDependency("Sheet3!O39", "Sheet4!F109");
+            this.AddDependency("Sheet3!O39", "Sheet4!F110");
+            this.AddDependency("Sheet3!S39", "Sheet3!T39");
+            this.AddDependency("Sheet3!S39", "Sheet4!F109");
+            this.AddDependency("Sheet3!S39", "Sheet4!F110");
+            this.AddDependency("Sheet3!T39", "Sheet3!AB39");
+            this.AddDependency("Sheet3!T39", "Sheet4!F109");
+            this.AddDependency("Sheet3!T39", "Sheet4!F110");
+            this.AddDependency("Sheet3!Q39", "Sheet3!AC39");
+            this.AddDependency("Sheet3!Q39", "Sheet4!F109");
+            this.AddDependency("Sheet3!Q39", "Sheet4!F110");
+            // Working row 40 takes the column-F inputs.
+            this.AddDependency("Sheet3!F7", "Sheet3!G40");
+            this.AddDependency("Sheet3!G40", "Sheet3!H40");
+            this.AddDependency("Sheet3!G40", "Sheet3!K40");
+            this.AddDependency("Sheet3!G40", "Sheet4!F109");
+            this.AddDependency("Sheet3!G40", "Sheet4!F110");
+            this.AddDependency("Sheet3!F8", "Sheet3!I40");
+            this.AddDependency("Sheet3!I40", "Sheet3!J40");
+            this.AddDependency("Sheet3!I40", "Sheet3!K40");
+            this.AddDependency("Sheet3!I40", "Sheet4!F109");
+            this.AddDependency("Sheet3!I40", "Sheet4!F110");
+            this.AddDependency("Sheet3!H40", "Sheet3!L40");
+            this.AddDependency("Sheet3!H40", "Sheet4!F109");
+            this.AddDependency("Sheet3!H40", "Sheet4!F110");
+            this.AddDependency("Sheet3!J40", "Sheet3!L40");
+            this.AddDependency("Sheet3!J40", "Sheet4!F109");
+            this.AddDependency("Sheet3!J40", "Sheet4!F110");
+            this.AddDependency("Sheet3!F15", "Sheet3!N40");
+            this.AddDependency("Sheet3!N40", "Sheet3!O40");
+            this.AddDependency("Sheet3!N40", "Sheet3!Q40");
+            this.AddDependency("Sheet3!N40", "Sheet4!F109");
+            this.AddDependency("Sheet3!N40", "Sheet4!F110");
+            this.AddDependency("Sheet3!F16", "Sheet3!P40");
+            this.AddDependency("Sheet3!P40", "Sheet3!Q40");
+            this.AddDependency("Sheet3!P40", "Sheet3!AC40");
+            this.AddDependency("Sheet3!P40", "Sheet4!F109");
+            this.AddDependency("Sheet3!P40", "Sheet4!F110");
+            this.AddDependency("Sheet3!O40", "Sheet3!S40");
+            this.AddDependency("Sheet3!O40", "Sheet4!F109");
+            this.AddDependency("Sheet3!O40", "Sheet4!F110");
+            this.AddDependency("Sheet3!S40", "Sheet3!T40");
+            this.AddDependency("Sheet3!S40", "Sheet4!F109");
+            this.AddDependency("Sheet3!S40", "Sheet4!F110");
+            this.AddDependency("Sheet3!T40", "Sheet3!AB40");
+            this.AddDependency("Sheet3!T40", "Sheet4!F109");
+            this.AddDependency("Sheet3!T40", "Sheet4!F110");
+            this.AddDependency("Sheet3!Q40", "Sheet3!AC40");
+            this.AddDependency("Sheet3!Q40", "Sheet4!F109");
+            this.AddDependency("Sheet3!Q40", "Sheet4!F110");
+            // Working row 41 takes the column-G inputs. Sheet3!G7 is an input cell and is a
+            // different cell from working cell Sheet3!G37.
+            this.AddDependency("Sheet3!G7", "Sheet3!G41");
+            this.AddDependency("Sheet3!G41", "Sheet3!H41");
+            this.AddDependency("Sheet3!G41", "Sheet3!K41");
+            this.AddDependency("Sheet3!G41", "Sheet4!F109");
+            this.AddDependency("Sheet3!G41", "Sheet4!F110");
+            this.AddDependency("Sheet3!G8", "Sheet3!I41");
+            this.AddDependency("Sheet3!I41", "Sheet3!J41");
+            this.AddDependency("Sheet3!I41", "Sheet3!K41");
+            this.AddDependency("Sheet3!I41", "Sheet4!F109");
+            this.AddDependency("Sheet3!I41", "Sheet4!F110");
+            this.AddDependency("Sheet3!H41", "Sheet3!L41");
+            this.AddDependency("Sheet3!H41", "Sheet4!F109");
+            this.AddDependency("Sheet3!H41", "Sheet4!F110");
+            this.AddDependency("Sheet3!J41", "Sheet3!L41");
+            this.AddDependency("Sheet3!J41", "Sheet4!F109");
+            this.AddDependency("Sheet3!J41", "Sheet4!F110");
+            this.AddDependency("Sheet3!G15", "Sheet3!N41");
+            this.AddDependency("Sheet3!N41", "Sheet3!O41");
+            this.AddDependency("Sheet3!N41", "Sheet3!Q41");
+            this.AddDependency("Sheet3!N41", "Sheet4!F109");
+            this.AddDependency("Sheet3!N41", "Sheet4!F110");
+            this.AddDependency("Sheet3!G16", "Sheet3!P41");
+            this.AddDependency("Sheet3!P41", "Sheet3!Q41");
+            this.AddDependency("Sheet3!P41", "Sheet3!AC41");
+            this.AddDependency("Sheet3!P41", "Sheet4!F109");
+            this.AddDependency("Sheet3!P41", "Sheet4!F110");
+            this.AddDependency("Sheet3!O41", "Sheet3!S41");
+            this.AddDependency("Sheet3!O41", "Sheet4!F109");
+            this.AddDependency("Sheet3!O41", "Sheet4!F110");
+            this.AddDependency("Sheet3!S41", "Sheet3!T41");
+            this.AddDependency("Sheet3!S41", "Sheet4!F109");
+            this.AddDependency("Sheet3!S41", "Sheet4!F110");
+            this.AddDependency("Sheet3!T41", "Sheet3!AB41");
+            this.AddDependency("Sheet3!T41", "Sheet4!F109");
+            this.AddDependency("Sheet3!T41", "Sheet4!F110");
+            this.AddDependency("Sheet3!Q41", "Sheet3!AC41");
+            this.AddDependency("Sheet3!Q41", "Sheet4!F109");
+            this.AddDependency("Sheet3!Q41", "Sheet4!F110");
+            // Working row 42 takes the column-H inputs. Only its first pairs, from Sheet3!H7
+            // through G42, are registered here.
+            this.AddDependency("Sheet3!H7", "Sheet3!G42");
+            this.AddDependency("Sheet3!G42", "Sheet3!H42");
+            this.AddDependency("Sheet3!G42", "Sheet3!K42");
+            this.AddDependency("Sheet3!G42", "Sheet4!F109");
+            this.AddDependency("Sheet3!G42", "Sheet4!F110");
+        }
+
+        #endregion Private Methods
+    }
+}

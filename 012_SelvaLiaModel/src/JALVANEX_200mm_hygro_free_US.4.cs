@@ -1,0 +1,559 @@
+using ExcelModel.Core;
+
+namespace SelvaLia.Model
+{
+    public partial class JALVANEX_200mm_hygro_free_US : CompiledModelBase
+    {
+        private void InitializeDependencies_Part3()
+        {
+            AddDependency("Sheet3!H8", "Sheet3!I42");
+            AddDependency("Sheet3!I42", "Sheet3!J42");
+            AddDependency("Sheet3!I42", "Sheet3!K42");
+            // Almost every intermediate cell in a row also links straight to Sheet4!F109 and
+            // Sheet4!F110. Those two cells read every row's chain, so each new intermediate cell
+            // needs both links too. If one is left out, F109 and F110 can keep a stale value when
+            // only that cell changes.
+            AddDependency("Sheet3!I42", "Sheet4!F109");
+            AddDependency("Sheet3!I42", "Sheet4!F110");
+            // L in each row depends on both H and J, so L needs one link from each. If either link
+            // is missing, L will not update when that side of the row changes.
+            AddDependency("Sheet3!H42", "Sheet3!L42");
+            AddDependency("Sheet3!H42", "Sheet4!F109");
+            AddDependency("Sheet3!H42", "Sheet4!F110");
+            AddDependency("Sheet3!J42", "Sheet3!L42");
+            AddDependency("Sheet3!J42", "Sheet4!F109");
+            AddDependency("Sheet3!J42", "Sheet4!F110");
+            // The row-15 value of a column feeds N in its row. N then feeds O and Q, and O goes on
+            // to feed S.
+            AddDependency("Sheet3!H15", "Sheet3!N42");
+            AddDependency("Sheet3!N42", "Sheet3!O42");
+            AddDependency("Sheet3!N42", "Sheet3!Q42");
+            AddDependency("Sheet3!N42", "Sheet4!F109");
+            AddDependency("Sheet3!N42", "Sheet4!F110");
+            // The row-16 value of a column feeds P in its row. P feeds Q and also AC directly.
+            AddDependency("Sheet3!H16", "Sheet3!P42");
+            AddDependency("Sheet3!P42", "Sheet3!Q42");
+            // AC depends on P both directly and through Q, which itself depends on N and P. Both
+            // paths are listed, so a change to P reaches AC even if only one of them is followed.
+            AddDependency("Sheet3!P42", "Sheet3!AC42");
+            AddDependency("Sheet3!P42", "Sheet4!F109");
+            AddDependency("Sheet3!P42", "Sheet4!F110");
+            // Chain O to S to T to AB. Each step lists only the next cell in the chain plus the
+            // two Sheet4 cells, not AB itself. A change to O reaches AB only by following the
+            // links step by step through S and T.
+            AddDependency("Sheet3!O42", "Sheet3!S42");
+            AddDependency("Sheet3!O42", "Sheet4!F109");
+            AddDependency("Sheet3!O42", "Sheet4!F110");
+            AddDependency("Sheet3!S42", "Sheet3!T42");
+            AddDependency("Sheet3!S42", "Sheet4!F109");
+            AddDependency("Sheet3!S42", "Sheet4!F110");
+            // AB is the end of the O-S-T chain in this row. It is only ever a dependent here and
+            // never a source.
+            AddDependency("Sheet3!T42", "Sheet3!AB42");
+            AddDependency("Sheet3!T42", "Sheet4!F109");
+            AddDependency("Sheet3!T42", "Sheet4!F110");
+            // Q is shared by the N branch and the P branch, and it feeds AC. AC is therefore
+            // reached from N through Q and from P both directly and through Q.
+            AddDependency("Sheet3!Q42", "Sheet3!AC42");
+            AddDependency("Sheet3!Q42", "Sheet4!F109");
+            AddDependency("Sheet3!Q42", "Sheet4!F110");
+            // Start of row 43, which is fed by column I. This shows the full pattern: row-7 input
+            // into G, then G feeds H and K. K depends on both G and I, so it needs a link from
+            // each.
+            AddDependency("Sheet3!I7", "Sheet3!G43");
+            // H and K take G as a source. H then feeds L, while K is only ever a dependent in this
+            // pattern.
+            AddDependency("Sheet3!G43", "Sheet3!H43");
+            AddDependency("Sheet3!G43", "Sheet3!K43");
+            AddDependency("Sheet3!G43", "Sheet4!F109");
+            AddDependency("Sheet3!G43", "Sheet4!F110");
+            AddDependency("Sheet3!I8", "Sheet3!I43");
+            AddDependency("Sheet3!I43", "Sheet3!J43");
+            AddDependency("Sheet3!I43", "Sheet3!K43");
+            AddDependency("Sheet3!I43", "Sheet4!F109");
+            AddDependency("Sheet3!I43", "Sheet4!F110");
+            AddDependency("Sheet3!H43", "Sheet3!L43");
+            AddDependency("Sheet3!H43", "Sheet4!F109");
+            AddDependency("Sheet3!H43", "Sheet4!F110");
+            AddDependency("Sheet3!J43", "Sheet3!L43");
+            AddDependency("Sheet3!J43", "Sheet4!F109");
+            AddDependency("Sheet3!J43", "Sheet4!F110");
+            AddDependency("Sheet3!I15", "Sheet3!N43");
+            AddDependency("Sheet3!N43", "Sheet3!O43");
+            AddDependency("Sheet3!N43", "Sheet3!Q43");
+            AddDependency("Sheet3!N43", "Sheet4!F109");
+            AddDependency("Sheet3!N43", "Sheet4!F110");
+            AddDependency("Sheet3!I16", "Sheet3!P43");
+            AddDependency("Sheet3!P43", "Sheet3!Q43");
+            AddDependency("Sheet3!P43", "Sheet3!AC43");
+            AddDependency("Sheet3!P43", "Sheet4!F109");
+            AddDependency("Sheet3!P43", "Sheet4!F110");
+            AddDependency("Sheet3!O43", "Sheet3!S43");
+            AddDependency("Sheet3!O43", "Sheet4!F109");
+            AddDependency("Sheet3!O43", "Sheet4!F110");
+            AddDependency("Sheet3!S43", "Sheet3!T43");
+            AddDependency("Sheet3!S43", "Sheet4!F109");
+            AddDependency("Sheet3!S43", "Sheet4!F110");
+            AddDependency("Sheet3!T43", "Sheet3!AB43");
+            AddDependency("Sheet3!T43", "Sheet4!F109");
+            AddDependency("Sheet3!T43", "Sheet4!F110");
+            AddDependency("Sheet3!Q43", "Sheet3!AC43");
+            AddDependency("Sheet3!Q43", "Sheet4!F109");
+            AddDependency("Sheet3!Q43", "Sheet4!F110");
+            // Row 44 is fed by column J and repeats row 43's links cell for cell, with only the
+            // row number and input column changed.
+            AddDependency("Sheet3!J7", "Sheet3!G44");
+            AddDependency("Sheet3!G44", "Sheet3!H44");
+            AddDependency("Sheet3!G44", "Sheet3!K44");
+            AddDependency("Sheet3!G44", "Sheet4!F109");
+            AddDependency("Sheet3!G44", "Sheet4!F110");
+            AddDependency("Sheet3!J8", "Sheet3!I44");
+            AddDependency("Sheet3!I44", "Sheet3!J44");
+            AddDependency("Sheet3!I44", "Sheet3!K44");
+            AddDependency("Sheet3!I44", "Sheet4!F109");
+            AddDependency("Sheet3!I44", "Sheet4!F110");
+            AddDependency("Sheet3!H44", "Sheet3!L44");
+            AddDependency("Sheet3!H44", "Sheet4!F109");
+            AddDependency("Sheet3!H44", "Sheet4!F110");
+            AddDependency("Sheet3!J44", "Sheet3!L44");
+            AddDependency("Sheet3!J44", "Sheet4!F109");
+            AddDependency("Sheet3!J44", "Sheet4!F110");
+            AddDependency("Sheet3!J15", "Sheet3!N44");
+            AddDependency("Sheet3!N44", "Sheet3!O44");
+            AddDependency("Sheet3!N44", "Sheet3!Q44");
+            AddDependency("Sheet3!N44", "Sheet4!F109");
+            AddDependency("Sheet3!N44", "Sheet4!F110");
+            AddDependency("Sheet3!J16", "Sheet3!P44");
+            AddDependency("Sheet3!P44", "Sheet3!Q44");
+            AddDependency("Sheet3!P44", "Sheet3!AC44");
+            AddDependency("Sheet3!P44", "Sheet4!F109");
+            AddDependency("Sheet3!P44", "Sheet4!F110");
+            AddDependency("Sheet3!O44", "Sheet3!S44");
+            AddDependency("Sheet3!O44", "Sheet4!F109");
+            AddDependency("Sheet3!O44", "Sheet4!F110");
+            AddDependency("Sheet3!S44", "Sheet3!T44");
+            AddDependency("Sheet3!S44", "Sheet4!F109");
+            AddDependency("Sheet3!S44", "Sheet4!F110");
+            AddDependency("Sheet3!T44", "Sheet3!AB44");
+            AddDependency("Sheet3!T44", "Sheet4!F109");
+            AddDependency("Sheet3!T44", "Sheet4!F110");
+            AddDependency("Sheet3!Q44", "Sheet3!AC44");
+            AddDependency("Sheet3!Q44", "Sheet4!F109");
+            AddDependency("Sheet3!Q44", "Sheet4!F110");
+            // Row 45 is fed by column K.
+            AddDependency("Sheet3!K7", "Sheet3!G45");
+            AddDependency("Sheet3!G45", "Sheet3!H45");
+            AddDependency("Sheet3!G45", "Sheet3!K45");
+            AddDependency("Sheet3!G45", "Sheet4!F109");
+            AddDependency("Sheet3!G45", "Sheet4!F110");
+            AddDependency("Sheet3!K8", "Sheet3!I45");
+            AddDependency("Sheet3!I45", "Sheet3!J45");
+            AddDependency("Sheet3!I45", "Sheet3!K45");
+            AddDependency("Sheet3!I45", "Sheet4!F109");
+            AddDependency("Sheet3!I45", "Sheet4!F110");
+            AddDependency("Sheet3!H45", "Sheet3!L45");
+            AddDependency("Sheet3!H45", "Sheet4!F109");
+            AddDependency("Sheet3!H45", "Sheet4!F110");
+            AddDependency("Sheet3!J45", "Sheet3!L45");
+            AddDependency("Sheet3!J45", "Sheet4!F109");
+            AddDependency("Sheet3!J45", "Sheet4!F110");
+            AddDependency("Sheet3!K15", "Sheet3!N45");
+            AddDependency("Sheet3!N45", "Sheet3!O45");
+            AddDependency("Sheet3!N45", "Sheet3!Q45");
+            AddDependency("Sheet3!N45", "Sheet4!F109");
+            AddDependency("Sheet3!N45", "Sheet4!F110");
+            AddDependency("Sheet3!K16", "Sheet3!P45");
+            AddDependency("Sheet3!P45", "Sheet3!Q45");
+            AddDependency("Sheet3!P45", "Sheet3!AC45");
+            AddDependency("Sheet3!P45", "Sheet4!F109");
+            AddDependency("Sheet3!P45", "Sheet4!F110");
+            AddDependency("Sheet3!O45", "Sheet3!S45");
+            AddDependency("Sheet3!O45", "Sheet4!F109");
+            AddDependency("Sheet3!O45", "Sheet4!F110");
+            AddDependency("Sheet3!S45", "Sheet3!T45");
+            AddDependency("Sheet3!S45", "Sheet4!F109");
+            AddDependency("Sheet3!S45", "Sheet4!F110");
+            AddDependency("Sheet3!T45", "Sheet3!AB45");
+            AddDependency("Sheet3!T45", "Sheet4!F109");
+            AddDependency("Sheet3!T45", "Sheet4!F110");
+            AddDependency("Sheet3!Q45", "Sheet3!AC45");
+            AddDependency("Sheet3!Q45", "Sheet4!F109");
+            AddDependency("Sheet3!Q45", "Sheet4!F110");
+            // Row 46 is fed by column L.
+            AddDependency("Sheet3!L7", "Sheet3!G46");
+            AddDependency("Sheet3!G46", "Sheet3!H46");
+            AddDependency("Sheet3!G46", "Sheet3!K46");
+            AddDependency("Sheet3!G46", "Sheet4!F109");
+            AddDependency("Sheet3!G46", "Sheet4!F110");
+            AddDependency("Sheet3!L8", "Sheet3!I46");
+            AddDependency("Sheet3!I46", "Sheet3!J46");
+            AddDependency("Sheet3!I46", "Sheet3!K46");
+            AddDependency("Sheet3!I46", "Sheet4!F109");
+            AddDependency("Sheet3!I46", "Sheet4!F110");
+            AddDependency("Sheet3!H46", "Sheet3!L46");
+            AddDependency("Sheet3!H46", "Sheet4!F109");
+            AddDependency("Sheet3!H46", "Sheet4!F110");
+            AddDependency("Sheet3!J46", "Sheet3!L46");
+            AddDependency("Sheet3!J46", "Sheet4!F109");
+            AddDependency("Sheet3!J46", "Sheet4!F110");
+            AddDependency("Sheet3!L15", "Sheet3!N46");
+            AddDependency("Sheet3!N46", "Sheet3!O46");
+            AddDependency("Sheet3!N46", "Sheet3!Q46");
+            AddDependency("Sheet3!N46", "Sheet4!F109");
+            AddDependency("Sheet3!N46", "Sheet4!F110");
+            AddDependency("Sheet3!L16", "Sheet3!P46");
+            AddDependency("Sheet3!P46", "Sheet3!Q46");
+            AddDependency("Sheet3!P46", "Sheet3!AC46");
+            AddDependency("Sheet3!P46", "Sheet4!F109");
+            AddDependency("Sheet3!P46", "Sheet4!F110");
+            AddDependency("Sheet3!O46", "Sheet3!S46");
+            AddDependency("Sheet3!O46", "Sheet4!F109");
+            AddDependency("Sheet3!O46", "Sheet4!F110");
+            AddDependency("Sheet3!S46", "Sheet3!T46");
+            AddDependency("Sheet3!S46", "Sheet4!F109");
+            AddDependency("Sheet3!S46", "Sheet4!F110");
+            AddDependency("Sheet3!T46", "Sheet3!AB46");
+            AddDependency("Sheet3!T46", "Sheet4!F109");
+            AddDependency("Sheet3!T46", "Sheet4!F110");
+            AddDependency("Sheet3!Q46", "Sheet3!AC46");
+            AddDependency("Sheet3!Q46", "Sheet4!F109");
+            AddDependency("Sheet3!Q46", "Sheet4!F110");
+            // Row 47 is fed by column M.
+            AddDependency("Sheet3!M7", "Sheet3!G47");
+            AddDependency("Sheet3!G47", "Sheet3!H47");
+            AddDependency("Sheet3!G47", "Sheet3!K47");
+            AddDependency("Sheet3!G47", "Sheet4!F109");
+            AddDependency("Sheet3!G47", "Sheet4!F110");
+            AddDependency("Sheet3!M8", "Sheet3!I47");
+            AddDependency("Sheet3!I47", "Sheet3!J47");
+            AddDependency("Sheet3!I47", "Sheet3!K47");
+            AddDependency("Sheet3!I47", "Sheet4!F109");
+            AddDependency("Sheet3!I47", "Sheet4!F110");
+            AddDependency("Sheet3!H47", "Sheet3!L47");
+            AddDependency("Sheet3!H47", "Sheet4!F109");
+            AddDependency("Sheet3!H47", "Sheet4!F110");
+            AddDependency("Sheet3!J47", "Sheet3!L47");
+            AddDependency("Sheet3!J47", "Sheet4!F109");
+            AddDependency("Sheet3!J47", "Sheet4!F110");
+            AddDependency("Sheet3!M15", "Sheet3!N47");
+            AddDependency("Sheet3!N47", "Sheet3!O47");
+            AddDependency("Sheet3!N47", "Sheet3!Q47");
+            AddDependency("Sheet3!N47", "Sheet4!F109");
+            AddDependency("Sheet3!N47", "Sheet4!F110");
+            AddDependency("Sheet3!M16", "Sheet3!P47");
+            AddDependency("Sheet3!P47", "Sheet3!Q47");
+            AddDependency("Sheet3!P47", "Sheet3!AC47");
+            AddDependency("Sheet3!P47", "Sheet4!F109");
+            AddDependency("Sheet3!P47", "Sheet4!F110");
+            AddDependency("Sheet3!O47", "Sheet3!S47");
+            AddDependency("Sheet3!O47", "Sheet4!F109");
+            AddDependency("Sheet3!O47", "Sheet4!F110");
+            AddDependency("Sheet3!S47", "Sheet3!T47");
+            AddDependency("Sheet3!S47", "Sheet4!F109");
+            AddDependency("Sheet3!S47", "Sheet4!F110");
+            AddDependency("Sheet3!T47", "Sheet3!AB47");
+            AddDependency("Sheet3!T47", "Sheet4!F109");
+            AddDependency("Sheet3!T47", "Sheet4!F110");
+            AddDependency("Sheet3!Q47", "Sheet3!AC47");
+            AddDependency("Sheet3!Q47", "Sheet4!F109");
+            AddDependency("Sheet3!Q47", "Sheet4!F110");
+            // Row 48 is fed by column N. Here the row-15 input is N15 and it feeds N48, so the
+            // same column letter appears on both sides of the link, in different rows.
+            AddDependency("Sheet3!N7", "Sheet3!G48");
+            AddDependency("Sheet3!G48", "Sheet3!H48");
+            AddDependency("Sheet3!G48", "Sheet3!K48");
+            AddDependency("Sheet3!G48", "Sheet4!F109");
+            AddDependency("Sheet3!G48", "Sheet4!F110");
+            AddDependency("Sheet3!N8", "Sheet3!I48");
+            AddDependency("Sheet3!I48", "Sheet3!J48");
+            AddDependency("Sheet3!I48", "Sheet3!K48");
+            AddDependency("Sheet3!I48", "Sheet4!F109");
+            AddDependency("Sheet3!I48", "Sheet4!F110");
+            AddDependency("Sheet3!H48", "Sheet3!L48");
+            AddDependency("Sheet3!H48", "Sheet4!F109");
+            AddDependency("Sheet3!H48", "Sheet4!F110");
+            AddDependency("Sheet3!J48", "Sheet3!L48");
+            AddDependency("Sheet3!J48", "Sheet4!F109");
+            AddDependency("Sheet3!J48", "Sheet4!F110");
+            // N15 to N48 links two cells in the same column. The row number alone tells input from
+            // result.
+            AddDependency("Sheet3!N15", "Sheet3!N48");
+            AddDependency("Sheet3!N48", "Sheet3!O48");
+            AddDependency("Sheet3!N48", "Sheet3!Q48");
+            AddDependency("Sheet3!N48", "Sheet4!F109");
+            AddDependency("Sheet3!N48", "Sheet4!F110");
+            AddDependency("Sheet3!N16", "Sheet3!P48");
+            AddDependency("Sheet3!P48", "Sheet3!Q48");
+            AddDependency("Sheet3!P48", "Sheet3!AC48");
+            AddDependency("Sheet3!P48", "Sheet4!F109");
+            AddDependency("Sheet3!P48", "Sheet4!F110");
+            AddDependency("Sheet3!O48", "Sheet3!S48");
+            AddDependency("Sheet3!O48", "Sheet4!F109");
+            AddDependency("Sheet3!O48", "Sheet4!F110");
+            AddDependency("Sheet3!S48", "Sheet3!T48");
+            AddDependency("Sheet3!S48", "Sheet4!F109");
+            AddDependency("Sheet3!S48", "Sheet4!F110");
+            AddDependency("Sheet3!T48", "Sheet3!AB48");
+            AddDependency("Sheet3!T48", "Sheet4!F109");
+            AddDependency("Sheet3!T48", "Sheet4!F110");
+            AddDependency("Sheet3!Q48", "Sheet3!AC48");
+            AddDependency("Sheet3!Q48", "Sheet4!F109");
+            AddDependency("Sheet3!Q48", "Sheet4!F110");
+            // Row 49 is fed by column O. O15 and O16 feed N49 and P49, while O49 is an
+            // intermediate cell of this row.
+            AddDependency("Sheet3!O7", "Sheet3!G49");
+            AddDependency("Sheet3!G49", "Sheet3!H49");
+            AddDependency("Sheet3!G49", "Sheet3!K49");
+            AddDependency("Sheet3!G49", "Sheet4!F109");
+            AddDependency("Sheet3!G49", "Sheet4!F110");
+            AddDependency("Sheet3!O8", "Sheet3!I49");
+            AddDependency("Sheet3!I49", "Sheet3!J49");
+            AddDependency("Sheet3!I49", "Sheet3!K49");
+            AddDependency("Sheet3!I49", "Sheet4!F109");
+            AddDependency("Sheet3!I49", "Sheet4!F110");
+            AddDependency("Sheet3!H49", "Sheet3!L49");
+            AddDependency("Sheet3!H49", "Sheet4!F109");
+            AddDependency("Sheet3!H49", "Sheet4!F110");
+            AddDependency("Sheet3!J49", "Sheet3!L49");
+            AddDependency("Sheet3!J49", "Sheet4!F109");
+            AddDependency("Sheet3!J49", "Sheet4!F110");
+            // O15 is an input cell in row 15, separate from the O49 result cell below.
+            AddDependency("Sheet3!O15", "Sheet3!N49");
+            AddDependency("Sheet3!N49", "Sheet3!O49");
+            AddDependency("Sheet3!N49", "Sheet3!Q49");
+            AddDependency("Sheet3!N49", "Sheet4!F109");
+            AddDependency("Sheet3!N49", "Sheet4!F110");
+            AddDependency("Sheet3!O16", "Sheet3!P49");
+            AddDependency("Sheet3!P49", "Sheet3!Q49");
+            AddDependency("Sheet3!P49", "Sheet3!AC49");
+            AddDependency("Sheet3!P49", "Sheet4!F109");
+            AddDependency("Sheet3!P49", "Sheet4!F110");
+            AddDependency("Sheet3!O49", "Sheet3!S49");
+            AddDependency("Sheet3!O49", "Sheet4!F109");
+            AddDependency("Sheet3!O49", "Sheet4!F110");
+            AddDependency("Sheet3!S49", "Sheet3!T49");
+            AddDependency("Sheet3!S49", "Sheet4!F109");
+            AddDependency("Sheet3!S49", "Sheet4!F110");
+            AddDependency("Sheet3!T49", "Sheet3!AB49");
+            AddDependency("Sheet3!T49", "Sheet4!F109");
+            AddDependency("Sheet3!T49", "Sheet4!F110");
+            AddDependency("Sheet3!Q49", "Sheet3!AC49");
+            AddDependency("Sheet3!Q49", "Sheet4!F109");
+            AddDependency("Sheet3!Q49", "Sheet4!F110");
+            // Row 50 is fed by column P. P16 feeding P50 links two cells in the same column, in
+            // different rows.
+            AddDependency("Sheet3!P7", "Sheet3!G50");
+            AddDependency("Sheet3!G50", "Sheet3!H50");
+            AddDependency("Sheet3!G50", "Sheet3!K50");
+            AddDependency("Sheet3!G50", "Sheet4!F109");
+            AddDependency("Sheet3!G50", "Sheet4!F110");
+            AddDependency("Sheet3!P8", "Sheet3!I50");
+            AddDependency("Sheet3!I50", "Sheet3!J50");
+            AddDependency("Sheet3!I50", "Sheet3!K50");
+            AddDependency("Sheet3!I50", "Sheet4!F109");
+            AddDependency("Sheet3!I50", "Sheet4!F110");
+            AddDependency("Sheet3!H50", "Sheet3!L50");
+            AddDependency("Sheet3!H50", "Sheet4!F109");
+            AddDependency("Sheet3!H50", "Sheet4!F110");
+            AddDependency("Sheet3!J50", "Sheet3!L50");
+            AddDependency("Sheet3!J50", "Sheet4!F109");
+            AddDependency("Sheet3!J50", "Sheet4!F110");
+            AddDependency("Sheet3!P15", "Sheet3!N50");
+            AddDependency("Sheet3!N50", "Sheet3!O50");
+            AddDependency("Sheet3!N50", "Sheet3!Q50");
+            AddDependency("Sheet3!N50", "Sheet4!F109");
+            AddDependency("Sheet3!N50", "Sheet4!F110");
+            // P16 is the row-16 input and P50 is this row's P cell. They are not the same cell.
+            AddDependency("Sheet3!P16", "Sheet3!P50");
+            AddDependency("Sheet3!P50", "Sheet3!Q50");
+            AddDependency("Sheet3!P50", "Sheet3!AC50");
+            AddDependency("Sheet3!P50", "Sheet4!F109");
+            AddDependency("Sheet3!P50", "Sheet4!F110");
+            AddDependency("Sheet3!O50", "Sheet3!S50");
+            AddDependency("Sheet3!O50", "Sheet4!F109");
+            AddDependency("Sheet3!O50", "Sheet4!F110");
+            AddDependency("Sheet3!S50", "Sheet3!T50");
+            AddDependency("Sheet3!S50", "Sheet4!F109");
+            AddDependency("Sheet3!S50", "Sheet4!F110");
+            AddDependency("Sheet3!T50", "Sheet3!AB50");
+            AddDependency("Sheet3!T50", "Sheet4!F109");
+            AddDependency("Sheet3!T50", "Sheet4!F110");
+            AddDependency("Sheet3!Q50", "Sheet3!AC50");
+            AddDependency("Sheet3!Q50", "Sheet4!F109");
+            AddDependency("Sheet3!Q50", "Sheet4!F110");
+            // Row 51 is fed by column Q. Q15 and Q16 are inputs, and Q51 is the intermediate cell
+            // that joins the N and P branches.
+            AddDependency("Sheet3!Q7", "Sheet3!G51");
+            AddDependency("Sheet3!G51", "Sheet3!H51");
+            AddDependency("Sheet3!G51", "Sheet3!K51");
+            AddDependency("Sheet3!G51", "Sheet4!F109");
+            AddDependency("Sheet3!G51", "Sheet4!F110");
+            AddDependency("Sheet3!Q8", "Sheet3!I51");
+            AddDependency("Sheet3!I51", "Sheet3!J51");
+            AddDependency("Sheet3!I51", "Sheet3!K51");
+            AddDependency("Sheet3!I51", "Sheet4!F109");
+            AddDependency("Sheet3!I51", "Sheet4!F110");
+            AddDependency("Sheet3!H51", "Sheet3!L51");
+            AddDependency("Sheet3!H51", "Sheet4!F109");
+            AddDependency("Sheet3!H51", "Sheet4!F110");
+            AddDependency("Sheet3!J51", "Sheet3!L51");
+            AddDependency("Sheet3!J51", "Sheet4!F109");
+            AddDependency("Sheet3!J51", "Sheet4!F110");
+            AddDependency("Sheet3!Q15", "Sheet3!N51");
+            AddDependency("Sheet3!N51", "Sheet3!O51");
+            AddDependency("Sheet3!N51", "Sheet3!Q51");
+            AddDependency("Sheet3!N51", "Sheet4!F109");
+            AddDependency("Sheet3!N51", "Sheet4!F110");
+            AddDependency("Sheet3!Q16", "Sheet3!P51");
+            AddDependency("Sheet3!P51", "Sheet3!Q51");
+            AddDependency("Sheet3!P51", "Sheet3!AC51");
+            AddDependency("Sheet3!P51", "Sheet4!F109");
+            AddDependency("Sheet3!P51", "Sheet4!F110");
+            AddDependency("Sheet3!O51", "Sheet3!S51");
+            AddDependency("Sheet3!O51", "Sheet4!F109");
+            AddDependency("Sheet3!O51", "Sheet4!F110");
+            AddDependency("Sheet3!S51", "Sheet3!T51");
+            AddDependency("Sheet3!S51", "Sheet4!F109");
+            AddDependency("Sheet3!S51", "Sheet4!F110");
+            AddDependency("Sheet3!T51", "Sheet3!AB51");
+            AddDependency("Sheet3!T51", "Sheet4!F109");
+            AddDependency("Sheet3!T51", "Sheet4!F110");
+            AddDependency("Sheet3!Q51", "Sheet3!AC51");
+            AddDependency("Sheet3!Q51", "Sheet4!F109");
+            AddDependency("Sheet3!Q51", "Sheet4!F110");
+            // Row 52 is fed by column R.
+            AddDependency("Sheet3!R7", "Sheet3!G52");
+            AddDependency("Sheet3!G52", "Sheet3!H52");
+            AddDependency("Sheet3!G52", "Sheet3!K52");
+            AddDependency("Sheet3!G52", "Sheet4!F109");
+            AddDependency("Sheet3!G52", "Sheet4!F110");
+            AddDependency("Sheet3!R8", "Sheet3!I52");
+            AddDependency("Sheet3!I52", "Sheet3!J52");
+            AddDependency("Sheet3!I52", "Sheet3!K52");
+            AddDependency("Sheet3!I52", "Sheet4!F109");
+            AddDependency("Sheet3!I52", "Sheet4!F110");
+            AddDependency("Sheet3!H52", "Sheet3!L52");
+            AddDependency("Sheet3!H52", "Sheet4!F109");
+            AddDependency("Sheet3!H52", "Sheet4!F110");
+            AddDependency("Sheet3!J52", "Sheet3!L52");
+            AddDependency("Sheet3!J52", "Sheet4!F109");
+            AddDependency("Sheet3!J52", "Sheet4!F110");
+            AddDependency("Sheet3!R15", "Sheet3!N52");
+            AddDependency("Sheet3!N52", "Sheet3!O52");
+            AddDependency("Sheet3!N52", "Sheet3!Q52");
+            AddDependency("Sheet3!N52", "Sheet4!F109");
+            AddDependency("Sheet3!N52", "Sheet4!F110");
+            AddDependency("Sheet3!R16", "Sheet3!P52");
+            AddDependency("Sheet3!P52", "Sheet3!Q52");
+            AddDependency("Sheet3!P52", "Sheet3!AC52");
+            AddDependency("Sheet3!P52", "Sheet4!F109");
+            AddDependency("Sheet3!P52", "Sheet4!F110");
+            AddDependency("Sheet3!O52", "Sheet3!S52");
+            AddDependency("Sheet3!O52", "Sheet4!F109");
+            AddDependency("Sheet3!O52", "Sheet4!F110");
+            AddDependency("Sheet3!S52", "Sheet3!T52");
+            AddDependency("Sheet3!S52", "Sheet4!F109");
+            AddDependency("Sheet3!S52", "Sheet4!F110");
+            AddDependency("Sheet3!T52", "Sheet3!AB52");
+            AddDependency("Sheet3!T52", "Sheet4!F109");
+            AddDependency("Sheet3!T52", "Sheet4!F110");
+            AddDependency("Sheet3!Q52", "Sheet3!AC52");
+            AddDependency("Sheet3!Q52", "Sheet4!F109");
+            AddDependency("Sheet3!Q52", "Sheet4!F110");
+            // Row 53 is fed by column S. S7, S8, S15 and S16 are inputs, while S53 is this row's
+            // link between O and T.
+            AddDependency("Sheet3!S7", "Sheet3!G53");
+            AddDependency("Sheet3!G53", "Sheet3!H53");
+            AddDependency("Sheet3!G53", "Sheet3!K53");
+            AddDependency("Sheet3!G53", "Sheet4!F109");
+            AddDependency("Sheet3!G53", "Sheet4!F110");
+            AddDependency("Sheet3!S8", "Sheet3!I53");
+            AddDependency("Sheet3!I53", "Sheet3!J53");
+            AddDependency("Sheet3!I53", "Sheet3!K53");
+            AddDependency("Sheet3!I53", "Sheet4!F109");
+            AddDependency("Sheet3!I53", "Sheet4!F110");
+            AddDependency("Sheet3!H53", "Sheet3!L53");
+            AddDependency("Sheet3!H53", "Sheet4!F109");
+            AddDependency("Sheet3!H53", "Sheet4!F110");
+            AddDependency("Sheet3!J53", "Sheet3!L53");
+            AddDependency("Sheet3!J53", "Sheet4!F109");
+            AddDependency("Sheet3!J53", "Sheet4!F110");
+            AddDependency("Sheet3!S15", "Sheet3!N53");
+            AddDependency("Sheet3!N53", "Sheet3!O53");
+            AddDependency("Sheet3!N53", "Sheet3!Q53");
+            AddDependency("Sheet3!N53", "Sheet4!F109");
+            AddDependency("Sheet3!N53", "Sheet4!F110");
+            AddDependency("Sheet3!S16", "Sheet3!P53");
+            AddDependency("Sheet3!P53", "Sheet3!Q53");
+            AddDependency("Sheet3!P53", "Sheet3!AC53");
+            AddDependency("Sheet3!P53", "Sheet4!F109");
+            AddDependency("Sheet3!P53", "Sheet4!F110");
+            AddDependency("Sheet3!O53", "Sheet3!S53");
+            AddDependency("Sheet3!O53", "Sheet4!F109");
+            AddDependency("Sheet3!O53", "Sheet4!F110");
+            AddDependency("Sheet3!S53", "Sheet3!T53");
+            AddDependency("Sheet3!S53", "Sheet4!F109");
+            AddDependency("Sheet3!S53", "Sheet4!F110");
+            AddDependency("Sheet3!T53", "Sheet3!AB53");
+            AddDependency("Sheet3!T53", "Sheet4!F109");
+            AddDependency("Sheet3!T53", "Sheet4!F110");
+            AddDependency("Sheet3!Q53", "Sheet3!AC53");
+            AddDependency("Sheet3!Q53", "Sheet4!F109");
+            AddDependency("Sheet3!Q53", "Sheet4!F110");
+            // Row 54 is fed by column T. T7 through T16 are inputs, and T54 is the intermediate
+            // cell that feeds AB54.
+            AddDependency("Sheet3!T7", "Sheet3!G54");
+            AddDependency("Sheet3!G54", "Sheet3!H54");
+            AddDependency("Sheet3!G54", "Sheet3!K54");
+            AddDependency("Sheet3!G54", "Sheet4!F109");
+            AddDependency("Sheet3!G54", "Sheet4!F110");
+            AddDependency("Sheet3!T8", "Sheet3!I54");
+            AddDependency("Sheet3!I54", "Sheet3!J54");
+            AddDependency("Sheet3!I54", "Sheet3!K54");
+            AddDependency("Sheet3!I54", "Sheet4!F109");
+            AddDependency("Sheet3!I54", "Sheet4!F110");
+            AddDependency("Sheet3!H54", "Sheet3!L54");
+            AddDependency("Sheet3!H54", "Sheet4!F109");
+            AddDependency("Sheet3!H54", "Sheet4!F110");
+            AddDependency("Sheet3!J54", "Sheet3!L54");
+            AddDependency("Sheet3!J54", "Sheet4!F109");
+            AddDependency("Sheet3!J54", "Sheet4!F110");
+            AddDependency("Sheet3!T15", "Sheet3!N54");
+            AddDependency("Sheet3!N54", "Sheet3!O54");
+            AddDependency("Sheet3!N54", "Sheet3!Q54");
+            AddDependency("Sheet3!N54", "Sheet4!F109");
+            AddDependency("Sheet3!N54", "Sheet4!F110");
+            AddDependency("Sheet3!T16", "Sheet3!P54");
+            AddDependency("Sheet3!P54", "Sheet3!Q54");
+            AddDependency("Sheet3!P54", "Sheet3!AC54");
+            AddDependency("Sheet3!P54", "Sheet4!F109");
+            AddDependency("Sheet3!P54", "Sheet4!F110");
+            AddDependency("Sheet3!O54", "Sheet3!S54");
+            AddDependency("Sheet3!O54", "Sheet4!F109");
+            AddDependency("Sheet3!O54", "Sheet4!F110");
+            AddDependency("Sheet3!S54", "Sheet3!T54");
+            AddDependency("Sheet3!S54", "Sheet4!F109");
+            AddDependency("Sheet3!S54", "Sheet4!F110");
+            AddDependency("Sheet3!T54", "Sheet3!AB54");
+            AddDependency("Sheet3!T54", "Sheet4!F109");
+            AddDependency("Sheet3!T54", "Sheet4!F110");
+            AddDependency("Sheet3!Q54", "Sheet3!AC54");
+            AddDependency("Sheet3!Q54", "Sheet4!F109");
+            AddDependency("Sheet3!Q54", "Sheet4!F110");
+            // Row 55 is fed by column U, the highest input column in this slice, and it follows
+            // the same G, I, H and L pattern as the rows above.
+            AddDependency("Sheet3!U7", "Sheet3!G55");
+            AddDependency("Sheet3!G55", "Sheet3!H55");
+            AddDependency("Sheet3!G55", "Sheet3!K55");
+            AddDependency("Sheet3!G55", "Sheet4!F109");
+            AddDependency("Sheet3!G55", "Sheet4!F110");
+            AddDependency("Sheet3!U8", "Sheet3!I55");
+            AddDependency("Sheet3!I55", "Sheet3!J55");
+            AddDependency("Sheet3!I55", "Sheet3!K55");
+            AddDependency("Sheet3!I55", "Sheet4!F109");
+            AddDependency("Sheet3!I55", "Sheet4!F110");
+            // H55 feeds L55, the same as H feeds L in every other row.
+            AddDependency("Sheet3!H55", "Sheet3!L55");
+        }
+    }
+}

@@ -1,0 +1,557 @@
+namespace SelvaLia.Model {
+    using System.Runtime.CompilerServices;
+    using ExcelModel.Core;
+    using CymeDex;
+    
+    
+    public partial class JALVANEX_200mm_non_hygro_free : CompiledModelBase {
+        
+        private void InitializeFormulas_Part29() {
+            // Columns AC to AH hold three pairs per casing row. AC, AE and AG always hold the same
+            // value within a row. AD, AF and AH may differ, as in row 126 (141.4, 138.6, 126).
+            // Keep each pair together when editing.
+            base.SetInitialValue("sheet2!AC125", ExcelModel.Core.CellValue.FromNumber(0.37));
+            base.SetInitialValue("sheet2!AD125", ExcelModel.Core.CellValue.FromNumber(135));
+            base.SetInitialValue("sheet2!AE125", ExcelModel.Core.CellValue.FromNumber(0.37));
+            base.SetInitialValue("sheet2!AF125", ExcelModel.Core.CellValue.FromNumber(135));
+            base.SetInitialValue("sheet2!AG125", ExcelModel.Core.CellValue.FromNumber(0.37));
+            base.SetInitialValue("sheet2!AH125", ExcelModel.Core.CellValue.FromNumber(135));
+            // Wheel-size table: the A text names the size, D repeats the number in that text, E is
+            // 40 in every row shown, and B is derived from D and E.
+            base.SetInitialValue("sheet2!A126", ExcelModel.Core.CellValue.FromText("RTC - 275"));
+            // B = π/4 · (D² − E²) / 2, with D and E in mm and the result in m². For example, D =
+            // 275 and E = 40 gives (75625 − 1600) · 0.7854 / 2 = 29069.5 mm², or 0.0290695 m².
+            // Recompute B whenever D or E changes, because no formula here keeps them in step.
+            base.SetInitialValue("sheet2!B126", ExcelModel.Core.CellValue.FromNumber(0.029069549522748053));
+            base.SetInitialValue("sheet2!D126", ExcelModel.Core.CellValue.FromNumber(275));
+            base.SetInitialValue("sheet2!E126", ExcelModel.Core.CellValue.FromNumber(40));
+            // Casing table: V is the model text, W to AB are numbers, and AC to AH are the pairs.
+            // Names come in two spellings, "RT-n" and "RT - nnnn". Text lookups compare the stored
+            // string as written, so keep each spelling as it is.
+            base.SetInitialValue("sheet2!V126", ExcelModel.Core.CellValue.FromText("RT-7"));
+            base.SetInitialValue("sheet2!W126", ExcelModel.Core.CellValue.FromNumber(1580));
+            base.SetInitialValue("sheet2!X126", ExcelModel.Core.CellValue.FromNumber(1390));
+            base.SetInitialValue("sheet2!Y126", ExcelModel.Core.CellValue.FromNumber(1305));
+            base.SetInitialValue("sheet2!Z126", ExcelModel.Core.CellValue.FromNumber(215));
+            base.SetInitialValue("sheet2!AA126", ExcelModel.Core.CellValue.FromNumber(150));
+            base.SetInitialValue("sheet2!AB126", ExcelModel.Core.CellValue.FromNumber(65));
+            base.SetInitialValue("sheet2!AC126", ExcelModel.Core.CellValue.FromNumber(0.37));
+            base.SetInitialValue("sheet2!AD126", ExcelModel.Core.CellValue.FromNumber(141.4));
+            base.SetInitialValue("sheet2!AE126", ExcelModel.Core.CellValue.FromNumber(0.37));
+            base.SetInitialValue("sheet2!AF126", ExcelModel.Core.CellValue.FromNumber(138.6));
+            base.SetInitialValue("sheet2!AG126", ExcelModel.Core.CellValue.FromNumber(0.37));
+            base.SetInitialValue("sheet2!AH126", ExcelModel.Core.CellValue.FromNumber(126));
+            base.SetInitialValue("sheet2!A127", ExcelModel.Core.CellValue.FromText("RTC - 280"));
+            base.SetInitialValue("sheet2!B127", ExcelModel.Core.CellValue.FromNumber(0.030159289474462014));
+            base.SetInitialValue("sheet2!D127", ExcelModel.Core.CellValue.FromNumber(280));
+            base.SetInitialValue("sheet2!E127", ExcelModel.Core.CellValue.FromNumber(40));
+            // For the "RT - nnnn" rows, W equals X and Y equals the number in the name. W is Y +
+            // 80, so here 1400 + 80 = 1480. The "RT-n" rows do not follow this pattern.
+            base.SetInitialValue("sheet2!V127", ExcelModel.Core.CellValue.FromText("RT - 1400"));
+            base.SetInitialValue("sheet2!W127", ExcelModel.Core.CellValue.FromNumber(1480));
+            base.SetInitialValue("sheet2!X127", ExcelModel.Core.CellValue.FromNumber(1480));
+            base.SetInitialValue("sheet2!Y127", ExcelModel.Core.CellValue.FromNumber(1400));
+            base.SetInitialValue("sheet2!Z127", ExcelModel.Core.CellValue.FromNumber(215));
+            base.SetInitialValue("sheet2!AA127", ExcelModel.Core.CellValue.FromNumber(150));
+            base.SetInitialValue("sheet2!AB127", ExcelModel.Core.CellValue.FromNumber(76));
+            base.SetInitialValue("sheet2!AC127", ExcelModel.Core.CellValue.FromNumber(0.37));
+            base.SetInitialValue("sheet2!AD127", ExcelModel.Core.CellValue.FromNumber(156));
+            base.SetInitialValue("sheet2!AE127", ExcelModel.Core.CellValue.FromNumber(0.37));
+            base.SetInitialValue("sheet2!AF127", ExcelModel.Core.CellValue.FromNumber(156));
+            base.SetInitialValue("sheet2!AG127", ExcelModel.Core.CellValue.FromNumber(0.37));
+            base.SetInitialValue("sheet2!AH127", ExcelModel.Core.CellValue.FromNumber(156));
+            base.SetInitialValue("sheet2!A128", ExcelModel.Core.CellValue.FromText("RTC - 285"));
+            base.SetInitialValue("sheet2!B128", ExcelModel.Core.CellValue.FromNumber(0.03126866438026091));
+            base.SetInitialValue("sheet2!D128", ExcelModel.Core.CellValue.FromNumber(285));
+            base.SetInitialValue("sheet2!E128", ExcelModel.Core.CellValue.FromNumber(40));
+            base.SetInitialValue("sheet2!V128", ExcelModel.Core.CellValue.FromText("RT-8.7"));
+            base.SetInitialValue("sheet2!W128", ExcelModel.Core.CellValue.FromNumber(1780));
+            base.SetInitialValue("sheet2!X128", ExcelModel.Core.CellValue.FromNumber(1580));
+            base.SetInitialValue("sheet2!Y128", ExcelModel.Core.CellValue.FromNumber(1485));
+            base.SetInitialValue("sheet2!Z128", ExcelModel.Core.CellValue.FromNumber(215));
+            base.SetInitialValue("sheet2!AA128", ExcelModel.Core.CellValue.FromNumber(150));
+            base.SetInitialValue("sheet2!AB128", ExcelModel.Core.CellValue.FromNumber(86));
+            base.SetInitialValue("sheet2!AC128", ExcelModel.Core.CellValue.FromNumber(0.37));
+            base.SetInitialValue("sheet2!AD128", ExcelModel.Core.CellValue.FromNumber(173));
+            base.SetInitialValue("sheet2!AE128", ExcelModel.Core.CellValue.FromNumber(0.37));
+            base.SetInitialValue("sheet2!AF128", ExcelModel.Core.CellValue.FromNumber(171.5));
+            base.SetInitialValue("sheet2!AG128", ExcelModel.Core.CellValue.FromNumber(0.37));
+            base.SetInitialValue("sheet2!AH128", ExcelModel.Core.CellValue.FromNumber(158));
+            base.SetInitialValue("sheet2!A129", ExcelModel.Core.CellValue.FromText("RTC - 290"));
+            base.SetInitialValue("sheet2!B129", ExcelModel.Core.CellValue.FromNumber(0.03239767424014474));
+            base.SetInitialValue("sheet2!D129", ExcelModel.Core.CellValue.FromNumber(290));
+            base.SetInitialValue("sheet2!E129", ExcelModel.Core.CellValue.FromNumber(40));
+            base.SetInitialValue("sheet2!V129", ExcelModel.Core.CellValue.FromText("RT - 1500"));
+            base.SetInitialValue("sheet2!W129", ExcelModel.Core.CellValue.FromNumber(1580));
+            base.SetInitialValue("sheet2!X129", ExcelModel.Core.CellValue.FromNumber(1580));
+            base.SetInitialValue("sheet2!Y129", ExcelModel.Core.CellValue.FromNumber(1500));
+            base.SetInitialValue("sheet2!Z129", ExcelModel.Core.CellValue.FromNumber(215));
+            base.SetInitialValue("sheet2!AA129", ExcelModel.Core.CellValue.FromNumber(150));
+            base.SetInitialValue("sheet2!AB129", ExcelModel.Core.CellValue.FromNumber(87));
+            base.SetInitialValue("sheet2!AC129", ExcelModel.Core.CellValue.FromNumber(0.37));
+            base.SetInitialValue("sheet2!AD129", ExcelModel.Core.CellValue.FromNumber(168));
+            base.SetInitialValue("sheet2!AE129", ExcelModel.Core.CellValue.FromNumber(0.37));
+            base.SetInitialValue("sheet2!AF129", ExcelModel.Core.CellValue.FromNumber(168));
+            base.SetInitialValue("sheet2!AG129", ExcelModel.Core.CellValue.FromNumber(0.37));
+            base.SetInitialValue("sheet2!AH129", ExcelModel.Core.CellValue.FromNumber(168));
+            base.SetInitialValue("sheet2!A130", ExcelModel.Core.CellValue.FromText("RTC - 295"));
+            base.SetInitialValue("sheet2!B130", ExcelModel.Core.CellValue.FromNumber(0.03354631905411351));
+            base.SetInitialValue("sheet2!D130", ExcelModel.Core.CellValue.FromNumber(295));
+            base.SetInitialValue("sheet2!E130", ExcelModel.Core.CellValue.FromNumber(40));
+            base.SetInitialValue("sheet2!V130", ExcelModel.Core.CellValue.FromText("RT - 1600"));
+            base.SetInitialValue("sheet2!W130", ExcelModel.Core.CellValue.FromNumber(1680));
+            base.SetInitialValue("sheet2!X130", ExcelModel.Core.CellValue.FromNumber(1680));
+            base.SetInitialValue("sheet2!Y130", ExcelModel.Core.CellValue.FromNumber(1600));
+            base.SetInitialValue("sheet2!Z130", ExcelModel.Core.CellValue.FromNumber(215));
+            base.SetInitialValue("sheet2!AA130", ExcelModel.Core.CellValue.FromNumber(150));
+            base.SetInitialValue("sheet2!AB130", ExcelModel.Core.CellValue.FromNumber(100));
+            base.SetInitialValue("sheet2!AC130", ExcelModel.Core.CellValue.FromNumber(0.37));
+            base.SetInitialValue("sheet2!AD130", ExcelModel.Core.CellValue.FromNumber(193));
+            base.SetInitialValue("sheet2!AE130", ExcelModel.Core.CellValue.FromNumber(0.37));
+            base.SetInitialValue("sheet2!AF130", ExcelModel.Core.CellValue.FromNumber(193));
+            base.SetInitialValue("sheet2!AG130", ExcelModel.Core.CellValue.FromNumber(0.37));
+            base.SetInitialValue("sheet2!AH130", ExcelModel.Core.CellValue.FromNumber(193));
+            base.SetInitialValue("sheet2!A131", ExcelModel.Core.CellValue.FromText("RTC - 300"));
+            base.SetInitialValue("sheet2!B131", ExcelModel.Core.CellValue.FromNumber(0.034714598822167216));
+            base.SetInitialValue("sheet2!D131", ExcelModel.Core.CellValue.FromNumber(300));
+            base.SetInitialValue("sheet2!E131", ExcelModel.Core.CellValue.FromNumber(40));
+            base.SetInitialValue("sheet2!V131", ExcelModel.Core.CellValue.FromText("RT-11"));
+            base.SetInitialValue("sheet2!W131", ExcelModel.Core.CellValue.FromNumber(1860));
+            base.SetInitialValue("sheet2!X131", ExcelModel.Core.CellValue.FromNumber(1800));
+            base.SetInitialValue("sheet2!Y131", ExcelModel.Core.CellValue.FromNumber(1680));
+            base.SetInitialValue("sheet2!Z131", ExcelModel.Core.CellValue.FromNumber(215));
+            base.SetInitialValue("sheet2!AA131", ExcelModel.Core.CellValue.FromNumber(150));
+            base.SetInitialValue("sheet2!AB131", ExcelModel.Core.CellValue.FromNumber(108));
+            base.SetInitialValue("sheet2!AC131", ExcelModel.Core.CellValue.FromNumber(0.37));
+            base.SetInitialValue("sheet2!AD131", ExcelModel.Core.CellValue.FromNumber(203));
+            base.SetInitialValue("sheet2!AE131", ExcelModel.Core.CellValue.FromNumber(0.37));
+            base.SetInitialValue("sheet2!AF131", ExcelModel.Core.CellValue.FromNumber(200));
+            base.SetInitialValue("sheet2!AG131", ExcelModel.Core.CellValue.FromNumber(0.37));
+            base.SetInitialValue("sheet2!AH131", ExcelModel.Core.CellValue.FromNumber(185));
+            base.SetInitialValue("sheet2!A132", ExcelModel.Core.CellValue.FromText("RTC - 305"));
+            base.SetInitialValue("sheet2!B132", ExcelModel.Core.CellValue.FromNumber(0.035902513544305854));
+            base.SetInitialValue("sheet2!D132", ExcelModel.Core.CellValue.FromNumber(305));
+            base.SetInitialValue("sheet2!E132", ExcelModel.Core.CellValue.FromNumber(40));
+            // The trailing space in this model name is part of the stored text. The same name
+            // appears with the same trailing space in the region list further down. Any
+            // exact-match lookup must use the name with the space, or the two rows stop matching.
+            base.SetInitialValue("sheet2!V132", ExcelModel.Core.CellValue.FromText("RT - 1700 "));
+            base.SetInitialValue("sheet2!W132", ExcelModel.Core.CellValue.FromNumber(1780));
+            base.SetInitialValue("sheet2!X132", ExcelModel.Core.CellValue.FromNumber(1780));
+            base.SetInitialValue("sheet2!Y132", ExcelModel.Core.CellValue.FromNumber(1700));
+            base.SetInitialValue("sheet2!Z132", ExcelModel.Core.CellValue.FromNumber(215));
+            base.SetInitialValue("sheet2!AA132", ExcelModel.Core.CellValue.FromNumber(150));
+            base.SetInitialValue("sheet2!AB132", ExcelModel.Core.CellValue.FromNumber(112));
+            base.SetInitialValue("sheet2!AC132", ExcelModel.Core.CellValue.FromNumber(0.37));
+            base.SetInitialValue("sheet2!AD132", ExcelModel.Core.CellValue.FromNumber(205));
+            base.SetInitialValue("sheet2!AE132", ExcelModel.Core.CellValue.FromNumber(0.37));
+            base.SetInitialValue("sheet2!AF132", ExcelModel.Core.CellValue.FromNumber(205));
+            base.SetInitialValue("sheet2!AG132", ExcelModel.Core.CellValue.FromNumber(0.37));
+            base.SetInitialValue("sheet2!AH132", ExcelModel.Core.CellValue.FromNumber(205));
+            base.SetInitialValue("sheet2!A133", ExcelModel.Core.CellValue.FromText("RTC - 310"));
+            base.SetInitialValue("sheet2!B133", ExcelModel.Core.CellValue.FromNumber(0.03711006322052943));
+            base.SetInitialValue("sheet2!D133", ExcelModel.Core.CellValue.FromNumber(310));
+            base.SetInitialValue("sheet2!E133", ExcelModel.Core.CellValue.FromNumber(40));
+            base.SetInitialValue("sheet2!V133", ExcelModel.Core.CellValue.FromText("RT - 1800"));
+            base.SetInitialValue("sheet2!W133", ExcelModel.Core.CellValue.FromNumber(1880));
+            base.SetInitialValue("sheet2!X133", ExcelModel.Core.CellValue.FromNumber(1880));
+            base.SetInitialValue("sheet2!Y133", ExcelModel.Core.CellValue.FromNumber(1800));
+            base.SetInitialValue("sheet2!Z133", ExcelModel.Core.CellValue.FromNumber(215));
+            base.SetInitialValue("sheet2!AA133", ExcelModel.Core.CellValue.FromNumber(150));
+            base.SetInitialValue("sheet2!AB133", ExcelModel.Core.CellValue.FromNumber(126));
+            base.SetInitialValue("sheet2!AC133", ExcelModel.Core.CellValue.FromNumber(0.37));
+            base.SetInitialValue("sheet2!AD133", ExcelModel.Core.CellValue.FromNumber(252));
+            base.SetInitialValue("sheet2!AE133", ExcelModel.Core.CellValue.FromNumber(0.37));
+            base.SetInitialValue("sheet2!AF133", ExcelModel.Core.CellValue.FromNumber(252));
+            base.SetInitialValue("sheet2!AG133", ExcelModel.Core.CellValue.FromNumber(0.37));
+            base.SetInitialValue("sheet2!AH133", ExcelModel.Core.CellValue.FromNumber(252));
+            base.SetInitialValue("sheet2!A134", ExcelModel.Core.CellValue.FromText("RTC - 315"));
+            base.SetInitialValue("sheet2!B134", ExcelModel.Core.CellValue.FromNumber(0.03833724785083794));
+            base.SetInitialValue("sheet2!D134", ExcelModel.Core.CellValue.FromNumber(315));
+            base.SetInitialValue("sheet2!E134", ExcelModel.Core.CellValue.FromNumber(40));
+            // From this row on, AA rises from 150 to 250 and the AC/AE/AG value rises from 0.37 to
+            // 0.45. These step changes track the model and are not a smooth function of W to Y.
+            base.SetInitialValue("sheet2!V134", ExcelModel.Core.CellValue.FromText("RT-14"));
+            base.SetInitialValue("sheet2!W134", ExcelModel.Core.CellValue.FromNumber(2060));
+            base.SetInitialValue("sheet2!X134", ExcelModel.Core.CellValue.FromNumber(2000));
+            base.SetInitialValue("sheet2!Y134", ExcelModel.Core.CellValue.FromNumber(1870));
+            base.SetInitialValue("sheet2!Z134", ExcelModel.Core.CellValue.FromNumber(215));
+            base.SetInitialValue("sheet2!AA134", ExcelModel.Core.CellValue.FromNumber(250));
+            base.SetInitialValue("sheet2!AB134", ExcelModel.Core.CellValue.FromNumber(137));
+            base.SetInitialValue("sheet2!AC134", ExcelModel.Core.CellValue.FromNumber(0.45));
+            base.SetInitialValue("sheet2!AD134", ExcelModel.Core.CellValue.FromNumber(243.5));
+            base.SetInitialValue("sheet2!AE134", ExcelModel.Core.CellValue.FromNumber(0.45));
+            base.SetInitialValue("sheet2!AF134", ExcelModel.Core.CellValue.FromNumber(241.5));
+            base.SetInitialValue("sheet2!AG134", ExcelModel.Core.CellValue.FromNumber(0.45));
+            base.SetInitialValue("sheet2!AH134", ExcelModel.Core.CellValue.FromNumber(224));
+            base.SetInitialValue("sheet2!A135", ExcelModel.Core.CellValue.FromText("RTC - 320"));
+            base.SetInitialValue("sheet2!B135", ExcelModel.Core.CellValue.FromNumber(0.03958406743523139));
+            base.SetInitialValue("sheet2!D135", ExcelModel.Core.CellValue.FromNumber(320));
+            base.SetInitialValue("sheet2!E135", ExcelModel.Core.CellValue.FromNumber(40));
+            base.SetInitialValue("sheet2!V135", ExcelModel.Core.CellValue.FromText("RT - 1900"));
+            base.SetInitialValue("sheet2!W135", ExcelModel.Core.CellValue.FromNumber(1980));
+            base.SetInitialValue("sheet2!X135", ExcelModel.Core.CellValue.FromNumber(1980));
+            base.SetInitialValue("sheet2!Y135", ExcelModel.Core.CellValue.FromNumber(1900));
+            base.SetInitialValue("sheet2!Z135", ExcelModel.Core.CellValue.FromNumber(215));
+            base.SetInitialValue("sheet2!AA135", ExcelModel.Core.CellValue.FromNumber(250));
+            base.SetInitialValue("sheet2!AB135", ExcelModel.Core.CellValue.FromNumber(139));
+            base.SetInitialValue("sheet2!AC135", ExcelModel.Core.CellValue.FromNumber(0.45));
+            base.SetInitialValue("sheet2!AD135", ExcelModel.Core.CellValue.FromNumber(266));
+            base.SetInitialValue("sheet2!AE135", ExcelModel.Core.CellValue.FromNumber(0.45));
+            base.SetInitialValue("sheet2!AF135", ExcelModel.Core.CellValue.FromNumber(266));
+            base.SetInitialValue("sheet2!AG135", ExcelModel.Core.CellValue.FromNumber(0.45));
+            base.SetInitialValue("sheet2!AH135", ExcelModel.Core.CellValue.FromNumber(266));
+            base.SetInitialValue("sheet2!A136", ExcelModel.Core.CellValue.FromText("RTC - 325"));
+            base.SetInitialValue("sheet2!B136", ExcelModel.Core.CellValue.FromNumber(0.04085052197370978));
+            base.SetInitialValue("sheet2!D136", ExcelModel.Core.CellValue.FromNumber(325));
+            base.SetInitialValue("sheet2!E136", ExcelModel.Core.CellValue.FromNumber(40));
+            base.SetInitialValue("sheet2!V136", ExcelModel.Core.CellValue.FromText("RT-15"));
+            base.SetInitialValue("sheet2!W136", ExcelModel.Core.CellValue.FromNumber(2540));
+            base.SetInitialValue("sheet2!X136", ExcelModel.Core.CellValue.FromNumber(2000));
+            base.SetInitialValue("sheet2!Y136", ExcelModel.Core.CellValue.FromNumber(1930));
+            base.SetInitialValue("sheet2!Z136", ExcelModel.Core.CellValue.FromNumber(215));
+            base.SetInitialValue("sheet2!AA136", ExcelModel.Core.CellValue.FromNumber(250));
+            base.SetInitialValue("sheet2!AB136", ExcelModel.Core.CellValue.FromNumber(144));
+            base.SetInitialValue("sheet2!AC136", ExcelModel.Core.CellValue.FromNumber(0.45));
+            base.SetInitialValue("sheet2!AD136", ExcelModel.Core.CellValue.FromNumber(280));
+            base.SetInitialValue("sheet2!AE136", ExcelModel.Core.CellValue.FromNumber(0.45));
+            base.SetInitialValue("sheet2!AF136", ExcelModel.Core.CellValue.FromNumber(277));
+            base.SetInitialValue("sheet2!AG136", ExcelModel.Core.CellValue.FromNumber(0.45));
+            base.SetInitialValue("sheet2!AH136", ExcelModel.Core.CellValue.FromNumber(264));
+            base.SetInitialValue("sheet2!A137", ExcelModel.Core.CellValue.FromText("RTC - 330"));
+            base.SetInitialValue("sheet2!B137", ExcelModel.Core.CellValue.FromNumber(0.042136611466273094));
+            base.SetInitialValue("sheet2!D137", ExcelModel.Core.CellValue.FromNumber(330));
+            base.SetInitialValue("sheet2!E137", ExcelModel.Core.CellValue.FromNumber(40));
+            // From this row on, the AC/AE/AG value is 0.75 for the rest of the casing table.
+            base.SetInitialValue("sheet2!V137", ExcelModel.Core.CellValue.FromText("RT - 2000"));
+            base.SetInitialValue("sheet2!W137", ExcelModel.Core.CellValue.FromNumber(2080));
+            base.SetInitialValue("sheet2!X137", ExcelModel.Core.CellValue.FromNumber(2080));
+            base.SetInitialValue("sheet2!Y137", ExcelModel.Core.CellValue.FromNumber(2000));
+            base.SetInitialValue("sheet2!Z137", ExcelModel.Core.CellValue.FromNumber(215));
+            base.SetInitialValue("sheet2!AA137", ExcelModel.Core.CellValue.FromNumber(250));
+            base.SetInitialValue("sheet2!AB137", ExcelModel.Core.CellValue.FromNumber(154));
+            base.SetInitialValue("sheet2!AC137", ExcelModel.Core.CellValue.FromNumber(0.75));
+            base.SetInitialValue("sheet2!AD137", ExcelModel.Core.CellValue.FromNumber(310));
+            base.SetInitialValue("sheet2!AE137", ExcelModel.Core.CellValue.FromNumber(0.75));
+            base.SetInitialValue("sheet2!AF137", ExcelModel.Core.CellValue.FromNumber(300));
+            base.SetInitialValue("sheet2!AG137", ExcelModel.Core.CellValue.FromNumber(0.75));
+            base.SetInitialValue("sheet2!AH137", ExcelModel.Core.CellValue.FromNumber(290));
+            base.SetInitialValue("sheet2!A138", ExcelModel.Core.CellValue.FromText("RTC - 335"));
+            base.SetInitialValue("sheet2!B138", ExcelModel.Core.CellValue.FromNumber(0.043442335912921355));
+            base.SetInitialValue("sheet2!D138", ExcelModel.Core.CellValue.FromNumber(335));
+            base.SetInitialValue("sheet2!E138", ExcelModel.Core.CellValue.FromNumber(40));
+            base.SetInitialValue("sheet2!V138", ExcelModel.Core.CellValue.FromText("RT - 2200"));
+            base.SetInitialValue("sheet2!W138", ExcelModel.Core.CellValue.FromNumber(2280));
+            base.SetInitialValue("sheet2!X138", ExcelModel.Core.CellValue.FromNumber(2280));
+            base.SetInitialValue("sheet2!Y138", ExcelModel.Core.CellValue.FromNumber(2200));
+            base.SetInitialValue("sheet2!Z138", ExcelModel.Core.CellValue.FromNumber(215));
+            base.SetInitialValue("sheet2!AA138", ExcelModel.Core.CellValue.FromNumber(250));
+            base.SetInitialValue("sheet2!AB138", ExcelModel.Core.CellValue.FromNumber(187));
+            base.SetInitialValue("sheet2!AC138", ExcelModel.Core.CellValue.FromNumber(0.75));
+            base.SetInitialValue("sheet2!AD138", ExcelModel.Core.CellValue.FromNumber(337));
+            base.SetInitialValue("sheet2!AE138", ExcelModel.Core.CellValue.FromNumber(0.75));
+            base.SetInitialValue("sheet2!AF138", ExcelModel.Core.CellValue.FromNumber(337));
+            base.SetInitialValue("sheet2!AG138", ExcelModel.Core.CellValue.FromNumber(0.75));
+            base.SetInitialValue("sheet2!AH138", ExcelModel.Core.CellValue.FromNumber(337));
+            base.SetInitialValue("sheet2!A139", ExcelModel.Core.CellValue.FromText("RTC - 340"));
+            base.SetInitialValue("sheet2!B139", ExcelModel.Core.CellValue.FromNumber(0.04476769531365455));
+            base.SetInitialValue("sheet2!D139", ExcelModel.Core.CellValue.FromNumber(340));
+            base.SetInitialValue("sheet2!E139", ExcelModel.Core.CellValue.FromNumber(40));
+            base.SetInitialValue("sheet2!V139", ExcelModel.Core.CellValue.FromText("RT-20"));
+            base.SetInitialValue("sheet2!W139", ExcelModel.Core.CellValue.FromNumber(2540));
+            base.SetInitialValue("sheet2!X139", ExcelModel.Core.CellValue.FromNumber(2400));
+            base.SetInitialValue("sheet2!Y139", ExcelModel.Core.CellValue.FromNumber(2240));
+            base.SetInitialValue("sheet2!Z139", ExcelModel.Core.CellValue.FromNumber(215));
+            base.SetInitialValue("sheet2!AA139", ExcelModel.Core.CellValue.FromNumber(250));
+            base.SetInitialValue("sheet2!AB139", ExcelModel.Core.CellValue.FromNumber(194));
+            base.SetInitialValue("sheet2!AC139", ExcelModel.Core.CellValue.FromNumber(0.75));
+            base.SetInitialValue("sheet2!AD139", ExcelModel.Core.CellValue.FromNumber(347));
+            base.SetInitialValue("sheet2!AE139", ExcelModel.Core.CellValue.FromNumber(0.75));
+            base.SetInitialValue("sheet2!AF139", ExcelModel.Core.CellValue.FromNumber(313));
+            base.SetInitialValue("sheet2!AG139", ExcelModel.Core.CellValue.FromNumber(0.75));
+            base.SetInitialValue("sheet2!AH139", ExcelModel.Core.CellValue.FromNumber(313));
+            base.SetInitialValue("sheet2!A140", ExcelModel.Core.CellValue.FromText("RTC - 345"));
+            base.SetInitialValue("sheet2!B140", ExcelModel.Core.CellValue.FromNumber(0.04611268966847268));
+            base.SetInitialValue("sheet2!D140", ExcelModel.Core.CellValue.FromNumber(345));
+            base.SetInitialValue("sheet2!E140", ExcelModel.Core.CellValue.FromNumber(40));
+            base.SetInitialValue("sheet2!V140", ExcelModel.Core.CellValue.FromText("RT-22"));
+            base.SetInitialValue("sheet2!W140", ExcelModel.Core.CellValue.FromNumber(2540));
+            base.SetInitialValue("sheet2!X140", ExcelModel.Core.CellValue.FromNumber(2500));
+            base.SetInitialValue("sheet2!Y140", ExcelModel.Core.CellValue.FromNumber(2335));
+            base.SetInitialValue("sheet2!Z140", ExcelModel.Core.CellValue.FromNumber(215));
+            base.SetInitialValue("sheet2!AA140", ExcelModel.Core.CellValue.FromNumber(250));
+            base.SetInitialValue("sheet2!AB140", ExcelModel.Core.CellValue.FromNumber(215));
+            base.SetInitialValue("sheet2!AC140", ExcelModel.Core.CellValue.FromNumber(0.75));
+            base.SetInitialValue("sheet2!AD140", ExcelModel.Core.CellValue.FromNumber(393));
+            base.SetInitialValue("sheet2!AE140", ExcelModel.Core.CellValue.FromNumber(0.75));
+            base.SetInitialValue("sheet2!AF140", ExcelModel.Core.CellValue.FromNumber(383.5));
+            base.SetInitialValue("sheet2!AG140", ExcelModel.Core.CellValue.FromNumber(0.75));
+            base.SetInitialValue("sheet2!AH140", ExcelModel.Core.CellValue.FromNumber(360));
+            base.SetInitialValue("sheet2!A141", ExcelModel.Core.CellValue.FromText("RTC - 350"));
+            base.SetInitialValue("sheet2!B141", ExcelModel.Core.CellValue.FromNumber(0.04747731897737575));
+            base.SetInitialValue("sheet2!D141", ExcelModel.Core.CellValue.FromNumber(350));
+            base.SetInitialValue("sheet2!E141", ExcelModel.Core.CellValue.FromNumber(40));
+            base.SetInitialValue("sheet2!V141", ExcelModel.Core.CellValue.FromText("RT - 2400"));
+            base.SetInitialValue("sheet2!W141", ExcelModel.Core.CellValue.FromNumber(2480));
+            base.SetInitialValue("sheet2!X141", ExcelModel.Core.CellValue.FromNumber(2480));
+            base.SetInitialValue("sheet2!Y141", ExcelModel.Core.CellValue.FromNumber(2400));
+            base.SetInitialValue("sheet2!Z141", ExcelModel.Core.CellValue.FromNumber(215));
+            base.SetInitialValue("sheet2!AA141", ExcelModel.Core.CellValue.FromNumber(250));
+            base.SetInitialValue("sheet2!AB141", ExcelModel.Core.CellValue.FromNumber(224));
+            base.SetInitialValue("sheet2!AC141", ExcelModel.Core.CellValue.FromNumber(0.75));
+            base.SetInitialValue("sheet2!AD141", ExcelModel.Core.CellValue.FromNumber(355));
+            base.SetInitialValue("sheet2!AE141", ExcelModel.Core.CellValue.FromNumber(0.75));
+            base.SetInitialValue("sheet2!AF141", ExcelModel.Core.CellValue.FromNumber(355));
+            base.SetInitialValue("sheet2!AG141", ExcelModel.Core.CellValue.FromNumber(0.75));
+            base.SetInitialValue("sheet2!AH141", ExcelModel.Core.CellValue.FromNumber(355));
+            // Rows 142 and 143 fill only the wheel-size columns. The casing table ends at row 141,
+            // and V to AH are left empty for these rows.
+            base.SetInitialValue("sheet2!A142", ExcelModel.Core.CellValue.FromText("RTC - 355"));
+            base.SetInitialValue("sheet2!B142", ExcelModel.Core.CellValue.FromNumber(0.04886158324036375));
+            base.SetInitialValue("sheet2!D142", ExcelModel.Core.CellValue.FromNumber(355));
+            base.SetInitialValue("sheet2!E142", ExcelModel.Core.CellValue.FromNumber(40));
+            base.SetInitialValue("sheet2!A143", ExcelModel.Core.CellValue.FromText("RTC - 360"));
+            base.SetInitialValue("sheet2!B143", ExcelModel.Core.CellValue.FromNumber(0.050265482457436686));
+            base.SetInitialValue("sheet2!D143", ExcelModel.Core.CellValue.FromNumber(360));
+            base.SetInitialValue("sheet2!E143", ExcelModel.Core.CellValue.FromNumber(40));
+            base.SetInitialValue("sheet2!A144", ExcelModel.Core.CellValue.FromText("RTC - 365"));
+            base.SetInitialValue("sheet2!B144", ExcelModel.Core.CellValue.FromNumber(0.05168901662859456));
+            base.SetInitialValue("sheet2!D144", ExcelModel.Core.CellValue.FromNumber(365));
+            base.SetInitialValue("sheet2!E144", ExcelModel.Core.CellValue.FromNumber(40));
+            // Row 144 holds the text headers of a second table in V to X, not casing data.
+            // Anything reading the casing table by position must stop before this row, or it will
+            // read headers and flags as dimensions.
+            base.SetInitialValue("sheet2!V144", ExcelModel.Core.CellValue.FromText("model as per region"));
+            // The "is Current Model" column W starts at 0 for every listed model. Only values
+            // seeded here are shown, and nothing in this method sets any of them to 1.
+            base.SetInitialValue("sheet2!W144", ExcelModel.Core.CellValue.FromText("is Current Model"));
+            // The "is Current Region" column X is filled only in rows 145 and 146, where it pairs
+            // with the region codes in Y.
+            base.SetInitialValue("sheet2!X144", ExcelModel.Core.CellValue.FromText("is Current Region"));
+            base.SetInitialValue("sheet2!A145", ExcelModel.Core.CellValue.FromText("RTC - 370"));
+            base.SetInitialValue("sheet2!B145", ExcelModel.Core.CellValue.FromNumber(0.05313218575383737));
+            base.SetInitialValue("sheet2!D145", ExcelModel.Core.CellValue.FromNumber(370));
+            base.SetInitialValue("sheet2!E145", ExcelModel.Core.CellValue.FromNumber(40));
+            base.SetInitialValue("sheet2!V145", ExcelModel.Core.CellValue.FromText("RT - 500"));
+            // X145 = 1 together with Y145 "US" marks that region as the initial current one. X146
+            // = 0 leaves "EU" unselected. This is the only pair of region flags seeded here.
+            base.SetInitialValue("sheet2!W145", ExcelModel.Core.CellValue.FromNumber(0));
+            base.SetInitialValue("sheet2!X145", ExcelModel.Core.CellValue.FromNumber(1));
+            base.SetInitialValue("sheet2!Y145", ExcelModel.Core.CellValue.FromText("US"));
+            base.SetInitialValue("sheet2!A146", ExcelModel.Core.CellValue.FromText("RTC - 375"));
+            base.SetInitialValue("sheet2!B146", ExcelModel.Core.CellValue.FromNumber(0.05459498983316512));
+            base.SetInitialValue("sheet2!D146", ExcelModel.Core.CellValue.FromNumber(375));
+            base.SetInitialValue("sheet2!E146", ExcelModel.Core.CellValue.FromNumber(40));
+            // This name also carries a trailing space. Keep it, because exact-match lookups
+            // compare the full stored text.
+            base.SetInitialValue("sheet2!V146", ExcelModel.Core.CellValue.FromText("RT - 600 "));
+            base.SetInitialValue("sheet2!W146", ExcelModel.Core.CellValue.FromNumber(0));
+            base.SetInitialValue("sheet2!X146", ExcelModel.Core.CellValue.FromNumber(0));
+            base.SetInitialValue("sheet2!Y146", ExcelModel.Core.CellValue.FromText("EU"));
+            base.SetInitialValue("sheet2!A147", ExcelModel.Core.CellValue.FromText("RTC - 380"));
+            base.SetInitialValue("sheet2!B147", ExcelModel.Core.CellValue.FromNumber(0.05607742886657781));
+            base.SetInitialValue("sheet2!D147", ExcelModel.Core.CellValue.FromNumber(380));
+            base.SetInitialValue("sheet2!E147", ExcelModel.Core.CellValue.FromNumber(40));
+            base.SetInitialValue("sheet2!V147", ExcelModel.Core.CellValue.FromText("RT - 700"));
+            base.SetInitialValue("sheet2!W147", ExcelModel.Core.CellValue.FromNumber(0));
+            base.SetInitialValue("sheet2!A148", ExcelModel.Core.CellValue.FromText("RTC - 385"));
+            base.SetInitialValue("sheet2!B148", ExcelModel.Core.CellValue.FromNumber(0.057579502854075426));
+            base.SetInitialValue("sheet2!D148", ExcelModel.Core.CellValue.FromNumber(385));
+            base.SetInitialValue("sheet2!E148", ExcelModel.Core.CellValue.FromNumber(40));
+            base.SetInitialValue("sheet2!V148", ExcelModel.Core.CellValue.FromText("RT-2"));
+            base.SetInitialValue("sheet2!W148", ExcelModel.Core.CellValue.FromNumber(0));
+            base.SetInitialValue("sheet2!A149", ExcelModel.Core.CellValue.FromText("RTC - 390"));
+            base.SetInitialValue("sheet2!B149", ExcelModel.Core.CellValue.FromNumber(0.05910121179565798));
+            base.SetInitialValue("sheet2!D149", ExcelModel.Core.CellValue.FromNumber(390));
+            base.SetInitialValue("sheet2!E149", ExcelModel.Core.CellValue.FromNumber(40));
+            base.SetInitialValue("sheet2!V149", ExcelModel.Core.CellValue.FromText("RT-2.4"));
+            base.SetInitialValue("sheet2!W149", ExcelModel.Core.CellValue.FromNumber(0));
+            base.SetInitialValue("sheet2!A150", ExcelModel.Core.CellValue.FromText("RTC - 395"));
+            base.SetInitialValue("sheet2!B150", ExcelModel.Core.CellValue.FromNumber(0.06064255569132548));
+            base.SetInitialValue("sheet2!D150", ExcelModel.Core.CellValue.FromNumber(395));
+            base.SetInitialValue("sheet2!E150", ExcelModel.Core.CellValue.FromNumber(40));
+            // This name carries a trailing space as well. Keep it for the same reason as the other
+            // region-list names.
+            base.SetInitialValue("sheet2!V150", ExcelModel.Core.CellValue.FromText("RT - 800 "));
+            base.SetInitialValue("sheet2!W150", ExcelModel.Core.CellValue.FromNumber(0));
+            base.SetInitialValue("sheet2!A151", ExcelModel.Core.CellValue.FromText("RTC - 400"));
+            base.SetInitialValue("sheet2!B151", ExcelModel.Core.CellValue.FromNumber(0.0622035345410779));
+            base.SetInitialValue("sheet2!D151", ExcelModel.Core.CellValue.FromNumber(400));
+            base.SetInitialValue("sheet2!E151", ExcelModel.Core.CellValue.FromNumber(40));
+            base.SetInitialValue("sheet2!V151", ExcelModel.Core.CellValue.FromText("RT - 900"));
+            base.SetInitialValue("sheet2!W151", ExcelModel.Core.CellValue.FromNumber(0));
+            base.SetInitialValue("sheet2!A152", ExcelModel.Core.CellValue.FromText("RTC - 405"));
+            base.SetInitialValue("sheet2!B152", ExcelModel.Core.CellValue.FromNumber(0.06378414834491526));
+            base.SetInitialValue("sheet2!D152", ExcelModel.Core.CellValue.FromNumber(405));
+            base.SetInitialValue("sheet2!E152", ExcelModel.Core.CellValue.FromNumber(40));
+            base.SetInitialValue("sheet2!V152", ExcelModel.Core.CellValue.FromText("RT-4"));
+            base.SetInitialValue("sheet2!W152", ExcelModel.Core.CellValue.FromNumber(0));
+            base.SetInitialValue("sheet2!A153", ExcelModel.Core.CellValue.FromText("RTC - 410"));
+            base.SetInitialValue("sheet2!B153", ExcelModel.Core.CellValue.FromNumber(0.06538439710283757));
+            base.SetInitialValue("sheet2!D153", ExcelModel.Core.CellValue.FromNumber(410));
+            base.SetInitialValue("sheet2!E153", ExcelModel.Core.CellValue.FromNumber(40));
+            base.SetInitialValue("sheet2!V153", ExcelModel.Core.CellValue.FromText("RT - 1000"));
+            base.SetInitialValue("sheet2!W153", ExcelModel.Core.CellValue.FromNumber(0));
+            base.SetInitialValue("sheet2!A154", ExcelModel.Core.CellValue.FromText("RTC - 415"));
+            base.SetInitialValue("sheet2!B154", ExcelModel.Core.CellValue.FromNumber(0.0670042808148448));
+            base.SetInitialValue("sheet2!D154", ExcelModel.Core.CellValue.FromNumber(415));
+            base.SetInitialValue("sheet2!E154", ExcelModel.Core.CellValue.FromNumber(40));
+            base.SetInitialValue("sheet2!V154", ExcelModel.Core.CellValue.FromText("RT - 1100"));
+            base.SetInitialValue("sheet2!W154", ExcelModel.Core.CellValue.FromNumber(0));
+            base.SetInitialValue("sheet2!A155", ExcelModel.Core.CellValue.FromText("RTC - 420"));
+            base.SetInitialValue("sheet2!B155", ExcelModel.Core.CellValue.FromNumber(0.06864379948093698));
+            base.SetInitialValue("sheet2!D155", ExcelModel.Core.CellValue.FromNumber(420));
+            base.SetInitialValue("sheet2!E155", ExcelModel.Core.CellValue.FromNumber(40));
+            base.SetInitialValue("sheet2!V155", ExcelModel.Core.CellValue.FromText("RT-5.4"));
+            base.SetInitialValue("sheet2!W155", ExcelModel.Core.CellValue.FromNumber(0));
+            base.SetInitialValue("sheet2!A156", ExcelModel.Core.CellValue.FromText("RTC - 425"));
+            base.SetInitialValue("sheet2!B156", ExcelModel.Core.CellValue.FromNumber(0.07030295310111409));
+            base.SetInitialValue("sheet2!D156", ExcelModel.Core.CellValue.FromNumber(425));
+            base.SetInitialValue("sheet2!E156", ExcelModel.Core.CellValue.FromNumber(40));
+            base.SetInitialValue("sheet2!V156", ExcelModel.Core.CellValue.FromText("RT - 1200"));
+            base.SetInitialValue("sheet2!W156", ExcelModel.Core.CellValue.FromNumber(0));
+            base.SetInitialValue("sheet2!A157", ExcelModel.Core.CellValue.FromText("RTC - 430"));
+            base.SetInitialValue("sheet2!B157", ExcelModel.Core.CellValue.FromNumber(0.07198174167537613));
+            base.SetInitialValue("sheet2!D157", ExcelModel.Core.CellValue.FromNumber(430));
+            base.SetInitialValue("sheet2!E157", ExcelModel.Core.CellValue.FromNumber(40));
+            base.SetInitialValue("sheet2!V157", ExcelModel.Core.CellValue.FromText("RT - 1300"));
+            base.SetInitialValue("sheet2!W157", ExcelModel.Core.CellValue.FromNumber(0));
+            base.SetInitialValue("sheet2!A158", ExcelModel.Core.CellValue.FromText("RTC - 435"));
+            base.SetInitialValue("sheet2!B158", ExcelModel.Core.CellValue.FromNumber(0.07368016520372311));
+            base.SetInitialValue("sheet2!D158", ExcelModel.Core.CellValue.FromNumber(435));
+            base.SetInitialValue("sheet2!E158", ExcelModel.Core.CellValue.FromNumber(40));
+            // From here through row 173, the region list repeats the casing names in their
+            // original order and spelling, including the trailing space in "RT - 1700 ". Keep the
+            // two lists matched name for name.
+            base.SetInitialValue("sheet2!V158", ExcelModel.Core.CellValue.FromText("RT-7"));
+            base.SetInitialValue("sheet2!W158", ExcelModel.Core.CellValue.FromNumber(0));
+            base.SetInitialValue("sheet2!A159", ExcelModel.Core.CellValue.FromText("RTC - 440"));
+            base.SetInitialValue("sheet2!B159", ExcelModel.Core.CellValue.FromNumber(0.07539822368615504));
+            base.SetInitialValue("sheet2!D159", ExcelModel.Core.CellValue.FromNumber(440));
+            base.SetInitialValue("sheet2!E159", ExcelModel.Core.CellValue.FromNumber(40));
+            base.SetInitialValue("sheet2!V159", ExcelModel.Core.CellValue.FromText("RT - 1400"));
+            base.SetInitialValue("sheet2!W159", ExcelModel.Core.CellValue.FromNumber(0));
+            base.SetInitialValue("sheet2!A160", ExcelModel.Core.CellValue.FromText("RTC - 445"));
+            base.SetInitialValue("sheet2!B160", ExcelModel.Core.CellValue.FromNumber(0.07713591712267188));
+            base.SetInitialValue("sheet2!D160", ExcelModel.Core.CellValue.FromNumber(445));
+            base.SetInitialValue("sheet2!E160", ExcelModel.Core.CellValue.FromNumber(40));
+            base.SetInitialValue("sheet2!V160", ExcelModel.Core.CellValue.FromText("RT-8.7"));
+            base.SetInitialValue("sheet2!W160", ExcelModel.Core.CellValue.FromNumber(0));
+            base.SetInitialValue("sheet2!A161", ExcelModel.Core.CellValue.FromText("RTC - 450"));
+            base.SetInitialValue("sheet2!B161", ExcelModel.Core.CellValue.FromNumber(0.07889324551327367));
+            base.SetInitialValue("sheet2!D161", ExcelModel.Core.CellValue.FromNumber(450));
+            base.SetInitialValue("sheet2!E161", ExcelModel.Core.CellValue.FromNumber(40));
+            base.SetInitialValue("sheet2!V161", ExcelModel.Core.CellValue.FromText("RT - 1500"));
+            base.SetInitialValue("sheet2!W161", ExcelModel.Core.CellValue.FromNumber(0));
+            base.SetInitialValue("sheet2!A162", ExcelModel.Core.CellValue.FromText("RTC - 455"));
+            base.SetInitialValue("sheet2!B162", ExcelModel.Core.CellValue.FromNumber(0.0806702088579604));
+            base.SetInitialValue("sheet2!D162", ExcelModel.Core.CellValue.FromNumber(455));
+            base.SetInitialValue("sheet2!E162", ExcelModel.Core.CellValue.FromNumber(40));
+            base.SetInitialValue("sheet2!V162", ExcelModel.Core.CellValue.FromText("RT - 1600"));
+            base.SetInitialValue("sheet2!W162", ExcelModel.Core.CellValue.FromNumber(0));
+            base.SetInitialValue("sheet2!A163", ExcelModel.Core.CellValue.FromText("RTC - 460"));
+            base.SetInitialValue("sheet2!B163", ExcelModel.Core.CellValue.FromNumber(0.08246680715673207));
+            base.SetInitialValue("sheet2!D163", ExcelModel.Core.CellValue.FromNumber(460));
+            base.SetInitialValue("sheet2!E163", ExcelModel.Core.CellValue.FromNumber(40));
+            base.SetInitialValue("sheet2!V163", ExcelModel.Core.CellValue.FromText("RT-11"));
+            base.SetInitialValue("sheet2!W163", ExcelModel.Core.CellValue.FromNumber(0));
+            base.SetInitialValue("sheet2!A164", ExcelModel.Core.CellValue.FromText("RTC - 465"));
+            base.SetInitialValue("sheet2!B164", ExcelModel.Core.CellValue.FromNumber(0.08428304040958866));
+            base.SetInitialValue("sheet2!D164", ExcelModel.Core.CellValue.FromNumber(465));
+            base.SetInitialValue("sheet2!E164", ExcelModel.Core.CellValue.FromNumber(40));
+            base.SetInitialValue("sheet2!V164", ExcelModel.Core.CellValue.FromText("RT - 1700 "));
+            base.SetInitialValue("sheet2!W164", ExcelModel.Core.CellValue.FromNumber(0));
+            base.SetInitialValue("sheet2!A165", ExcelModel.Core.CellValue.FromText("RTC - 470"));
+            base.SetInitialValue("sheet2!B165", ExcelModel.Core.CellValue.FromNumber(0.0861189086165302));
+            base.SetInitialValue("sheet2!D165", ExcelModel.Core.CellValue.FromNumber(470));
+            base.SetInitialValue("sheet2!E165", ExcelModel.Core.CellValue.FromNumber(40));
+            base.SetInitialValue("sheet2!V165", ExcelModel.Core.CellValue.FromText("RT - 1800"));
+            base.SetInitialValue("sheet2!W165", ExcelModel.Core.CellValue.FromNumber(0));
+            base.SetInitialValue("sheet2!A166", ExcelModel.Core.CellValue.FromText("RTC - 475"));
+            base.SetInitialValue("sheet2!B166", ExcelModel.Core.CellValue.FromNumber(0.08797441177755666));
+            base.SetInitialValue("sheet2!D166", ExcelModel.Core.CellValue.FromNumber(475));
+            base.SetInitialValue("sheet2!E166", ExcelModel.Core.CellValue.FromNumber(40));
+            base.SetInitialValue("sheet2!V166", ExcelModel.Core.CellValue.FromText("RT-14"));
+            base.SetInitialValue("sheet2!W166", ExcelModel.Core.CellValue.FromNumber(0));
+            base.SetInitialValue("sheet2!A167", ExcelModel.Core.CellValue.FromText("RTC - 480"));
+            base.SetInitialValue("sheet2!B167", ExcelModel.Core.CellValue.FromNumber(0.08984954989266808));
+            base.SetInitialValue("sheet2!D167", ExcelModel.Core.CellValue.FromNumber(480));
+            base.SetInitialValue("sheet2!E167", ExcelModel.Core.CellValue.FromNumber(40));
+            base.SetInitialValue("sheet2!V167", ExcelModel.Core.CellValue.FromText("RT - 1900"));
+            base.SetInitialValue("sheet2!W167", ExcelModel.Core.CellValue.FromNumber(0));
+            base.SetInitialValue("sheet2!A168", ExcelModel.Core.CellValue.FromText("RTC - 485"));
+            base.SetInitialValue("sheet2!B168", ExcelModel.Core.CellValue.FromNumber(0.09174432296186442));
+            base.SetInitialValue("sheet2!D168", ExcelModel.Core.CellValue.FromNumber(485));
+            base.SetInitialValue("sheet2!E168", ExcelModel.Core.CellValue.FromNumber(40));
+            base.SetInitialValue("sheet2!V168", ExcelModel.Core.CellValue.FromText("RT-15"));
+            base.SetInitialValue("sheet2!W168", ExcelModel.Core.CellValue.FromNumber(0));
+            base.SetInitialValue("sheet2!A169", ExcelModel.Core.CellValue.FromText("RTC - 490"));
+            base.SetInitialValue("sheet2!B169", ExcelModel.Core.CellValue.FromNumber(0.09365873098514571));
+            base.SetInitialValue("sheet2!D169", ExcelModel.Core.CellValue.FromNumber(490));
+            base.SetInitialValue("sheet2!E169", ExcelModel.Core.CellValue.FromNumber(40));
+            base.SetInitialValue("sheet2!V169", ExcelModel.Core.CellValue.FromText("RT - 2000"));
+            base.SetInitialValue("sheet2!W169", ExcelModel.Core.CellValue.FromNumber(0));
+            base.SetInitialValue("sheet2!A170", ExcelModel.Core.CellValue.FromText("RTC - 495"));
+            base.SetInitialValue("sheet2!B170", ExcelModel.Core.CellValue.FromNumber(0.09559277396251192));
+            base.SetInitialValue("sheet2!D170", ExcelModel.Core.CellValue.FromNumber(495));
+            base.SetInitialValue("sheet2!E170", ExcelModel.Core.CellValue.FromNumber(40));
+            base.SetInitialValue("sheet2!V170", ExcelModel.Core.CellValue.FromText("RT - 2200"));
+            base.SetInitialValue("sheet2!W170", ExcelModel.Core.CellValue.FromNumber(0));
+            base.SetInitialValue("sheet2!V171", ExcelModel.Core.CellValue.FromText("RT-20"));
+            base.SetInitialValue("sheet2!W171", ExcelModel.Core.CellValue.FromNumber(0));
+            base.SetInitialValue("sheet2!V172", ExcelModel.Core.CellValue.FromText("RT-22"));
+            base.SetInitialValue("sheet2!W172", ExcelModel.Core.CellValue.FromNumber(0));
+            base.SetInitialValue("sheet2!V173", ExcelModel.Core.CellValue.FromText("RT - 2400"));
+            base.SetInitialValue("sheet2!W173", ExcelModel.Core.CellValue.FromNumber(0));
+            // From here on, the region list names "RTC - nnnn" sizes, not "RT" models. Each one
+            // still gets a W flag of 0.
+            base.SetInitialValue("sheet2!V174", ExcelModel.Core.CellValue.FromText("RTC - 500"));
+            base.SetInitialValue("sheet2!W174", ExcelModel.Core.CellValue.FromNumber(0));
+            base.SetInitialValue("sheet2!V175", ExcelModel.Core.CellValue.FromText("RTC - 600"));
+            base.SetInitialValue("sheet2!W175", ExcelModel.Core.CellValue.FromNumber(0));
+            base.SetInitialValue("sheet2!V176", ExcelModel.Core.CellValue.FromText("RTC - 700"));
+            base.SetInitialValue("sheet2!W176", ExcelModel.Core.CellValue.FromNumber(0));
+            base.SetInitialValue("sheet2!V177", ExcelModel.Core.CellValue.FromText("RTC - 800"));
+            base.SetInitialValue("sheet2!W177", ExcelModel.Core.CellValue.FromNumber(0));
+            base.SetInitialValue("sheet2!V178", ExcelModel.Core.CellValue.FromText("RTC - 900"));
+            base.SetInitialValue("sheet2!W178", ExcelModel.Core.CellValue.FromNumber(0));
+            base.SetInitialValue("sheet2!V179", ExcelModel.Core.CellValue.FromText("RTC - 1000"));
+            base.SetInitialValue("sheet2!W179", ExcelModel.Core.CellValue.FromNumber(0));
+            base.SetInitialValue("sheet2!V180", ExcelModel.Core.CellValue.FromText("RTC - 1100"));
+            base.SetInitialValue("sheet2!W180", ExcelModel.Core.CellValue.FromNumber(0));
+            base.SetInitialValue("sheet2!V181", ExcelModel.Core.CellValue.FromText("RTC - 1200"));
+            base.SetInitialValue("sheet2!W181", ExcelModel.Core.CellValue.FromNumber(0));
+            base.SetInitialValue("sheet2!V182", ExcelModel.Core.CellValue.FromText("RTC - 1300"));
+            base.SetInitialValue("sheet2!W182", ExcelModel.Core.CellValue.FromNumber(0));
+            base.SetInitialValue("sheet2!V183", ExcelModel.Core.CellValue.FromText("RTC - 1400"));
+            base.SetInitialValue("sheet2!W183", ExcelModel.Core.CellValue.FromNumber(0));
+            base.SetInitialValue("sheet2!V184", ExcelModel.Core.CellValue.FromText("RTC - 1500"));
+            base.SetInitialValue("sheet2!W184", ExcelModel.Core.CellValue.FromNumber(0));
+            base.SetInitialValue("sheet2!V185", ExcelModel.Core.CellValue.FromText("RTC - 1600"));
+            base.SetInitialValue("sheet2!W185", ExcelModel.Core.CellValue.FromNumber(0));
+            base.SetInitialValue("sheet2!V186", ExcelModel.Core.CellValue.FromText("RTC - 1700"));
+            base.SetInitialValue("sheet2!W186", ExcelModel.Core.CellValue.FromNumber(0));
+            base.SetInitialValue("sheet2!V187", ExcelModel.Core.CellValue.FromText("RTC - 1800"));
+            base.SetInitialValue("sheet2!W187", ExcelModel.Core.CellValue.FromNumber(0));
+            base.SetInitialValue("sheet2!V188", ExcelModel.Core.CellValue.FromText("RTC - 1900"));
+            base.SetInitialValue("sheet2!W188", ExcelModel.Core.CellValue.FromNumber(0));
+            base.SetInitialValue("sheet2!V189", ExcelModel.Core.CellValue.FromText("RTC - 2000"));
+            base.SetInitialValue("sheet2!W189", ExcelModel.Core.CellValue.FromNumber(0));
+            base.SetInitialValue("sheet2!V190", ExcelModel.Core.CellValue.FromText("RTC - 2200"));
+            base.SetInitialValue("sheet2!W190", ExcelModel.Core.CellValue.FromNumber(0));
+            base.SetInitialValue("sheet2!V191", ExcelModel.Core.CellValue.FromText("RTC - 2400"));
+            base.SetInitialValue("sheet2!W191", ExcelModel.Core.CellValue.FromNumber(0));
+            // After "RTC - 2400" the list returns to the small sizes, starting at 200 and rising
+            // by 5. The order is not sorted, so lookups must match by name rather than rely on
+            // position or order.
+            base.SetInitialValue("sheet2!V192", ExcelModel.Core.CellValue.FromText("RTC - 200"));
+            base.SetInitialValue("sheet2!W192", ExcelModel.Core.CellValue.FromNumber(0));
+            base.SetInitialValue("sheet2!V193", ExcelModel.Core.CellValue.FromText("RTC - 205"));
+            base.SetInitialValue("sheet2!W193", ExcelModel.Core.CellValue.FromNumber(0));
+            // This row seeds only the V name, and W194 is not set in this method. Code reading the
+            // flag for this row gets whatever value the cell holds before or after this method
+            // runs.
+            base.SetInitialValue("sheet2!V194", ExcelModel.Core.CellValue.FromText("RTC - 210"));
+        }
+    }
+}

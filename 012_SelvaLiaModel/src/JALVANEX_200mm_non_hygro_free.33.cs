@@ -1,0 +1,557 @@
+using ExcelModel.Core;
+
+namespace SelvaLia.Model
+{
+    public partial class JALVANEX_200mm_non_hygro_free : CompiledModelBase
+    {
+        /// <summary>
+        /// Loads one block of sheet3 (rows 62 to 124) as fixed numbers. These cells hold no
+        /// formulas, so nothing here depends on other cells and the order of the calls does not
+        /// matter. The values must match the columns that lookups read, because a shifted cell
+        /// silently changes results rather than failing.
+        /// </summary>
+        private void InitializeFormulas_Part32()
+        {
+            // Initialize cells with constant values (no formulas)
+            SetInitialValue("sheet3!M62", CellValue.FromNumber(65.13));
+            // Row 62 continues from the previous part, which set its leading columns. Across rows,
+            // N plus O equals P, for example 31.9 + 23.4 = 55.3.
+            SetInitialValue("sheet3!N62", CellValue.FromNumber(31.9));
+            SetInitialValue("sheet3!O62", CellValue.FromNumber(23.4));
+            SetInitialValue("sheet3!P62", CellValue.FromNumber(55.3));
+            SetInitialValue("sheet3!Q62", CellValue.FromNumber(74.13));
+            SetInitialValue("sheet3!R62", CellValue.FromNumber(0.0));
+            // S plus T equals U in every row that fills them, for example 30.2 + 22.5 = 52.7 here
+            // and 32.0 + 24.0 = 56.0 in row 64. Editing S or T without U breaks that sum.
+            SetInitialValue("sheet3!S62", CellValue.FromNumber(30.2));
+            SetInitialValue("sheet3!T62", CellValue.FromNumber(22.5));
+            SetInitialValue("sheet3!U62", CellValue.FromNumber(52.7));
+            SetInitialValue("sheet3!V62", CellValue.FromNumber(68.7));
+            SetInitialValue("sheet3!W62", CellValue.FromNumber(0.0));
+            // Rows with no text in column A carry a size in B and the G to L figures, but leave A
+            // and C unset. A lookup keyed on the name in A only finds the named rows (64, 68 and
+            // 69 in this block).
+            SetInitialValue("sheet3!B63", CellValue.FromNumber(1900d));
+            SetInitialValue("sheet3!G63", CellValue.FromNumber(87.6));
+            SetInitialValue("sheet3!H63", CellValue.FromNumber(461.2711284292559));
+            SetInitialValue("sheet3!I63", CellValue.FromNumber(67.2));
+            SetInitialValue("sheet3!J63", CellValue.FromNumber(353.8518245484703));
+            // K is the sum of G and I, and L is the sum of H and J. Here 87.6 + 67.2 = 154.8 and
+            // 461.27 + 353.85 = 815.12. The same holds for every row through 124.
+            SetInitialValue("sheet3!K63", CellValue.FromNumber(154.8));
+            SetInitialValue("sheet3!L63", CellValue.FromNumber(815.1229529777262));
+            // Unnamed rows set only P, R, U and W, and set them to 0.0. The N, O, S, T columns
+            // stay unset, so code reading those cells sees an empty cell rather than a zero.
+            SetInitialValue("sheet3!P63", CellValue.FromNumber(0.0));
+            SetInitialValue("sheet3!R63", CellValue.FromNumber(0.0));
+            SetInitialValue("sheet3!U63", CellValue.FromNumber(0.0));
+            SetInitialValue("sheet3!W63", CellValue.FromNumber(0.0));
+            // This is a named row, so A, B and C are all set and the full M to W block is filled.
+            SetInitialValue("sheet3!A64", CellValue.FromText("VS 180"));
+            SetInitialValue("sheet3!B64", CellValue.FromNumber(1930d));
+            // C is B divided by 1000: 1930 gives 1.93. The same rule holds for 2240 → 2.24 and
+            // 2335 → 2.335. Keep the two in step if a size changes.
+            SetInitialValue("sheet3!C64", CellValue.FromNumber(1.93));
+            SetInitialValue("sheet3!G64", CellValue.FromNumber(90.4));
+            SetInitialValue("sheet3!H64", CellValue.FromNumber(476.01495445210884));
+            SetInitialValue("sheet3!I64", CellValue.FromNumber(69.5));
+            SetInitialValue("sheet3!J64", CellValue.FromNumber(365.9628244958138));
+            SetInitialValue("sheet3!K64", CellValue.FromNumber(159.9));
+            SetInitialValue("sheet3!L64", CellValue.FromNumber(841.9777789479226));
+            // In this named row, M, Q, R, V and W are explicit zeros, unlike row 69, which has
+            // nonzero M, Q and V. A zero here is a stored value, not an absent one.
+            SetInitialValue("sheet3!M64", CellValue.FromNumber(0.0));
+            SetInitialValue("sheet3!N64", CellValue.FromNumber(32.0));
+            SetInitialValue("sheet3!O64", CellValue.FromNumber(23.5));
+            SetInitialValue("sheet3!P64", CellValue.FromNumber(55.5));
+            SetInitialValue("sheet3!Q64", CellValue.FromNumber(0.0));
+            SetInitialValue("sheet3!R64", CellValue.FromNumber(0.0));
+            SetInitialValue("sheet3!S64", CellValue.FromNumber(32.0));
+            SetInitialValue("sheet3!T64", CellValue.FromNumber(24.0));
+            SetInitialValue("sheet3!U64", CellValue.FromNumber(56.0));
+            SetInitialValue("sheet3!V64", CellValue.FromNumber(0.0));
+            SetInitialValue("sheet3!W64", CellValue.FromNumber(0.0));
+            SetInitialValue("sheet3!B65", CellValue.FromNumber(2000d));
+            SetInitialValue("sheet3!G65", CellValue.FromNumber(95.8));
+            SetInitialValue("sheet3!H65", CellValue.FromNumber(504.4494760676109));
+            SetInitialValue("sheet3!I65", CellValue.FromNumber(75.8));
+            SetInitialValue("sheet3!J65", CellValue.FromNumber(399.13643304723286));
+            SetInitialValue("sheet3!K65", CellValue.FromNumber(171.6));
+            SetInitialValue("sheet3!L65", CellValue.FromNumber(903.5859091148437));
+            SetInitialValue("sheet3!P65", CellValue.FromNumber(0.0));
+            SetInitialValue("sheet3!R65", CellValue.FromNumber(0.0));
+            SetInitialValue("sheet3!U65", CellValue.FromNumber(0.0));
+            SetInitialValue("sheet3!W65", CellValue.FromNumber(0.0));
+            SetInitialValue("sheet3!B66", CellValue.FromNumber(2150d));
+            SetInitialValue("sheet3!G66", CellValue.FromNumber(110.0));
+            SetInitialValue("sheet3!H66", CellValue.FromNumber(579.2217366120793));
+            SetInitialValue("sheet3!I66", CellValue.FromNumber(89.1));
+            SetInitialValue("sheet3!J66", CellValue.FromNumber(469.1696066557842));
+            SetInitialValue("sheet3!K66", CellValue.FromNumber(199.1));
+            SetInitialValue("sheet3!L66", CellValue.FromNumber(1048.3913432678635));
+            SetInitialValue("sheet3!P66", CellValue.FromNumber(0.0));
+            SetInitialValue("sheet3!R66", CellValue.FromNumber(0.0));
+            SetInitialValue("sheet3!U66", CellValue.FromNumber(0.0));
+            SetInitialValue("sheet3!W66", CellValue.FromNumber(0.0));
+            SetInitialValue("sheet3!B67", CellValue.FromNumber(2200d));
+            SetInitialValue("sheet3!G67", CellValue.FromNumber(116.0));
+            SetInitialValue("sheet3!H67", CellValue.FromNumber(610.8156495181928));
+            SetInitialValue("sheet3!I67", CellValue.FromNumber(92.2));
+            SetInitialValue("sheet3!J67", CellValue.FromNumber(485.49312832394287));
+            SetInitialValue("sheet3!K67", CellValue.FromNumber(208.2));
+            SetInitialValue("sheet3!L67", CellValue.FromNumber(1096.3087778421357));
+            SetInitialValue("sheet3!P67", CellValue.FromNumber(0.0));
+            SetInitialValue("sheet3!R67", CellValue.FromNumber(0.0));
+            SetInitialValue("sheet3!U67", CellValue.FromNumber(0.0));
+            SetInitialValue("sheet3!W67", CellValue.FromNumber(0.0));
+            // This row and the next carry names, so B is nonzero and C equals B/1000. N + O = P
+            // (37.5 + 27.5 = 65.0) and S + T = U (37.5 + 28.0 = 65.5).
+            SetInitialValue("sheet3!A68", CellValue.FromText("VS 230"));
+            SetInitialValue("sheet3!B68", CellValue.FromNumber(2240d));
+            SetInitialValue("sheet3!C68", CellValue.FromNumber(2.24));
+            SetInitialValue("sheet3!G68", CellValue.FromNumber(119.5));
+            SetInitialValue("sheet3!H68", CellValue.FromNumber(629.2454320467589));
+            SetInitialValue("sheet3!I68", CellValue.FromNumber(96.3));
+            SetInitialValue("sheet3!J68", CellValue.FromNumber(507.08230214312033));
+            SetInitialValue("sheet3!K68", CellValue.FromNumber(215.8));
+            SetInitialValue("sheet3!L68", CellValue.FromNumber(1136.3277341898793));
+            SetInitialValue("sheet3!M68", CellValue.FromNumber(0.0));
+            SetInitialValue("sheet3!N68", CellValue.FromNumber(37.5));
+            SetInitialValue("sheet3!O68", CellValue.FromNumber(27.5));
+            SetInitialValue("sheet3!P68", CellValue.FromNumber(65.0));
+            SetInitialValue("sheet3!Q68", CellValue.FromNumber(0.0));
+            SetInitialValue("sheet3!R68", CellValue.FromNumber(0.0));
+            SetInitialValue("sheet3!S68", CellValue.FromNumber(37.5));
+            SetInitialValue("sheet3!T68", CellValue.FromNumber(28.0));
+            SetInitialValue("sheet3!U68", CellValue.FromNumber(65.5));
+            SetInitialValue("sheet3!V68", CellValue.FromNumber(0.0));
+            SetInitialValue("sheet3!W68", CellValue.FromNumber(0.0));
+            SetInitialValue("sheet3!A69", CellValue.FromText("VS 300"));
+            SetInitialValue("sheet3!B69", CellValue.FromNumber(2335d));
+            SetInitialValue("sheet3!C69", CellValue.FromNumber(2.335));
+            SetInitialValue("sheet3!G69", CellValue.FromNumber(131.1));
+            SetInitialValue("sheet3!H69", CellValue.FromNumber(690.3269969985781));
+            SetInitialValue("sheet3!I69", CellValue.FromNumber(104.1));
+            SetInitialValue("sheet3!J69", CellValue.FromNumber(548.1543889210677));
+            SetInitialValue("sheet3!K69", CellValue.FromNumber(235.2));
+            SetInitialValue("sheet3!L69", CellValue.FromNumber(1238.4813859196458));
+            // Row 69 is the only named row in this block with nonzero M, Q and V (78.27, 89.27,
+            // 82.6).
+            SetInitialValue("sheet3!M69", CellValue.FromNumber(78.27));
+            SetInitialValue("sheet3!N69", CellValue.FromNumber(37.6));
+            SetInitialValue("sheet3!O69", CellValue.FromNumber(27.5));
+            SetInitialValue("sheet3!P69", CellValue.FromNumber(65.1));
+            SetInitialValue("sheet3!Q69", CellValue.FromNumber(89.27));
+            SetInitialValue("sheet3!R69", CellValue.FromNumber(0.0));
+            SetInitialValue("sheet3!S69", CellValue.FromNumber(37.6));
+            SetInitialValue("sheet3!T69", CellValue.FromNumber(28.0));
+            SetInitialValue("sheet3!U69", CellValue.FromNumber(65.6));
+            SetInitialValue("sheet3!V69", CellValue.FromNumber(82.6));
+            SetInitialValue("sheet3!W69", CellValue.FromNumber(0.0));
+            // Rows 70 and 71 set only B and G to L. P, R, U and W are left unset here, unlike rows
+            // 63 and 65 to 67, which write 0.0 into them.
+            SetInitialValue("sheet3!B70", CellValue.FromNumber(2400d));
+            SetInitialValue("sheet3!G70", CellValue.FromNumber(141.0));
+            SetInitialValue("sheet3!H70", CellValue.FromNumber(742.4569532936654));
+            SetInitialValue("sheet3!I70", CellValue.FromNumber(107.4));
+            SetInitialValue("sheet3!J70", CellValue.FromNumber(565.5310410194302));
+            SetInitialValue("sheet3!K70", CellValue.FromNumber(248.4));
+            SetInitialValue("sheet3!L70", CellValue.FromNumber(1307.9879943130954));
+            SetInitialValue("sheet3!B71", CellValue.FromNumber(2455d));
+            SetInitialValue("sheet3!G71", CellValue.FromNumber(150.0));
+            SetInitialValue("sheet3!H71", CellValue.FromNumber(789.8478226528355));
+            SetInitialValue("sheet3!I71", CellValue.FromNumber(110.2));
+            SetInitialValue("sheet3!J71", CellValue.FromNumber(580.2748670422832));
+            SetInitialValue("sheet3!K71", CellValue.FromNumber(260.2));
+            SetInitialValue("sheet3!L71", CellValue.FromNumber(1370.1226896951187));
+            // From here the B column restarts at 200 and rises in steps of 5 up to 460 at row 124.
+            // Row 143 therefore breaks the increasing order of B seen in rows 63 to 71. A search
+            // that assumes B is sorted across the whole sheet would mis-locate entries. Lookups
+            // over this range need to be bounded to rows 72 to 124.
+            SetInitialValue("sheet3!B72", CellValue.FromNumber(200d));
+            // The G to L figures here are small and grow steadily with B, for example G = 0.97 at
+            // 200 and 4.01 at 400. The same H = G × 5.2657 and K = G + I, L = H + J rules still
+            // hold: 0.9727 + 0.7021 = 1.6748 in K.
+            SetInitialValue("sheet3!G72", CellValue.FromNumber(0.9726922996498467));
+            SetInitialValue("sheet3!H72", CellValue.FromNumber(5.121859299930739));
+            SetInitialValue("sheet3!I72", CellValue.FromNumber(0.7020617266423657));
+            SetInitialValue("sheet3!J72", CellValue.FromNumber(3.696812841042418));
+            SetInitialValue("sheet3!K72", CellValue.FromNumber(1.6747540262922125));
+            SetInitialValue("sheet3!L72", CellValue.FromNumber(8.818672140973156));
+            SetInitialValue("sheet3!B73", CellValue.FromNumber(205d));
+            SetInitialValue("sheet3!G73", CellValue.FromNumber(1.023986620139194));
+            SetInitialValue("sheet3!H73", CellValue.FromNumber(5.391957348950523));
+            SetInitialValue("sheet3!I73", CellValue.FromNumber(0.7390845130082717));
+            SetInitialValue("sheet3!J73", CellValue.FromNumber(3.891761955706764));
+            SetInitialValue("sheet3!K73", CellValue.FromNumber(1.7630711331474658));
+            SetInitialValue("sheet3!L73", CellValue.FromNumber(9.283719304657287));
+            // Every row in this run has the same six columns B, G, H, I, J, K, L, one row per 5
+            // steps of B. Inserting or removing a row shifts every later size by one row, so row
+            // number and B value must stay paired.
+            SetInitialValue("sheet3!B74", CellValue.FromNumber(210d));
+            SetInitialValue("sheet3!G74", CellValue.FromNumber(1.0765474670603772));
+            SetInitialValue("sheet3!H74", CellValue.FromNumber(5.668724485600427));
+            SetInitialValue("sheet3!I74", CellValue.FromNumber(0.7770214422474099));
+            SetInitialValue("sheet3!J74", CellValue.FromNumber(4.091524628757885));
+            SetInitialValue("sheet3!K74", CellValue.FromNumber(1.853568909307787));
+            SetInitialValue("sheet3!L74", CellValue.FromNumber(9.760249114358311));
+            SetInitialValue("sheet3!B75", CellValue.FromNumber(215d));
+            SetInitialValue("sheet3!G75", CellValue.FromNumber(1.130374840413396));
+            SetInitialValue("sheet3!H75", CellValue.FromNumber(5.952160709880448));
+            SetInitialValue("sheet3!I75", CellValue.FromNumber(0.8158725143597804));
+            SetInitialValue("sheet3!J75", CellValue.FromNumber(4.296100860195779));
+            SetInitialValue("sheet3!K75", CellValue.FromNumber(1.9462473547731762));
+            SetInitialValue("sheet3!L75", CellValue.FromNumber(10.248261570076227));
+            SetInitialValue("sheet3!B76", CellValue.FromNumber(220d));
+            SetInitialValue("sheet3!G76", CellValue.FromNumber(1.1854687401982507));
+            SetInitialValue("sheet3!H76", CellValue.FromNumber(6.242266021790588));
+            SetInitialValue("sheet3!I76", CellValue.FromNumber(0.8556377293453832));
+            SetInitialValue("sheet3!J76", CellValue.FromNumber(4.505490650020447));
+            SetInitialValue("sheet3!K76", CellValue.FromNumber(2.041106469543634));
+            SetInitialValue("sheet3!L76", CellValue.FromNumber(10.747756671811036));
+            SetInitialValue("sheet3!B77", CellValue.FromNumber(225d));
+            SetInitialValue("sheet3!G77", CellValue.FromNumber(1.241829166414941));
+            SetInitialValue("sheet3!H77", CellValue.FromNumber(6.539040421330846));
+            SetInitialValue("sheet3!I77", CellValue.FromNumber(0.8963170872042181));
+            SetInitialValue("sheet3!J77", CellValue.FromNumber(4.719693998231889));
+            SetInitialValue("sheet3!K77", CellValue.FromNumber(2.1381462536191593));
+            SetInitialValue("sheet3!L77", CellValue.FromNumber(11.258734419562735));
+            SetInitialValue("sheet3!B78", CellValue.FromNumber(230d));
+            SetInitialValue("sheet3!G78", CellValue.FromNumber(1.299456119063467));
+            SetInitialValue("sheet3!H78", CellValue.FromNumber(6.842483908501221));
+            SetInitialValue("sheet3!I78", CellValue.FromNumber(0.9379105879362853));
+            SetInitialValue("sheet3!J78", CellValue.FromNumber(4.9387109048301046));
+            SetInitialValue("sheet3!K78", CellValue.FromNumber(2.2373667069997523));
+            SetInitialValue("sheet3!L78", CellValue.FromNumber(11.781194813331325));
+            SetInitialValue("sheet3!B79", CellValue.FromNumber(235d));
+            SetInitialValue("sheet3!G79", CellValue.FromNumber(1.3583495981438287));
+            SetInitialValue("sheet3!H79", CellValue.FromNumber(7.152596483301714));
+            SetInitialValue("sheet3!I79", CellValue.FromNumber(0.9804182315415848));
+            SetInitialValue("sheet3!J79", CellValue.FromNumber(5.162541369815095));
+            SetInitialValue("sheet3!K79", CellValue.FromNumber(2.3387678296854135));
+            SetInitialValue("sheet3!L79", CellValue.FromNumber(12.31513785311681));
+            SetInitialValue("sheet3!B80", CellValue.FromNumber(240d));
+            SetInitialValue("sheet3!G80", CellValue.FromNumber(1.4185096036560263));
+            SetInitialValue("sheet3!H80", CellValue.FromNumber(7.4693781457323265));
+            SetInitialValue("sheet3!I80", CellValue.FromNumber(1.0238400180201166));
+            SetInitialValue("sheet3!J80", CellValue.FromNumber(5.391185393186859));
+            SetInitialValue("sheet3!K80", CellValue.FromNumber(2.4423496216761427));
+            SetInitialValue("sheet3!L80", CellValue.FromNumber(12.860563538919186));
+            SetInitialValue("sheet3!B81", CellValue.FromNumber(245d));
+            SetInitialValue("sheet3!G81", CellValue.FromNumber(1.4799361356000595));
+            SetInitialValue("sheet3!H81", CellValue.FromNumber(7.792828895793057));
+            SetInitialValue("sheet3!I81", CellValue.FromNumber(1.0681759473718806));
+            SetInitialValue("sheet3!J81", CellValue.FromNumber(5.624642974945398));
+            SetInitialValue("sheet3!K81", CellValue.FromNumber(2.54811208297194));
+            SetInitialValue("sheet3!L81", CellValue.FromNumber(13.417471870738455));
+            SetInitialValue("sheet3!B82", CellValue.FromNumber(250d));
+            SetInitialValue("sheet3!G82", CellValue.FromNumber(1.5426291939759285));
+            SetInitialValue("sheet3!H82", CellValue.FromNumber(8.122948733483904));
+            SetInitialValue("sheet3!I82", CellValue.FromNumber(1.1134260195968766));
+            SetInitialValue("sheet3!J82", CellValue.FromNumber(5.8629141150907085));
+            SetInitialValue("sheet3!K82", CellValue.FromNumber(2.656055213572805));
+            SetInitialValue("sheet3!L82", CellValue.FromNumber(13.985862848574612));
+            SetInitialValue("sheet3!B83", CellValue.FromNumber(255d));
+            SetInitialValue("sheet3!G83", CellValue.FromNumber(1.6065887787836333));
+            SetInitialValue("sheet3!H83", CellValue.FromNumber(8.45973765880487));
+            SetInitialValue("sheet3!I83", CellValue.FromNumber(1.1595902346951052));
+            SetInitialValue("sheet3!J83", CellValue.FromNumber(6.105998813622795));
+            SetInitialValue("sheet3!K83", CellValue.FromNumber(2.7661790134787383));
+            SetInitialValue("sheet3!L83", CellValue.FromNumber(14.565736472427666));
+            SetInitialValue("sheet3!B84", CellValue.FromNumber(260d));
+            SetInitialValue("sheet3!G84", CellValue.FromNumber(1.6718148900231742));
+            SetInitialValue("sheet3!H84", CellValue.FromNumber(8.803195671755958));
+            SetInitialValue("sheet3!I84", CellValue.FromNumber(1.2066685926665661));
+            SetInitialValue("sheet3!J84", CellValue.FromNumber(6.353897070541657));
+            SetInitialValue("sheet3!K84", CellValue.FromNumber(2.8784834826897403));
+            SetInitialValue("sheet3!L84", CellValue.FromNumber(15.157092742297614));
+            SetInitialValue("sheet3!B85", CellValue.FromNumber(265d));
+            SetInitialValue("sheet3!G85", CellValue.FromNumber(1.7383075276945503));
+            SetInitialValue("sheet3!H85", CellValue.FromNumber(9.15332277233716));
+            SetInitialValue("sheet3!I85", CellValue.FromNumber(1.254661093511259));
+            SetInitialValue("sheet3!J85", CellValue.FromNumber(6.60660888584729));
+            SetInitialValue("sheet3!K85", CellValue.FromNumber(2.9929686212058093));
+            SetInitialValue("sheet3!L85", CellValue.FromNumber(15.75993165818445));
+            SetInitialValue("sheet3!B86", CellValue.FromNumber(270d));
+            SetInitialValue("sheet3!G86", CellValue.FromNumber(1.8060666917977621));
+            SetInitialValue("sheet3!H86", CellValue.FromNumber(9.51011896054848));
+            SetInitialValue("sheet3!I86", CellValue.FromNumber(1.303567737229184));
+            SetInitialValue("sheet3!J86", CellValue.FromNumber(6.864134259539697));
+            SetInitialValue("sheet3!K86", CellValue.FromNumber(3.109634429026946));
+            SetInitialValue("sheet3!L86", CellValue.FromNumber(16.37425322008818));
+            SetInitialValue("sheet3!B87", CellValue.FromNumber(275d));
+            SetInitialValue("sheet3!G87", CellValue.FromNumber(1.8750923823328098));
+            SetInitialValue("sheet3!H87", CellValue.FromNumber(9.87358423638992));
+            SetInitialValue("sheet3!I87", CellValue.FromNumber(1.3533885238203416));
+            SetInitialValue("sheet3!J87", CellValue.FromNumber(7.12647319161888));
+            SetInitialValue("sheet3!K87", CellValue.FromNumber(3.2284809061531514));
+            SetInitialValue("sheet3!L87", CellValue.FromNumber(17.0000574280088));
+            SetInitialValue("sheet3!B88", CellValue.FromNumber(280d));
+            SetInitialValue("sheet3!G88", CellValue.FromNumber(1.9453845992996934));
+            SetInitialValue("sheet3!H88", CellValue.FromNumber(10.243718599861477));
+            SetInitialValue("sheet3!I88", CellValue.FromNumber(1.4041234532847313));
+            SetInitialValue("sheet3!J88", CellValue.FromNumber(7.393625682084836));
+            SetInitialValue("sheet3!K88", CellValue.FromNumber(3.349508052584425));
+            SetInitialValue("sheet3!L88", CellValue.FromNumber(17.637344281946312));
+            SetInitialValue("sheet3!B89", CellValue.FromNumber(285d));
+            SetInitialValue("sheet3!G89", CellValue.FromNumber(2.0169433426984127));
+            SetInitialValue("sheet3!H89", CellValue.FromNumber(10.620522050963153));
+            SetInitialValue("sheet3!I89", CellValue.FromNumber(1.4557725256223533));
+            SetInitialValue("sheet3!J89", CellValue.FromNumber(7.665591730937566));
+            SetInitialValue("sheet3!K89", CellValue.FromNumber(3.472715868320766));
+            SetInitialValue("sheet3!L89", CellValue.FromNumber(18.286113781900717));
+            SetInitialValue("sheet3!B90", CellValue.FromNumber(290d));
+            SetInitialValue("sheet3!G90", CellValue.FromNumber(2.0897686125289674));
+            SetInitialValue("sheet3!H90", CellValue.FromNumber(11.003994589694946));
+            SetInitialValue("sheet3!I90", CellValue.FromNumber(1.5083357408332074));
+            SetInitialValue("sheet3!J90", CellValue.FromNumber(7.942371338177069));
+            SetInitialValue("sheet3!K90", CellValue.FromNumber(3.598104353362175));
+            SetInitialValue("sheet3!L90", CellValue.FromNumber(18.946365927872016));
+            SetInitialValue("sheet3!B91", CellValue.FromNumber(295d));
+            SetInitialValue("sheet3!G91", CellValue.FromNumber(2.163860408791358));
+            SetInitialValue("sheet3!H91", CellValue.FromNumber(11.39413621605686));
+            SetInitialValue("sheet3!I91", CellValue.FromNumber(1.561813098917294));
+            SetInitialValue("sheet3!J91", CellValue.FromNumber(8.223964503803348));
+            SetInitialValue("sheet3!K91", CellValue.FromNumber(3.7256735077086525));
+            SetInitialValue("sheet3!L91", CellValue.FromNumber(19.61810071986021));
+            // At B = 300, K = 2.2392 + 1.6162 = 3.8554, and L = 11.7909 + 8.5104 = 20.3013. This
+            // row is a convenient spot check of the column relations.
+            SetInitialValue("sheet3!B92", CellValue.FromNumber(300d));
+            SetInitialValue("sheet3!G92", CellValue.FromNumber(2.2392187314855847));
+            SetInitialValue("sheet3!H92", CellValue.FromNumber(11.79094693004889));
+            SetInitialValue("sheet3!I92", CellValue.FromNumber(1.6162045998746128));
+            SetInitialValue("sheet3!J92", CellValue.FromNumber(8.510371227816401));
+            SetInitialValue("sheet3!K92", CellValue.FromNumber(3.8554233313601975));
+            SetInitialValue("sheet3!L92", CellValue.FromNumber(20.30131815786529));
+            SetInitialValue("sheet3!B93", CellValue.FromNumber(305d));
+            SetInitialValue("sheet3!G93", CellValue.FromNumber(2.315843580611647));
+            SetInitialValue("sheet3!H93", CellValue.FromNumber(12.194426731671037));
+            SetInitialValue("sheet3!I93", CellValue.FromNumber(1.6715102437051637));
+            SetInitialValue("sheet3!J93", CellValue.FromNumber(8.801591510216225));
+            SetInitialValue("sheet3!K93", CellValue.FromNumber(3.9873538243168105));
+            SetInitialValue("sheet3!L93", CellValue.FromNumber(20.996018241887263));
+            SetInitialValue("sheet3!B94", CellValue.FromNumber(310d));
+            SetInitialValue("sheet3!G94", CellValue.FromNumber(2.3937349561695442));
+            SetInitialValue("sheet3!H94", CellValue.FromNumber(12.6045756209233));
+            SetInitialValue("sheet3!I94", CellValue.FromNumber(1.7277300304089467));
+            SetInitialValue("sheet3!J94", CellValue.FromNumber(9.097625351002824));
+            SetInitialValue("sheet3!K94", CellValue.FromNumber(4.121464986578491));
+            SetInitialValue("sheet3!L94", CellValue.FromNumber(21.702200971926125));
+            SetInitialValue("sheet3!B95", CellValue.FromNumber(315d));
+            SetInitialValue("sheet3!G95", CellValue.FromNumber(2.4728928581592777));
+            SetInitialValue("sheet3!H95", CellValue.FromNumber(13.021393597805684));
+            SetInitialValue("sheet3!I95", CellValue.FromNumber(1.784863959985962));
+            SetInitialValue("sheet3!J95", CellValue.FromNumber(9.398472750176198));
+            SetInitialValue("sheet3!K95", CellValue.FromNumber(4.257756818145239));
+            SetInitialValue("sheet3!L95", CellValue.FromNumber(22.41986634798188));
+            SetInitialValue("sheet3!B96", CellValue.FromNumber(320d));
+            SetInitialValue("sheet3!G96", CellValue.FromNumber(2.553317286580848));
+            SetInitialValue("sheet3!H96", CellValue.FromNumber(13.444880662318191));
+            SetInitialValue("sheet3!I96", CellValue.FromNumber(1.8429120324362098));
+            SetInitialValue("sheet3!J96", CellValue.FromNumber(9.704133707736347));
+            SetInitialValue("sheet3!K96", CellValue.FromNumber(4.396229319017058));
+            SetInitialValue("sheet3!L96", CellValue.FromNumber(23.149014370054537));
+            SetInitialValue("sheet3!B97", CellValue.FromNumber(325d));
+            SetInitialValue("sheet3!G97", CellValue.FromNumber(2.6350082414342526));
+            SetInitialValue("sheet3!H97", CellValue.FromNumber(13.87503681446081));
+            SetInitialValue("sheet3!I97", CellValue.FromNumber(1.90187424775969));
+            SetInitialValue("sheet3!J97", CellValue.FromNumber(10.01460822368327));
+            SetInitialValue("sheet3!K97", CellValue.FromNumber(4.5368824891939425));
+            SetInitialValue("sheet3!L97", CellValue.FromNumber(23.88964503814408));
+            SetInitialValue("sheet3!B98", CellValue.FromNumber(330d));
+            SetInitialValue("sheet3!G98", CellValue.FromNumber(2.717965722719493));
+            SetInitialValue("sheet3!H98", CellValue.FromNumber(14.311862054233547));
+            SetInitialValue("sheet3!I98", CellValue.FromNumber(1.9617506059564018));
+            SetInitialValue("sheet3!J98", CellValue.FromNumber(10.329896298016964));
+            SetInitialValue("sheet3!K98", CellValue.FromNumber(4.6797163286758945));
+            SetInitialValue("sheet3!L98", CellValue.FromNumber(24.641758352250513));
+            SetInitialValue("sheet3!B99", CellValue.FromNumber(335d));
+            SetInitialValue("sheet3!G99", CellValue.FromNumber(2.8021897304365697));
+            SetInitialValue("sheet3!H99", CellValue.FromNumber(14.755356381636403));
+            SetInitialValue("sheet3!I99", CellValue.FromNumber(2.0225411070263464));
+            SetInitialValue("sheet3!J99", CellValue.FromNumber(10.649997930737435));
+            SetInitialValue("sheet3!K99", CellValue.FromNumber(4.824730837462916));
+            SetInitialValue("sheet3!L99", CellValue.FromNumber(25.405354312373838));
+            SetInitialValue("sheet3!B100", CellValue.FromNumber(340d));
+            SetInitialValue("sheet3!G100", CellValue.FromNumber(2.8876802645854824));
+            SetInitialValue("sheet3!H100", CellValue.FromNumber(15.20551979666938));
+            SetInitialValue("sheet3!I100", CellValue.FromNumber(2.084245750969523));
+            SetInitialValue("sheet3!J100", CellValue.FromNumber(10.97491312184468));
+            SetInitialValue("sheet3!K100", CellValue.FromNumber(4.971926015555006));
+            SetInitialValue("sheet3!L100", CellValue.FromNumber(26.180432918514057));
+            SetInitialValue("sheet3!B101", CellValue.FromNumber(345d));
+            SetInitialValue("sheet3!G101", CellValue.FromNumber(2.9744373251662304));
+            SetInitialValue("sheet3!H101", CellValue.FromNumber(15.662352299332474));
+            SetInitialValue("sheet3!I101", CellValue.FromNumber(2.1468645377859317));
+            SetInitialValue("sheet3!J101", CellValue.FromNumber(11.304641871338694));
+            SetInitialValue("sheet3!K101", CellValue.FromNumber(5.121301862952162));
+            SetInitialValue("sheet3!L101", CellValue.FromNumber(26.966994170671168));
+            SetInitialValue("sheet3!B102", CellValue.FromNumber(350d));
+            SetInitialValue("sheet3!G102", CellValue.FromNumber(3.062460912178814));
+            SetInitialValue("sheet3!H102", CellValue.FromNumber(16.125853889625684));
+            SetInitialValue("sheet3!I102", CellValue.FromNumber(2.2103974674755733));
+            SetInitialValue("sheet3!J102", CellValue.FromNumber(11.63918417921949));
+            SetInitialValue("sheet3!K102", CellValue.FromNumber(5.272858379654387));
+            SetInitialValue("sheet3!L102", CellValue.FromNumber(27.765038068845172));
+            SetInitialValue("sheet3!B103", CellValue.FromNumber(355d));
+            SetInitialValue("sheet3!G103", CellValue.FromNumber(3.1517510256232337));
+            SetInitialValue("sheet3!H103", CellValue.FromNumber(16.596024567549016));
+            SetInitialValue("sheet3!I103", CellValue.FromNumber(2.2748445400384467));
+            SetInitialValue("sheet3!J103", CellValue.FromNumber(11.978540045487055));
+            SetInitialValue("sheet3!K103", CellValue.FromNumber(5.42659556566168));
+            SetInitialValue("sheet3!L103", CellValue.FromNumber(28.57456461303607));
+            SetInitialValue("sheet3!B104", CellValue.FromNumber(360d));
+            SetInitialValue("sheet3!G104", CellValue.FromNumber(3.2423076654994887));
+            SetInitialValue("sheet3!H104", CellValue.FromNumber(17.072864333102462));
+            SetInitialValue("sheet3!I104", CellValue.FromNumber(2.340205755474552));
+            SetInitialValue("sheet3!J104", CellValue.FromNumber(12.32270947014139));
+            SetInitialValue("sheet3!K104", CellValue.FromNumber(5.58251342097404));
+            SetInitialValue("sheet3!L104", CellValue.FromNumber(29.395573803243852));
+            SetInitialValue("sheet3!B105", CellValue.FromNumber(365d));
+            SetInitialValue("sheet3!G105", CellValue.FromNumber(3.3341308318075797));
+            SetInitialValue("sheet3!H105", CellValue.FromNumber(17.556373186286027));
+            SetInitialValue("sheet3!I105", CellValue.FromNumber(2.40648111378389));
+            SetInitialValue("sheet3!J105", CellValue.FromNumber(12.671692453182507));
+            SetInitialValue("sheet3!K105", CellValue.FromNumber(5.7406119455914695));
+            SetInitialValue("sheet3!L105", CellValue.FromNumber(30.228065639468532));
+            SetInitialValue("sheet3!B106", CellValue.FromNumber(370d));
+            SetInitialValue("sheet3!G106", CellValue.FromNumber(3.4272205245475065));
+            SetInitialValue("sheet3!H106", CellValue.FromNumber(18.04655112709971));
+            SetInitialValue("sheet3!I106", CellValue.FromNumber(2.4736706149664602));
+            SetInitialValue("sheet3!J106", CellValue.FromNumber(13.025488994610393));
+            SetInitialValue("sheet3!K106", CellValue.FromNumber(5.900891139513966));
+            SetInitialValue("sheet3!L106", CellValue.FromNumber(31.072040121710103));
+            SetInitialValue("sheet3!B107", CellValue.FromNumber(375d));
+            SetInitialValue("sheet3!G107", CellValue.FromNumber(3.521576743719269));
+            SetInitialValue("sheet3!H107", CellValue.FromNumber(18.543398155543514));
+            SetInitialValue("sheet3!I107", CellValue.FromNumber(2.5417742590222625));
+            SetInitialValue("sheet3!J107", CellValue.FromNumber(13.384099094425055));
+            SetInitialValue("sheet3!K107", CellValue.FromNumber(6.063351002741531));
+            SetInitialValue("sheet3!L107", CellValue.FromNumber(31.927497249968567));
+            SetInitialValue("sheet3!B108", CellValue.FromNumber(380d));
+            SetInitialValue("sheet3!G108", CellValue.FromNumber(3.6171994893228674));
+            SetInitialValue("sheet3!H108", CellValue.FromNumber(19.046914271617435));
+            SetInitialValue("sheet3!I108", CellValue.FromNumber(2.6107920459512974));
+            SetInitialValue("sheet3!J108", CellValue.FromNumber(13.747522752626493));
+            SetInitialValue("sheet3!K108", CellValue.FromNumber(6.227991535274165));
+            SetInitialValue("sheet3!L108", CellValue.FromNumber(32.794437024243926));
+            SetInitialValue("sheet3!B109", CellValue.FromNumber(385d));
+            SetInitialValue("sheet3!G109", CellValue.FromNumber(3.714088761358301));
+            SetInitialValue("sheet3!H109", CellValue.FromNumber(19.557099475321472));
+            SetInitialValue("sheet3!I109", CellValue.FromNumber(2.680723975753564));
+            SetInitialValue("sheet3!J109", CellValue.FromNumber(14.1157599692147));
+            SetInitialValue("sheet3!K109", CellValue.FromNumber(6.394812737111865));
+            SetInitialValue("sheet3!L109", CellValue.FromNumber(33.67285944453617));
+            SetInitialValue("sheet3!B110", CellValue.FromNumber(390d));
+            SetInitialValue("sheet3!G110", CellValue.FromNumber(3.8122445598255705));
+            SetInitialValue("sheet3!H110", CellValue.FromNumber(20.073953766655627));
+            SetInitialValue("sheet3!I110", CellValue.FromNumber(2.751570048429063));
+            SetInitialValue("sheet3!J110", CellValue.FromNumber(14.488810744189683));
+            SetInitialValue("sheet3!K110", CellValue.FromNumber(6.563814608254633));
+            SetInitialValue("sheet3!L110", CellValue.FromNumber(34.56276451084531));
+            SetInitialValue("sheet3!B111", CellValue.FromNumber(395d));
+            SetInitialValue("sheet3!G111", CellValue.FromNumber(3.9116668847246765));
+            SetInitialValue("sheet3!H111", CellValue.FromNumber(20.597477145619905));
+            SetInitialValue("sheet3!I111", CellValue.FromNumber(2.823330263977795));
+            SetInitialValue("sheet3!J111", CellValue.FromNumber(14.866675077551443));
+            SetInitialValue("sheet3!K111", CellValue.FromNumber(6.734997148702472));
+            SetInitialValue("sheet3!L111", CellValue.FromNumber(35.46415222317135));
+            // At B = 400, G = 4.0124 is about 4.125 times the value at B = 200. The growth is
+            // steeper than linear, so interpolating linearly between distant rows would understate
+            // values.
+            SetInitialValue("sheet3!B112", CellValue.FromNumber(400d));
+            SetInitialValue("sheet3!G112", CellValue.FromNumber(4.012355736055618));
+            SetInitialValue("sheet3!H112", CellValue.FromNumber(21.127669612214298));
+            SetInitialValue("sheet3!I112", CellValue.FromNumber(2.8960046223997584));
+            SetInitialValue("sheet3!J112", CellValue.FromNumber(15.249352969299974));
+            SetInitialValue("sheet3!K112", CellValue.FromNumber(6.908360358455376));
+            SetInitialValue("sheet3!L112", CellValue.FromNumber(36.37702258151427));
+            SetInitialValue("sheet3!B113", CellValue.FromNumber(405d));
+            SetInitialValue("sheet3!G113", CellValue.FromNumber(4.1143111138183945));
+            SetInitialValue("sheet3!H113", CellValue.FromNumber(21.66453116643881));
+            SetInitialValue("sheet3!I113", CellValue.FromNumber(2.969593123694954));
+            SetInitialValue("sheet3!J113", CellValue.FromNumber(15.636844419435278));
+            SetInitialValue("sheet3!K113", CellValue.FromNumber(7.083904237513348));
+            SetInitialValue("sheet3!L113", CellValue.FromNumber(37.301375585874084));
+            SetInitialValue("sheet3!B114", CellValue.FromNumber(410d));
+            SetInitialValue("sheet3!G114", CellValue.FromNumber(4.2175330180130075));
+            SetInitialValue("sheet3!H114", CellValue.FromNumber(22.20806180829344));
+            SetInitialValue("sheet3!I114", CellValue.FromNumber(3.0440957678633827));
+            SetInitialValue("sheet3!J114", CellValue.FromNumber(16.02914942795736));
+            SetInitialValue("sheet3!K114", CellValue.FromNumber(7.26162878587639));
+            SetInitialValue("sheet3!L114", CellValue.FromNumber(38.2372112362508));
+            SetInitialValue("sheet3!B115", CellValue.FromNumber(415d));
+            SetInitialValue("sheet3!G115", CellValue.FromNumber(4.322021448639456));
+            SetInitialValue("sheet3!H115", CellValue.FromNumber(22.758261537778186));
+            SetInitialValue("sheet3!I115", CellValue.FromNumber(3.1195125549050426));
+            SetInitialValue("sheet3!J115", CellValue.FromNumber(16.426267994866212));
+            SetInitialValue("sheet3!K115", CellValue.FromNumber(7.441534003544499));
+            SetInitialValue("sheet3!L115", CellValue.FromNumber(39.1845295326444));
+            SetInitialValue("sheet3!B116", CellValue.FromNumber(420d));
+            SetInitialValue("sheet3!G116", CellValue.FromNumber(4.427776405697739));
+            SetInitialValue("sheet3!H116", CellValue.FromNumber(23.315130354893046));
+            SetInitialValue("sheet3!I116", CellValue.FromNumber(3.1958434848199353));
+            SetInitialValue("sheet3!J116", CellValue.FromNumber(16.82820012016184));
+            SetInitialValue("sheet3!K116", CellValue.FromNumber(7.623619890517674));
+            SetInitialValue("sheet3!L116", CellValue.FromNumber(40.14333047505488));
+            SetInitialValue("sheet3!B117", CellValue.FromNumber(425d));
+            SetInitialValue("sheet3!G117", CellValue.FromNumber(4.5347978891878595));
+            SetInitialValue("sheet3!H117", CellValue.FromNumber(23.878668259638033));
+            SetInitialValue("sheet3!I117", CellValue.FromNumber(3.2730885576080606));
+            SetInitialValue("sheet3!J117", CellValue.FromNumber(17.234945803844244));
+            SetInitialValue("sheet3!K117", CellValue.FromNumber(7.80788644679592));
+            SetInitialValue("sheet3!L117", CellValue.FromNumber(41.113614063482274));
+            SetInitialValue("sheet3!B118", CellValue.FromNumber(430d));
+            SetInitialValue("sheet3!G118", CellValue.FromNumber(4.643085899109815));
+            SetInitialValue("sheet3!H118", CellValue.FromNumber(24.448875252013135));
+            SetInitialValue("sheet3!I118", CellValue.FromNumber(3.3512477732694173));
+            SetInitialValue("sheet3!J118", CellValue.FromNumber(17.646505045913415));
+            SetInitialValue("sheet3!K118", CellValue.FromNumber(7.994333672379232));
+            SetInitialValue("sheet3!L118", CellValue.FromNumber(42.09538029792655));
+            SetInitialValue("sheet3!B119", CellValue.FromNumber(435d));
+            SetInitialValue("sheet3!G119", CellValue.FromNumber(4.752640435463606));
+            SetInitialValue("sheet3!H119", CellValue.FromNumber(25.025751332018352));
+            SetInitialValue("sheet3!I119", CellValue.FromNumber(3.4303211318040066));
+            SetInitialValue("sheet3!J119", CellValue.FromNumber(18.062877846369364));
+            SetInitialValue("sheet3!K119", CellValue.FromNumber(8.182961567267613));
+            SetInitialValue("sheet3!L119", CellValue.FromNumber(43.08862917838772));
+            SetInitialValue("sheet3!B120", CellValue.FromNumber(440d));
+            SetInitialValue("sheet3!G120", CellValue.FromNumber(4.863461498249234));
+            SetInitialValue("sheet3!H120", CellValue.FromNumber(25.609296499653695));
+            SetInitialValue("sheet3!I120", CellValue.FromNumber(3.5103086332118285));
+            SetInitialValue("sheet3!J120", CellValue.FromNumber(18.48406420521209));
+            SetInitialValue("sheet3!K120", CellValue.FromNumber(8.373770131461063));
+            SetInitialValue("sheet3!L120", CellValue.FromNumber(44.09336070486579));
+            SetInitialValue("sheet3!B121", CellValue.FromNumber(445d));
+            SetInitialValue("sheet3!G121", CellValue.FromNumber(4.975549087466696));
+            SetInitialValue("sheet3!H121", CellValue.FromNumber(26.19951075491915));
+            SetInitialValue("sheet3!I121", CellValue.FromNumber(3.5912102774928822));
+            SetInitialValue("sheet3!J121", CellValue.FromNumber(18.910064122441586));
+            SetInitialValue("sheet3!K121", CellValue.FromNumber(8.566759364959578));
+            SetInitialValue("sheet3!L121", CellValue.FromNumber(45.109574877360735));
+            SetInitialValue("sheet3!B122", CellValue.FromNumber(450d));
+            SetInitialValue("sheet3!G122", CellValue.FromNumber(5.088903203115994));
+            SetInitialValue("sheet3!H122", CellValue.FromNumber(26.796394097814723));
+            SetInitialValue("sheet3!I122", CellValue.FromNumber(3.673026064647168));
+            SetInitialValue("sheet3!J122", CellValue.FromNumber(19.340877598057858));
+            SetInitialValue("sheet3!K122", CellValue.FromNumber(8.761929267763163));
+            SetInitialValue("sheet3!L122", CellValue.FromNumber(46.137271695872585));
+            SetInitialValue("sheet3!B123", CellValue.FromNumber(455d));
+            SetInitialValue("sheet3!G123", CellValue.FromNumber(5.203523845197129));
+            SetInitialValue("sheet3!H123", CellValue.FromNumber(27.399946528340415));
+            SetInitialValue("sheet3!I123", CellValue.FromNumber(3.755755994674687));
+            SetInitialValue("sheet3!J123", CellValue.FromNumber(19.776504632060906));
+            SetInitialValue("sheet3!K123", CellValue.FromNumber(8.959279839871815));
+            SetInitialValue("sheet3!L123", CellValue.FromNumber(47.17645116040132));
+            // Row 124 is the last row of this block, with B = 460. No further sizes are set here,
+            // so any lookup for B above 460 finds no row in this range.
+            SetInitialValue("sheet3!B124", CellValue.FromNumber(460d));
+            SetInitialValue("sheet3!G124", CellValue.FromNumber(5.319411013710099));
+            SetInitialValue("sheet3!H124", CellValue.FromNumber(28.01016804649623));
+            SetInitialValue("sheet3!I124", CellValue.FromNumber(3.8394000675754376));
+            SetInitialValue("sheet3!J124", CellValue.FromNumber(20.216945224450726));
+            SetInitialValue("sheet3!K124", CellValue.FromNumber(9.158811081285537));
+            SetInitialValue("sheet3!L124", CellValue.FromNumber(48.22711327094696));
+        }
+    }
+}

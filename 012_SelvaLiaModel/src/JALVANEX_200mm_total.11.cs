@@ -1,0 +1,559 @@
+using ExcelModel.Core;
+
+namespace SelvaLia.Model
+{
+    public partial class JALVANEX_200mm_total : CompiledModelBase
+    {
+        #region Dependency Graph
+
+        /// <summary>
+        /// Registers, for Sheet2 rows 218 to 220, which cells each result reads. The first argument
+        /// of each call is the result cell and the second is a cell it reads, both written as
+        /// sheet-qualified A1 addresses. Calls are grouped by result cell, so each run of lines
+        /// with the same first argument is that cell's precedent list in this method. Removing a
+        /// line means a later change to that precedent no longer marks the result for
+        /// recalculation. A formula that starts reading a new cell without a matching line here
+        /// leaves its result stale.
+        /// </summary>
+        private void InitializeDependencies_Part11()
+        {
+            // In this method AD218 is given M78 through M95 and S12, which is 19 calls. Each cell
+            // from AE218 to AK218 gets 25 calls. The six cells M70 and M73 to M77 appear for those
+            // later columns but not in AD218's run here.
+            AddDependency("Sheet2!AD218", "Sheet2!M78");
+            AddDependency("Sheet2!AD218", "Sheet2!M79");
+            AddDependency("Sheet2!AD218", "Sheet2!M80");
+            AddDependency("Sheet2!AD218", "Sheet2!M81");
+            AddDependency("Sheet2!AD218", "Sheet2!M82");
+            AddDependency("Sheet2!AD218", "Sheet2!M83");
+            AddDependency("Sheet2!AD218", "Sheet2!M84");
+            AddDependency("Sheet2!AD218", "Sheet2!M85");
+            AddDependency("Sheet2!AD218", "Sheet2!M86");
+            AddDependency("Sheet2!AD218", "Sheet2!M87");
+            AddDependency("Sheet2!AD218", "Sheet2!M88");
+            AddDependency("Sheet2!AD218", "Sheet2!M89");
+            AddDependency("Sheet2!AD218", "Sheet2!M90");
+            AddDependency("Sheet2!AD218", "Sheet2!M91");
+            AddDependency("Sheet2!AD218", "Sheet2!M92");
+            AddDependency("Sheet2!AD218", "Sheet2!M93");
+            AddDependency("Sheet2!AD218", "Sheet2!M94");
+            AddDependency("Sheet2!AD218", "Sheet2!M95");
+            // Sheet4_1000mm_calc!S12 is the only precedent in this method that lives on another
+            // worksheet. Each of the 22 dependent cells here lists it, so a change to that one
+            // cell marks every Sheet2 result in rows 218 to 220 below for recalculation, across
+            // the sheet boundary. Each run of calls for a result cell ends with this edge.
+            AddDependency("Sheet2!AD218", "Sheet4_1000mm_calc!S12");
+            // From here each result in columns AB to AK gets the same 25 calls in the same order:
+            // M70, then M73 to M95 (23 cells), then S12. As a worked count, 1 + 23 + 1 = 25. Row
+            // 219's ten cells from AB to AK then add 10 × 25 = 250 edges, plus 3 for W219, for 253
+            // in that row.
+            AddDependency("Sheet2!AE218", "Sheet2!M70");
+            // The list jumps from M70 to M73. M71 and M72 are not precedents of any cell in this
+            // method, so editing either of them does not, through these edges, cause rows 218 to
+            // 220 to be recalculated.
+            AddDependency("Sheet2!AE218", "Sheet2!M73");
+            AddDependency("Sheet2!AE218", "Sheet2!M74");
+            AddDependency("Sheet2!AE218", "Sheet2!M75");
+            AddDependency("Sheet2!AE218", "Sheet2!M76");
+            AddDependency("Sheet2!AE218", "Sheet2!M77");
+            AddDependency("Sheet2!AE218", "Sheet2!M78");
+            AddDependency("Sheet2!AE218", "Sheet2!M79");
+            AddDependency("Sheet2!AE218", "Sheet2!M80");
+            AddDependency("Sheet2!AE218", "Sheet2!M81");
+            AddDependency("Sheet2!AE218", "Sheet2!M82");
+            AddDependency("Sheet2!AE218", "Sheet2!M83");
+            AddDependency("Sheet2!AE218", "Sheet2!M84");
+            AddDependency("Sheet2!AE218", "Sheet2!M85");
+            AddDependency("Sheet2!AE218", "Sheet2!M86");
+            AddDependency("Sheet2!AE218", "Sheet2!M87");
+            AddDependency("Sheet2!AE218", "Sheet2!M88");
+            AddDependency("Sheet2!AE218", "Sheet2!M89");
+            AddDependency("Sheet2!AE218", "Sheet2!M90");
+            AddDependency("Sheet2!AE218", "Sheet2!M91");
+            AddDependency("Sheet2!AE218", "Sheet2!M92");
+            AddDependency("Sheet2!AE218", "Sheet2!M93");
+            AddDependency("Sheet2!AE218", "Sheet2!M94");
+            AddDependency("Sheet2!AE218", "Sheet2!M95");
+            AddDependency("Sheet2!AE218", "Sheet4_1000mm_calc!S12");
+            // M70 is the one precedent shared by both the W cells and the AB to AK cells. It
+            // appears 21 times in this method: 7 in row 218 from AE on, 11 in row 219 and 3 in row
+            // 220. A change to it marks every result here except AD218.
+            AddDependency("Sheet2!AF218", "Sheet2!M70");
+            AddDependency("Sheet2!AF218", "Sheet2!M73");
+            AddDependency("Sheet2!AF218", "Sheet2!M74");
+            AddDependency("Sheet2!AF218", "Sheet2!M75");
+            AddDependency("Sheet2!AF218", "Sheet2!M76");
+            AddDependency("Sheet2!AF218", "Sheet2!M77");
+            AddDependency("Sheet2!AF218", "Sheet2!M78");
+            AddDependency("Sheet2!AF218", "Sheet2!M79");
+            AddDependency("Sheet2!AF218", "Sheet2!M80");
+            AddDependency("Sheet2!AF218", "Sheet2!M81");
+            AddDependency("Sheet2!AF218", "Sheet2!M82");
+            AddDependency("Sheet2!AF218", "Sheet2!M83");
+            AddDependency("Sheet2!AF218", "Sheet2!M84");
+            AddDependency("Sheet2!AF218", "Sheet2!M85");
+            AddDependency("Sheet2!AF218", "Sheet2!M86");
+            AddDependency("Sheet2!AF218", "Sheet2!M87");
+            AddDependency("Sheet2!AF218", "Sheet2!M88");
+            AddDependency("Sheet2!AF218", "Sheet2!M89");
+            AddDependency("Sheet2!AF218", "Sheet2!M90");
+            AddDependency("Sheet2!AF218", "Sheet2!M91");
+            AddDependency("Sheet2!AF218", "Sheet2!M92");
+            AddDependency("Sheet2!AF218", "Sheet2!M93");
+            AddDependency("Sheet2!AF218", "Sheet2!M94");
+            AddDependency("Sheet2!AF218", "Sheet2!M95");
+            AddDependency("Sheet2!AF218", "Sheet4_1000mm_calc!S12");
+            AddDependency("Sheet2!AG218", "Sheet2!M70");
+            AddDependency("Sheet2!AG218", "Sheet2!M73");
+            AddDependency("Sheet2!AG218", "Sheet2!M74");
+            AddDependency("Sheet2!AG218", "Sheet2!M75");
+            AddDependency("Sheet2!AG218", "Sheet2!M76");
+            AddDependency("Sheet2!AG218", "Sheet2!M77");
+            AddDependency("Sheet2!AG218", "Sheet2!M78");
+            AddDependency("Sheet2!AG218", "Sheet2!M79");
+            AddDependency("Sheet2!AG218", "Sheet2!M80");
+            AddDependency("Sheet2!AG218", "Sheet2!M81");
+            AddDependency("Sheet2!AG218", "Sheet2!M82");
+            AddDependency("Sheet2!AG218", "Sheet2!M83");
+            AddDependency("Sheet2!AG218", "Sheet2!M84");
+            AddDependency("Sheet2!AG218", "Sheet2!M85");
+            AddDependency("Sheet2!AG218", "Sheet2!M86");
+            AddDependency("Sheet2!AG218", "Sheet2!M87");
+            AddDependency("Sheet2!AG218", "Sheet2!M88");
+            AddDependency("Sheet2!AG218", "Sheet2!M89");
+            AddDependency("Sheet2!AG218", "Sheet2!M90");
+            AddDependency("Sheet2!AG218", "Sheet2!M91");
+            AddDependency("Sheet2!AG218", "Sheet2!M92");
+            AddDependency("Sheet2!AG218", "Sheet2!M93");
+            AddDependency("Sheet2!AG218", "Sheet2!M94");
+            AddDependency("Sheet2!AG218", "Sheet2!M95");
+            AddDependency("Sheet2!AG218", "Sheet4_1000mm_calc!S12");
+            AddDependency("Sheet2!AH218", "Sheet2!M70");
+            AddDependency("Sheet2!AH218", "Sheet2!M73");
+            AddDependency("Sheet2!AH218", "Sheet2!M74");
+            AddDependency("Sheet2!AH218", "Sheet2!M75");
+            AddDependency("Sheet2!AH218", "Sheet2!M76");
+            AddDependency("Sheet2!AH218", "Sheet2!M77");
+            AddDependency("Sheet2!AH218", "Sheet2!M78");
+            AddDependency("Sheet2!AH218", "Sheet2!M79");
+            AddDependency("Sheet2!AH218", "Sheet2!M80");
+            AddDependency("Sheet2!AH218", "Sheet2!M81");
+            AddDependency("Sheet2!AH218", "Sheet2!M82");
+            AddDependency("Sheet2!AH218", "Sheet2!M83");
+            AddDependency("Sheet2!AH218", "Sheet2!M84");
+            AddDependency("Sheet2!AH218", "Sheet2!M85");
+            AddDependency("Sheet2!AH218", "Sheet2!M86");
+            AddDependency("Sheet2!AH218", "Sheet2!M87");
+            AddDependency("Sheet2!AH218", "Sheet2!M88");
+            AddDependency("Sheet2!AH218", "Sheet2!M89");
+            AddDependency("Sheet2!AH218", "Sheet2!M90");
+            AddDependency("Sheet2!AH218", "Sheet2!M91");
+            AddDependency("Sheet2!AH218", "Sheet2!M92");
+            AddDependency("Sheet2!AH218", "Sheet2!M93");
+            AddDependency("Sheet2!AH218", "Sheet2!M94");
+            AddDependency("Sheet2!AH218", "Sheet2!M95");
+            AddDependency("Sheet2!AH218", "Sheet4_1000mm_calc!S12");
+            AddDependency("Sheet2!AI218", "Sheet2!M70");
+            AddDependency("Sheet2!AI218", "Sheet2!M73");
+            AddDependency("Sheet2!AI218", "Sheet2!M74");
+            AddDependency("Sheet2!AI218", "Sheet2!M75");
+            AddDependency("Sheet2!AI218", "Sheet2!M76");
+            AddDependency("Sheet2!AI218", "Sheet2!M77");
+            AddDependency("Sheet2!AI218", "Sheet2!M78");
+            AddDependency("Sheet2!AI218", "Sheet2!M79");
+            AddDependency("Sheet2!AI218", "Sheet2!M80");
+            AddDependency("Sheet2!AI218", "Sheet2!M81");
+            AddDependency("Sheet2!AI218", "Sheet2!M82");
+            AddDependency("Sheet2!AI218", "Sheet2!M83");
+            AddDependency("Sheet2!AI218", "Sheet2!M84");
+            AddDependency("Sheet2!AI218", "Sheet2!M85");
+            AddDependency("Sheet2!AI218", "Sheet2!M86");
+            AddDependency("Sheet2!AI218", "Sheet2!M87");
+            AddDependency("Sheet2!AI218", "Sheet2!M88");
+            AddDependency("Sheet2!AI218", "Sheet2!M89");
+            AddDependency("Sheet2!AI218", "Sheet2!M90");
+            AddDependency("Sheet2!AI218", "Sheet2!M91");
+            AddDependency("Sheet2!AI218", "Sheet2!M92");
+            AddDependency("Sheet2!AI218", "Sheet2!M93");
+            AddDependency("Sheet2!AI218", "Sheet2!M94");
+            AddDependency("Sheet2!AI218", "Sheet2!M95");
+            AddDependency("Sheet2!AI218", "Sheet4_1000mm_calc!S12");
+            AddDependency("Sheet2!AJ218", "Sheet2!M70");
+            AddDependency("Sheet2!AJ218", "Sheet2!M73");
+            AddDependency("Sheet2!AJ218", "Sheet2!M74");
+            AddDependency("Sheet2!AJ218", "Sheet2!M75");
+            AddDependency("Sheet2!AJ218", "Sheet2!M76");
+            AddDependency("Sheet2!AJ218", "Sheet2!M77");
+            AddDependency("Sheet2!AJ218", "Sheet2!M78");
+            AddDependency("Sheet2!AJ218", "Sheet2!M79");
+            AddDependency("Sheet2!AJ218", "Sheet2!M80");
+            AddDependency("Sheet2!AJ218", "Sheet2!M81");
+            AddDependency("Sheet2!AJ218", "Sheet2!M82");
+            AddDependency("Sheet2!AJ218", "Sheet2!M83");
+            AddDependency("Sheet2!AJ218", "Sheet2!M84");
+            AddDependency("Sheet2!AJ218", "Sheet2!M85");
+            AddDependency("Sheet2!AJ218", "Sheet2!M86");
+            AddDependency("Sheet2!AJ218", "Sheet2!M87");
+            AddDependency("Sheet2!AJ218", "Sheet2!M88");
+            AddDependency("Sheet2!AJ218", "Sheet2!M89");
+            AddDependency("Sheet2!AJ218", "Sheet2!M90");
+            AddDependency("Sheet2!AJ218", "Sheet2!M91");
+            AddDependency("Sheet2!AJ218", "Sheet2!M92");
+            AddDependency("Sheet2!AJ218", "Sheet2!M93");
+            AddDependency("Sheet2!AJ218", "Sheet2!M94");
+            AddDependency("Sheet2!AJ218", "Sheet2!M95");
+            AddDependency("Sheet2!AJ218", "Sheet4_1000mm_calc!S12");
+            AddDependency("Sheet2!AK218", "Sheet2!M70");
+            AddDependency("Sheet2!AK218", "Sheet2!M73");
+            AddDependency("Sheet2!AK218", "Sheet2!M74");
+            AddDependency("Sheet2!AK218", "Sheet2!M75");
+            AddDependency("Sheet2!AK218", "Sheet2!M76");
+            AddDependency("Sheet2!AK218", "Sheet2!M77");
+            AddDependency("Sheet2!AK218", "Sheet2!M78");
+            AddDependency("Sheet2!AK218", "Sheet2!M79");
+            AddDependency("Sheet2!AK218", "Sheet2!M80");
+            AddDependency("Sheet2!AK218", "Sheet2!M81");
+            AddDependency("Sheet2!AK218", "Sheet2!M82");
+            AddDependency("Sheet2!AK218", "Sheet2!M83");
+            AddDependency("Sheet2!AK218", "Sheet2!M84");
+            AddDependency("Sheet2!AK218", "Sheet2!M85");
+            AddDependency("Sheet2!AK218", "Sheet2!M86");
+            AddDependency("Sheet2!AK218", "Sheet2!M87");
+            AddDependency("Sheet2!AK218", "Sheet2!M88");
+            AddDependency("Sheet2!AK218", "Sheet2!M89");
+            AddDependency("Sheet2!AK218", "Sheet2!M90");
+            AddDependency("Sheet2!AK218", "Sheet2!M91");
+            AddDependency("Sheet2!AK218", "Sheet2!M92");
+            AddDependency("Sheet2!AK218", "Sheet2!M93");
+            AddDependency("Sheet2!AK218", "Sheet2!M94");
+            AddDependency("Sheet2!AK218", "Sheet2!M95");
+            AddDependency("Sheet2!AK218", "Sheet4_1000mm_calc!S12");
+            // The W cells have a much shorter list than the AB to AK cells beside them: three
+            // precedents, M70, W286 and S12, and none of M73 to M95. A change anywhere in the M73
+            // to M95 block therefore leaves W219 and W220 untouched.
+            AddDependency("Sheet2!W219", "Sheet2!M70");
+            // W286 sits further down the sheet than the rows that read it. Recalculating strictly
+            // top to bottom would read W286 before it is updated. This edge is what links W219 to
+            // W286, so a change there reaches W219.
+            AddDependency("Sheet2!W219", "Sheet2!W286");
+            AddDependency("Sheet2!W219", "Sheet4_1000mm_calc!S12");
+            // Row 219 repeats the layout one row down, but the precedents do not shift with the
+            // row. M70 to M95, W286 and S12 are the same fixed addresses for every row, not
+            // offsets relative to the dependent. A new row added by copying a block should keep
+            // these addresses as they are.
+            AddDependency("Sheet2!AB219", "Sheet2!M70");
+            AddDependency("Sheet2!AB219", "Sheet2!M73");
+            AddDependency("Sheet2!AB219", "Sheet2!M74");
+            AddDependency("Sheet2!AB219", "Sheet2!M75");
+            AddDependency("Sheet2!AB219", "Sheet2!M76");
+            AddDependency("Sheet2!AB219", "Sheet2!M77");
+            AddDependency("Sheet2!AB219", "Sheet2!M78");
+            AddDependency("Sheet2!AB219", "Sheet2!M79");
+            AddDependency("Sheet2!AB219", "Sheet2!M80");
+            AddDependency("Sheet2!AB219", "Sheet2!M81");
+            AddDependency("Sheet2!AB219", "Sheet2!M82");
+            AddDependency("Sheet2!AB219", "Sheet2!M83");
+            AddDependency("Sheet2!AB219", "Sheet2!M84");
+            AddDependency("Sheet2!AB219", "Sheet2!M85");
+            AddDependency("Sheet2!AB219", "Sheet2!M86");
+            AddDependency("Sheet2!AB219", "Sheet2!M87");
+            AddDependency("Sheet2!AB219", "Sheet2!M88");
+            AddDependency("Sheet2!AB219", "Sheet2!M89");
+            AddDependency("Sheet2!AB219", "Sheet2!M90");
+            AddDependency("Sheet2!AB219", "Sheet2!M91");
+            AddDependency("Sheet2!AB219", "Sheet2!M92");
+            AddDependency("Sheet2!AB219", "Sheet2!M93");
+            AddDependency("Sheet2!AB219", "Sheet2!M94");
+            AddDependency("Sheet2!AB219", "Sheet2!M95");
+            AddDependency("Sheet2!AB219", "Sheet4_1000mm_calc!S12");
+            AddDependency("Sheet2!AC219", "Sheet2!M70");
+            AddDependency("Sheet2!AC219", "Sheet2!M73");
+            AddDependency("Sheet2!AC219", "Sheet2!M74");
+            AddDependency("Sheet2!AC219", "Sheet2!M75");
+            AddDependency("Sheet2!AC219", "Sheet2!M76");
+            AddDependency("Sheet2!AC219", "Sheet2!M77");
+            AddDependency("Sheet2!AC219", "Sheet2!M78");
+            AddDependency("Sheet2!AC219", "Sheet2!M79");
+            AddDependency("Sheet2!AC219", "Sheet2!M80");
+            AddDependency("Sheet2!AC219", "Sheet2!M81");
+            AddDependency("Sheet2!AC219", "Sheet2!M82");
+            AddDependency("Sheet2!AC219", "Sheet2!M83");
+            AddDependency("Sheet2!AC219", "Sheet2!M84");
+            AddDependency("Sheet2!AC219", "Sheet2!M85");
+            AddDependency("Sheet2!AC219", "Sheet2!M86");
+            AddDependency("Sheet2!AC219", "Sheet2!M87");
+            AddDependency("Sheet2!AC219", "Sheet2!M88");
+            AddDependency("Sheet2!AC219", "Sheet2!M89");
+            AddDependency("Sheet2!AC219", "Sheet2!M90");
+            AddDependency("Sheet2!AC219", "Sheet2!M91");
+            AddDependency("Sheet2!AC219", "Sheet2!M92");
+            AddDependency("Sheet2!AC219", "Sheet2!M93");
+            AddDependency("Sheet2!AC219", "Sheet2!M94");
+            AddDependency("Sheet2!AC219", "Sheet2!M95");
+            AddDependency("Sheet2!AC219", "Sheet4_1000mm_calc!S12");
+            AddDependency("Sheet2!AD219", "Sheet2!M70");
+            AddDependency("Sheet2!AD219", "Sheet2!M73");
+            AddDependency("Sheet2!AD219", "Sheet2!M74");
+            AddDependency("Sheet2!AD219", "Sheet2!M75");
+            AddDependency("Sheet2!AD219", "Sheet2!M76");
+            AddDependency("Sheet2!AD219", "Sheet2!M77");
+            AddDependency("Sheet2!AD219", "Sheet2!M78");
+            AddDependency("Sheet2!AD219", "Sheet2!M79");
+            AddDependency("Sheet2!AD219", "Sheet2!M80");
+            AddDependency("Sheet2!AD219", "Sheet2!M81");
+            AddDependency("Sheet2!AD219", "Sheet2!M82");
+            AddDependency("Sheet2!AD219", "Sheet2!M83");
+            AddDependency("Sheet2!AD219", "Sheet2!M84");
+            AddDependency("Sheet2!AD219", "Sheet2!M85");
+            AddDependency("Sheet2!AD219", "Sheet2!M86");
+            AddDependency("Sheet2!AD219", "Sheet2!M87");
+            AddDependency("Sheet2!AD219", "Sheet2!M88");
+            AddDependency("Sheet2!AD219", "Sheet2!M89");
+            AddDependency("Sheet2!AD219", "Sheet2!M90");
+            AddDependency("Sheet2!AD219", "Sheet2!M91");
+            AddDependency("Sheet2!AD219", "Sheet2!M92");
+            AddDependency("Sheet2!AD219", "Sheet2!M93");
+            AddDependency("Sheet2!AD219", "Sheet2!M94");
+            AddDependency("Sheet2!AD219", "Sheet2!M95");
+            AddDependency("Sheet2!AD219", "Sheet4_1000mm_calc!S12");
+            AddDependency("Sheet2!AE219", "Sheet2!M70");
+            AddDependency("Sheet2!AE219", "Sheet2!M73");
+            AddDependency("Sheet2!AE219", "Sheet2!M74");
+            AddDependency("Sheet2!AE219", "Sheet2!M75");
+            AddDependency("Sheet2!AE219", "Sheet2!M76");
+            AddDependency("Sheet2!AE219", "Sheet2!M77");
+            AddDependency("Sheet2!AE219", "Sheet2!M78");
+            AddDependency("Sheet2!AE219", "Sheet2!M79");
+            AddDependency("Sheet2!AE219", "Sheet2!M80");
+            AddDependency("Sheet2!AE219", "Sheet2!M81");
+            AddDependency("Sheet2!AE219", "Sheet2!M82");
+            AddDependency("Sheet2!AE219", "Sheet2!M83");
+            AddDependency("Sheet2!AE219", "Sheet2!M84");
+            AddDependency("Sheet2!AE219", "Sheet2!M85");
+            AddDependency("Sheet2!AE219", "Sheet2!M86");
+            AddDependency("Sheet2!AE219", "Sheet2!M87");
+            AddDependency("Sheet2!AE219", "Sheet2!M88");
+            AddDependency("Sheet2!AE219", "Sheet2!M89");
+            AddDependency("Sheet2!AE219", "Sheet2!M90");
+            AddDependency("Sheet2!AE219", "Sheet2!M91");
+            AddDependency("Sheet2!AE219", "Sheet2!M92");
+            AddDependency("Sheet2!AE219", "Sheet2!M93");
+            AddDependency("Sheet2!AE219", "Sheet2!M94");
+            AddDependency("Sheet2!AE219", "Sheet2!M95");
+            AddDependency("Sheet2!AE219", "Sheet4_1000mm_calc!S12");
+            AddDependency("Sheet2!AF219", "Sheet2!M70");
+            AddDependency("Sheet2!AF219", "Sheet2!M73");
+            AddDependency("Sheet2!AF219", "Sheet2!M74");
+            AddDependency("Sheet2!AF219", "Sheet2!M75");
+            AddDependency("Sheet2!AF219", "Sheet2!M76");
+            AddDependency("Sheet2!AF219", "Sheet2!M77");
+            AddDependency("Sheet2!AF219", "Sheet2!M78");
+            AddDependency("Sheet2!AF219", "Sheet2!M79");
+            AddDependency("Sheet2!AF219", "Sheet2!M80");
+            AddDependency("Sheet2!AF219", "Sheet2!M81");
+            AddDependency("Sheet2!AF219", "Sheet2!M82");
+            AddDependency("Sheet2!AF219", "Sheet2!M83");
+            AddDependency("Sheet2!AF219", "Sheet2!M84");
+            AddDependency("Sheet2!AF219", "Sheet2!M85");
+            AddDependency("Sheet2!AF219", "Sheet2!M86");
+            AddDependency("Sheet2!AF219", "Sheet2!M87");
+            AddDependency("Sheet2!AF219", "Sheet2!M88");
+            AddDependency("Sheet2!AF219", "Sheet2!M89");
+            AddDependency("Sheet2!AF219", "Sheet2!M90");
+            AddDependency("Sheet2!AF219", "Sheet2!M91");
+            AddDependency("Sheet2!AF219", "Sheet2!M92");
+            AddDependency("Sheet2!AF219", "Sheet2!M93");
+            AddDependency("Sheet2!AF219", "Sheet2!M94");
+            AddDependency("Sheet2!AF219", "Sheet2!M95");
+            AddDependency("Sheet2!AF219", "Sheet4_1000mm_calc!S12");
+            AddDependency("Sheet2!AG219", "Sheet2!M70");
+            AddDependency("Sheet2!AG219", "Sheet2!M73");
+            AddDependency("Sheet2!AG219", "Sheet2!M74");
+            AddDependency("Sheet2!AG219", "Sheet2!M75");
+            AddDependency("Sheet2!AG219", "Sheet2!M76");
+            AddDependency("Sheet2!AG219", "Sheet2!M77");
+            AddDependency("Sheet2!AG219", "Sheet2!M78");
+            AddDependency("Sheet2!AG219", "Sheet2!M79");
+            AddDependency("Sheet2!AG219", "Sheet2!M80");
+            AddDependency("Sheet2!AG219", "Sheet2!M81");
+            AddDependency("Sheet2!AG219", "Sheet2!M82");
+            AddDependency("Sheet2!AG219", "Sheet2!M83");
+            AddDependency("Sheet2!AG219", "Sheet2!M84");
+            AddDependency("Sheet2!AG219", "Sheet2!M85");
+            AddDependency("Sheet2!AG219", "Sheet2!M86");
+            AddDependency("Sheet2!AG219", "Sheet2!M87");
+            AddDependency("Sheet2!AG219", "Sheet2!M88");
+            AddDependency("Sheet2!AG219", "Sheet2!M89");
+            AddDependency("Sheet2!AG219", "Sheet2!M90");
+            AddDependency("Sheet2!AG219", "Sheet2!M91");
+            AddDependency("Sheet2!AG219", "Sheet2!M92");
+            AddDependency("Sheet2!AG219", "Sheet2!M93");
+            AddDependency("Sheet2!AG219", "Sheet2!M94");
+            AddDependency("Sheet2!AG219", "Sheet2!M95");
+            AddDependency("Sheet2!AG219", "Sheet4_1000mm_calc!S12");
+            AddDependency("Sheet2!AH219", "Sheet2!M70");
+            AddDependency("Sheet2!AH219", "Sheet2!M73");
+            AddDependency("Sheet2!AH219", "Sheet2!M74");
+            AddDependency("Sheet2!AH219", "Sheet2!M75");
+            AddDependency("Sheet2!AH219", "Sheet2!M76");
+            AddDependency("Sheet2!AH219", "Sheet2!M77");
+            AddDependency("Sheet2!AH219", "Sheet2!M78");
+            AddDependency("Sheet2!AH219", "Sheet2!M79");
+            AddDependency("Sheet2!AH219", "Sheet2!M80");
+            AddDependency("Sheet2!AH219", "Sheet2!M81");
+            AddDependency("Sheet2!AH219", "Sheet2!M82");
+            AddDependency("Sheet2!AH219", "Sheet2!M83");
+            AddDependency("Sheet2!AH219", "Sheet2!M84");
+            AddDependency("Sheet2!AH219", "Sheet2!M85");
+            AddDependency("Sheet2!AH219", "Sheet2!M86");
+            AddDependency("Sheet2!AH219", "Sheet2!M87");
+            AddDependency("Sheet2!AH219", "Sheet2!M88");
+            AddDependency("Sheet2!AH219", "Sheet2!M89");
+            AddDependency("Sheet2!AH219", "Sheet2!M90");
+            AddDependency("Sheet2!AH219", "Sheet2!M91");
+            AddDependency("Sheet2!AH219", "Sheet2!M92");
+            AddDependency("Sheet2!AH219", "Sheet2!M93");
+            AddDependency("Sheet2!AH219", "Sheet2!M94");
+            AddDependency("Sheet2!AH219", "Sheet2!M95");
+            AddDependency("Sheet2!AH219", "Sheet4_1000mm_calc!S12");
+            AddDependency("Sheet2!AI219", "Sheet2!M70");
+            AddDependency("Sheet2!AI219", "Sheet2!M73");
+            AddDependency("Sheet2!AI219", "Sheet2!M74");
+            AddDependency("Sheet2!AI219", "Sheet2!M75");
+            AddDependency("Sheet2!AI219", "Sheet2!M76");
+            AddDependency("Sheet2!AI219", "Sheet2!M77");
+            AddDependency("Sheet2!AI219", "Sheet2!M78");
+            AddDependency("Sheet2!AI219", "Sheet2!M79");
+            AddDependency("Sheet2!AI219", "Sheet2!M80");
+            AddDependency("Sheet2!AI219", "Sheet2!M81");
+            AddDependency("Sheet2!AI219", "Sheet2!M82");
+            AddDependency("Sheet2!AI219", "Sheet2!M83");
+            AddDependency("Sheet2!AI219", "Sheet2!M84");
+            AddDependency("Sheet2!AI219", "Sheet2!M85");
+            AddDependency("Sheet2!AI219", "Sheet2!M86");
+            AddDependency("Sheet2!AI219", "Sheet2!M87");
+            AddDependency("Sheet2!AI219", "Sheet2!M88");
+            AddDependency("Sheet2!AI219", "Sheet2!M89");
+            AddDependency("Sheet2!AI219", "Sheet2!M90");
+            AddDependency("Sheet2!AI219", "Sheet2!M91");
+            AddDependency("Sheet2!AI219", "Sheet2!M92");
+            AddDependency("Sheet2!AI219", "Sheet2!M93");
+            AddDependency("Sheet2!AI219", "Sheet2!M94");
+            AddDependency("Sheet2!AI219", "Sheet2!M95");
+            AddDependency("Sheet2!AI219", "Sheet4_1000mm_calc!S12");
+            AddDependency("Sheet2!AJ219", "Sheet2!M70");
+            AddDependency("Sheet2!AJ219", "Sheet2!M73");
+            AddDependency("Sheet2!AJ219", "Sheet2!M74");
+            AddDependency("Sheet2!AJ219", "Sheet2!M75");
+            AddDependency("Sheet2!AJ219", "Sheet2!M76");
+            AddDependency("Sheet2!AJ219", "Sheet2!M77");
+            AddDependency("Sheet2!AJ219", "Sheet2!M78");
+            AddDependency("Sheet2!AJ219", "Sheet2!M79");
+            AddDependency("Sheet2!AJ219", "Sheet2!M80");
+            AddDependency("Sheet2!AJ219", "Sheet2!M81");
+            AddDependency("Sheet2!AJ219", "Sheet2!M82");
+            AddDependency("Sheet2!AJ219", "Sheet2!M83");
+            AddDependency("Sheet2!AJ219", "Sheet2!M84");
+            AddDependency("Sheet2!AJ219", "Sheet2!M85");
+            AddDependency("Sheet2!AJ219", "Sheet2!M86");
+            AddDependency("Sheet2!AJ219", "Sheet2!M87");
+            AddDependency("Sheet2!AJ219", "Sheet2!M88");
+            AddDependency("Sheet2!AJ219", "Sheet2!M89");
+            AddDependency("Sheet2!AJ219", "Sheet2!M90");
+            AddDependency("Sheet2!AJ219", "Sheet2!M91");
+            AddDependency("Sheet2!AJ219", "Sheet2!M92");
+            AddDependency("Sheet2!AJ219", "Sheet2!M93");
+            AddDependency("Sheet2!AJ219", "Sheet2!M94");
+            AddDependency("Sheet2!AJ219", "Sheet2!M95");
+            AddDependency("Sheet2!AJ219", "Sheet4_1000mm_calc!S12");
+            AddDependency("Sheet2!AK219", "Sheet2!M70");
+            AddDependency("Sheet2!AK219", "Sheet2!M73");
+            AddDependency("Sheet2!AK219", "Sheet2!M74");
+            AddDependency("Sheet2!AK219", "Sheet2!M75");
+            AddDependency("Sheet2!AK219", "Sheet2!M76");
+            AddDependency("Sheet2!AK219", "Sheet2!M77");
+            AddDependency("Sheet2!AK219", "Sheet2!M78");
+            AddDependency("Sheet2!AK219", "Sheet2!M79");
+            AddDependency("Sheet2!AK219", "Sheet2!M80");
+            AddDependency("Sheet2!AK219", "Sheet2!M81");
+            AddDependency("Sheet2!AK219", "Sheet2!M82");
+            AddDependency("Sheet2!AK219", "Sheet2!M83");
+            AddDependency("Sheet2!AK219", "Sheet2!M84");
+            AddDependency("Sheet2!AK219", "Sheet2!M85");
+            AddDependency("Sheet2!AK219", "Sheet2!M86");
+            AddDependency("Sheet2!AK219", "Sheet2!M87");
+            AddDependency("Sheet2!AK219", "Sheet2!M88");
+            AddDependency("Sheet2!AK219", "Sheet2!M89");
+            AddDependency("Sheet2!AK219", "Sheet2!M90");
+            AddDependency("Sheet2!AK219", "Sheet2!M91");
+            AddDependency("Sheet2!AK219", "Sheet2!M92");
+            AddDependency("Sheet2!AK219", "Sheet2!M93");
+            AddDependency("Sheet2!AK219", "Sheet2!M94");
+            AddDependency("Sheet2!AK219", "Sheet2!M95");
+            AddDependency("Sheet2!AK219", "Sheet4_1000mm_calc!S12");
+            // Row 220 starts the same layout again: W220 with its three precedents, then the AB
+            // and AC cells with the full 25. In this method the row-220 block ends at AC220.
+            AddDependency("Sheet2!W220", "Sheet2!M70");
+            AddDependency("Sheet2!W220", "Sheet2!W286");
+            AddDependency("Sheet2!W220", "Sheet4_1000mm_calc!S12");
+            AddDependency("Sheet2!AB220", "Sheet2!M70");
+            AddDependency("Sheet2!AB220", "Sheet2!M73");
+            AddDependency("Sheet2!AB220", "Sheet2!M74");
+            AddDependency("Sheet2!AB220", "Sheet2!M75");
+            AddDependency("Sheet2!AB220", "Sheet2!M76");
+            AddDependency("Sheet2!AB220", "Sheet2!M77");
+            AddDependency("Sheet2!AB220", "Sheet2!M78");
+            AddDependency("Sheet2!AB220", "Sheet2!M79");
+            AddDependency("Sheet2!AB220", "Sheet2!M80");
+            AddDependency("Sheet2!AB220", "Sheet2!M81");
+            AddDependency("Sheet2!AB220", "Sheet2!M82");
+            AddDependency("Sheet2!AB220", "Sheet2!M83");
+            AddDependency("Sheet2!AB220", "Sheet2!M84");
+            AddDependency("Sheet2!AB220", "Sheet2!M85");
+            AddDependency("Sheet2!AB220", "Sheet2!M86");
+            AddDependency("Sheet2!AB220", "Sheet2!M87");
+            AddDependency("Sheet2!AB220", "Sheet2!M88");
+            AddDependency("Sheet2!AB220", "Sheet2!M89");
+            AddDependency("Sheet2!AB220", "Sheet2!M90");
+            AddDependency("Sheet2!AB220", "Sheet2!M91");
+            AddDependency("Sheet2!AB220", "Sheet2!M92");
+            AddDependency("Sheet2!AB220", "Sheet2!M93");
+            AddDependency("Sheet2!AB220", "Sheet2!M94");
+            AddDependency("Sheet2!AB220", "Sheet2!M95");
+            AddDependency("Sheet2!AB220", "Sheet4_1000mm_calc!S12");
+            // AC220 lists exactly the same 25 precedents as AB220, in the same order. Only the
+            // first argument differs. Any edit to one of these runs usually needs the same edit in
+            // every other AB to AK run in this method to keep the rows consistent.
+            AddDependency("Sheet2!AC220", "Sheet2!M70");
+            AddDependency("Sheet2!AC220", "Sheet2!M73");
+            AddDependency("Sheet2!AC220", "Sheet2!M74");
+            AddDependency("Sheet2!AC220", "Sheet2!M75");
+            AddDependency("Sheet2!AC220", "Sheet2!M76");
+            AddDependency("Sheet2!AC220", "Sheet2!M77");
+            AddDependency("Sheet2!AC220", "Sheet2!M78");
+            AddDependency("Sheet2!AC220", "Sheet2!M79");
+            AddDependency("Sheet2!AC220", "Sheet2!M80");
+            AddDependency("Sheet2!AC220", "Sheet2!M81");
+            AddDependency("Sheet2!AC220", "Sheet2!M82");
+            AddDependency("Sheet2!AC220", "Sheet2!M83");
+            AddDependency("Sheet2!AC220", "Sheet2!M84");
+            AddDependency("Sheet2!AC220", "Sheet2!M85");
+            AddDependency("Sheet2!AC220", "Sheet2!M86");
+            AddDependency("Sheet2!AC220", "Sheet2!M87");
+            AddDependency("Sheet2!AC220", "Sheet2!M88");
+            AddDependency("Sheet2!AC220", "Sheet2!M89");
+            AddDependency("Sheet2!AC220", "Sheet2!M90");
+            AddDependency("Sheet2!AC220", "Sheet2!M91");
+            AddDependency("Sheet2!AC220", "Sheet2!M92");
+            AddDependency("Sheet2!AC220", "Sheet2!M93");
+            AddDependency("Sheet2!AC220", "Sheet2!M94");
+            AddDependency("Sheet2!AC220", "Sheet2!M95");
+            // This is the last edge in the method and, like every run before it, S12 closes the
+            // list. A block copied from here for another result should keep this line, or that
+            // result loses its link to the other worksheet.
+            AddDependency("Sheet2!AC220", "Sheet4_1000mm_calc!S12");
+        }
+
+        #endregion
+    }
+}

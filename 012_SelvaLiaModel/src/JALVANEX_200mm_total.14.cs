@@ -1,0 +1,558 @@
+using ExcelModel.Core;
+
+namespace SelvaLia.Model
+{
+    public partial class JALVANEX_200mm_total : CompiledModelBase
+    {
+        /// <summary>
+        /// Registers one slice of the dependency pairs as (result cell, input cell). The first
+        /// argument is the cell that recalculates and the second is the cell whose change triggers
+        /// it. This method makes 500 calls: 212 for row 224, 253 for row 225 and 35 for row 226.
+        /// </summary>
+        private void InitializeDependencies_Part14()
+        {
+            // For AC224, this method registers only M85 through M95 and the cross-sheet S12. That
+            // is 11 + 1 = 12 entries, not the full 25 that the later AB..AK blocks carry.
+            AddDependency("Sheet2!AC224", "Sheet2!M85");
+            AddDependency("Sheet2!AC224", "Sheet2!M86");
+            AddDependency("Sheet2!AC224", "Sheet2!M87");
+            AddDependency("Sheet2!AC224", "Sheet2!M88");
+            AddDependency("Sheet2!AC224", "Sheet2!M89");
+            AddDependency("Sheet2!AC224", "Sheet2!M90");
+            AddDependency("Sheet2!AC224", "Sheet2!M91");
+            AddDependency("Sheet2!AC224", "Sheet2!M92");
+            AddDependency("Sheet2!AC224", "Sheet2!M93");
+            AddDependency("Sheet2!AC224", "Sheet2!M94");
+            AddDependency("Sheet2!AC224", "Sheet2!M95");
+            // Sheet4_1000mm_calc!S12 is the only input in this method that lies outside Sheet2,
+            // and every AB..AK and W result shown here depends on it. A change to that one cell
+            // marks every result registered in this method for recalculation. Each key carries its
+            // sheet name, so S12 on Sheet2 would be a different cell.
+            AddDependency("Sheet2!AC224", "Sheet4_1000mm_calc!S12");
+            // A full block lists M70, then M73 through M95, then Sheet4_1000mm_calc!S12. That is 1
+            // + 23 + 1 = 25 entries per result cell. M71 and M72 appear for no result in this
+            // method, so a change to either of them does not reach these cells through these
+            // entries.
+            AddDependency("Sheet2!AD224", "Sheet2!M70");
+            AddDependency("Sheet2!AD224", "Sheet2!M73");
+            AddDependency("Sheet2!AD224", "Sheet2!M74");
+            AddDependency("Sheet2!AD224", "Sheet2!M75");
+            AddDependency("Sheet2!AD224", "Sheet2!M76");
+            AddDependency("Sheet2!AD224", "Sheet2!M77");
+            AddDependency("Sheet2!AD224", "Sheet2!M78");
+            AddDependency("Sheet2!AD224", "Sheet2!M79");
+            AddDependency("Sheet2!AD224", "Sheet2!M80");
+            AddDependency("Sheet2!AD224", "Sheet2!M81");
+            AddDependency("Sheet2!AD224", "Sheet2!M82");
+            AddDependency("Sheet2!AD224", "Sheet2!M83");
+            AddDependency("Sheet2!AD224", "Sheet2!M84");
+            AddDependency("Sheet2!AD224", "Sheet2!M85");
+            AddDependency("Sheet2!AD224", "Sheet2!M86");
+            AddDependency("Sheet2!AD224", "Sheet2!M87");
+            AddDependency("Sheet2!AD224", "Sheet2!M88");
+            AddDependency("Sheet2!AD224", "Sheet2!M89");
+            AddDependency("Sheet2!AD224", "Sheet2!M90");
+            AddDependency("Sheet2!AD224", "Sheet2!M91");
+            AddDependency("Sheet2!AD224", "Sheet2!M92");
+            AddDependency("Sheet2!AD224", "Sheet2!M93");
+            AddDependency("Sheet2!AD224", "Sheet2!M94");
+            AddDependency("Sheet2!AD224", "Sheet2!M95");
+            AddDependency("Sheet2!AD224", "Sheet4_1000mm_calc!S12");
+            // AE224 repeats the AD224 input set exactly. Every full block from AB to AK uses the
+            // same 25 inputs. If the formulas behind one column gain or lose an input, only that
+            // column's block should change here.
+            AddDependency("Sheet2!AE224", "Sheet2!M70");
+            AddDependency("Sheet2!AE224", "Sheet2!M73");
+            AddDependency("Sheet2!AE224", "Sheet2!M74");
+            AddDependency("Sheet2!AE224", "Sheet2!M75");
+            AddDependency("Sheet2!AE224", "Sheet2!M76");
+            AddDependency("Sheet2!AE224", "Sheet2!M77");
+            AddDependency("Sheet2!AE224", "Sheet2!M78");
+            AddDependency("Sheet2!AE224", "Sheet2!M79");
+            AddDependency("Sheet2!AE224", "Sheet2!M80");
+            AddDependency("Sheet2!AE224", "Sheet2!M81");
+            AddDependency("Sheet2!AE224", "Sheet2!M82");
+            AddDependency("Sheet2!AE224", "Sheet2!M83");
+            AddDependency("Sheet2!AE224", "Sheet2!M84");
+            AddDependency("Sheet2!AE224", "Sheet2!M85");
+            AddDependency("Sheet2!AE224", "Sheet2!M86");
+            AddDependency("Sheet2!AE224", "Sheet2!M87");
+            AddDependency("Sheet2!AE224", "Sheet2!M88");
+            AddDependency("Sheet2!AE224", "Sheet2!M89");
+            AddDependency("Sheet2!AE224", "Sheet2!M90");
+            AddDependency("Sheet2!AE224", "Sheet2!M91");
+            AddDependency("Sheet2!AE224", "Sheet2!M92");
+            AddDependency("Sheet2!AE224", "Sheet2!M93");
+            AddDependency("Sheet2!AE224", "Sheet2!M94");
+            AddDependency("Sheet2!AE224", "Sheet2!M95");
+            // Cell addresses are plain string literals, so the compiler checks none of them. A
+            // misspelt sheet name or address compiles without complaint. It only registers a pair
+            // under a key that differs from the intended cell.
+            AddDependency("Sheet2!AE224", "Sheet4_1000mm_calc!S12");
+            AddDependency("Sheet2!AF224", "Sheet2!M70");
+            AddDependency("Sheet2!AF224", "Sheet2!M73");
+            AddDependency("Sheet2!AF224", "Sheet2!M74");
+            AddDependency("Sheet2!AF224", "Sheet2!M75");
+            AddDependency("Sheet2!AF224", "Sheet2!M76");
+            AddDependency("Sheet2!AF224", "Sheet2!M77");
+            AddDependency("Sheet2!AF224", "Sheet2!M78");
+            AddDependency("Sheet2!AF224", "Sheet2!M79");
+            AddDependency("Sheet2!AF224", "Sheet2!M80");
+            AddDependency("Sheet2!AF224", "Sheet2!M81");
+            AddDependency("Sheet2!AF224", "Sheet2!M82");
+            AddDependency("Sheet2!AF224", "Sheet2!M83");
+            AddDependency("Sheet2!AF224", "Sheet2!M84");
+            AddDependency("Sheet2!AF224", "Sheet2!M85");
+            AddDependency("Sheet2!AF224", "Sheet2!M86");
+            AddDependency("Sheet2!AF224", "Sheet2!M87");
+            AddDependency("Sheet2!AF224", "Sheet2!M88");
+            AddDependency("Sheet2!AF224", "Sheet2!M89");
+            AddDependency("Sheet2!AF224", "Sheet2!M90");
+            AddDependency("Sheet2!AF224", "Sheet2!M91");
+            AddDependency("Sheet2!AF224", "Sheet2!M92");
+            AddDependency("Sheet2!AF224", "Sheet2!M93");
+            AddDependency("Sheet2!AF224", "Sheet2!M94");
+            AddDependency("Sheet2!AF224", "Sheet2!M95");
+            // Columns AB through AK are 10 columns. At 25 entries each, a fully listed row
+            // contributes 250 pairs from this range alone.
+            AddDependency("Sheet2!AF224", "Sheet4_1000mm_calc!S12");
+            AddDependency("Sheet2!AG224", "Sheet2!M70");
+            AddDependency("Sheet2!AG224", "Sheet2!M73");
+            AddDependency("Sheet2!AG224", "Sheet2!M74");
+            AddDependency("Sheet2!AG224", "Sheet2!M75");
+            AddDependency("Sheet2!AG224", "Sheet2!M76");
+            AddDependency("Sheet2!AG224", "Sheet2!M77");
+            AddDependency("Sheet2!AG224", "Sheet2!M78");
+            AddDependency("Sheet2!AG224", "Sheet2!M79");
+            AddDependency("Sheet2!AG224", "Sheet2!M80");
+            AddDependency("Sheet2!AG224", "Sheet2!M81");
+            AddDependency("Sheet2!AG224", "Sheet2!M82");
+            AddDependency("Sheet2!AG224", "Sheet2!M83");
+            AddDependency("Sheet2!AG224", "Sheet2!M84");
+            AddDependency("Sheet2!AG224", "Sheet2!M85");
+            AddDependency("Sheet2!AG224", "Sheet2!M86");
+            AddDependency("Sheet2!AG224", "Sheet2!M87");
+            AddDependency("Sheet2!AG224", "Sheet2!M88");
+            AddDependency("Sheet2!AG224", "Sheet2!M89");
+            AddDependency("Sheet2!AG224", "Sheet2!M90");
+            AddDependency("Sheet2!AG224", "Sheet2!M91");
+            AddDependency("Sheet2!AG224", "Sheet2!M92");
+            AddDependency("Sheet2!AG224", "Sheet2!M93");
+            AddDependency("Sheet2!AG224", "Sheet2!M94");
+            AddDependency("Sheet2!AG224", "Sheet2!M95");
+            AddDependency("Sheet2!AG224", "Sheet4_1000mm_calc!S12");
+            AddDependency("Sheet2!AH224", "Sheet2!M70");
+            AddDependency("Sheet2!AH224", "Sheet2!M73");
+            AddDependency("Sheet2!AH224", "Sheet2!M74");
+            AddDependency("Sheet2!AH224", "Sheet2!M75");
+            AddDependency("Sheet2!AH224", "Sheet2!M76");
+            AddDependency("Sheet2!AH224", "Sheet2!M77");
+            AddDependency("Sheet2!AH224", "Sheet2!M78");
+            AddDependency("Sheet2!AH224", "Sheet2!M79");
+            AddDependency("Sheet2!AH224", "Sheet2!M80");
+            AddDependency("Sheet2!AH224", "Sheet2!M81");
+            AddDependency("Sheet2!AH224", "Sheet2!M82");
+            AddDependency("Sheet2!AH224", "Sheet2!M83");
+            AddDependency("Sheet2!AH224", "Sheet2!M84");
+            AddDependency("Sheet2!AH224", "Sheet2!M85");
+            AddDependency("Sheet2!AH224", "Sheet2!M86");
+            AddDependency("Sheet2!AH224", "Sheet2!M87");
+            AddDependency("Sheet2!AH224", "Sheet2!M88");
+            AddDependency("Sheet2!AH224", "Sheet2!M89");
+            AddDependency("Sheet2!AH224", "Sheet2!M90");
+            AddDependency("Sheet2!AH224", "Sheet2!M91");
+            AddDependency("Sheet2!AH224", "Sheet2!M92");
+            AddDependency("Sheet2!AH224", "Sheet2!M93");
+            AddDependency("Sheet2!AH224", "Sheet2!M94");
+            AddDependency("Sheet2!AH224", "Sheet2!M95");
+            AddDependency("Sheet2!AH224", "Sheet4_1000mm_calc!S12");
+            AddDependency("Sheet2!AI224", "Sheet2!M70");
+            AddDependency("Sheet2!AI224", "Sheet2!M73");
+            AddDependency("Sheet2!AI224", "Sheet2!M74");
+            AddDependency("Sheet2!AI224", "Sheet2!M75");
+            AddDependency("Sheet2!AI224", "Sheet2!M76");
+            AddDependency("Sheet2!AI224", "Sheet2!M77");
+            AddDependency("Sheet2!AI224", "Sheet2!M78");
+            AddDependency("Sheet2!AI224", "Sheet2!M79");
+            AddDependency("Sheet2!AI224", "Sheet2!M80");
+            AddDependency("Sheet2!AI224", "Sheet2!M81");
+            AddDependency("Sheet2!AI224", "Sheet2!M82");
+            AddDependency("Sheet2!AI224", "Sheet2!M83");
+            AddDependency("Sheet2!AI224", "Sheet2!M84");
+            AddDependency("Sheet2!AI224", "Sheet2!M85");
+            AddDependency("Sheet2!AI224", "Sheet2!M86");
+            AddDependency("Sheet2!AI224", "Sheet2!M87");
+            AddDependency("Sheet2!AI224", "Sheet2!M88");
+            AddDependency("Sheet2!AI224", "Sheet2!M89");
+            AddDependency("Sheet2!AI224", "Sheet2!M90");
+            AddDependency("Sheet2!AI224", "Sheet2!M91");
+            AddDependency("Sheet2!AI224", "Sheet2!M92");
+            AddDependency("Sheet2!AI224", "Sheet2!M93");
+            AddDependency("Sheet2!AI224", "Sheet2!M94");
+            AddDependency("Sheet2!AI224", "Sheet2!M95");
+            AddDependency("Sheet2!AI224", "Sheet4_1000mm_calc!S12");
+            AddDependency("Sheet2!AJ224", "Sheet2!M70");
+            AddDependency("Sheet2!AJ224", "Sheet2!M73");
+            AddDependency("Sheet2!AJ224", "Sheet2!M74");
+            AddDependency("Sheet2!AJ224", "Sheet2!M75");
+            AddDependency("Sheet2!AJ224", "Sheet2!M76");
+            AddDependency("Sheet2!AJ224", "Sheet2!M77");
+            AddDependency("Sheet2!AJ224", "Sheet2!M78");
+            AddDependency("Sheet2!AJ224", "Sheet2!M79");
+            AddDependency("Sheet2!AJ224", "Sheet2!M80");
+            AddDependency("Sheet2!AJ224", "Sheet2!M81");
+            AddDependency("Sheet2!AJ224", "Sheet2!M82");
+            AddDependency("Sheet2!AJ224", "Sheet2!M83");
+            AddDependency("Sheet2!AJ224", "Sheet2!M84");
+            AddDependency("Sheet2!AJ224", "Sheet2!M85");
+            AddDependency("Sheet2!AJ224", "Sheet2!M86");
+            AddDependency("Sheet2!AJ224", "Sheet2!M87");
+            AddDependency("Sheet2!AJ224", "Sheet2!M88");
+            AddDependency("Sheet2!AJ224", "Sheet2!M89");
+            AddDependency("Sheet2!AJ224", "Sheet2!M90");
+            AddDependency("Sheet2!AJ224", "Sheet2!M91");
+            AddDependency("Sheet2!AJ224", "Sheet2!M92");
+            AddDependency("Sheet2!AJ224", "Sheet2!M93");
+            AddDependency("Sheet2!AJ224", "Sheet2!M94");
+            AddDependency("Sheet2!AJ224", "Sheet2!M95");
+            AddDependency("Sheet2!AJ224", "Sheet4_1000mm_calc!S12");
+            AddDependency("Sheet2!AK224", "Sheet2!M70");
+            AddDependency("Sheet2!AK224", "Sheet2!M73");
+            AddDependency("Sheet2!AK224", "Sheet2!M74");
+            AddDependency("Sheet2!AK224", "Sheet2!M75");
+            AddDependency("Sheet2!AK224", "Sheet2!M76");
+            AddDependency("Sheet2!AK224", "Sheet2!M77");
+            AddDependency("Sheet2!AK224", "Sheet2!M78");
+            AddDependency("Sheet2!AK224", "Sheet2!M79");
+            AddDependency("Sheet2!AK224", "Sheet2!M80");
+            AddDependency("Sheet2!AK224", "Sheet2!M81");
+            AddDependency("Sheet2!AK224", "Sheet2!M82");
+            AddDependency("Sheet2!AK224", "Sheet2!M83");
+            AddDependency("Sheet2!AK224", "Sheet2!M84");
+            AddDependency("Sheet2!AK224", "Sheet2!M85");
+            AddDependency("Sheet2!AK224", "Sheet2!M86");
+            AddDependency("Sheet2!AK224", "Sheet2!M87");
+            AddDependency("Sheet2!AK224", "Sheet2!M88");
+            AddDependency("Sheet2!AK224", "Sheet2!M89");
+            AddDependency("Sheet2!AK224", "Sheet2!M90");
+            AddDependency("Sheet2!AK224", "Sheet2!M91");
+            AddDependency("Sheet2!AK224", "Sheet2!M92");
+            AddDependency("Sheet2!AK224", "Sheet2!M93");
+            AddDependency("Sheet2!AK224", "Sheet2!M94");
+            AddDependency("Sheet2!AK224", "Sheet2!M95");
+            AddDependency("Sheet2!AK224", "Sheet4_1000mm_calc!S12");
+            // W225 depends on only three cells: M70, W286 and the cross-sheet S12. None of
+            // M73..M95 is among them, so edits to those cells never trigger W225 through this
+            // list. W286 sits far below the result rows but is still a direct input. Position on
+            // the sheet says nothing about evaluation order, which follows these pairs.
+            AddDependency("Sheet2!W225", "Sheet2!M70");
+            // W286 is an input only to the W column in this method. No AB..AK block lists it.
+            AddDependency("Sheet2!W225", "Sheet2!W286");
+            AddDependency("Sheet2!W225", "Sheet4_1000mm_calc!S12");
+            // Row 225 is the one row registered completely here. W225 gives 3 pairs and
+            // AB225..AK225 give 10 × 25 = 250, so 253 calls cover this row.
+            AddDependency("Sheet2!AB225", "Sheet2!M70");
+            AddDependency("Sheet2!AB225", "Sheet2!M73");
+            AddDependency("Sheet2!AB225", "Sheet2!M74");
+            AddDependency("Sheet2!AB225", "Sheet2!M75");
+            AddDependency("Sheet2!AB225", "Sheet2!M76");
+            AddDependency("Sheet2!AB225", "Sheet2!M77");
+            AddDependency("Sheet2!AB225", "Sheet2!M78");
+            AddDependency("Sheet2!AB225", "Sheet2!M79");
+            AddDependency("Sheet2!AB225", "Sheet2!M80");
+            AddDependency("Sheet2!AB225", "Sheet2!M81");
+            AddDependency("Sheet2!AB225", "Sheet2!M82");
+            AddDependency("Sheet2!AB225", "Sheet2!M83");
+            AddDependency("Sheet2!AB225", "Sheet2!M84");
+            AddDependency("Sheet2!AB225", "Sheet2!M85");
+            AddDependency("Sheet2!AB225", "Sheet2!M86");
+            AddDependency("Sheet2!AB225", "Sheet2!M87");
+            AddDependency("Sheet2!AB225", "Sheet2!M88");
+            AddDependency("Sheet2!AB225", "Sheet2!M89");
+            AddDependency("Sheet2!AB225", "Sheet2!M90");
+            AddDependency("Sheet2!AB225", "Sheet2!M91");
+            AddDependency("Sheet2!AB225", "Sheet2!M92");
+            AddDependency("Sheet2!AB225", "Sheet2!M93");
+            AddDependency("Sheet2!AB225", "Sheet2!M94");
+            AddDependency("Sheet2!AB225", "Sheet2!M95");
+            // S12 closes every full block. Leaving it off one column would stop that single cell
+            // from refreshing when the other sheet changes, while its neighbours still refresh.
+            AddDependency("Sheet2!AB225", "Sheet4_1000mm_calc!S12");
+            AddDependency("Sheet2!AC225", "Sheet2!M70");
+            AddDependency("Sheet2!AC225", "Sheet2!M73");
+            AddDependency("Sheet2!AC225", "Sheet2!M74");
+            AddDependency("Sheet2!AC225", "Sheet2!M75");
+            AddDependency("Sheet2!AC225", "Sheet2!M76");
+            AddDependency("Sheet2!AC225", "Sheet2!M77");
+            AddDependency("Sheet2!AC225", "Sheet2!M78");
+            AddDependency("Sheet2!AC225", "Sheet2!M79");
+            AddDependency("Sheet2!AC225", "Sheet2!M80");
+            AddDependency("Sheet2!AC225", "Sheet2!M81");
+            AddDependency("Sheet2!AC225", "Sheet2!M82");
+            AddDependency("Sheet2!AC225", "Sheet2!M83");
+            AddDependency("Sheet2!AC225", "Sheet2!M84");
+            AddDependency("Sheet2!AC225", "Sheet2!M85");
+            AddDependency("Sheet2!AC225", "Sheet2!M86");
+            AddDependency("Sheet2!AC225", "Sheet2!M87");
+            AddDependency("Sheet2!AC225", "Sheet2!M88");
+            AddDependency("Sheet2!AC225", "Sheet2!M89");
+            AddDependency("Sheet2!AC225", "Sheet2!M90");
+            AddDependency("Sheet2!AC225", "Sheet2!M91");
+            AddDependency("Sheet2!AC225", "Sheet2!M92");
+            AddDependency("Sheet2!AC225", "Sheet2!M93");
+            AddDependency("Sheet2!AC225", "Sheet2!M94");
+            AddDependency("Sheet2!AC225", "Sheet2!M95");
+            // AC225 mirrors AC224's inputs, but here it carries the complete 25-entry set,
+            // including M70 through M84.
+            AddDependency("Sheet2!AC225", "Sheet4_1000mm_calc!S12");
+            AddDependency("Sheet2!AD225", "Sheet2!M70");
+            AddDependency("Sheet2!AD225", "Sheet2!M73");
+            AddDependency("Sheet2!AD225", "Sheet2!M74");
+            AddDependency("Sheet2!AD225", "Sheet2!M75");
+            AddDependency("Sheet2!AD225", "Sheet2!M76");
+            AddDependency("Sheet2!AD225", "Sheet2!M77");
+            AddDependency("Sheet2!AD225", "Sheet2!M78");
+            AddDependency("Sheet2!AD225", "Sheet2!M79");
+            AddDependency("Sheet2!AD225", "Sheet2!M80");
+            AddDependency("Sheet2!AD225", "Sheet2!M81");
+            AddDependency("Sheet2!AD225", "Sheet2!M82");
+            AddDependency("Sheet2!AD225", "Sheet2!M83");
+            AddDependency("Sheet2!AD225", "Sheet2!M84");
+            AddDependency("Sheet2!AD225", "Sheet2!M85");
+            AddDependency("Sheet2!AD225", "Sheet2!M86");
+            AddDependency("Sheet2!AD225", "Sheet2!M87");
+            AddDependency("Sheet2!AD225", "Sheet2!M88");
+            AddDependency("Sheet2!AD225", "Sheet2!M89");
+            AddDependency("Sheet2!AD225", "Sheet2!M90");
+            AddDependency("Sheet2!AD225", "Sheet2!M91");
+            AddDependency("Sheet2!AD225", "Sheet2!M92");
+            AddDependency("Sheet2!AD225", "Sheet2!M93");
+            AddDependency("Sheet2!AD225", "Sheet2!M94");
+            AddDependency("Sheet2!AD225", "Sheet2!M95");
+            AddDependency("Sheet2!AD225", "Sheet4_1000mm_calc!S12");
+            AddDependency("Sheet2!AE225", "Sheet2!M70");
+            AddDependency("Sheet2!AE225", "Sheet2!M73");
+            AddDependency("Sheet2!AE225", "Sheet2!M74");
+            AddDependency("Sheet2!AE225", "Sheet2!M75");
+            AddDependency("Sheet2!AE225", "Sheet2!M76");
+            AddDependency("Sheet2!AE225", "Sheet2!M77");
+            AddDependency("Sheet2!AE225", "Sheet2!M78");
+            AddDependency("Sheet2!AE225", "Sheet2!M79");
+            AddDependency("Sheet2!AE225", "Sheet2!M80");
+            AddDependency("Sheet2!AE225", "Sheet2!M81");
+            AddDependency("Sheet2!AE225", "Sheet2!M82");
+            AddDependency("Sheet2!AE225", "Sheet2!M83");
+            AddDependency("Sheet2!AE225", "Sheet2!M84");
+            AddDependency("Sheet2!AE225", "Sheet2!M85");
+            AddDependency("Sheet2!AE225", "Sheet2!M86");
+            AddDependency("Sheet2!AE225", "Sheet2!M87");
+            AddDependency("Sheet2!AE225", "Sheet2!M88");
+            AddDependency("Sheet2!AE225", "Sheet2!M89");
+            AddDependency("Sheet2!AE225", "Sheet2!M90");
+            AddDependency("Sheet2!AE225", "Sheet2!M91");
+            AddDependency("Sheet2!AE225", "Sheet2!M92");
+            AddDependency("Sheet2!AE225", "Sheet2!M93");
+            AddDependency("Sheet2!AE225", "Sheet2!M94");
+            AddDependency("Sheet2!AE225", "Sheet2!M95");
+            AddDependency("Sheet2!AE225", "Sheet4_1000mm_calc!S12");
+            AddDependency("Sheet2!AF225", "Sheet2!M70");
+            AddDependency("Sheet2!AF225", "Sheet2!M73");
+            AddDependency("Sheet2!AF225", "Sheet2!M74");
+            AddDependency("Sheet2!AF225", "Sheet2!M75");
+            AddDependency("Sheet2!AF225", "Sheet2!M76");
+            AddDependency("Sheet2!AF225", "Sheet2!M77");
+            AddDependency("Sheet2!AF225", "Sheet2!M78");
+            AddDependency("Sheet2!AF225", "Sheet2!M79");
+            AddDependency("Sheet2!AF225", "Sheet2!M80");
+            AddDependency("Sheet2!AF225", "Sheet2!M81");
+            AddDependency("Sheet2!AF225", "Sheet2!M82");
+            AddDependency("Sheet2!AF225", "Sheet2!M83");
+            AddDependency("Sheet2!AF225", "Sheet2!M84");
+            AddDependency("Sheet2!AF225", "Sheet2!M85");
+            AddDependency("Sheet2!AF225", "Sheet2!M86");
+            AddDependency("Sheet2!AF225", "Sheet2!M87");
+            AddDependency("Sheet2!AF225", "Sheet2!M88");
+            AddDependency("Sheet2!AF225", "Sheet2!M89");
+            AddDependency("Sheet2!AF225", "Sheet2!M90");
+            AddDependency("Sheet2!AF225", "Sheet2!M91");
+            AddDependency("Sheet2!AF225", "Sheet2!M92");
+            AddDependency("Sheet2!AF225", "Sheet2!M93");
+            AddDependency("Sheet2!AF225", "Sheet2!M94");
+            AddDependency("Sheet2!AF225", "Sheet2!M95");
+            AddDependency("Sheet2!AF225", "Sheet4_1000mm_calc!S12");
+            AddDependency("Sheet2!AG225", "Sheet2!M70");
+            AddDependency("Sheet2!AG225", "Sheet2!M73");
+            AddDependency("Sheet2!AG225", "Sheet2!M74");
+            AddDependency("Sheet2!AG225", "Sheet2!M75");
+            AddDependency("Sheet2!AG225", "Sheet2!M76");
+            AddDependency("Sheet2!AG225", "Sheet2!M77");
+            AddDependency("Sheet2!AG225", "Sheet2!M78");
+            AddDependency("Sheet2!AG225", "Sheet2!M79");
+            AddDependency("Sheet2!AG225", "Sheet2!M80");
+            AddDependency("Sheet2!AG225", "Sheet2!M81");
+            AddDependency("Sheet2!AG225", "Sheet2!M82");
+            AddDependency("Sheet2!AG225", "Sheet2!M83");
+            AddDependency("Sheet2!AG225", "Sheet2!M84");
+            AddDependency("Sheet2!AG225", "Sheet2!M85");
+            AddDependency("Sheet2!AG225", "Sheet2!M86");
+            AddDependency("Sheet2!AG225", "Sheet2!M87");
+            AddDependency("Sheet2!AG225", "Sheet2!M88");
+            AddDependency("Sheet2!AG225", "Sheet2!M89");
+            AddDependency("Sheet2!AG225", "Sheet2!M90");
+            AddDependency("Sheet2!AG225", "Sheet2!M91");
+            AddDependency("Sheet2!AG225", "Sheet2!M92");
+            AddDependency("Sheet2!AG225", "Sheet2!M93");
+            AddDependency("Sheet2!AG225", "Sheet2!M94");
+            AddDependency("Sheet2!AG225", "Sheet2!M95");
+            AddDependency("Sheet2!AG225", "Sheet4_1000mm_calc!S12");
+            AddDependency("Sheet2!AH225", "Sheet2!M70");
+            AddDependency("Sheet2!AH225", "Sheet2!M73");
+            AddDependency("Sheet2!AH225", "Sheet2!M74");
+            AddDependency("Sheet2!AH225", "Sheet2!M75");
+            AddDependency("Sheet2!AH225", "Sheet2!M76");
+            AddDependency("Sheet2!AH225", "Sheet2!M77");
+            AddDependency("Sheet2!AH225", "Sheet2!M78");
+            AddDependency("Sheet2!AH225", "Sheet2!M79");
+            AddDependency("Sheet2!AH225", "Sheet2!M80");
+            AddDependency("Sheet2!AH225", "Sheet2!M81");
+            AddDependency("Sheet2!AH225", "Sheet2!M82");
+            AddDependency("Sheet2!AH225", "Sheet2!M83");
+            AddDependency("Sheet2!AH225", "Sheet2!M84");
+            AddDependency("Sheet2!AH225", "Sheet2!M85");
+            AddDependency("Sheet2!AH225", "Sheet2!M86");
+            AddDependency("Sheet2!AH225", "Sheet2!M87");
+            AddDependency("Sheet2!AH225", "Sheet2!M88");
+            AddDependency("Sheet2!AH225", "Sheet2!M89");
+            AddDependency("Sheet2!AH225", "Sheet2!M90");
+            AddDependency("Sheet2!AH225", "Sheet2!M91");
+            AddDependency("Sheet2!AH225", "Sheet2!M92");
+            AddDependency("Sheet2!AH225", "Sheet2!M93");
+            AddDependency("Sheet2!AH225", "Sheet2!M94");
+            AddDependency("Sheet2!AH225", "Sheet2!M95");
+            // Each row's AB..AK blocks are kept in column order. Entries inside a block run M70,
+            // then M73 upward, then S12. The order carries no meaning that the shown code relies
+            // on, but keeping it makes it easier to check a block against its neighbours.
+            AddDependency("Sheet2!AH225", "Sheet4_1000mm_calc!S12");
+            AddDependency("Sheet2!AI225", "Sheet2!M70");
+            AddDependency("Sheet2!AI225", "Sheet2!M73");
+            AddDependency("Sheet2!AI225", "Sheet2!M74");
+            AddDependency("Sheet2!AI225", "Sheet2!M75");
+            AddDependency("Sheet2!AI225", "Sheet2!M76");
+            AddDependency("Sheet2!AI225", "Sheet2!M77");
+            AddDependency("Sheet2!AI225", "Sheet2!M78");
+            AddDependency("Sheet2!AI225", "Sheet2!M79");
+            AddDependency("Sheet2!AI225", "Sheet2!M80");
+            AddDependency("Sheet2!AI225", "Sheet2!M81");
+            AddDependency("Sheet2!AI225", "Sheet2!M82");
+            AddDependency("Sheet2!AI225", "Sheet2!M83");
+            AddDependency("Sheet2!AI225", "Sheet2!M84");
+            AddDependency("Sheet2!AI225", "Sheet2!M85");
+            AddDependency("Sheet2!AI225", "Sheet2!M86");
+            AddDependency("Sheet2!AI225", "Sheet2!M87");
+            AddDependency("Sheet2!AI225", "Sheet2!M88");
+            AddDependency("Sheet2!AI225", "Sheet2!M89");
+            AddDependency("Sheet2!AI225", "Sheet2!M90");
+            AddDependency("Sheet2!AI225", "Sheet2!M91");
+            AddDependency("Sheet2!AI225", "Sheet2!M92");
+            AddDependency("Sheet2!AI225", "Sheet2!M93");
+            AddDependency("Sheet2!AI225", "Sheet2!M94");
+            AddDependency("Sheet2!AI225", "Sheet2!M95");
+            AddDependency("Sheet2!AI225", "Sheet4_1000mm_calc!S12");
+            AddDependency("Sheet2!AJ225", "Sheet2!M70");
+            AddDependency("Sheet2!AJ225", "Sheet2!M73");
+            AddDependency("Sheet2!AJ225", "Sheet2!M74");
+            AddDependency("Sheet2!AJ225", "Sheet2!M75");
+            AddDependency("Sheet2!AJ225", "Sheet2!M76");
+            AddDependency("Sheet2!AJ225", "Sheet2!M77");
+            AddDependency("Sheet2!AJ225", "Sheet2!M78");
+            AddDependency("Sheet2!AJ225", "Sheet2!M79");
+            AddDependency("Sheet2!AJ225", "Sheet2!M80");
+            AddDependency("Sheet2!AJ225", "Sheet2!M81");
+            AddDependency("Sheet2!AJ225", "Sheet2!M82");
+            AddDependency("Sheet2!AJ225", "Sheet2!M83");
+            AddDependency("Sheet2!AJ225", "Sheet2!M84");
+            AddDependency("Sheet2!AJ225", "Sheet2!M85");
+            AddDependency("Sheet2!AJ225", "Sheet2!M86");
+            AddDependency("Sheet2!AJ225", "Sheet2!M87");
+            AddDependency("Sheet2!AJ225", "Sheet2!M88");
+            AddDependency("Sheet2!AJ225", "Sheet2!M89");
+            AddDependency("Sheet2!AJ225", "Sheet2!M90");
+            AddDependency("Sheet2!AJ225", "Sheet2!M91");
+            AddDependency("Sheet2!AJ225", "Sheet2!M92");
+            AddDependency("Sheet2!AJ225", "Sheet2!M93");
+            AddDependency("Sheet2!AJ225", "Sheet2!M94");
+            AddDependency("Sheet2!AJ225", "Sheet2!M95");
+            AddDependency("Sheet2!AJ225", "Sheet4_1000mm_calc!S12");
+            AddDependency("Sheet2!AK225", "Sheet2!M70");
+            AddDependency("Sheet2!AK225", "Sheet2!M73");
+            AddDependency("Sheet2!AK225", "Sheet2!M74");
+            AddDependency("Sheet2!AK225", "Sheet2!M75");
+            AddDependency("Sheet2!AK225", "Sheet2!M76");
+            AddDependency("Sheet2!AK225", "Sheet2!M77");
+            AddDependency("Sheet2!AK225", "Sheet2!M78");
+            AddDependency("Sheet2!AK225", "Sheet2!M79");
+            AddDependency("Sheet2!AK225", "Sheet2!M80");
+            AddDependency("Sheet2!AK225", "Sheet2!M81");
+            AddDependency("Sheet2!AK225", "Sheet2!M82");
+            AddDependency("Sheet2!AK225", "Sheet2!M83");
+            AddDependency("Sheet2!AK225", "Sheet2!M84");
+            AddDependency("Sheet2!AK225", "Sheet2!M85");
+            AddDependency("Sheet2!AK225", "Sheet2!M86");
+            AddDependency("Sheet2!AK225", "Sheet2!M87");
+            AddDependency("Sheet2!AK225", "Sheet2!M88");
+            AddDependency("Sheet2!AK225", "Sheet2!M89");
+            AddDependency("Sheet2!AK225", "Sheet2!M90");
+            AddDependency("Sheet2!AK225", "Sheet2!M91");
+            AddDependency("Sheet2!AK225", "Sheet2!M92");
+            AddDependency("Sheet2!AK225", "Sheet2!M93");
+            AddDependency("Sheet2!AK225", "Sheet2!M94");
+            AddDependency("Sheet2!AK225", "Sheet2!M95");
+            AddDependency("Sheet2!AK225", "Sheet4_1000mm_calc!S12");
+            // W226 follows the same three-input pattern as W225: M70, W286 and S12. It reads the
+            // same W286 cell, not a row-shifted one. Both W results therefore refresh together
+            // when W286 changes.
+            AddDependency("Sheet2!W226", "Sheet2!M70");
+            AddDependency("Sheet2!W226", "Sheet2!W286");
+            AddDependency("Sheet2!W226", "Sheet4_1000mm_calc!S12");
+            // AB226 carries the full 25-entry set. That makes row 226's pattern match row 225 for
+            // every block registered here.
+            AddDependency("Sheet2!AB226", "Sheet2!M70");
+            AddDependency("Sheet2!AB226", "Sheet2!M73");
+            AddDependency("Sheet2!AB226", "Sheet2!M74");
+            AddDependency("Sheet2!AB226", "Sheet2!M75");
+            AddDependency("Sheet2!AB226", "Sheet2!M76");
+            AddDependency("Sheet2!AB226", "Sheet2!M77");
+            AddDependency("Sheet2!AB226", "Sheet2!M78");
+            AddDependency("Sheet2!AB226", "Sheet2!M79");
+            AddDependency("Sheet2!AB226", "Sheet2!M80");
+            AddDependency("Sheet2!AB226", "Sheet2!M81");
+            AddDependency("Sheet2!AB226", "Sheet2!M82");
+            AddDependency("Sheet2!AB226", "Sheet2!M83");
+            AddDependency("Sheet2!AB226", "Sheet2!M84");
+            AddDependency("Sheet2!AB226", "Sheet2!M85");
+            AddDependency("Sheet2!AB226", "Sheet2!M86");
+            AddDependency("Sheet2!AB226", "Sheet2!M87");
+            AddDependency("Sheet2!AB226", "Sheet2!M88");
+            AddDependency("Sheet2!AB226", "Sheet2!M89");
+            AddDependency("Sheet2!AB226", "Sheet2!M90");
+            AddDependency("Sheet2!AB226", "Sheet2!M91");
+            AddDependency("Sheet2!AB226", "Sheet2!M92");
+            AddDependency("Sheet2!AB226", "Sheet2!M93");
+            AddDependency("Sheet2!AB226", "Sheet2!M94");
+            AddDependency("Sheet2!AB226", "Sheet2!M95");
+            AddDependency("Sheet2!AB226", "Sheet4_1000mm_calc!S12");
+            // For AC226, this method registers only M70 and M73 through M78, which is 7 entries.
+            // M79 through M95 and S12 are not among the pairs made here.
+            AddDependency("Sheet2!AC226", "Sheet2!M70");
+            AddDependency("Sheet2!AC226", "Sheet2!M73");
+            AddDependency("Sheet2!AC226", "Sheet2!M74");
+            AddDependency("Sheet2!AC226", "Sheet2!M75");
+            AddDependency("Sheet2!AC226", "Sheet2!M76");
+            AddDependency("Sheet2!AC226", "Sheet2!M77");
+            // The method ends on AC226's M78 entry, in the middle of that cell's input list. A
+            // change to any later M-row input or to S12 does not reach AC226 through the calls in
+            // this method.
+            AddDependency("Sheet2!AC226", "Sheet2!M78");
+        }
+    }
+}

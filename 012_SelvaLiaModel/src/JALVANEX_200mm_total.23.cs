@@ -1,0 +1,564 @@
+using ExcelModel.Core;
+using CymeDex;
+
+namespace SelvaLia.Model
+{
+    /// <summary>
+    /// JALVANEX_200mm_total - Compiled Excel Model
+    /// </summary>
+    public partial class JALVANEX_200mm_total : CompiledModelBase
+    {
+        /// <summary>
+        /// Registers which cells feed AN217 through AX217 and AL218 through AU218 on Sheet2. Each
+        /// call records one edge: the first argument is the computed cell and the second is a cell
+        /// it reads. A cell's precedent set is the union of every second argument paired with it in
+        /// these calls. Dropping a call means a change to that input is no longer recorded as
+        /// affecting the computed cell, so the cell can keep an old value after that input changes.
+        /// </summary>
+        private void InitializeDependencies_Part25()
+        {
+            // This run gives AN217 the Sheet2 cells M82 to M95 plus Sheet4_1000mm_calc!S12, which
+            // is 14 + 1 = 15 calls. Every address carries its sheet name, so cells with the same
+            // column and row on different sheets stay distinct.
+            AddDependency("Sheet2!AN217", "Sheet2!M82");
+            AddDependency("Sheet2!AN217", "Sheet2!M83");
+            AddDependency("Sheet2!AN217", "Sheet2!M84");
+            AddDependency("Sheet2!AN217", "Sheet2!M85");
+            AddDependency("Sheet2!AN217", "Sheet2!M86");
+            AddDependency("Sheet2!AN217", "Sheet2!M87");
+            AddDependency("Sheet2!AN217", "Sheet2!M88");
+            AddDependency("Sheet2!AN217", "Sheet2!M89");
+            AddDependency("Sheet2!AN217", "Sheet2!M90");
+            AddDependency("Sheet2!AN217", "Sheet2!M91");
+            AddDependency("Sheet2!AN217", "Sheet2!M92");
+            AddDependency("Sheet2!AN217", "Sheet2!M93");
+            AddDependency("Sheet2!AN217", "Sheet2!M94");
+            AddDependency("Sheet2!AN217", "Sheet2!M95");
+            // S12 sits on a different sheet from the cell that depends on it. Keep the full
+            // sheet-qualified form here, because a bare "S12" would not name the same cell. A
+            // change to that cell must reach the Sheet2 results in row 217 and row 218 that list
+            // it.
+            AddDependency("Sheet2!AN217", "Sheet4_1000mm_calc!S12");
+            // AO217 depends on M70 and then the unbroken run M73 to M95. M71 and M72 are not among
+            // its precedents, so edits to those two cells do not reach AO217 through these
+            // entries. That gives 1 + 23 = 24 Sheet2 cells plus S12, or 25 calls. Each cell from
+            // AO217 through AU217 repeats exactly this set.
+            AddDependency("Sheet2!AO217", "Sheet2!M70");
+            AddDependency("Sheet2!AO217", "Sheet2!M73");
+            AddDependency("Sheet2!AO217", "Sheet2!M74");
+            AddDependency("Sheet2!AO217", "Sheet2!M75");
+            AddDependency("Sheet2!AO217", "Sheet2!M76");
+            AddDependency("Sheet2!AO217", "Sheet2!M77");
+            AddDependency("Sheet2!AO217", "Sheet2!M78");
+            AddDependency("Sheet2!AO217", "Sheet2!M79");
+            AddDependency("Sheet2!AO217", "Sheet2!M80");
+            AddDependency("Sheet2!AO217", "Sheet2!M81");
+            AddDependency("Sheet2!AO217", "Sheet2!M82");
+            AddDependency("Sheet2!AO217", "Sheet2!M83");
+            AddDependency("Sheet2!AO217", "Sheet2!M84");
+            AddDependency("Sheet2!AO217", "Sheet2!M85");
+            AddDependency("Sheet2!AO217", "Sheet2!M86");
+            AddDependency("Sheet2!AO217", "Sheet2!M87");
+            AddDependency("Sheet2!AO217", "Sheet2!M88");
+            AddDependency("Sheet2!AO217", "Sheet2!M89");
+            AddDependency("Sheet2!AO217", "Sheet2!M90");
+            AddDependency("Sheet2!AO217", "Sheet2!M91");
+            AddDependency("Sheet2!AO217", "Sheet2!M92");
+            AddDependency("Sheet2!AO217", "Sheet2!M93");
+            AddDependency("Sheet2!AO217", "Sheet2!M94");
+            AddDependency("Sheet2!AO217", "Sheet2!M95");
+            AddDependency("Sheet2!AO217", "Sheet4_1000mm_calc!S12");
+            // AP217 uses the same 25 precedents as AO217. The list is written out again for each
+            // cell rather than shared, so changing the M70 and M73 to M95 range means editing
+            // every block.
+            AddDependency("Sheet2!AP217", "Sheet2!M70");
+            AddDependency("Sheet2!AP217", "Sheet2!M73");
+            AddDependency("Sheet2!AP217", "Sheet2!M74");
+            AddDependency("Sheet2!AP217", "Sheet2!M75");
+            AddDependency("Sheet2!AP217", "Sheet2!M76");
+            AddDependency("Sheet2!AP217", "Sheet2!M77");
+            AddDependency("Sheet2!AP217", "Sheet2!M78");
+            AddDependency("Sheet2!AP217", "Sheet2!M79");
+            AddDependency("Sheet2!AP217", "Sheet2!M80");
+            AddDependency("Sheet2!AP217", "Sheet2!M81");
+            AddDependency("Sheet2!AP217", "Sheet2!M82");
+            AddDependency("Sheet2!AP217", "Sheet2!M83");
+            AddDependency("Sheet2!AP217", "Sheet2!M84");
+            AddDependency("Sheet2!AP217", "Sheet2!M85");
+            AddDependency("Sheet2!AP217", "Sheet2!M86");
+            AddDependency("Sheet2!AP217", "Sheet2!M87");
+            AddDependency("Sheet2!AP217", "Sheet2!M88");
+            AddDependency("Sheet2!AP217", "Sheet2!M89");
+            AddDependency("Sheet2!AP217", "Sheet2!M90");
+            AddDependency("Sheet2!AP217", "Sheet2!M91");
+            AddDependency("Sheet2!AP217", "Sheet2!M92");
+            AddDependency("Sheet2!AP217", "Sheet2!M93");
+            AddDependency("Sheet2!AP217", "Sheet2!M94");
+            AddDependency("Sheet2!AP217", "Sheet2!M95");
+            AddDependency("Sheet2!AP217", "Sheet4_1000mm_calc!S12");
+            // AQ217 uses the same 25 precedents as AO217, with M70 first, then M73 to M95, then
+            // S12.
+            AddDependency("Sheet2!AQ217", "Sheet2!M70");
+            AddDependency("Sheet2!AQ217", "Sheet2!M73");
+            AddDependency("Sheet2!AQ217", "Sheet2!M74");
+            AddDependency("Sheet2!AQ217", "Sheet2!M75");
+            AddDependency("Sheet2!AQ217", "Sheet2!M76");
+            AddDependency("Sheet2!AQ217", "Sheet2!M77");
+            AddDependency("Sheet2!AQ217", "Sheet2!M78");
+            AddDependency("Sheet2!AQ217", "Sheet2!M79");
+            AddDependency("Sheet2!AQ217", "Sheet2!M80");
+            AddDependency("Sheet2!AQ217", "Sheet2!M81");
+            AddDependency("Sheet2!AQ217", "Sheet2!M82");
+            AddDependency("Sheet2!AQ217", "Sheet2!M83");
+            AddDependency("Sheet2!AQ217", "Sheet2!M84");
+            AddDependency("Sheet2!AQ217", "Sheet2!M85");
+            AddDependency("Sheet2!AQ217", "Sheet2!M86");
+            AddDependency("Sheet2!AQ217", "Sheet2!M87");
+            AddDependency("Sheet2!AQ217", "Sheet2!M88");
+            AddDependency("Sheet2!AQ217", "Sheet2!M89");
+            AddDependency("Sheet2!AQ217", "Sheet2!M90");
+            AddDependency("Sheet2!AQ217", "Sheet2!M91");
+            AddDependency("Sheet2!AQ217", "Sheet2!M92");
+            AddDependency("Sheet2!AQ217", "Sheet2!M93");
+            AddDependency("Sheet2!AQ217", "Sheet2!M94");
+            AddDependency("Sheet2!AQ217", "Sheet2!M95");
+            AddDependency("Sheet2!AQ217", "Sheet4_1000mm_calc!S12");
+            // AR217 uses the same 25 precedents as AO217. The order is ascending row with the
+            // cross-sheet cell last, which makes a skipped or doubled row easy to spot by eye.
+            AddDependency("Sheet2!AR217", "Sheet2!M70");
+            AddDependency("Sheet2!AR217", "Sheet2!M73");
+            AddDependency("Sheet2!AR217", "Sheet2!M74");
+            AddDependency("Sheet2!AR217", "Sheet2!M75");
+            AddDependency("Sheet2!AR217", "Sheet2!M76");
+            AddDependency("Sheet2!AR217", "Sheet2!M77");
+            AddDependency("Sheet2!AR217", "Sheet2!M78");
+            AddDependency("Sheet2!AR217", "Sheet2!M79");
+            AddDependency("Sheet2!AR217", "Sheet2!M80");
+            AddDependency("Sheet2!AR217", "Sheet2!M81");
+            AddDependency("Sheet2!AR217", "Sheet2!M82");
+            AddDependency("Sheet2!AR217", "Sheet2!M83");
+            AddDependency("Sheet2!AR217", "Sheet2!M84");
+            AddDependency("Sheet2!AR217", "Sheet2!M85");
+            AddDependency("Sheet2!AR217", "Sheet2!M86");
+            AddDependency("Sheet2!AR217", "Sheet2!M87");
+            AddDependency("Sheet2!AR217", "Sheet2!M88");
+            AddDependency("Sheet2!AR217", "Sheet2!M89");
+            AddDependency("Sheet2!AR217", "Sheet2!M90");
+            AddDependency("Sheet2!AR217", "Sheet2!M91");
+            AddDependency("Sheet2!AR217", "Sheet2!M92");
+            AddDependency("Sheet2!AR217", "Sheet2!M93");
+            AddDependency("Sheet2!AR217", "Sheet2!M94");
+            AddDependency("Sheet2!AR217", "Sheet2!M95");
+            AddDependency("Sheet2!AR217", "Sheet4_1000mm_calc!S12");
+            // AS217 uses the same 25 precedents as AO217.
+            AddDependency("Sheet2!AS217", "Sheet2!M70");
+            AddDependency("Sheet2!AS217", "Sheet2!M73");
+            AddDependency("Sheet2!AS217", "Sheet2!M74");
+            AddDependency("Sheet2!AS217", "Sheet2!M75");
+            AddDependency("Sheet2!AS217", "Sheet2!M76");
+            AddDependency("Sheet2!AS217", "Sheet2!M77");
+            AddDependency("Sheet2!AS217", "Sheet2!M78");
+            AddDependency("Sheet2!AS217", "Sheet2!M79");
+            AddDependency("Sheet2!AS217", "Sheet2!M80");
+            AddDependency("Sheet2!AS217", "Sheet2!M81");
+            AddDependency("Sheet2!AS217", "Sheet2!M82");
+            AddDependency("Sheet2!AS217", "Sheet2!M83");
+            AddDependency("Sheet2!AS217", "Sheet2!M84");
+            AddDependency("Sheet2!AS217", "Sheet2!M85");
+            AddDependency("Sheet2!AS217", "Sheet2!M86");
+            AddDependency("Sheet2!AS217", "Sheet2!M87");
+            AddDependency("Sheet2!AS217", "Sheet2!M88");
+            AddDependency("Sheet2!AS217", "Sheet2!M89");
+            AddDependency("Sheet2!AS217", "Sheet2!M90");
+            AddDependency("Sheet2!AS217", "Sheet2!M91");
+            AddDependency("Sheet2!AS217", "Sheet2!M92");
+            AddDependency("Sheet2!AS217", "Sheet2!M93");
+            AddDependency("Sheet2!AS217", "Sheet2!M94");
+            AddDependency("Sheet2!AS217", "Sheet2!M95");
+            AddDependency("Sheet2!AS217", "Sheet4_1000mm_calc!S12");
+            // AT217 uses the same 25 precedents as AO217.
+            AddDependency("Sheet2!AT217", "Sheet2!M70");
+            AddDependency("Sheet2!AT217", "Sheet2!M73");
+            AddDependency("Sheet2!AT217", "Sheet2!M74");
+            AddDependency("Sheet2!AT217", "Sheet2!M75");
+            AddDependency("Sheet2!AT217", "Sheet2!M76");
+            AddDependency("Sheet2!AT217", "Sheet2!M77");
+            AddDependency("Sheet2!AT217", "Sheet2!M78");
+            AddDependency("Sheet2!AT217", "Sheet2!M79");
+            AddDependency("Sheet2!AT217", "Sheet2!M80");
+            AddDependency("Sheet2!AT217", "Sheet2!M81");
+            AddDependency("Sheet2!AT217", "Sheet2!M82");
+            AddDependency("Sheet2!AT217", "Sheet2!M83");
+            AddDependency("Sheet2!AT217", "Sheet2!M84");
+            AddDependency("Sheet2!AT217", "Sheet2!M85");
+            AddDependency("Sheet2!AT217", "Sheet2!M86");
+            AddDependency("Sheet2!AT217", "Sheet2!M87");
+            AddDependency("Sheet2!AT217", "Sheet2!M88");
+            AddDependency("Sheet2!AT217", "Sheet2!M89");
+            AddDependency("Sheet2!AT217", "Sheet2!M90");
+            AddDependency("Sheet2!AT217", "Sheet2!M91");
+            AddDependency("Sheet2!AT217", "Sheet2!M92");
+            AddDependency("Sheet2!AT217", "Sheet2!M93");
+            AddDependency("Sheet2!AT217", "Sheet2!M94");
+            AddDependency("Sheet2!AT217", "Sheet2!M95");
+            AddDependency("Sheet2!AT217", "Sheet4_1000mm_calc!S12");
+            // AU217 is the last cell in row 217 whose list ends with Sheet4_1000mm_calc!S12.
+            AddDependency("Sheet2!AU217", "Sheet2!M70");
+            AddDependency("Sheet2!AU217", "Sheet2!M73");
+            AddDependency("Sheet2!AU217", "Sheet2!M74");
+            AddDependency("Sheet2!AU217", "Sheet2!M75");
+            AddDependency("Sheet2!AU217", "Sheet2!M76");
+            AddDependency("Sheet2!AU217", "Sheet2!M77");
+            AddDependency("Sheet2!AU217", "Sheet2!M78");
+            AddDependency("Sheet2!AU217", "Sheet2!M79");
+            AddDependency("Sheet2!AU217", "Sheet2!M80");
+            AddDependency("Sheet2!AU217", "Sheet2!M81");
+            AddDependency("Sheet2!AU217", "Sheet2!M82");
+            AddDependency("Sheet2!AU217", "Sheet2!M83");
+            AddDependency("Sheet2!AU217", "Sheet2!M84");
+            AddDependency("Sheet2!AU217", "Sheet2!M85");
+            AddDependency("Sheet2!AU217", "Sheet2!M86");
+            AddDependency("Sheet2!AU217", "Sheet2!M87");
+            AddDependency("Sheet2!AU217", "Sheet2!M88");
+            AddDependency("Sheet2!AU217", "Sheet2!M89");
+            AddDependency("Sheet2!AU217", "Sheet2!M90");
+            AddDependency("Sheet2!AU217", "Sheet2!M91");
+            AddDependency("Sheet2!AU217", "Sheet2!M92");
+            AddDependency("Sheet2!AU217", "Sheet2!M93");
+            AddDependency("Sheet2!AU217", "Sheet2!M94");
+            AddDependency("Sheet2!AU217", "Sheet2!M95");
+            AddDependency("Sheet2!AU217", "Sheet4_1000mm_calc!S12");
+            // AV217 takes the same 24 Sheet2 cells, M70 and M73 to M95, but has no edge to
+            // Sheet4_1000mm_calc!S12. A change to S12 is therefore not recorded as affecting
+            // AV217. That makes 24 calls instead of 25.
+            AddDependency("Sheet2!AV217", "Sheet2!M70");
+            AddDependency("Sheet2!AV217", "Sheet2!M73");
+            AddDependency("Sheet2!AV217", "Sheet2!M74");
+            AddDependency("Sheet2!AV217", "Sheet2!M75");
+            AddDependency("Sheet2!AV217", "Sheet2!M76");
+            AddDependency("Sheet2!AV217", "Sheet2!M77");
+            AddDependency("Sheet2!AV217", "Sheet2!M78");
+            AddDependency("Sheet2!AV217", "Sheet2!M79");
+            AddDependency("Sheet2!AV217", "Sheet2!M80");
+            AddDependency("Sheet2!AV217", "Sheet2!M81");
+            AddDependency("Sheet2!AV217", "Sheet2!M82");
+            AddDependency("Sheet2!AV217", "Sheet2!M83");
+            AddDependency("Sheet2!AV217", "Sheet2!M84");
+            AddDependency("Sheet2!AV217", "Sheet2!M85");
+            AddDependency("Sheet2!AV217", "Sheet2!M86");
+            AddDependency("Sheet2!AV217", "Sheet2!M87");
+            AddDependency("Sheet2!AV217", "Sheet2!M88");
+            AddDependency("Sheet2!AV217", "Sheet2!M89");
+            AddDependency("Sheet2!AV217", "Sheet2!M90");
+            AddDependency("Sheet2!AV217", "Sheet2!M91");
+            AddDependency("Sheet2!AV217", "Sheet2!M92");
+            AddDependency("Sheet2!AV217", "Sheet2!M93");
+            AddDependency("Sheet2!AV217", "Sheet2!M94");
+            AddDependency("Sheet2!AV217", "Sheet2!M95");
+            // AW217 matches AV217: the 24 Sheet2 cells only, with no edge to
+            // Sheet4_1000mm_calc!S12.
+            AddDependency("Sheet2!AW217", "Sheet2!M70");
+            AddDependency("Sheet2!AW217", "Sheet2!M73");
+            AddDependency("Sheet2!AW217", "Sheet2!M74");
+            AddDependency("Sheet2!AW217", "Sheet2!M75");
+            AddDependency("Sheet2!AW217", "Sheet2!M76");
+            AddDependency("Sheet2!AW217", "Sheet2!M77");
+            AddDependency("Sheet2!AW217", "Sheet2!M78");
+            AddDependency("Sheet2!AW217", "Sheet2!M79");
+            AddDependency("Sheet2!AW217", "Sheet2!M80");
+            AddDependency("Sheet2!AW217", "Sheet2!M81");
+            AddDependency("Sheet2!AW217", "Sheet2!M82");
+            AddDependency("Sheet2!AW217", "Sheet2!M83");
+            AddDependency("Sheet2!AW217", "Sheet2!M84");
+            AddDependency("Sheet2!AW217", "Sheet2!M85");
+            AddDependency("Sheet2!AW217", "Sheet2!M86");
+            AddDependency("Sheet2!AW217", "Sheet2!M87");
+            AddDependency("Sheet2!AW217", "Sheet2!M88");
+            AddDependency("Sheet2!AW217", "Sheet2!M89");
+            AddDependency("Sheet2!AW217", "Sheet2!M90");
+            AddDependency("Sheet2!AW217", "Sheet2!M91");
+            AddDependency("Sheet2!AW217", "Sheet2!M92");
+            AddDependency("Sheet2!AW217", "Sheet2!M93");
+            AddDependency("Sheet2!AW217", "Sheet2!M94");
+            AddDependency("Sheet2!AW217", "Sheet2!M95");
+            // AX217 matches AV217 and AW217: the 24 Sheet2 cells only, with no cross-sheet edge.
+            // Adding S12 to any of these three would make them react to that cell the way AO217
+            // through AU217 do.
+            AddDependency("Sheet2!AX217", "Sheet2!M70");
+            AddDependency("Sheet2!AX217", "Sheet2!M73");
+            AddDependency("Sheet2!AX217", "Sheet2!M74");
+            AddDependency("Sheet2!AX217", "Sheet2!M75");
+            AddDependency("Sheet2!AX217", "Sheet2!M76");
+            AddDependency("Sheet2!AX217", "Sheet2!M77");
+            AddDependency("Sheet2!AX217", "Sheet2!M78");
+            AddDependency("Sheet2!AX217", "Sheet2!M79");
+            AddDependency("Sheet2!AX217", "Sheet2!M80");
+            AddDependency("Sheet2!AX217", "Sheet2!M81");
+            AddDependency("Sheet2!AX217", "Sheet2!M82");
+            AddDependency("Sheet2!AX217", "Sheet2!M83");
+            AddDependency("Sheet2!AX217", "Sheet2!M84");
+            AddDependency("Sheet2!AX217", "Sheet2!M85");
+            AddDependency("Sheet2!AX217", "Sheet2!M86");
+            AddDependency("Sheet2!AX217", "Sheet2!M87");
+            AddDependency("Sheet2!AX217", "Sheet2!M88");
+            AddDependency("Sheet2!AX217", "Sheet2!M89");
+            AddDependency("Sheet2!AX217", "Sheet2!M90");
+            AddDependency("Sheet2!AX217", "Sheet2!M91");
+            AddDependency("Sheet2!AX217", "Sheet2!M92");
+            AddDependency("Sheet2!AX217", "Sheet2!M93");
+            AddDependency("Sheet2!AX217", "Sheet2!M94");
+            AddDependency("Sheet2!AX217", "Sheet2!M95");
+            // Row 218 starts at column AL rather than AN. Its cells use the AO217 pattern again:
+            // M70, M73 to M95, then Sheet4_1000mm_calc!S12, which is 25 calls per cell.
+            AddDependency("Sheet2!AL218", "Sheet2!M70");
+            AddDependency("Sheet2!AL218", "Sheet2!M73");
+            AddDependency("Sheet2!AL218", "Sheet2!M74");
+            AddDependency("Sheet2!AL218", "Sheet2!M75");
+            AddDependency("Sheet2!AL218", "Sheet2!M76");
+            AddDependency("Sheet2!AL218", "Sheet2!M77");
+            AddDependency("Sheet2!AL218", "Sheet2!M78");
+            AddDependency("Sheet2!AL218", "Sheet2!M79");
+            AddDependency("Sheet2!AL218", "Sheet2!M80");
+            AddDependency("Sheet2!AL218", "Sheet2!M81");
+            AddDependency("Sheet2!AL218", "Sheet2!M82");
+            AddDependency("Sheet2!AL218", "Sheet2!M83");
+            AddDependency("Sheet2!AL218", "Sheet2!M84");
+            AddDependency("Sheet2!AL218", "Sheet2!M85");
+            AddDependency("Sheet2!AL218", "Sheet2!M86");
+            AddDependency("Sheet2!AL218", "Sheet2!M87");
+            AddDependency("Sheet2!AL218", "Sheet2!M88");
+            AddDependency("Sheet2!AL218", "Sheet2!M89");
+            AddDependency("Sheet2!AL218", "Sheet2!M90");
+            AddDependency("Sheet2!AL218", "Sheet2!M91");
+            AddDependency("Sheet2!AL218", "Sheet2!M92");
+            AddDependency("Sheet2!AL218", "Sheet2!M93");
+            AddDependency("Sheet2!AL218", "Sheet2!M94");
+            AddDependency("Sheet2!AL218", "Sheet2!M95");
+            AddDependency("Sheet2!AL218", "Sheet4_1000mm_calc!S12");
+            // AM218 uses the same 25 precedents as AL218. As in row 217, M71 and M72 are not
+            // listed.
+            AddDependency("Sheet2!AM218", "Sheet2!M70");
+            AddDependency("Sheet2!AM218", "Sheet2!M73");
+            AddDependency("Sheet2!AM218", "Sheet2!M74");
+            AddDependency("Sheet2!AM218", "Sheet2!M75");
+            AddDependency("Sheet2!AM218", "Sheet2!M76");
+            AddDependency("Sheet2!AM218", "Sheet2!M77");
+            AddDependency("Sheet2!AM218", "Sheet2!M78");
+            AddDependency("Sheet2!AM218", "Sheet2!M79");
+            AddDependency("Sheet2!AM218", "Sheet2!M80");
+            AddDependency("Sheet2!AM218", "Sheet2!M81");
+            AddDependency("Sheet2!AM218", "Sheet2!M82");
+            AddDependency("Sheet2!AM218", "Sheet2!M83");
+            AddDependency("Sheet2!AM218", "Sheet2!M84");
+            AddDependency("Sheet2!AM218", "Sheet2!M85");
+            AddDependency("Sheet2!AM218", "Sheet2!M86");
+            AddDependency("Sheet2!AM218", "Sheet2!M87");
+            AddDependency("Sheet2!AM218", "Sheet2!M88");
+            AddDependency("Sheet2!AM218", "Sheet2!M89");
+            AddDependency("Sheet2!AM218", "Sheet2!M90");
+            AddDependency("Sheet2!AM218", "Sheet2!M91");
+            AddDependency("Sheet2!AM218", "Sheet2!M92");
+            AddDependency("Sheet2!AM218", "Sheet2!M93");
+            AddDependency("Sheet2!AM218", "Sheet2!M94");
+            AddDependency("Sheet2!AM218", "Sheet2!M95");
+            AddDependency("Sheet2!AM218", "Sheet4_1000mm_calc!S12");
+            // AN218 uses the same 25 precedents as AL218.
+            AddDependency("Sheet2!AN218", "Sheet2!M70");
+            AddDependency("Sheet2!AN218", "Sheet2!M73");
+            AddDependency("Sheet2!AN218", "Sheet2!M74");
+            AddDependency("Sheet2!AN218", "Sheet2!M75");
+            AddDependency("Sheet2!AN218", "Sheet2!M76");
+            AddDependency("Sheet2!AN218", "Sheet2!M77");
+            AddDependency("Sheet2!AN218", "Sheet2!M78");
+            AddDependency("Sheet2!AN218", "Sheet2!M79");
+            AddDependency("Sheet2!AN218", "Sheet2!M80");
+            AddDependency("Sheet2!AN218", "Sheet2!M81");
+            AddDependency("Sheet2!AN218", "Sheet2!M82");
+            AddDependency("Sheet2!AN218", "Sheet2!M83");
+            AddDependency("Sheet2!AN218", "Sheet2!M84");
+            AddDependency("Sheet2!AN218", "Sheet2!M85");
+            AddDependency("Sheet2!AN218", "Sheet2!M86");
+            AddDependency("Sheet2!AN218", "Sheet2!M87");
+            AddDependency("Sheet2!AN218", "Sheet2!M88");
+            AddDependency("Sheet2!AN218", "Sheet2!M89");
+            AddDependency("Sheet2!AN218", "Sheet2!M90");
+            AddDependency("Sheet2!AN218", "Sheet2!M91");
+            AddDependency("Sheet2!AN218", "Sheet2!M92");
+            AddDependency("Sheet2!AN218", "Sheet2!M93");
+            AddDependency("Sheet2!AN218", "Sheet2!M94");
+            AddDependency("Sheet2!AN218", "Sheet2!M95");
+            AddDependency("Sheet2!AN218", "Sheet4_1000mm_calc!S12");
+            // AO218 uses the same 25 precedents as AL218.
+            AddDependency("Sheet2!AO218", "Sheet2!M70");
+            AddDependency("Sheet2!AO218", "Sheet2!M73");
+            AddDependency("Sheet2!AO218", "Sheet2!M74");
+            AddDependency("Sheet2!AO218", "Sheet2!M75");
+            AddDependency("Sheet2!AO218", "Sheet2!M76");
+            AddDependency("Sheet2!AO218", "Sheet2!M77");
+            AddDependency("Sheet2!AO218", "Sheet2!M78");
+            AddDependency("Sheet2!AO218", "Sheet2!M79");
+            AddDependency("Sheet2!AO218", "Sheet2!M80");
+            AddDependency("Sheet2!AO218", "Sheet2!M81");
+            AddDependency("Sheet2!AO218", "Sheet2!M82");
+            AddDependency("Sheet2!AO218", "Sheet2!M83");
+            AddDependency("Sheet2!AO218", "Sheet2!M84");
+            AddDependency("Sheet2!AO218", "Sheet2!M85");
+            AddDependency("Sheet2!AO218", "Sheet2!M86");
+            AddDependency("Sheet2!AO218", "Sheet2!M87");
+            AddDependency("Sheet2!AO218", "Sheet2!M88");
+            AddDependency("Sheet2!AO218", "Sheet2!M89");
+            AddDependency("Sheet2!AO218", "Sheet2!M90");
+            AddDependency("Sheet2!AO218", "Sheet2!M91");
+            AddDependency("Sheet2!AO218", "Sheet2!M92");
+            AddDependency("Sheet2!AO218", "Sheet2!M93");
+            AddDependency("Sheet2!AO218", "Sheet2!M94");
+            AddDependency("Sheet2!AO218", "Sheet2!M95");
+            AddDependency("Sheet2!AO218", "Sheet4_1000mm_calc!S12");
+            // AP218 uses the same 25 precedents as AL218.
+            AddDependency("Sheet2!AP218", "Sheet2!M70");
+            AddDependency("Sheet2!AP218", "Sheet2!M73");
+            AddDependency("Sheet2!AP218", "Sheet2!M74");
+            AddDependency("Sheet2!AP218", "Sheet2!M75");
+            AddDependency("Sheet2!AP218", "Sheet2!M76");
+            AddDependency("Sheet2!AP218", "Sheet2!M77");
+            AddDependency("Sheet2!AP218", "Sheet2!M78");
+            AddDependency("Sheet2!AP218", "Sheet2!M79");
+            AddDependency("Sheet2!AP218", "Sheet2!M80");
+            AddDependency("Sheet2!AP218", "Sheet2!M81");
+            AddDependency("Sheet2!AP218", "Sheet2!M82");
+            AddDependency("Sheet2!AP218", "Sheet2!M83");
+            AddDependency("Sheet2!AP218", "Sheet2!M84");
+            AddDependency("Sheet2!AP218", "Sheet2!M85");
+            AddDependency("Sheet2!AP218", "Sheet2!M86");
+            AddDependency("Sheet2!AP218", "Sheet2!M87");
+            AddDependency("Sheet2!AP218", "Sheet2!M88");
+            AddDependency("Sheet2!AP218", "Sheet2!M89");
+            AddDependency("Sheet2!AP218", "Sheet2!M90");
+            AddDependency("Sheet2!AP218", "Sheet2!M91");
+            AddDependency("Sheet2!AP218", "Sheet2!M92");
+            AddDependency("Sheet2!AP218", "Sheet2!M93");
+            AddDependency("Sheet2!AP218", "Sheet2!M94");
+            AddDependency("Sheet2!AP218", "Sheet2!M95");
+            AddDependency("Sheet2!AP218", "Sheet4_1000mm_calc!S12");
+            // AQ218 uses the same 25 precedents as AL218.
+            AddDependency("Sheet2!AQ218", "Sheet2!M70");
+            AddDependency("Sheet2!AQ218", "Sheet2!M73");
+            AddDependency("Sheet2!AQ218", "Sheet2!M74");
+            AddDependency("Sheet2!AQ218", "Sheet2!M75");
+            AddDependency("Sheet2!AQ218", "Sheet2!M76");
+            AddDependency("Sheet2!AQ218", "Sheet2!M77");
+            AddDependency("Sheet2!AQ218", "Sheet2!M78");
+            AddDependency("Sheet2!AQ218", "Sheet2!M79");
+            AddDependency("Sheet2!AQ218", "Sheet2!M80");
+            AddDependency("Sheet2!AQ218", "Sheet2!M81");
+            AddDependency("Sheet2!AQ218", "Sheet2!M82");
+            AddDependency("Sheet2!AQ218", "Sheet2!M83");
+            AddDependency("Sheet2!AQ218", "Sheet2!M84");
+            AddDependency("Sheet2!AQ218", "Sheet2!M85");
+            AddDependency("Sheet2!AQ218", "Sheet2!M86");
+            AddDependency("Sheet2!AQ218", "Sheet2!M87");
+            AddDependency("Sheet2!AQ218", "Sheet2!M88");
+            AddDependency("Sheet2!AQ218", "Sheet2!M89");
+            AddDependency("Sheet2!AQ218", "Sheet2!M90");
+            AddDependency("Sheet2!AQ218", "Sheet2!M91");
+            AddDependency("Sheet2!AQ218", "Sheet2!M92");
+            AddDependency("Sheet2!AQ218", "Sheet2!M93");
+            AddDependency("Sheet2!AQ218", "Sheet2!M94");
+            AddDependency("Sheet2!AQ218", "Sheet2!M95");
+            AddDependency("Sheet2!AQ218", "Sheet4_1000mm_calc!S12");
+            // AR218 uses the same 25 precedents as AL218.
+            AddDependency("Sheet2!AR218", "Sheet2!M70");
+            AddDependency("Sheet2!AR218", "Sheet2!M73");
+            AddDependency("Sheet2!AR218", "Sheet2!M74");
+            AddDependency("Sheet2!AR218", "Sheet2!M75");
+            AddDependency("Sheet2!AR218", "Sheet2!M76");
+            AddDependency("Sheet2!AR218", "Sheet2!M77");
+            AddDependency("Sheet2!AR218", "Sheet2!M78");
+            AddDependency("Sheet2!AR218", "Sheet2!M79");
+            AddDependency("Sheet2!AR218", "Sheet2!M80");
+            AddDependency("Sheet2!AR218", "Sheet2!M81");
+            AddDependency("Sheet2!AR218", "Sheet2!M82");
+            AddDependency("Sheet2!AR218", "Sheet2!M83");
+            AddDependency("Sheet2!AR218", "Sheet2!M84");
+            AddDependency("Sheet2!AR218", "Sheet2!M85");
+            AddDependency("Sheet2!AR218", "Sheet2!M86");
+            AddDependency("Sheet2!AR218", "Sheet2!M87");
+            AddDependency("Sheet2!AR218", "Sheet2!M88");
+            AddDependency("Sheet2!AR218", "Sheet2!M89");
+            AddDependency("Sheet2!AR218", "Sheet2!M90");
+            AddDependency("Sheet2!AR218", "Sheet2!M91");
+            AddDependency("Sheet2!AR218", "Sheet2!M92");
+            AddDependency("Sheet2!AR218", "Sheet2!M93");
+            AddDependency("Sheet2!AR218", "Sheet2!M94");
+            AddDependency("Sheet2!AR218", "Sheet2!M95");
+            AddDependency("Sheet2!AR218", "Sheet4_1000mm_calc!S12");
+            // AS218 uses the same 25 precedents as AL218.
+            AddDependency("Sheet2!AS218", "Sheet2!M70");
+            AddDependency("Sheet2!AS218", "Sheet2!M73");
+            AddDependency("Sheet2!AS218", "Sheet2!M74");
+            AddDependency("Sheet2!AS218", "Sheet2!M75");
+            AddDependency("Sheet2!AS218", "Sheet2!M76");
+            AddDependency("Sheet2!AS218", "Sheet2!M77");
+            AddDependency("Sheet2!AS218", "Sheet2!M78");
+            AddDependency("Sheet2!AS218", "Sheet2!M79");
+            AddDependency("Sheet2!AS218", "Sheet2!M80");
+            AddDependency("Sheet2!AS218", "Sheet2!M81");
+            AddDependency("Sheet2!AS218", "Sheet2!M82");
+            AddDependency("Sheet2!AS218", "Sheet2!M83");
+            AddDependency("Sheet2!AS218", "Sheet2!M84");
+            AddDependency("Sheet2!AS218", "Sheet2!M85");
+            AddDependency("Sheet2!AS218", "Sheet2!M86");
+            AddDependency("Sheet2!AS218", "Sheet2!M87");
+            AddDependency("Sheet2!AS218", "Sheet2!M88");
+            AddDependency("Sheet2!AS218", "Sheet2!M89");
+            AddDependency("Sheet2!AS218", "Sheet2!M90");
+            AddDependency("Sheet2!AS218", "Sheet2!M91");
+            AddDependency("Sheet2!AS218", "Sheet2!M92");
+            AddDependency("Sheet2!AS218", "Sheet2!M93");
+            AddDependency("Sheet2!AS218", "Sheet2!M94");
+            AddDependency("Sheet2!AS218", "Sheet2!M95");
+            AddDependency("Sheet2!AS218", "Sheet4_1000mm_calc!S12");
+            // AT218 uses the same 25 precedents as AL218, ending with the cross-sheet cell S12.
+            AddDependency("Sheet2!AT218", "Sheet2!M70");
+            AddDependency("Sheet2!AT218", "Sheet2!M73");
+            AddDependency("Sheet2!AT218", "Sheet2!M74");
+            AddDependency("Sheet2!AT218", "Sheet2!M75");
+            AddDependency("Sheet2!AT218", "Sheet2!M76");
+            AddDependency("Sheet2!AT218", "Sheet2!M77");
+            AddDependency("Sheet2!AT218", "Sheet2!M78");
+            AddDependency("Sheet2!AT218", "Sheet2!M79");
+            AddDependency("Sheet2!AT218", "Sheet2!M80");
+            AddDependency("Sheet2!AT218", "Sheet2!M81");
+            AddDependency("Sheet2!AT218", "Sheet2!M82");
+            AddDependency("Sheet2!AT218", "Sheet2!M83");
+            AddDependency("Sheet2!AT218", "Sheet2!M84");
+            AddDependency("Sheet2!AT218", "Sheet2!M85");
+            AddDependency("Sheet2!AT218", "Sheet2!M86");
+            AddDependency("Sheet2!AT218", "Sheet2!M87");
+            AddDependency("Sheet2!AT218", "Sheet2!M88");
+            AddDependency("Sheet2!AT218", "Sheet2!M89");
+            AddDependency("Sheet2!AT218", "Sheet2!M90");
+            AddDependency("Sheet2!AT218", "Sheet2!M91");
+            AddDependency("Sheet2!AT218", "Sheet2!M92");
+            AddDependency("Sheet2!AT218", "Sheet2!M93");
+            AddDependency("Sheet2!AT218", "Sheet2!M94");
+            AddDependency("Sheet2!AT218", "Sheet2!M95");
+            AddDependency("Sheet2!AT218", "Sheet4_1000mm_calc!S12");
+            // AU218 lists its Sheet2 precedents in the same ascending order as the cells before
+            // it, starting at M70 and skipping M71 and M72.
+            AddDependency("Sheet2!AU218", "Sheet2!M70");
+            AddDependency("Sheet2!AU218", "Sheet2!M73");
+            AddDependency("Sheet2!AU218", "Sheet2!M74");
+            AddDependency("Sheet2!AU218", "Sheet2!M75");
+            AddDependency("Sheet2!AU218", "Sheet2!M76");
+            AddDependency("Sheet2!AU218", "Sheet2!M77");
+            AddDependency("Sheet2!AU218", "Sheet2!M78");
+            AddDependency("Sheet2!AU218", "Sheet2!M79");
+            AddDependency("Sheet2!AU218", "Sheet2!M80");
+            AddDependency("Sheet2!AU218", "Sheet2!M81");
+            AddDependency("Sheet2!AU218", "Sheet2!M82");
+            AddDependency("Sheet2!AU218", "Sheet2!M83");
+            AddDependency("Sheet2!AU218", "Sheet2!M84");
+        }
+    }
+}

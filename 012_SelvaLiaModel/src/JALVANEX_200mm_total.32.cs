@@ -1,0 +1,568 @@
+namespace SelvaLia.Model
+{
+    using ExcelModel.Core;
+    using ExcelModel.Core.CalcEngine;
+    using ExcelModel.Core.TypeConversion;
+    using ExcelModel.Core.Memoization;
+    using ExcelModel.Core.Functions;
+    using SelvaLia.Model.Shared;
+    using CymeDex;
+    
+    
+    public partial class JALVANEX_200mm_total : CompiledModelBase
+    {
+
+        /// <summary>
+        /// Registers, as plain strings, which cells each result cell in rows 231 and 232 of Sheet2
+        /// reads. The first address is the result cell and the second is the cell it reads. Nothing
+        /// is checked at compile time, so an address spelled differently from where the cell is
+        /// defined is simply another string. This method makes 500 registrations: 23 for AN231, 25
+        /// each for AO231 to AU231 (175), 24 each for AV231 to AX231 (72), 25 each for AL232 to
+        /// AT232 (225), and 5 for AU232.
+        /// </summary>
+        private void InitializeDependencies_Part34()
+        {
+            // AN231 is registered here against M74 to M95 and S12 only, which is 22 plus 1, so 23
+            // entries. It has no M70 or M73 line in this method, while every cell after it has
+            // both.
+            this.AddDependency("Sheet2!AN231", "Sheet2!M74");
+            this.AddDependency("Sheet2!AN231", "Sheet2!M75");
+            this.AddDependency("Sheet2!AN231", "Sheet2!M76");
+            this.AddDependency("Sheet2!AN231", "Sheet2!M77");
+            this.AddDependency("Sheet2!AN231", "Sheet2!M78");
+            this.AddDependency("Sheet2!AN231", "Sheet2!M79");
+            this.AddDependency("Sheet2!AN231", "Sheet2!M80");
+            this.AddDependency("Sheet2!AN231", "Sheet2!M81");
+            this.AddDependency("Sheet2!AN231", "Sheet2!M82");
+            this.AddDependency("Sheet2!AN231", "Sheet2!M83");
+            this.AddDependency("Sheet2!AN231", "Sheet2!M84");
+            this.AddDependency("Sheet2!AN231", "Sheet2!M85");
+            this.AddDependency("Sheet2!AN231", "Sheet2!M86");
+            this.AddDependency("Sheet2!AN231", "Sheet2!M87");
+            this.AddDependency("Sheet2!AN231", "Sheet2!M88");
+            this.AddDependency("Sheet2!AN231", "Sheet2!M89");
+            this.AddDependency("Sheet2!AN231", "Sheet2!M90");
+            this.AddDependency("Sheet2!AN231", "Sheet2!M91");
+            this.AddDependency("Sheet2!AN231", "Sheet2!M92");
+            this.AddDependency("Sheet2!AN231", "Sheet2!M93");
+            this.AddDependency("Sheet2!AN231", "Sheet2!M94");
+            this.AddDependency("Sheet2!AN231", "Sheet2!M95");
+            // This is the only input in this method taken from a sheet other than Sheet2. The
+            // sheet name is spelled out in full and must match the name used where S12 is defined,
+            // since the address is compared as text.
+            this.AddDependency("Sheet2!AN231", "Sheet4_1000mm_calc!S12");
+            // Each full block from here on follows one input pattern: M70, then M73 to M95, then
+            // S12. M71 and M72 are never listed. That gives 1 + 23 = 24 Sheet2 inputs, plus one
+            // cross-sheet input, for 25 lines per result cell. A new input row inside that range
+            // needs one line in every block that should react to it. Adding it to only some blocks
+            // leaves the others stale when it changes.
+            this.AddDependency("Sheet2!AO231", "Sheet2!M70");
+            this.AddDependency("Sheet2!AO231", "Sheet2!M73");
+            this.AddDependency("Sheet2!AO231", "Sheet2!M74");
+            this.AddDependency("Sheet2!AO231", "Sheet2!M75");
+            this.AddDependency("Sheet2!AO231", "Sheet2!M76");
+            this.AddDependency("Sheet2!AO231", "Sheet2!M77");
+            this.AddDependency("Sheet2!AO231", "Sheet2!M78");
+            this.AddDependency("Sheet2!AO231", "Sheet2!M79");
+            this.AddDependency("Sheet2!AO231", "Sheet2!M80");
+            this.AddDependency("Sheet2!AO231", "Sheet2!M81");
+            this.AddDependency("Sheet2!AO231", "Sheet2!M82");
+            this.AddDependency("Sheet2!AO231", "Sheet2!M83");
+            this.AddDependency("Sheet2!AO231", "Sheet2!M84");
+            this.AddDependency("Sheet2!AO231", "Sheet2!M85");
+            this.AddDependency("Sheet2!AO231", "Sheet2!M86");
+            this.AddDependency("Sheet2!AO231", "Sheet2!M87");
+            this.AddDependency("Sheet2!AO231", "Sheet2!M88");
+            this.AddDependency("Sheet2!AO231", "Sheet2!M89");
+            this.AddDependency("Sheet2!AO231", "Sheet2!M90");
+            this.AddDependency("Sheet2!AO231", "Sheet2!M91");
+            this.AddDependency("Sheet2!AO231", "Sheet2!M92");
+            this.AddDependency("Sheet2!AO231", "Sheet2!M93");
+            this.AddDependency("Sheet2!AO231", "Sheet2!M94");
+            this.AddDependency("Sheet2!AO231", "Sheet2!M95");
+            this.AddDependency("Sheet2!AO231", "Sheet4_1000mm_calc!S12");
+            // AP231 repeats AO231's 25 inputs unchanged. The same holds for every block through
+            // AU231, so the two rows share one input set and differ only in which result cell they
+            // name.
+            this.AddDependency("Sheet2!AP231", "Sheet2!M70");
+            this.AddDependency("Sheet2!AP231", "Sheet2!M73");
+            this.AddDependency("Sheet2!AP231", "Sheet2!M74");
+            this.AddDependency("Sheet2!AP231", "Sheet2!M75");
+            this.AddDependency("Sheet2!AP231", "Sheet2!M76");
+            this.AddDependency("Sheet2!AP231", "Sheet2!M77");
+            this.AddDependency("Sheet2!AP231", "Sheet2!M78");
+            this.AddDependency("Sheet2!AP231", "Sheet2!M79");
+            this.AddDependency("Sheet2!AP231", "Sheet2!M80");
+            this.AddDependency("Sheet2!AP231", "Sheet2!M81");
+            this.AddDependency("Sheet2!AP231", "Sheet2!M82");
+            this.AddDependency("Sheet2!AP231", "Sheet2!M83");
+            this.AddDependency("Sheet2!AP231", "Sheet2!M84");
+            this.AddDependency("Sheet2!AP231", "Sheet2!M85");
+            this.AddDependency("Sheet2!AP231", "Sheet2!M86");
+            this.AddDependency("Sheet2!AP231", "Sheet2!M87");
+            this.AddDependency("Sheet2!AP231", "Sheet2!M88");
+            this.AddDependency("Sheet2!AP231", "Sheet2!M89");
+            this.AddDependency("Sheet2!AP231", "Sheet2!M90");
+            this.AddDependency("Sheet2!AP231", "Sheet2!M91");
+            this.AddDependency("Sheet2!AP231", "Sheet2!M92");
+            this.AddDependency("Sheet2!AP231", "Sheet2!M93");
+            this.AddDependency("Sheet2!AP231", "Sheet2!M94");
+            this.AddDependency("Sheet2!AP231", "Sheet2!M95");
+            this.AddDependency("Sheet2!AP231", "Sheet4_1000mm_calc!S12");
+            // The blocks are grouped by result cell and, within each block, ordered by input row.
+            // Keeping that layout lets a missing or duplicated input row be seen by comparing the
+            // length of neighbouring blocks.
+            this.AddDependency("Sheet2!AQ231", "Sheet2!M70");
+            this.AddDependency("Sheet2!AQ231", "Sheet2!M73");
+            this.AddDependency("Sheet2!AQ231", "Sheet2!M74");
+            this.AddDependency("Sheet2!AQ231", "Sheet2!M75");
+            this.AddDependency("Sheet2!AQ231", "Sheet2!M76");
+            this.AddDependency("Sheet2!AQ231", "Sheet2!M77");
+            this.AddDependency("Sheet2!AQ231", "Sheet2!M78");
+            this.AddDependency("Sheet2!AQ231", "Sheet2!M79");
+            this.AddDependency("Sheet2!AQ231", "Sheet2!M80");
+            this.AddDependency("Sheet2!AQ231", "Sheet2!M81");
+            this.AddDependency("Sheet2!AQ231", "Sheet2!M82");
+            this.AddDependency("Sheet2!AQ231", "Sheet2!M83");
+            this.AddDependency("Sheet2!AQ231", "Sheet2!M84");
+            this.AddDependency("Sheet2!AQ231", "Sheet2!M85");
+            this.AddDependency("Sheet2!AQ231", "Sheet2!M86");
+            this.AddDependency("Sheet2!AQ231", "Sheet2!M87");
+            this.AddDependency("Sheet2!AQ231", "Sheet2!M88");
+            this.AddDependency("Sheet2!AQ231", "Sheet2!M89");
+            this.AddDependency("Sheet2!AQ231", "Sheet2!M90");
+            this.AddDependency("Sheet2!AQ231", "Sheet2!M91");
+            this.AddDependency("Sheet2!AQ231", "Sheet2!M92");
+            this.AddDependency("Sheet2!AQ231", "Sheet2!M93");
+            this.AddDependency("Sheet2!AQ231", "Sheet2!M94");
+            this.AddDependency("Sheet2!AQ231", "Sheet2!M95");
+            this.AddDependency("Sheet2!AQ231", "Sheet4_1000mm_calc!S12");
+            // Worked count for a single input: a change to Sheet2!M80 is registered against AN231
+            // to AX231 (11 cells) and AL232 to AT232 (9 cells). That makes 20 result cells linked
+            // to M80 by this method. AU232 is not among them, because its entries here end at M76.
+            this.AddDependency("Sheet2!AR231", "Sheet2!M70");
+            this.AddDependency("Sheet2!AR231", "Sheet2!M73");
+            this.AddDependency("Sheet2!AR231", "Sheet2!M74");
+            this.AddDependency("Sheet2!AR231", "Sheet2!M75");
+            this.AddDependency("Sheet2!AR231", "Sheet2!M76");
+            this.AddDependency("Sheet2!AR231", "Sheet2!M77");
+            this.AddDependency("Sheet2!AR231", "Sheet2!M78");
+            this.AddDependency("Sheet2!AR231", "Sheet2!M79");
+            this.AddDependency("Sheet2!AR231", "Sheet2!M80");
+            this.AddDependency("Sheet2!AR231", "Sheet2!M81");
+            this.AddDependency("Sheet2!AR231", "Sheet2!M82");
+            this.AddDependency("Sheet2!AR231", "Sheet2!M83");
+            this.AddDependency("Sheet2!AR231", "Sheet2!M84");
+            this.AddDependency("Sheet2!AR231", "Sheet2!M85");
+            this.AddDependency("Sheet2!AR231", "Sheet2!M86");
+            this.AddDependency("Sheet2!AR231", "Sheet2!M87");
+            this.AddDependency("Sheet2!AR231", "Sheet2!M88");
+            this.AddDependency("Sheet2!AR231", "Sheet2!M89");
+            this.AddDependency("Sheet2!AR231", "Sheet2!M90");
+            this.AddDependency("Sheet2!AR231", "Sheet2!M91");
+            this.AddDependency("Sheet2!AR231", "Sheet2!M92");
+            this.AddDependency("Sheet2!AR231", "Sheet2!M93");
+            this.AddDependency("Sheet2!AR231", "Sheet2!M94");
+            this.AddDependency("Sheet2!AR231", "Sheet2!M95");
+            this.AddDependency("Sheet2!AR231", "Sheet4_1000mm_calc!S12");
+            // Worked count for the cross-sheet input: Sheet4_1000mm_calc!S12 is registered against
+            // AN231 to AU231 (8 cells) and AL232 to AT232 (9 cells), so 17 result cells in total.
+            // AV231 to AX231 and AU232 are not linked to it here.
+            this.AddDependency("Sheet2!AS231", "Sheet2!M70");
+            this.AddDependency("Sheet2!AS231", "Sheet2!M73");
+            this.AddDependency("Sheet2!AS231", "Sheet2!M74");
+            this.AddDependency("Sheet2!AS231", "Sheet2!M75");
+            this.AddDependency("Sheet2!AS231", "Sheet2!M76");
+            this.AddDependency("Sheet2!AS231", "Sheet2!M77");
+            this.AddDependency("Sheet2!AS231", "Sheet2!M78");
+            this.AddDependency("Sheet2!AS231", "Sheet2!M79");
+            this.AddDependency("Sheet2!AS231", "Sheet2!M80");
+            this.AddDependency("Sheet2!AS231", "Sheet2!M81");
+            this.AddDependency("Sheet2!AS231", "Sheet2!M82");
+            this.AddDependency("Sheet2!AS231", "Sheet2!M83");
+            this.AddDependency("Sheet2!AS231", "Sheet2!M84");
+            this.AddDependency("Sheet2!AS231", "Sheet2!M85");
+            this.AddDependency("Sheet2!AS231", "Sheet2!M86");
+            this.AddDependency("Sheet2!AS231", "Sheet2!M87");
+            this.AddDependency("Sheet2!AS231", "Sheet2!M88");
+            this.AddDependency("Sheet2!AS231", "Sheet2!M89");
+            this.AddDependency("Sheet2!AS231", "Sheet2!M90");
+            this.AddDependency("Sheet2!AS231", "Sheet2!M91");
+            this.AddDependency("Sheet2!AS231", "Sheet2!M92");
+            this.AddDependency("Sheet2!AS231", "Sheet2!M93");
+            this.AddDependency("Sheet2!AS231", "Sheet2!M94");
+            this.AddDependency("Sheet2!AS231", "Sheet2!M95");
+            this.AddDependency("Sheet2!AS231", "Sheet4_1000mm_calc!S12");
+            this.AddDependency("Sheet2!AT231", "Sheet2!M70");
+            this.AddDependency("Sheet2!AT231", "Sheet2!M73");
+            this.AddDependency("Sheet2!AT231", "Sheet2!M74");
+            this.AddDependency("Sheet2!AT231", "Sheet2!M75");
+            this.AddDependency("Sheet2!AT231", "Sheet2!M76");
+            this.AddDependency("Sheet2!AT231", "Sheet2!M77");
+            this.AddDependency("Sheet2!AT231", "Sheet2!M78");
+            this.AddDependency("Sheet2!AT231", "Sheet2!M79");
+            this.AddDependency("Sheet2!AT231", "Sheet2!M80");
+            this.AddDependency("Sheet2!AT231", "Sheet2!M81");
+            this.AddDependency("Sheet2!AT231", "Sheet2!M82");
+            this.AddDependency("Sheet2!AT231", "Sheet2!M83");
+            this.AddDependency("Sheet2!AT231", "Sheet2!M84");
+            this.AddDependency("Sheet2!AT231", "Sheet2!M85");
+            this.AddDependency("Sheet2!AT231", "Sheet2!M86");
+            this.AddDependency("Sheet2!AT231", "Sheet2!M87");
+            this.AddDependency("Sheet2!AT231", "Sheet2!M88");
+            this.AddDependency("Sheet2!AT231", "Sheet2!M89");
+            this.AddDependency("Sheet2!AT231", "Sheet2!M90");
+            this.AddDependency("Sheet2!AT231", "Sheet2!M91");
+            this.AddDependency("Sheet2!AT231", "Sheet2!M92");
+            this.AddDependency("Sheet2!AT231", "Sheet2!M93");
+            this.AddDependency("Sheet2!AT231", "Sheet2!M94");
+            this.AddDependency("Sheet2!AT231", "Sheet2!M95");
+            this.AddDependency("Sheet2!AT231", "Sheet4_1000mm_calc!S12");
+            this.AddDependency("Sheet2!AU231", "Sheet2!M70");
+            this.AddDependency("Sheet2!AU231", "Sheet2!M73");
+            this.AddDependency("Sheet2!AU231", "Sheet2!M74");
+            this.AddDependency("Sheet2!AU231", "Sheet2!M75");
+            this.AddDependency("Sheet2!AU231", "Sheet2!M76");
+            this.AddDependency("Sheet2!AU231", "Sheet2!M77");
+            this.AddDependency("Sheet2!AU231", "Sheet2!M78");
+            this.AddDependency("Sheet2!AU231", "Sheet2!M79");
+            this.AddDependency("Sheet2!AU231", "Sheet2!M80");
+            this.AddDependency("Sheet2!AU231", "Sheet2!M81");
+            this.AddDependency("Sheet2!AU231", "Sheet2!M82");
+            this.AddDependency("Sheet2!AU231", "Sheet2!M83");
+            this.AddDependency("Sheet2!AU231", "Sheet2!M84");
+            this.AddDependency("Sheet2!AU231", "Sheet2!M85");
+            this.AddDependency("Sheet2!AU231", "Sheet2!M86");
+            this.AddDependency("Sheet2!AU231", "Sheet2!M87");
+            this.AddDependency("Sheet2!AU231", "Sheet2!M88");
+            this.AddDependency("Sheet2!AU231", "Sheet2!M89");
+            this.AddDependency("Sheet2!AU231", "Sheet2!M90");
+            this.AddDependency("Sheet2!AU231", "Sheet2!M91");
+            this.AddDependency("Sheet2!AU231", "Sheet2!M92");
+            this.AddDependency("Sheet2!AU231", "Sheet2!M93");
+            this.AddDependency("Sheet2!AU231", "Sheet2!M94");
+            this.AddDependency("Sheet2!AU231", "Sheet2!M95");
+            this.AddDependency("Sheet2!AU231", "Sheet4_1000mm_calc!S12");
+            // From AV231 onward in row 231, each result cell lists only the 24 Sheet2 inputs.
+            // There is no Sheet4_1000mm_calc!S12 line for AV231, AW231 or AX231, unlike AN231 to
+            // AU231. If one of these cells is made to read S12, its line has to be added here, or
+            // an S12 change will not reach it through these registrations.
+            this.AddDependency("Sheet2!AV231", "Sheet2!M70");
+            this.AddDependency("Sheet2!AV231", "Sheet2!M73");
+            this.AddDependency("Sheet2!AV231", "Sheet2!M74");
+            this.AddDependency("Sheet2!AV231", "Sheet2!M75");
+            this.AddDependency("Sheet2!AV231", "Sheet2!M76");
+            this.AddDependency("Sheet2!AV231", "Sheet2!M77");
+            this.AddDependency("Sheet2!AV231", "Sheet2!M78");
+            this.AddDependency("Sheet2!AV231", "Sheet2!M79");
+            this.AddDependency("Sheet2!AV231", "Sheet2!M80");
+            this.AddDependency("Sheet2!AV231", "Sheet2!M81");
+            this.AddDependency("Sheet2!AV231", "Sheet2!M82");
+            this.AddDependency("Sheet2!AV231", "Sheet2!M83");
+            this.AddDependency("Sheet2!AV231", "Sheet2!M84");
+            this.AddDependency("Sheet2!AV231", "Sheet2!M85");
+            this.AddDependency("Sheet2!AV231", "Sheet2!M86");
+            this.AddDependency("Sheet2!AV231", "Sheet2!M87");
+            this.AddDependency("Sheet2!AV231", "Sheet2!M88");
+            this.AddDependency("Sheet2!AV231", "Sheet2!M89");
+            this.AddDependency("Sheet2!AV231", "Sheet2!M90");
+            this.AddDependency("Sheet2!AV231", "Sheet2!M91");
+            this.AddDependency("Sheet2!AV231", "Sheet2!M92");
+            this.AddDependency("Sheet2!AV231", "Sheet2!M93");
+            this.AddDependency("Sheet2!AV231", "Sheet2!M94");
+            this.AddDependency("Sheet2!AV231", "Sheet2!M95");
+            // AW231 gets the same 24 Sheet2 inputs as AV231 and no Sheet4_1000mm_calc!S12 entry. A
+            // change to S12 is therefore not linked to AW231 by anything in this method.
+            this.AddDependency("Sheet2!AW231", "Sheet2!M70");
+            this.AddDependency("Sheet2!AW231", "Sheet2!M73");
+            this.AddDependency("Sheet2!AW231", "Sheet2!M74");
+            this.AddDependency("Sheet2!AW231", "Sheet2!M75");
+            this.AddDependency("Sheet2!AW231", "Sheet2!M76");
+            this.AddDependency("Sheet2!AW231", "Sheet2!M77");
+            this.AddDependency("Sheet2!AW231", "Sheet2!M78");
+            this.AddDependency("Sheet2!AW231", "Sheet2!M79");
+            this.AddDependency("Sheet2!AW231", "Sheet2!M80");
+            this.AddDependency("Sheet2!AW231", "Sheet2!M81");
+            this.AddDependency("Sheet2!AW231", "Sheet2!M82");
+            this.AddDependency("Sheet2!AW231", "Sheet2!M83");
+            this.AddDependency("Sheet2!AW231", "Sheet2!M84");
+            this.AddDependency("Sheet2!AW231", "Sheet2!M85");
+            this.AddDependency("Sheet2!AW231", "Sheet2!M86");
+            this.AddDependency("Sheet2!AW231", "Sheet2!M87");
+            this.AddDependency("Sheet2!AW231", "Sheet2!M88");
+            this.AddDependency("Sheet2!AW231", "Sheet2!M89");
+            this.AddDependency("Sheet2!AW231", "Sheet2!M90");
+            this.AddDependency("Sheet2!AW231", "Sheet2!M91");
+            this.AddDependency("Sheet2!AW231", "Sheet2!M92");
+            this.AddDependency("Sheet2!AW231", "Sheet2!M93");
+            this.AddDependency("Sheet2!AW231", "Sheet2!M94");
+            this.AddDependency("Sheet2!AW231", "Sheet2!M95");
+            // AX231 is the last column registered for row 231 and, like AV231 and AW231, has no
+            // S12 entry. After AX231 the registrations move to row 232 and restart at column AL.
+            this.AddDependency("Sheet2!AX231", "Sheet2!M70");
+            this.AddDependency("Sheet2!AX231", "Sheet2!M73");
+            this.AddDependency("Sheet2!AX231", "Sheet2!M74");
+            this.AddDependency("Sheet2!AX231", "Sheet2!M75");
+            this.AddDependency("Sheet2!AX231", "Sheet2!M76");
+            this.AddDependency("Sheet2!AX231", "Sheet2!M77");
+            this.AddDependency("Sheet2!AX231", "Sheet2!M78");
+            this.AddDependency("Sheet2!AX231", "Sheet2!M79");
+            this.AddDependency("Sheet2!AX231", "Sheet2!M80");
+            this.AddDependency("Sheet2!AX231", "Sheet2!M81");
+            this.AddDependency("Sheet2!AX231", "Sheet2!M82");
+            this.AddDependency("Sheet2!AX231", "Sheet2!M83");
+            this.AddDependency("Sheet2!AX231", "Sheet2!M84");
+            this.AddDependency("Sheet2!AX231", "Sheet2!M85");
+            this.AddDependency("Sheet2!AX231", "Sheet2!M86");
+            this.AddDependency("Sheet2!AX231", "Sheet2!M87");
+            this.AddDependency("Sheet2!AX231", "Sheet2!M88");
+            this.AddDependency("Sheet2!AX231", "Sheet2!M89");
+            this.AddDependency("Sheet2!AX231", "Sheet2!M90");
+            this.AddDependency("Sheet2!AX231", "Sheet2!M91");
+            this.AddDependency("Sheet2!AX231", "Sheet2!M92");
+            this.AddDependency("Sheet2!AX231", "Sheet2!M93");
+            this.AddDependency("Sheet2!AX231", "Sheet2!M94");
+            this.AddDependency("Sheet2!AX231", "Sheet2!M95");
+            // Row 232 starts at column AL, while row 231 is registered from AN here. The input
+            // list for row 232 is the same 25-entry pattern as AO231 to AU231, including S12.
+            this.AddDependency("Sheet2!AL232", "Sheet2!M70");
+            this.AddDependency("Sheet2!AL232", "Sheet2!M73");
+            this.AddDependency("Sheet2!AL232", "Sheet2!M74");
+            this.AddDependency("Sheet2!AL232", "Sheet2!M75");
+            this.AddDependency("Sheet2!AL232", "Sheet2!M76");
+            this.AddDependency("Sheet2!AL232", "Sheet2!M77");
+            this.AddDependency("Sheet2!AL232", "Sheet2!M78");
+            this.AddDependency("Sheet2!AL232", "Sheet2!M79");
+            this.AddDependency("Sheet2!AL232", "Sheet2!M80");
+            this.AddDependency("Sheet2!AL232", "Sheet2!M81");
+            this.AddDependency("Sheet2!AL232", "Sheet2!M82");
+            this.AddDependency("Sheet2!AL232", "Sheet2!M83");
+            this.AddDependency("Sheet2!AL232", "Sheet2!M84");
+            this.AddDependency("Sheet2!AL232", "Sheet2!M85");
+            this.AddDependency("Sheet2!AL232", "Sheet2!M86");
+            this.AddDependency("Sheet2!AL232", "Sheet2!M87");
+            this.AddDependency("Sheet2!AL232", "Sheet2!M88");
+            this.AddDependency("Sheet2!AL232", "Sheet2!M89");
+            this.AddDependency("Sheet2!AL232", "Sheet2!M90");
+            this.AddDependency("Sheet2!AL232", "Sheet2!M91");
+            this.AddDependency("Sheet2!AL232", "Sheet2!M92");
+            this.AddDependency("Sheet2!AL232", "Sheet2!M93");
+            this.AddDependency("Sheet2!AL232", "Sheet2!M94");
+            this.AddDependency("Sheet2!AL232", "Sheet2!M95");
+            this.AddDependency("Sheet2!AL232", "Sheet4_1000mm_calc!S12");
+            this.AddDependency("Sheet2!AM232", "Sheet2!M70");
+            this.AddDependency("Sheet2!AM232", "Sheet2!M73");
+            this.AddDependency("Sheet2!AM232", "Sheet2!M74");
+            this.AddDependency("Sheet2!AM232", "Sheet2!M75");
+            this.AddDependency("Sheet2!AM232", "Sheet2!M76");
+            this.AddDependency("Sheet2!AM232", "Sheet2!M77");
+            this.AddDependency("Sheet2!AM232", "Sheet2!M78");
+            this.AddDependency("Sheet2!AM232", "Sheet2!M79");
+            this.AddDependency("Sheet2!AM232", "Sheet2!M80");
+            this.AddDependency("Sheet2!AM232", "Sheet2!M81");
+            this.AddDependency("Sheet2!AM232", "Sheet2!M82");
+            this.AddDependency("Sheet2!AM232", "Sheet2!M83");
+            this.AddDependency("Sheet2!AM232", "Sheet2!M84");
+            this.AddDependency("Sheet2!AM232", "Sheet2!M85");
+            this.AddDependency("Sheet2!AM232", "Sheet2!M86");
+            this.AddDependency("Sheet2!AM232", "Sheet2!M87");
+            this.AddDependency("Sheet2!AM232", "Sheet2!M88");
+            this.AddDependency("Sheet2!AM232", "Sheet2!M89");
+            this.AddDependency("Sheet2!AM232", "Sheet2!M90");
+            this.AddDependency("Sheet2!AM232", "Sheet2!M91");
+            this.AddDependency("Sheet2!AM232", "Sheet2!M92");
+            this.AddDependency("Sheet2!AM232", "Sheet2!M93");
+            this.AddDependency("Sheet2!AM232", "Sheet2!M94");
+            this.AddDependency("Sheet2!AM232", "Sheet2!M95");
+            this.AddDependency("Sheet2!AM232", "Sheet4_1000mm_calc!S12");
+            // AN232 carries the full 25-entry set, including M70 and M73. This differs from AN231
+            // in row 231, which has only 23 entries in this method. A column letter alone does not
+            // fix the input list, so each block has to be read on its own.
+            this.AddDependency("Sheet2!AN232", "Sheet2!M70");
+            this.AddDependency("Sheet2!AN232", "Sheet2!M73");
+            this.AddDependency("Sheet2!AN232", "Sheet2!M74");
+            this.AddDependency("Sheet2!AN232", "Sheet2!M75");
+            this.AddDependency("Sheet2!AN232", "Sheet2!M76");
+            this.AddDependency("Sheet2!AN232", "Sheet2!M77");
+            this.AddDependency("Sheet2!AN232", "Sheet2!M78");
+            this.AddDependency("Sheet2!AN232", "Sheet2!M79");
+            this.AddDependency("Sheet2!AN232", "Sheet2!M80");
+            this.AddDependency("Sheet2!AN232", "Sheet2!M81");
+            this.AddDependency("Sheet2!AN232", "Sheet2!M82");
+            this.AddDependency("Sheet2!AN232", "Sheet2!M83");
+            this.AddDependency("Sheet2!AN232", "Sheet2!M84");
+            this.AddDependency("Sheet2!AN232", "Sheet2!M85");
+            this.AddDependency("Sheet2!AN232", "Sheet2!M86");
+            this.AddDependency("Sheet2!AN232", "Sheet2!M87");
+            this.AddDependency("Sheet2!AN232", "Sheet2!M88");
+            this.AddDependency("Sheet2!AN232", "Sheet2!M89");
+            this.AddDependency("Sheet2!AN232", "Sheet2!M90");
+            this.AddDependency("Sheet2!AN232", "Sheet2!M91");
+            this.AddDependency("Sheet2!AN232", "Sheet2!M92");
+            this.AddDependency("Sheet2!AN232", "Sheet2!M93");
+            this.AddDependency("Sheet2!AN232", "Sheet2!M94");
+            this.AddDependency("Sheet2!AN232", "Sheet2!M95");
+            this.AddDependency("Sheet2!AN232", "Sheet4_1000mm_calc!S12");
+            this.AddDependency("Sheet2!AO232", "Sheet2!M70");
+            this.AddDependency("Sheet2!AO232", "Sheet2!M73");
+            this.AddDependency("Sheet2!AO232", "Sheet2!M74");
+            this.AddDependency("Sheet2!AO232", "Sheet2!M75");
+            this.AddDependency("Sheet2!AO232", "Sheet2!M76");
+            this.AddDependency("Sheet2!AO232", "Sheet2!M77");
+            this.AddDependency("Sheet2!AO232", "Sheet2!M78");
+            this.AddDependency("Sheet2!AO232", "Sheet2!M79");
+            this.AddDependency("Sheet2!AO232", "Sheet2!M80");
+            this.AddDependency("Sheet2!AO232", "Sheet2!M81");
+            this.AddDependency("Sheet2!AO232", "Sheet2!M82");
+            this.AddDependency("Sheet2!AO232", "Sheet2!M83");
+            this.AddDependency("Sheet2!AO232", "Sheet2!M84");
+            this.AddDependency("Sheet2!AO232", "Sheet2!M85");
+            this.AddDependency("Sheet2!AO232", "Sheet2!M86");
+            this.AddDependency("Sheet2!AO232", "Sheet2!M87");
+            this.AddDependency("Sheet2!AO232", "Sheet2!M88");
+            this.AddDependency("Sheet2!AO232", "Sheet2!M89");
+            this.AddDependency("Sheet2!AO232", "Sheet2!M90");
+            this.AddDependency("Sheet2!AO232", "Sheet2!M91");
+            this.AddDependency("Sheet2!AO232", "Sheet2!M92");
+            this.AddDependency("Sheet2!AO232", "Sheet2!M93");
+            this.AddDependency("Sheet2!AO232", "Sheet2!M94");
+            this.AddDependency("Sheet2!AO232", "Sheet2!M95");
+            this.AddDependency("Sheet2!AO232", "Sheet4_1000mm_calc!S12");
+            this.AddDependency("Sheet2!AP232", "Sheet2!M70");
+            this.AddDependency("Sheet2!AP232", "Sheet2!M73");
+            this.AddDependency("Sheet2!AP232", "Sheet2!M74");
+            this.AddDependency("Sheet2!AP232", "Sheet2!M75");
+            this.AddDependency("Sheet2!AP232", "Sheet2!M76");
+            this.AddDependency("Sheet2!AP232", "Sheet2!M77");
+            this.AddDependency("Sheet2!AP232", "Sheet2!M78");
+            this.AddDependency("Sheet2!AP232", "Sheet2!M79");
+            this.AddDependency("Sheet2!AP232", "Sheet2!M80");
+            this.AddDependency("Sheet2!AP232", "Sheet2!M81");
+            this.AddDependency("Sheet2!AP232", "Sheet2!M82");
+            this.AddDependency("Sheet2!AP232", "Sheet2!M83");
+            this.AddDependency("Sheet2!AP232", "Sheet2!M84");
+            this.AddDependency("Sheet2!AP232", "Sheet2!M85");
+            this.AddDependency("Sheet2!AP232", "Sheet2!M86");
+            this.AddDependency("Sheet2!AP232", "Sheet2!M87");
+            this.AddDependency("Sheet2!AP232", "Sheet2!M88");
+            this.AddDependency("Sheet2!AP232", "Sheet2!M89");
+            this.AddDependency("Sheet2!AP232", "Sheet2!M90");
+            this.AddDependency("Sheet2!AP232", "Sheet2!M91");
+            this.AddDependency("Sheet2!AP232", "Sheet2!M92");
+            this.AddDependency("Sheet2!AP232", "Sheet2!M93");
+            this.AddDependency("Sheet2!AP232", "Sheet2!M94");
+            this.AddDependency("Sheet2!AP232", "Sheet2!M95");
+            this.AddDependency("Sheet2!AP232", "Sheet4_1000mm_calc!S12");
+            this.AddDependency("Sheet2!AQ232", "Sheet2!M70");
+            this.AddDependency("Sheet2!AQ232", "Sheet2!M73");
+            this.AddDependency("Sheet2!AQ232", "Sheet2!M74");
+            this.AddDependency("Sheet2!AQ232", "Sheet2!M75");
+            this.AddDependency("Sheet2!AQ232", "Sheet2!M76");
+            this.AddDependency("Sheet2!AQ232", "Sheet2!M77");
+            this.AddDependency("Sheet2!AQ232", "Sheet2!M78");
+            this.AddDependency("Sheet2!AQ232", "Sheet2!M79");
+            this.AddDependency("Sheet2!AQ232", "Sheet2!M80");
+            this.AddDependency("Sheet2!AQ232", "Sheet2!M81");
+            this.AddDependency("Sheet2!AQ232", "Sheet2!M82");
+            this.AddDependency("Sheet2!AQ232", "Sheet2!M83");
+            this.AddDependency("Sheet2!AQ232", "Sheet2!M84");
+            this.AddDependency("Sheet2!AQ232", "Sheet2!M85");
+            this.AddDependency("Sheet2!AQ232", "Sheet2!M86");
+            this.AddDependency("Sheet2!AQ232", "Sheet2!M87");
+            this.AddDependency("Sheet2!AQ232", "Sheet2!M88");
+            this.AddDependency("Sheet2!AQ232", "Sheet2!M89");
+            this.AddDependency("Sheet2!AQ232", "Sheet2!M90");
+            this.AddDependency("Sheet2!AQ232", "Sheet2!M91");
+            this.AddDependency("Sheet2!AQ232", "Sheet2!M92");
+            this.AddDependency("Sheet2!AQ232", "Sheet2!M93");
+            this.AddDependency("Sheet2!AQ232", "Sheet2!M94");
+            this.AddDependency("Sheet2!AQ232", "Sheet2!M95");
+            this.AddDependency("Sheet2!AQ232", "Sheet4_1000mm_calc!S12");
+            this.AddDependency("Sheet2!AR232", "Sheet2!M70");
+            this.AddDependency("Sheet2!AR232", "Sheet2!M73");
+            this.AddDependency("Sheet2!AR232", "Sheet2!M74");
+            this.AddDependency("Sheet2!AR232", "Sheet2!M75");
+            this.AddDependency("Sheet2!AR232", "Sheet2!M76");
+            this.AddDependency("Sheet2!AR232", "Sheet2!M77");
+            this.AddDependency("Sheet2!AR232", "Sheet2!M78");
+            this.AddDependency("Sheet2!AR232", "Sheet2!M79");
+            this.AddDependency("Sheet2!AR232", "Sheet2!M80");
+            this.AddDependency("Sheet2!AR232", "Sheet2!M81");
+            this.AddDependency("Sheet2!AR232", "Sheet2!M82");
+            this.AddDependency("Sheet2!AR232", "Sheet2!M83");
+            this.AddDependency("Sheet2!AR232", "Sheet2!M84");
+            this.AddDependency("Sheet2!AR232", "Sheet2!M85");
+            this.AddDependency("Sheet2!AR232", "Sheet2!M86");
+            this.AddDependency("Sheet2!AR232", "Sheet2!M87");
+            this.AddDependency("Sheet2!AR232", "Sheet2!M88");
+            this.AddDependency("Sheet2!AR232", "Sheet2!M89");
+            this.AddDependency("Sheet2!AR232", "Sheet2!M90");
+            this.AddDependency("Sheet2!AR232", "Sheet2!M91");
+            this.AddDependency("Sheet2!AR232", "Sheet2!M92");
+            this.AddDependency("Sheet2!AR232", "Sheet2!M93");
+            this.AddDependency("Sheet2!AR232", "Sheet2!M94");
+            this.AddDependency("Sheet2!AR232", "Sheet2!M95");
+            this.AddDependency("Sheet2!AR232", "Sheet4_1000mm_calc!S12");
+            // AS232 has the same 25 entries as AS231. Both depend on M70, M73 to M95 and S12, so a
+            // change to any of these inputs marks both rows at this column.
+            this.AddDependency("Sheet2!AS232", "Sheet2!M70");
+            this.AddDependency("Sheet2!AS232", "Sheet2!M73");
+            this.AddDependency("Sheet2!AS232", "Sheet2!M74");
+            this.AddDependency("Sheet2!AS232", "Sheet2!M75");
+            this.AddDependency("Sheet2!AS232", "Sheet2!M76");
+            this.AddDependency("Sheet2!AS232", "Sheet2!M77");
+            this.AddDependency("Sheet2!AS232", "Sheet2!M78");
+            this.AddDependency("Sheet2!AS232", "Sheet2!M79");
+            this.AddDependency("Sheet2!AS232", "Sheet2!M80");
+            this.AddDependency("Sheet2!AS232", "Sheet2!M81");
+            this.AddDependency("Sheet2!AS232", "Sheet2!M82");
+            this.AddDependency("Sheet2!AS232", "Sheet2!M83");
+            this.AddDependency("Sheet2!AS232", "Sheet2!M84");
+            this.AddDependency("Sheet2!AS232", "Sheet2!M85");
+            this.AddDependency("Sheet2!AS232", "Sheet2!M86");
+            this.AddDependency("Sheet2!AS232", "Sheet2!M87");
+            this.AddDependency("Sheet2!AS232", "Sheet2!M88");
+            this.AddDependency("Sheet2!AS232", "Sheet2!M89");
+            this.AddDependency("Sheet2!AS232", "Sheet2!M90");
+            this.AddDependency("Sheet2!AS232", "Sheet2!M91");
+            this.AddDependency("Sheet2!AS232", "Sheet2!M92");
+            this.AddDependency("Sheet2!AS232", "Sheet2!M93");
+            this.AddDependency("Sheet2!AS232", "Sheet2!M94");
+            this.AddDependency("Sheet2!AS232", "Sheet2!M95");
+            this.AddDependency("Sheet2!AS232", "Sheet4_1000mm_calc!S12");
+            this.AddDependency("Sheet2!AT232", "Sheet2!M70");
+            this.AddDependency("Sheet2!AT232", "Sheet2!M73");
+            this.AddDependency("Sheet2!AT232", "Sheet2!M74");
+            this.AddDependency("Sheet2!AT232", "Sheet2!M75");
+            this.AddDependency("Sheet2!AT232", "Sheet2!M76");
+            this.AddDependency("Sheet2!AT232", "Sheet2!M77");
+            this.AddDependency("Sheet2!AT232", "Sheet2!M78");
+            this.AddDependency("Sheet2!AT232", "Sheet2!M79");
+            this.AddDependency("Sheet2!AT232", "Sheet2!M80");
+            this.AddDependency("Sheet2!AT232", "Sheet2!M81");
+            this.AddDependency("Sheet2!AT232", "Sheet2!M82");
+            this.AddDependency("Sheet2!AT232", "Sheet2!M83");
+            this.AddDependency("Sheet2!AT232", "Sheet2!M84");
+            this.AddDependency("Sheet2!AT232", "Sheet2!M85");
+            this.AddDependency("Sheet2!AT232", "Sheet2!M86");
+            this.AddDependency("Sheet2!AT232", "Sheet2!M87");
+            this.AddDependency("Sheet2!AT232", "Sheet2!M88");
+            this.AddDependency("Sheet2!AT232", "Sheet2!M89");
+            this.AddDependency("Sheet2!AT232", "Sheet2!M90");
+            this.AddDependency("Sheet2!AT232", "Sheet2!M91");
+            this.AddDependency("Sheet2!AT232", "Sheet2!M92");
+            this.AddDependency("Sheet2!AT232", "Sheet2!M93");
+            this.AddDependency("Sheet2!AT232", "Sheet2!M94");
+            this.AddDependency("Sheet2!AT232", "Sheet2!M95");
+            this.AddDependency("Sheet2!AT232", "Sheet4_1000mm_calc!S12");
+            // AU232's registrations in this method stop after M76, so only M70 and M73 to M76 link
+            // to it here: 5 entries. M77 to M95 and S12 are not registered for AU232 by this
+            // method.
+            this.AddDependency("Sheet2!AU232", "Sheet2!M70");
+            this.AddDependency("Sheet2!AU232", "Sheet2!M73");
+            this.AddDependency("Sheet2!AU232", "Sheet2!M74");
+            this.AddDependency("Sheet2!AU232", "Sheet2!M75");
+            this.AddDependency("Sheet2!AU232", "Sheet2!M76");
+        }
+    }
+}

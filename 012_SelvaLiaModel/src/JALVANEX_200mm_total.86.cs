@@ -1,0 +1,555 @@
+using ExcelModel.Core;
+
+namespace SelvaLia.Model
+{
+    public partial class JALVANEX_200mm_total : CompiledModelBase
+    {
+        private void InitializeFormulas_Part54() {
+            // This method only seeds constant cells of the Sheet6 lookup table. It computes
+            // nothing, and it reads no other cell, so the order of the calls has no effect on the
+            // values stored. Each call sets the starting value of one cell, and later formulas
+            // read these cells when they run. A value changed here changes every quote that looks
+            // up this row, so edit the cell and its paired copy together.
+            SetInitialValue("Sheet6!M168", CellValue.FromNumber(2.836880739674599));
+            SetInitialValue("Sheet6!N168", CellValue.FromNumber(6.70092898322959));
+            SetInitialValue("Sheet6!O168", CellValue.FromNumber(4.344230489815865));
+            SetInitialValue("Sheet6!P168", CellValue.FromNumber(3.111948212326407));
+            SetInitialValue("Sheet6!Q168", CellValue.FromNumber(7.456178702142273));
+            // The key column here (B, or K in the copy) is the diameter in mm. From 415 to 495 it
+            // rises in steps of 5, and after that the steps widen to 500, 600, 700, 710, 800 and
+            // so on. A lookup that assumes a fixed step between rows would land on the wrong row
+            // beyond 495.
+            SetInitialValue("Sheet6!B169", CellValue.FromNumber(415d));
+            SetInitialValue("Sheet6!C169", CellValue.FromNumber(3.864048243554991));
+            SetInitialValue("Sheet6!D169", CellValue.FromNumber(2.836880739674599));
+            SetInitialValue("Sheet6!E169", CellValue.FromNumber(6.70092898322959));
+            SetInitialValue("Sheet6!F169", CellValue.FromNumber(4.344230489815865));
+            SetInitialValue("Sheet6!G169", CellValue.FromNumber(3.111948212326407));
+            SetInitialValue("Sheet6!H169", CellValue.FromNumber(7.456178702142273));
+            SetInitialValue("Sheet6!K169", CellValue.FromNumber(420d));
+            SetInitialValue("Sheet6!L169", CellValue.FromNumber(3.958597116327692));
+            SetInitialValue("Sheet6!M169", CellValue.FromNumber(2.906295990008029));
+            SetInitialValue("Sheet6!N169", CellValue.FromNumber(6.864893106335721));
+            SetInitialValue("Sheet6!O169", CellValue.FromNumber(4.450528876892678));
+            SetInitialValue("Sheet6!P169", CellValue.FromNumber(3.1880940513679468));
+            SetInitialValue("Sheet6!Q169", CellValue.FromNumber(7.6386229282606255));
+            SetInitialValue("Sheet6!B170", CellValue.FromNumber(420d));
+            SetInitialValue("Sheet6!C170", CellValue.FromNumber(3.958597116327692));
+            SetInitialValue("Sheet6!D170", CellValue.FromNumber(2.906295990008029));
+            SetInitialValue("Sheet6!E170", CellValue.FromNumber(6.864893106335721));
+            SetInitialValue("Sheet6!F170", CellValue.FromNumber(4.450528876892678));
+            SetInitialValue("Sheet6!G170", CellValue.FromNumber(3.1880940513679468));
+            SetInitialValue("Sheet6!H170", CellValue.FromNumber(7.6386229282606255));
+            SetInitialValue("Sheet6!K170", CellValue.FromNumber(425d));
+            SetInitialValue("Sheet6!L170", CellValue.FromNumber(4.054278310930006));
+            SetInitialValue("Sheet6!M170", CellValue.FromNumber(2.9765425607047336));
+            SetInitialValue("Sheet6!N170", CellValue.FromNumber(7.03082087163474));
+            SetInitialValue("Sheet6!O170", CellValue.FromNumber(4.558100298545262));
+            SetInitialValue("Sheet6!P170", CellValue.FromNumber(3.2651518166255533));
+            SetInitialValue("Sheet6!Q170", CellValue.FromNumber(7.823252115170816));
+            SetInitialValue("Sheet6!B171", CellValue.FromNumber(425d));
+            SetInitialValue("Sheet6!C171", CellValue.FromNumber(4.054278310930006));
+            SetInitialValue("Sheet6!D171", CellValue.FromNumber(2.9765425607047336));
+            SetInitialValue("Sheet6!E171", CellValue.FromNumber(7.03082087163474));
+            SetInitialValue("Sheet6!F171", CellValue.FromNumber(4.558100298545262));
+            SetInitialValue("Sheet6!G171", CellValue.FromNumber(3.2651518166255533));
+            SetInitialValue("Sheet6!H171", CellValue.FromNumber(7.823252115170816));
+            SetInitialValue("Sheet6!K171", CellValue.FromNumber(430d));
+            SetInitialValue("Sheet6!L171", CellValue.FromNumber(4.151091827361934));
+            SetInitialValue("Sheet6!M171", CellValue.FromNumber(3.047620451764712));
+            SetInitialValue("Sheet6!N171", CellValue.FromNumber(7.198712279126646));
+            SetInitialValue("Sheet6!O171", CellValue.FromNumber(4.666944754773615));
+            SetInitialValue("Sheet6!P171", CellValue.FromNumber(3.343121508099226));
+            SetInitialValue("Sheet6!Q171", CellValue.FromNumber(8.010066262872842));
+            SetInitialValue("Sheet6!B172", CellValue.FromNumber(430d));
+            SetInitialValue("Sheet6!C172", CellValue.FromNumber(4.151091827361934));
+            SetInitialValue("Sheet6!D172", CellValue.FromNumber(3.047620451764712));
+            SetInitialValue("Sheet6!E172", CellValue.FromNumber(7.198712279126646));
+            SetInitialValue("Sheet6!F172", CellValue.FromNumber(4.666944754773615));
+            SetInitialValue("Sheet6!G172", CellValue.FromNumber(3.343121508099226));
+            SetInitialValue("Sheet6!H172", CellValue.FromNumber(8.010066262872842));
+            SetInitialValue("Sheet6!K172", CellValue.FromNumber(435d));
+            SetInitialValue("Sheet6!L172", CellValue.FromNumber(4.249037665623474));
+            SetInitialValue("Sheet6!M172", CellValue.FromNumber(3.119529663187966));
+            SetInitialValue("Sheet6!N172", CellValue.FromNumber(7.36856732881144));
+            SetInitialValue("Sheet6!O172", CellValue.FromNumber(4.7770622455777385));
+            SetInitialValue("Sheet6!P172", CellValue.FromNumber(3.4220031257889647));
+            SetInitialValue("Sheet6!Q172", CellValue.FromNumber(8.199065371366704));
+            SetInitialValue("Sheet6!B173", CellValue.FromNumber(435d));
+            SetInitialValue("Sheet6!C173", CellValue.FromNumber(4.249037665623474));
+            SetInitialValue("Sheet6!D173", CellValue.FromNumber(3.119529663187966));
+            SetInitialValue("Sheet6!E173", CellValue.FromNumber(7.36856732881144));
+            SetInitialValue("Sheet6!F173", CellValue.FromNumber(4.7770622455777385));
+            SetInitialValue("Sheet6!G173", CellValue.FromNumber(3.4220031257889647));
+            SetInitialValue("Sheet6!H173", CellValue.FromNumber(8.199065371366704));
+            SetInitialValue("Sheet6!K173", CellValue.FromNumber(440d));
+            SetInitialValue("Sheet6!L173", CellValue.FromNumber(4.348115825714628));
+            SetInitialValue("Sheet6!M173", CellValue.FromNumber(3.192270194974494));
+            SetInitialValue("Sheet6!N173", CellValue.FromNumber(7.540386020689122));
+            SetInitialValue("Sheet6!O173", CellValue.FromNumber(4.888452770957633));
+            SetInitialValue("Sheet6!P173", CellValue.FromNumber(3.5017966696947704));
+            SetInitialValue("Sheet6!Q173", CellValue.FromNumber(8.390249440652404));
+            SetInitialValue("Sheet6!B174", CellValue.FromNumber(440d));
+            SetInitialValue("Sheet6!C174", CellValue.FromNumber(4.348115825714628));
+            SetInitialValue("Sheet6!D174", CellValue.FromNumber(3.192270194974494));
+            SetInitialValue("Sheet6!E174", CellValue.FromNumber(7.540386020689122));
+            SetInitialValue("Sheet6!F174", CellValue.FromNumber(4.888452770957633));
+            SetInitialValue("Sheet6!G174", CellValue.FromNumber(3.5017966696947704));
+            SetInitialValue("Sheet6!H174", CellValue.FromNumber(8.390249440652404));
+            SetInitialValue("Sheet6!K174", CellValue.FromNumber(445d));
+            SetInitialValue("Sheet6!L174", CellValue.FromNumber(4.448326307635394));
+            SetInitialValue("Sheet6!M174", CellValue.FromNumber(3.2658420471242966));
+            SetInitialValue("Sheet6!N174", CellValue.FromNumber(7.714168354759691));
+            SetInitialValue("Sheet6!O174", CellValue.FromNumber(5.001116330913296));
+            SetInitialValue("Sheet6!P174", CellValue.FromNumber(3.5825021398166417));
+            SetInitialValue("Sheet6!Q174", CellValue.FromNumber(8.58361847072994));
+            SetInitialValue("Sheet6!B175", CellValue.FromNumber(445d));
+            SetInitialValue("Sheet6!C175", CellValue.FromNumber(4.448326307635394));
+            SetInitialValue("Sheet6!D175", CellValue.FromNumber(3.2658420471242966));
+            SetInitialValue("Sheet6!E175", CellValue.FromNumber(7.714168354759691));
+            SetInitialValue("Sheet6!F175", CellValue.FromNumber(5.001116330913296));
+            SetInitialValue("Sheet6!G175", CellValue.FromNumber(3.5825021398166417));
+            SetInitialValue("Sheet6!H175", CellValue.FromNumber(8.58361847072994));
+            SetInitialValue("Sheet6!K175", CellValue.FromNumber(450d));
+            SetInitialValue("Sheet6!L175", CellValue.FromNumber(4.549669111385774));
+            SetInitialValue("Sheet6!M175", CellValue.FromNumber(3.340245219637374));
+            SetInitialValue("Sheet6!N175", CellValue.FromNumber(7.8899143310231485));
+            SetInitialValue("Sheet6!O175", CellValue.FromNumber(5.115052925444731));
+            SetInitialValue("Sheet6!P175", CellValue.FromNumber(3.6641195361545797));
+            SetInitialValue("Sheet6!Q175", CellValue.FromNumber(8.779172461599313));
+            SetInitialValue("Sheet6!B176", CellValue.FromNumber(450d));
+            SetInitialValue("Sheet6!C176", CellValue.FromNumber(4.549669111385774));
+            SetInitialValue("Sheet6!D176", CellValue.FromNumber(3.340245219637374));
+            SetInitialValue("Sheet6!E176", CellValue.FromNumber(7.8899143310231485));
+            SetInitialValue("Sheet6!F176", CellValue.FromNumber(5.115052925444731));
+            SetInitialValue("Sheet6!G176", CellValue.FromNumber(3.6641195361545797));
+            SetInitialValue("Sheet6!H176", CellValue.FromNumber(8.779172461599313));
+            SetInitialValue("Sheet6!K176", CellValue.FromNumber(455d));
+            SetInitialValue("Sheet6!L176", CellValue.FromNumber(4.652144236965768));
+            SetInitialValue("Sheet6!M176", CellValue.FromNumber(3.415479712513726));
+            SetInitialValue("Sheet6!N176", CellValue.FromNumber(8.067623949479493));
+            SetInitialValue("Sheet6!O176", CellValue.FromNumber(5.230262554551936));
+            SetInitialValue("Sheet6!P176", CellValue.FromNumber(3.746648858708584));
+            SetInitialValue("Sheet6!Q176", CellValue.FromNumber(8.97691141326052));
+            SetInitialValue("Sheet6!B177", CellValue.FromNumber(455d));
+            SetInitialValue("Sheet6!C177", CellValue.FromNumber(4.652144236965768));
+            SetInitialValue("Sheet6!D177", CellValue.FromNumber(3.415479712513726));
+            SetInitialValue("Sheet6!E177", CellValue.FromNumber(8.067623949479493));
+            SetInitialValue("Sheet6!F177", CellValue.FromNumber(5.230262554551936));
+            SetInitialValue("Sheet6!G177", CellValue.FromNumber(3.746648858708584));
+            SetInitialValue("Sheet6!H177", CellValue.FromNumber(8.97691141326052));
+            SetInitialValue("Sheet6!K177", CellValue.FromNumber(460d));
+            SetInitialValue("Sheet6!L177", CellValue.FromNumber(4.755751684375374));
+            SetInitialValue("Sheet6!M177", CellValue.FromNumber(3.491545525753353));
+            SetInitialValue("Sheet6!N177", CellValue.FromNumber(8.247297210128728));
+            SetInitialValue("Sheet6!O177", CellValue.FromNumber(5.346745218234911));
+            SetInitialValue("Sheet6!P177", CellValue.FromNumber(3.830090107478655));
+            SetInitialValue("Sheet6!Q177", CellValue.FromNumber(9.176835325713567));
+            SetInitialValue("Sheet6!B178", CellValue.FromNumber(460d));
+            SetInitialValue("Sheet6!C178", CellValue.FromNumber(4.755751684375374));
+            SetInitialValue("Sheet6!D178", CellValue.FromNumber(3.491545525753353));
+            SetInitialValue("Sheet6!E178", CellValue.FromNumber(8.247297210128728));
+            SetInitialValue("Sheet6!F178", CellValue.FromNumber(5.346745218234911));
+            SetInitialValue("Sheet6!G178", CellValue.FromNumber(3.830090107478655));
+            SetInitialValue("Sheet6!H178", CellValue.FromNumber(9.176835325713567));
+            SetInitialValue("Sheet6!K178", CellValue.FromNumber(465d));
+            SetInitialValue("Sheet6!L178", CellValue.FromNumber(4.860491453614593));
+            SetInitialValue("Sheet6!M178", CellValue.FromNumber(3.5684426593562537));
+            SetInitialValue("Sheet6!N178", CellValue.FromNumber(8.428934112970847));
+            SetInitialValue("Sheet6!O178", CellValue.FromNumber(5.464500916493655));
+            SetInitialValue("Sheet6!P178", CellValue.FromNumber(3.9144432824647915));
+            SetInitialValue("Sheet6!Q178", CellValue.FromNumber(9.378944198958449));
+            SetInitialValue("Sheet6!B179", CellValue.FromNumber(465d));
+            SetInitialValue("Sheet6!C179", CellValue.FromNumber(4.860491453614593));
+            SetInitialValue("Sheet6!D179", CellValue.FromNumber(3.5684426593562537));
+            SetInitialValue("Sheet6!E179", CellValue.FromNumber(8.428934112970847));
+            SetInitialValue("Sheet6!F179", CellValue.FromNumber(5.464500916493655));
+            SetInitialValue("Sheet6!G179", CellValue.FromNumber(3.9144432824647915));
+            SetInitialValue("Sheet6!H179", CellValue.FromNumber(9.378944198958449));
+            SetInitialValue("Sheet6!K179", CellValue.FromNumber(470d));
+            SetInitialValue("Sheet6!L179", CellValue.FromNumber(4.966363544683426));
+            SetInitialValue("Sheet6!M179", CellValue.FromNumber(3.64617111332243));
+            SetInitialValue("Sheet6!N179", CellValue.FromNumber(8.612534658005856));
+            SetInitialValue("Sheet6!O179", CellValue.FromNumber(5.58352964932817));
+            SetInitialValue("Sheet6!P179", CellValue.FromNumber(3.999708383666995));
+            SetInitialValue("Sheet6!Q179", CellValue.FromNumber(9.583238032995167));
+            SetInitialValue("Sheet6!B180", CellValue.FromNumber(470d));
+            SetInitialValue("Sheet6!C180", CellValue.FromNumber(4.966363544683426));
+            SetInitialValue("Sheet6!D180", CellValue.FromNumber(3.64617111332243));
+            SetInitialValue("Sheet6!E180", CellValue.FromNumber(8.612534658005856));
+            SetInitialValue("Sheet6!F180", CellValue.FromNumber(5.58352964932817));
+            SetInitialValue("Sheet6!G180", CellValue.FromNumber(3.999708383666995));
+            SetInitialValue("Sheet6!H180", CellValue.FromNumber(9.583238032995167));
+            SetInitialValue("Sheet6!K180", CellValue.FromNumber(475d));
+            SetInitialValue("Sheet6!L180", CellValue.FromNumber(5.073367957581872));
+            SetInitialValue("Sheet6!M180", CellValue.FromNumber(3.7247308876518797));
+            SetInitialValue("Sheet6!N180", CellValue.FromNumber(8.798098845233751));
+            SetInitialValue("Sheet6!O180", CellValue.FromNumber(5.703831416738455));
+            SetInitialValue("Sheet6!P180", CellValue.FromNumber(4.085885411085265));
+            SetInitialValue("Sheet6!Q180", CellValue.FromNumber(9.789716827823721));
+            SetInitialValue("Sheet6!B181", CellValue.FromNumber(475d));
+            SetInitialValue("Sheet6!C181", CellValue.FromNumber(5.073367957581872));
+            SetInitialValue("Sheet6!D181", CellValue.FromNumber(3.7247308876518797));
+            SetInitialValue("Sheet6!E181", CellValue.FromNumber(8.798098845233751));
+            SetInitialValue("Sheet6!F181", CellValue.FromNumber(5.703831416738455));
+            SetInitialValue("Sheet6!G181", CellValue.FromNumber(4.085885411085265));
+            SetInitialValue("Sheet6!H181", CellValue.FromNumber(9.789716827823721));
+            SetInitialValue("Sheet6!K181", CellValue.FromNumber(480d));
+            SetInitialValue("Sheet6!L181", CellValue.FromNumber(5.1815046923099315));
+            SetInitialValue("Sheet6!M181", CellValue.FromNumber(3.8041219823446055));
+            SetInitialValue("Sheet6!N181", CellValue.FromNumber(8.985626674654537));
+            SetInitialValue("Sheet6!O181", CellValue.FromNumber(5.825406218724512));
+            SetInitialValue("Sheet6!P181", CellValue.FromNumber(4.172974364719601));
+            SetInitialValue("Sheet6!Q181", CellValue.FromNumber(9.998380583444114));
+            SetInitialValue("Sheet6!B182", CellValue.FromNumber(480d));
+            SetInitialValue("Sheet6!C182", CellValue.FromNumber(5.1815046923099315));
+            SetInitialValue("Sheet6!D182", CellValue.FromNumber(3.8041219823446055));
+            SetInitialValue("Sheet6!E182", CellValue.FromNumber(8.985626674654537));
+            SetInitialValue("Sheet6!F182", CellValue.FromNumber(5.825406218724512));
+            SetInitialValue("Sheet6!G182", CellValue.FromNumber(4.172974364719601));
+            SetInitialValue("Sheet6!H182", CellValue.FromNumber(9.998380583444114));
+            SetInitialValue("Sheet6!K182", CellValue.FromNumber(485d));
+            SetInitialValue("Sheet6!L182", CellValue.FromNumber(5.290773748867603));
+            SetInitialValue("Sheet6!M182", CellValue.FromNumber(3.884344397400605));
+            SetInitialValue("Sheet6!N182", CellValue.FromNumber(9.17511814626821));
+            SetInitialValue("Sheet6!O182", CellValue.FromNumber(5.948254055286338));
+            SetInitialValue("Sheet6!P182", CellValue.FromNumber(4.2609752445700035));
+            SetInitialValue("Sheet6!Q182", CellValue.FromNumber(10.209229299856343));
+            SetInitialValue("Sheet6!B183", CellValue.FromNumber(485d));
+            SetInitialValue("Sheet6!C183", CellValue.FromNumber(5.290773748867603));
+            SetInitialValue("Sheet6!D183", CellValue.FromNumber(3.884344397400605));
+            SetInitialValue("Sheet6!E183", CellValue.FromNumber(9.17511814626821));
+            SetInitialValue("Sheet6!F183", CellValue.FromNumber(5.948254055286338));
+            SetInitialValue("Sheet6!G183", CellValue.FromNumber(4.2609752445700035));
+            SetInitialValue("Sheet6!H183", CellValue.FromNumber(10.209229299856343));
+            SetInitialValue("Sheet6!K183", CellValue.FromNumber(490d));
+            SetInitialValue("Sheet6!L183", CellValue.FromNumber(5.40117512725489));
+            SetInitialValue("Sheet6!M183", CellValue.FromNumber(3.9653981328198795));
+            SetInitialValue("Sheet6!N183", CellValue.FromNumber(9.36657326007477));
+            SetInitialValue("Sheet6!O183", CellValue.FromNumber(6.072374926423935));
+            SetInitialValue("Sheet6!P183", CellValue.FromNumber(4.349888050636473));
+            SetInitialValue("Sheet6!Q183", CellValue.FromNumber(10.422262977060408));
+            SetInitialValue("Sheet6!B184", CellValue.FromNumber(490d));
+            SetInitialValue("Sheet6!C184", CellValue.FromNumber(5.40117512725489));
+            SetInitialValue("Sheet6!D184", CellValue.FromNumber(3.9653981328198795));
+            SetInitialValue("Sheet6!E184", CellValue.FromNumber(9.36657326007477));
+            SetInitialValue("Sheet6!F184", CellValue.FromNumber(6.072374926423935));
+            SetInitialValue("Sheet6!G184", CellValue.FromNumber(4.349888050636473));
+            SetInitialValue("Sheet6!H184", CellValue.FromNumber(10.422262977060408));
+            SetInitialValue("Sheet6!K184", CellValue.FromNumber(495d));
+            SetInitialValue("Sheet6!L184", CellValue.FromNumber(5.512708827471788));
+            SetInitialValue("Sheet6!M184", CellValue.FromNumber(4.047283188602428));
+            SetInitialValue("Sheet6!N184", CellValue.FromNumber(9.559992016074217));
+            SetInitialValue("Sheet6!O184", CellValue.FromNumber(6.1977688321373));
+            SetInitialValue("Sheet6!P184", CellValue.FromNumber(4.439712782919008));
+            SetInitialValue("Sheet6!Q184", CellValue.FromNumber(10.63748161505631));
+            SetInitialValue("Sheet6!B185", CellValue.FromNumber(495d));
+            SetInitialValue("Sheet6!C185", CellValue.FromNumber(5.512708827471788));
+            SetInitialValue("Sheet6!D185", CellValue.FromNumber(4.047283188602428));
+            SetInitialValue("Sheet6!E185", CellValue.FromNumber(9.559992016074217));
+            SetInitialValue("Sheet6!F185", CellValue.FromNumber(6.1977688321373));
+            SetInitialValue("Sheet6!G185", CellValue.FromNumber(4.439712782919008));
+            SetInitialValue("Sheet6!H185", CellValue.FromNumber(10.63748161505631));
+            // Diameter 495 appears in both the B185 group and this K185 group, in line with the
+            // pairing rule. The next K group jumps to 600 while B186 starts at 500. From this
+            // point on, the K block no longer mirrors the B block of the following row.
+            SetInitialValue("Sheet6!K185", CellValue.FromNumber(495d));
+            SetInitialValue("Sheet6!L185", CellValue.FromNumber(5.512708827471788));
+            SetInitialValue("Sheet6!M185", CellValue.FromNumber(4.047283188602428));
+            SetInitialValue("Sheet6!N185", CellValue.FromNumber(9.559992016074217));
+            SetInitialValue("Sheet6!O185", CellValue.FromNumber(6.2));
+            SetInitialValue("Sheet6!P185", CellValue.FromNumber(4.439712782919008));
+            SetInitialValue("Sheet6!Q185", CellValue.FromNumber(10.63748161505631));
+            // From diameter 500 onward the values are short decimals. 5.2 + 3.8 = 9 and 6.275 +
+            // 3.7 = 9.975 still keep the two sum rules. The stored 9.975000000000001 is the
+            // double-precision result of that addition, so a comparison for exact equality against
+            // 9.975 would fail.
+            SetInitialValue("Sheet6!B186", CellValue.FromNumber(500d));
+            SetInitialValue("Sheet6!C186", CellValue.FromNumber(5.2d));
+            SetInitialValue("Sheet6!D186", CellValue.FromNumber(3.8d));
+            SetInitialValue("Sheet6!E186", CellValue.FromNumber(9d));
+            SetInitialValue("Sheet6!F186", CellValue.FromNumber(6.275d));
+            SetInitialValue("Sheet6!G186", CellValue.FromNumber(3.7d));
+            SetInitialValue("Sheet6!H186", CellValue.FromNumber(9.975000000000001d));
+            SetInitialValue("Sheet6!I186", CellValue.FromNumber(28.520000000000003d));
+            SetInitialValue("Sheet6!J186", CellValue.FromNumber(28.7955d));
+            // From here the K..S group is again copied into the B..J cells of the next row, for
+            // example K186..S186 into B187..J187. The I/J pair is part of that copy, so edits must
+            // go to nine cells on both sides.
+            SetInitialValue("Sheet6!K186", CellValue.FromNumber(600d));
+            SetInitialValue("Sheet6!L186", CellValue.FromNumber(7.8d));
+            SetInitialValue("Sheet6!M186", CellValue.FromNumber(5.6d));
+            // Values such as 13.399999999999999 are the stored double form of a sum (7.8 + 5.6).
+            // They should stay as they are so that stored totals match the same addition done at
+            // runtime.
+            SetInitialValue("Sheet6!N186", CellValue.FromNumber(13.399999999999999d));
+            SetInitialValue("Sheet6!O186", CellValue.FromNumber(8.89d));
+            SetInitialValue("Sheet6!P186", CellValue.FromNumber(5.89d));
+            SetInitialValue("Sheet6!Q186", CellValue.FromNumber(14.780000000000001d));
+            SetInitialValue("Sheet6!R186", CellValue.FromNumber(35.65d));
+            SetInitialValue("Sheet6!S186", CellValue.FromNumber(37.5423d));
+            SetInitialValue("Sheet6!B187", CellValue.FromNumber(600d));
+            SetInitialValue("Sheet6!C187", CellValue.FromNumber(7.8d));
+            SetInitialValue("Sheet6!D187", CellValue.FromNumber(5.6d));
+            SetInitialValue("Sheet6!E187", CellValue.FromNumber(13.399999999999999d));
+            SetInitialValue("Sheet6!F187", CellValue.FromNumber(8.89d));
+            SetInitialValue("Sheet6!G187", CellValue.FromNumber(5.89d));
+            SetInitialValue("Sheet6!H187", CellValue.FromNumber(14.780000000000001d));
+            SetInitialValue("Sheet6!I187", CellValue.FromNumber(35.65d));
+            SetInitialValue("Sheet6!J187", CellValue.FromNumber(37.5423d));
+            SetInitialValue("Sheet6!K187", CellValue.FromNumber(700d));
+            SetInitialValue("Sheet6!L187", CellValue.FromNumber(11.4d));
+            SetInitialValue("Sheet6!M187", CellValue.FromNumber(7d));
+            SetInitialValue("Sheet6!N187", CellValue.FromNumber(18.4d));
+            SetInitialValue("Sheet6!O187", CellValue.FromNumber(12.95d));
+            SetInitialValue("Sheet6!P187", CellValue.FromNumber(7.5d));
+            SetInitialValue("Sheet6!Q187", CellValue.FromNumber(20.45d));
+            SetInitialValue("Sheet6!R187", CellValue.FromNumber(42.93d));
+            SetInitialValue("Sheet6!S187", CellValue.FromNumber(48.2817d));
+            SetInitialValue("Sheet6!B188", CellValue.FromNumber(700d));
+            SetInitialValue("Sheet6!C188", CellValue.FromNumber(11.4d));
+            SetInitialValue("Sheet6!D188", CellValue.FromNumber(7d));
+            SetInitialValue("Sheet6!E188", CellValue.FromNumber(18.4d));
+            SetInitialValue("Sheet6!F188", CellValue.FromNumber(12.95d));
+            SetInitialValue("Sheet6!G188", CellValue.FromNumber(7.5d));
+            SetInitialValue("Sheet6!H188", CellValue.FromNumber(20.45d));
+            SetInitialValue("Sheet6!I188", CellValue.FromNumber(42.93d));
+            SetInitialValue("Sheet6!J188", CellValue.FromNumber(48.2817d));
+            SetInitialValue("Sheet6!K188", CellValue.FromNumber(710d));
+            SetInitialValue("Sheet6!L188", CellValue.FromNumber(11.7d));
+            SetInitialValue("Sheet6!M188", CellValue.FromNumber(7.5d));
+            SetInitialValue("Sheet6!N188", CellValue.FromNumber(19.2d));
+            SetInitialValue("Sheet6!O188", CellValue.FromNumber(13.12d));
+            SetInitialValue("Sheet6!P188", CellValue.FromNumber(8d));
+            SetInitialValue("Sheet6!Q188", CellValue.FromNumber(21.119999999999997d));
+            SetInitialValue("Sheet6!R188", CellValue.FromNumber(43.867999999999995d));
+            SetInitialValue("Sheet6!S188", CellValue.FromNumber(49.08733d));
+            SetInitialValue("Sheet6!B189", CellValue.FromNumber(710d));
+            SetInitialValue("Sheet6!C189", CellValue.FromNumber(11.7d));
+            SetInitialValue("Sheet6!D189", CellValue.FromNumber(7.5d));
+            SetInitialValue("Sheet6!E189", CellValue.FromNumber(19.2d));
+            SetInitialValue("Sheet6!F189", CellValue.FromNumber(13.12d));
+            SetInitialValue("Sheet6!G189", CellValue.FromNumber(8d));
+            SetInitialValue("Sheet6!H189", CellValue.FromNumber(21.119999999999997d));
+            SetInitialValue("Sheet6!I189", CellValue.FromNumber(43.867999999999995d));
+            SetInitialValue("Sheet6!J189", CellValue.FromNumber(49.08733d));
+            SetInitialValue("Sheet6!K189", CellValue.FromNumber(800d));
+            SetInitialValue("Sheet6!L189", CellValue.FromNumber(15.5d));
+            SetInitialValue("Sheet6!M189", CellValue.FromNumber(9d));
+            SetInitialValue("Sheet6!N189", CellValue.FromNumber(24.5d));
+            SetInitialValue("Sheet6!O189", CellValue.FromNumber(17.8d));
+            SetInitialValue("Sheet6!P189", CellValue.FromNumber(9.9d));
+            SetInitialValue("Sheet6!Q189", CellValue.FromNumber(27.700000000000003d));
+            SetInitialValue("Sheet6!R189", CellValue.FromNumber(52.31d));
+            SetInitialValue("Sheet6!S189", CellValue.FromNumber(56.338d));
+            SetInitialValue("Sheet6!B190", CellValue.FromNumber(800d));
+            SetInitialValue("Sheet6!C190", CellValue.FromNumber(15.5d));
+            SetInitialValue("Sheet6!D190", CellValue.FromNumber(9d));
+            SetInitialValue("Sheet6!E190", CellValue.FromNumber(24.5d));
+            SetInitialValue("Sheet6!F190", CellValue.FromNumber(17.8d));
+            SetInitialValue("Sheet6!G190", CellValue.FromNumber(9.9d));
+            SetInitialValue("Sheet6!H190", CellValue.FromNumber(27.700000000000003d));
+            SetInitialValue("Sheet6!I190", CellValue.FromNumber(52.31d));
+            SetInitialValue("Sheet6!J190", CellValue.FromNumber(56.338d));
+            // Diameter 810 repeats the first three quantities of the 800 row (15.5, 9, 24.5), but
+            // its other columns differ. Because of that, the rows cannot be merged or deduplicated
+            // by diameter alone.
+            SetInitialValue("Sheet6!K190", CellValue.FromNumber(810d));
+            SetInitialValue("Sheet6!L190", CellValue.FromNumber(15.5d));
+            SetInitialValue("Sheet6!M190", CellValue.FromNumber(9d));
+            SetInitialValue("Sheet6!N190", CellValue.FromNumber(24.5d));
+            SetInitialValue("Sheet6!O190", CellValue.FromNumber(17.49d));
+            SetInitialValue("Sheet6!P190", CellValue.FromNumber(9.55d));
+            SetInitialValue("Sheet6!Q190", CellValue.FromNumber(27.04d));
+            SetInitialValue("Sheet6!R190", CellValue.FromNumber(53.223d));
+            SetInitialValue("Sheet6!S190", CellValue.FromNumber(57.49965d));
+            SetInitialValue("Sheet6!B191", CellValue.FromNumber(810d));
+            SetInitialValue("Sheet6!C191", CellValue.FromNumber(15.5d));
+            SetInitialValue("Sheet6!D191", CellValue.FromNumber(9d));
+            SetInitialValue("Sheet6!E191", CellValue.FromNumber(24.5d));
+            SetInitialValue("Sheet6!F191", CellValue.FromNumber(17.49d));
+            SetInitialValue("Sheet6!G191", CellValue.FromNumber(9.55d));
+            SetInitialValue("Sheet6!H191", CellValue.FromNumber(27.04d));
+            SetInitialValue("Sheet6!I191", CellValue.FromNumber(53.223d));
+            SetInitialValue("Sheet6!J191", CellValue.FromNumber(57.49965d));
+            SetInitialValue("Sheet6!K191", CellValue.FromNumber(900d));
+            SetInitialValue("Sheet6!L191", CellValue.FromNumber(18.8d));
+            SetInitialValue("Sheet6!M191", CellValue.FromNumber(12d));
+            SetInitialValue("Sheet6!N191", CellValue.FromNumber(30.8d));
+            SetInitialValue("Sheet6!O191", CellValue.FromNumber(21.1d));
+            SetInitialValue("Sheet6!P191", CellValue.FromNumber(13.33d));
+            SetInitialValue("Sheet6!Q191", CellValue.FromNumber(34.43d));
+            SetInitialValue("Sheet6!R191", CellValue.FromNumber(61.44d));
+            SetInitialValue("Sheet6!S191", CellValue.FromNumber(67.9545d));
+            // The text cells in columns Y..AG form headers for a separate foil table to the right
+            // of the diameter table. Row 191 gives the thickness labels: the 1.9mm group starts at
+            // Z and the 1.6mm group starts at AC. AF and AG then give the total weight for each
+            // thickness. The label in AF191 contains extra spaces, so code that matches this
+            // header by exact text must include those spaces.
+            SetInitialValue("Sheet6!Y191", CellValue.FromText("ɸ"));
+            SetInitialValue("Sheet6!Z191", CellValue.FromText("1.9mm"));
+            SetInitialValue("Sheet6!AC191", CellValue.FromText("1.6mm"));
+            SetInitialValue("Sheet6!AF191", CellValue.FromText("1.9 mm "));
+            SetInitialValue("Sheet6!AG191", CellValue.FromText("1.6 mm"));
+            SetInitialValue("Sheet6!B192", CellValue.FromNumber(900d));
+            SetInitialValue("Sheet6!C192", CellValue.FromNumber(18.8d));
+            SetInitialValue("Sheet6!D192", CellValue.FromNumber(12d));
+            SetInitialValue("Sheet6!E192", CellValue.FromNumber(30.8d));
+            SetInitialValue("Sheet6!F192", CellValue.FromNumber(21.1d));
+            SetInitialValue("Sheet6!G192", CellValue.FromNumber(13.33d));
+            SetInitialValue("Sheet6!H192", CellValue.FromNumber(34.43d));
+            SetInitialValue("Sheet6!I192", CellValue.FromNumber(61.44d));
+            SetInitialValue("Sheet6!J192", CellValue.FromNumber(67.9545d));
+            SetInitialValue("Sheet6!K192", CellValue.FromNumber(931d));
+            SetInitialValue("Sheet6!L192", CellValue.FromNumber(20d));
+            SetInitialValue("Sheet6!M192", CellValue.FromNumber(13.3d));
+            SetInitialValue("Sheet6!N192", CellValue.FromNumber(33.3d));
+            SetInitialValue("Sheet6!O192", CellValue.FromNumber(22.7d));
+            SetInitialValue("Sheet6!P192", CellValue.FromNumber(14.3d));
+            SetInitialValue("Sheet6!Q192", CellValue.FromNumber(37d));
+            SetInitialValue("Sheet6!R192", CellValue.FromNumber(64.5865d));
+            SetInitialValue("Sheet6!S192", CellValue.FromNumber(71.27063199999999d));
+            // Row 192 names the foil columns. Under each thickness there are two foil quantities
+            // followed by their total, and the kg columns are AF and AG. The foil header text is
+            // not in English and is kept exactly as the sheet has it.
+            SetInitialValue("Sheet6!Y192", CellValue.FromText("mm"));
+            SetInitialValue("Sheet6!Z192", CellValue.FromText("Folia alu1"));
+            SetInitialValue("Sheet6!AA192", CellValue.FromText("Folia alu2"));
+            SetInitialValue("Sheet6!AB192", CellValue.FromText("total"));
+            SetInitialValue("Sheet6!AC192", CellValue.FromText("Folia alu1"));
+            SetInitialValue("Sheet6!AD192", CellValue.FromText("Folia alu2"));
+            SetInitialValue("Sheet6!AE192", CellValue.FromText("total"));
+            SetInitialValue("Sheet6!AF192", CellValue.FromText("kg"));
+            SetInitialValue("Sheet6!AG192", CellValue.FromText("kg"));
+            SetInitialValue("Sheet6!B193", CellValue.FromNumber(931d));
+            SetInitialValue("Sheet6!C193", CellValue.FromNumber(20d));
+            SetInitialValue("Sheet6!D193", CellValue.FromNumber(13.3d));
+            SetInitialValue("Sheet6!E193", CellValue.FromNumber(33.3d));
+            SetInitialValue("Sheet6!F193", CellValue.FromNumber(22.7d));
+            SetInitialValue("Sheet6!G193", CellValue.FromNumber(14.3d));
+            SetInitialValue("Sheet6!H193", CellValue.FromNumber(37d));
+            SetInitialValue("Sheet6!I193", CellValue.FromNumber(64.5865d));
+            SetInitialValue("Sheet6!J193", CellValue.FromNumber(71.27063199999999d));
+            SetInitialValue("Sheet6!K193", CellValue.FromNumber(970d));
+            SetInitialValue("Sheet6!L193", CellValue.FromNumber(21.7d));
+            SetInitialValue("Sheet6!M193", CellValue.FromNumber(14.5d));
+            SetInitialValue("Sheet6!N193", CellValue.FromNumber(36.2d));
+            SetInitialValue("Sheet6!O193", CellValue.FromNumber(24.4d));
+            SetInitialValue("Sheet6!P193", CellValue.FromNumber(15.8d));
+            SetInitialValue("Sheet6!Q193", CellValue.FromNumber(40.2d));
+            SetInitialValue("Sheet6!R193", CellValue.FromNumber(68.54499999999999d));
+            SetInitialValue("Sheet6!S193", CellValue.FromNumber(75.44254d));
+            // Foil rows are keyed by the Y value, a diameter in mm, and they sit only on
+            // alternating rows (193, 195, 197). The rows in between are empty in these columns, so
+            // a scan for foil data has to skip blank rows.
+            SetInitialValue("Sheet6!Y193", CellValue.FromNumber(1800d));
+            SetInitialValue("Sheet6!Z193", CellValue.FromNumber(70d));
+            SetInitialValue("Sheet6!AA193", CellValue.FromNumber(55d));
+            // AB is the sum of Z and AA: 70 + 55 = 125. AE is the sum of AC and AD: 79.1 + 61.48 =
+            // 140.58, stored in double form as 140.57999999999998. Both totals are fixed values
+            // and must be updated by hand when either foil quantity changes.
+            SetInitialValue("Sheet6!AB193", CellValue.FromNumber(125d));
+            SetInitialValue("Sheet6!AC193", CellValue.FromNumber(79.1d));
+            SetInitialValue("Sheet6!AD193", CellValue.FromNumber(61.480000000000004d));
+            SetInitialValue("Sheet6!AE193", CellValue.FromNumber(140.57999999999998d));
+            SetInitialValue("Sheet6!AF193", CellValue.FromNumber(221.98000000000002d));
+            SetInitialValue("Sheet6!AG193", CellValue.FromNumber(242.8275d));
+            SetInitialValue("Sheet6!B194", CellValue.FromNumber(970d));
+            SetInitialValue("Sheet6!C194", CellValue.FromNumber(21.7d));
+            SetInitialValue("Sheet6!D194", CellValue.FromNumber(14.5d));
+            SetInitialValue("Sheet6!E194", CellValue.FromNumber(36.2d));
+            SetInitialValue("Sheet6!F194", CellValue.FromNumber(24.4d));
+            SetInitialValue("Sheet6!G194", CellValue.FromNumber(15.8d));
+            SetInitialValue("Sheet6!H194", CellValue.FromNumber(40.2d));
+            SetInitialValue("Sheet6!I194", CellValue.FromNumber(68.54499999999999d));
+            SetInitialValue("Sheet6!J194", CellValue.FromNumber(75.44254d));
+            SetInitialValue("Sheet6!K194", CellValue.FromNumber(1000d));
+            SetInitialValue("Sheet6!L194", CellValue.FromNumber(23d));
+            SetInitialValue("Sheet6!M194", CellValue.FromNumber(15.5d));
+            SetInitialValue("Sheet6!N194", CellValue.FromNumber(38.5d));
+            SetInitialValue("Sheet6!O194", CellValue.FromNumber(25.9d));
+            SetInitialValue("Sheet6!P194", CellValue.FromNumber(16.9d));
+            SetInitialValue("Sheet6!Q194", CellValue.FromNumber(42.8d));
+            SetInitialValue("Sheet6!R194", CellValue.FromNumber(71.59d));
+            SetInitialValue("Sheet6!S194", CellValue.FromNumber(78.6517d));
+            SetInitialValue("Sheet6!B195", CellValue.FromNumber(1000d));
+            SetInitialValue("Sheet6!C195", CellValue.FromNumber(23d));
+            SetInitialValue("Sheet6!D195", CellValue.FromNumber(15.5d));
+            SetInitialValue("Sheet6!E195", CellValue.FromNumber(38.5d));
+            SetInitialValue("Sheet6!F195", CellValue.FromNumber(25.9d));
+            SetInitialValue("Sheet6!G195", CellValue.FromNumber(16.9d));
+            SetInitialValue("Sheet6!H195", CellValue.FromNumber(42.8d));
+            SetInitialValue("Sheet6!I195", CellValue.FromNumber(71.59d));
+            SetInitialValue("Sheet6!J195", CellValue.FromNumber(78.6517d));
+            SetInitialValue("Sheet6!K195", CellValue.FromNumber(1100d));
+            SetInitialValue("Sheet6!L195", CellValue.FromNumber(27.8d));
+            SetInitialValue("Sheet6!M195", CellValue.FromNumber(19d));
+            SetInitialValue("Sheet6!N195", CellValue.FromNumber(46.8d));
+            SetInitialValue("Sheet6!O195", CellValue.FromNumber(30.99d));
+            SetInitialValue("Sheet6!P195", CellValue.FromNumber(21d));
+            SetInitialValue("Sheet6!Q195", CellValue.FromNumber(51.989999999999995d));
+            SetInitialValue("Sheet6!R195", CellValue.FromNumber(83.69d));
+            SetInitialValue("Sheet6!S195", CellValue.FromNumber(93.21770000000001d));
+            // The 1845 row keeps the same sum rules: 73.2 + 58.5 = 131.7 and 81.6 + 64.1 = 145.7.
+            // Its kg values (231.9385 and 253.948665) are larger than those of the 1800 row, as
+            // the larger diameter would lead one to expect.
+            SetInitialValue("Sheet6!Y195", CellValue.FromNumber(1845d));
+            SetInitialValue("Sheet6!Z195", CellValue.FromNumber(73.2d));
+            SetInitialValue("Sheet6!AA195", CellValue.FromNumber(58.5d));
+            SetInitialValue("Sheet6!AB195", CellValue.FromNumber(131.7d));
+            SetInitialValue("Sheet6!AC195", CellValue.FromNumber(81.6d));
+            SetInitialValue("Sheet6!AD195", CellValue.FromNumber(64.1d));
+            SetInitialValue("Sheet6!AE195", CellValue.FromNumber(145.7d));
+            SetInitialValue("Sheet6!AF195", CellValue.FromNumber(231.9385d));
+            SetInitialValue("Sheet6!AG195", CellValue.FromNumber(253.948665d));
+            SetInitialValue("Sheet6!B196", CellValue.FromNumber(1100d));
+            SetInitialValue("Sheet6!C196", CellValue.FromNumber(27.8d));
+            SetInitialValue("Sheet6!D196", CellValue.FromNumber(19d));
+            SetInitialValue("Sheet6!E196", CellValue.FromNumber(46.8d));
+            SetInitialValue("Sheet6!F196", CellValue.FromNumber(30.99d));
+            SetInitialValue("Sheet6!G196", CellValue.FromNumber(21d));
+            SetInitialValue("Sheet6!H196", CellValue.FromNumber(51.989999999999995d));
+            SetInitialValue("Sheet6!I196", CellValue.FromNumber(83.69d));
+            SetInitialValue("Sheet6!J196", CellValue.FromNumber(93.21770000000001d));
+            SetInitialValue("Sheet6!K196", CellValue.FromNumber(1190d));
+            SetInitialValue("Sheet6!L196", CellValue.FromNumber(30.8d));
+            SetInitialValue("Sheet6!M196", CellValue.FromNumber(22.9d));
+            SetInitialValue("Sheet6!N196", CellValue.FromNumber(53.7d));
+            SetInitialValue("Sheet6!O196", CellValue.FromNumber(36d));
+            SetInitialValue("Sheet6!P196", CellValue.FromNumber(24.82d));
+            SetInitialValue("Sheet6!Q196", CellValue.FromNumber(60.82d));
+            SetInitialValue("Sheet6!R196", CellValue.FromNumber(107.58500000000001d));
+            SetInitialValue("Sheet6!S196", CellValue.FromNumber(115.90994d));
+            SetInitialValue("Sheet6!B197", CellValue.FromNumber(1190d));
+            SetInitialValue("Sheet6!C197", CellValue.FromNumber(30.8d));
+            SetInitialValue("Sheet6!D197", CellValue.FromNumber(22.9d));
+            SetInitialValue("Sheet6!E197", CellValue.FromNumber(53.7d));
+            SetInitialValue("Sheet6!F197", CellValue.FromNumber(36d));
+            SetInitialValue("Sheet6!G197", CellValue.FromNumber(24.82d));
+            SetInitialValue("Sheet6!H197", CellValue.FromNumber(60.82d));
+            SetInitialValue("Sheet6!I197", CellValue.FromNumber(107.58500000000001d));
+            SetInitialValue("Sheet6!J197", CellValue.FromNumber(115.90994d));
+            SetInitialValue("Sheet6!K197", CellValue.FromNumber(1200d));
+            SetInitialValue("Sheet6!L197", CellValue.FromNumber(31.2d));
+            SetInitialValue("Sheet6!M197", CellValue.FromNumber(23.4d));
+            SetInitialValue("Sheet6!N197", CellValue.FromNumber(54.599999999999994d));
+            SetInitialValue("Sheet6!O197", CellValue.FromNumber(36.5d));
+            SetInitialValue("Sheet6!P197", CellValue.FromNumber(25.51d));
+            SetInitialValue("Sheet6!Q197", CellValue.FromNumber(62.010000000000005d));
+            SetInitialValue("Sheet6!R197", CellValue.FromNumber(110.24000000000001d));
+            SetInitialValue("Sheet6!S197", CellValue.FromNumber(118.43130000000001d));
+            // Row 197 repeats the 1800 foil values from row 193. It also sets X197, a column that
+            // no header row in this method labels. Any change to the 1800 foil figures has to be
+            // made in both rows.
+            SetInitialValue("Sheet6!X197", CellValue.FromNumber(1800d));
+            SetInitialValue("Sheet6!Y197", CellValue.FromNumber(1800d));
+            SetInitialValue("Sheet6!Z197", CellValue.FromNumber(70d));
+            SetInitialValue("Sheet6!AA197", CellValue.FromNumber(55d));
+            SetInitialValue("Sheet6!AB197", CellValue.FromNumber(125d));
+            SetInitialValue("Sheet6!AC197", CellValue.FromNumber(79.1d));
+            SetInitialValue("Sheet6!AD197", CellValue.FromNumber(61.480000000000004d));
+            SetInitialValue("Sheet6!AE197", CellValue.FromNumber(140.57999999999998d));
+            SetInitialValue("Sheet6!AF197", CellValue.FromNumber(221.98000000000002d));
+        }
+    }
+}

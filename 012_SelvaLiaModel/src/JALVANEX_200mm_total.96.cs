@@ -1,0 +1,557 @@
+using ExcelModel.Core;
+
+namespace SelvaLia.Model;
+
+/// <summary>
+/// Compiled Excel model.
+/// </summary>
+public partial class JALVANEX_200mm_total : CompiledModelBase
+{
+    private void InitializeFormulas_Part70()
+    {
+        // For row 239 this method sets only the columns from N onward.
+        SetInitialValue("MotorData!N239", CellValue.FromNumber(230));
+        SetInitialValue("MotorData!O239", CellValue.FromNumber(380));
+        SetInitialValue("MotorData!P239", CellValue.FromNumber(460));
+        SetInitialValue("MotorData!Q239", CellValue.FromNumber(120));
+        SetInitialValue("MotorData!R239", CellValue.FromNumber(0.75));
+        SetInitialValue("MotorData!S239", CellValue.FromNumber(0.68));
+        SetInitialValue("MotorData!T239", CellValue.FromNumber(0.45));
+        SetInitialValue("MotorData!U239", CellValue.FromNumber(0.37));
+        // In every row shown, V to Y repeat R to U value for value. Editing one group without the
+        // other breaks that match.
+        SetInitialValue("MotorData!V239", CellValue.FromNumber(0.75));
+        SetInitialValue("MotorData!W239", CellValue.FromNumber(0.68));
+        SetInitialValue("MotorData!X239", CellValue.FromNumber(0.45));
+        SetInitialValue("MotorData!Y239", CellValue.FromNumber(0.37));
+        // Z to AC of every row here are R to U times 1.25, rounded to two decimals where the
+        // product has more. For example, 0.75 × 1.25 = 0.9375 is stored as 0.94, and 0.37 × 1.25 =
+        // 0.4625 is stored as 0.46. They are stored as numbers, not as a formula, so Z to AC must
+        // be edited by hand whenever R to U change.
+        SetInitialValue("MotorData!Z239", CellValue.FromNumber(0.94));
+        SetInitialValue("MotorData!AA239", CellValue.FromNumber(0.85));
+        SetInitialValue("MotorData!AB239", CellValue.FromNumber(0.56));
+        SetInitialValue("MotorData!AC239", CellValue.FromNumber(0.46));
+        // AD and AE hold the same value in every row shown. It is 2 for the ZD rows and 4 for the
+        // JLEM rows.
+        SetInitialValue("MotorData!AD239", CellValue.FromNumber(2));
+        SetInitialValue("MotorData!AE239", CellValue.FromNumber(2));
+        SetInitialValue("MotorData!B240", CellValue.FromText("EU"));
+        SetInitialValue("MotorData!E240", CellValue.FromNumber(1.6));
+        SetInitialValue("MotorData!G240", CellValue.FromText("ZD"));
+        SetInitialValue("MotorData!H240", CellValue.FromText("5IK120GU-UFT"));
+        SetInitialValue("MotorData!I240", CellValue.FromText("x"));
+        SetInitialValue("MotorData!J240", CellValue.FromNumber(3));
+        // K and L are 50 and 60 in every row shown, and J is always 3.
+        SetInitialValue("MotorData!K240", CellValue.FromNumber(50));
+        SetInitialValue("MotorData!L240", CellValue.FromNumber(60));
+        // M to P are 208, 230, 380 and 460 in every row, in that ascending order.
+        SetInitialValue("MotorData!M240", CellValue.FromNumber(208));
+        SetInitialValue("MotorData!N240", CellValue.FromNumber(230));
+        SetInitialValue("MotorData!O240", CellValue.FromNumber(380));
+        SetInitialValue("MotorData!P240", CellValue.FromNumber(460));
+        SetInitialValue("MotorData!Q240", CellValue.FromNumber(120));
+        // In the rows from 239 to 246, R to U fall steadily: 0.75, 0.68, 0.45, 0.37.
+        SetInitialValue("MotorData!R240", CellValue.FromNumber(0.75));
+        SetInitialValue("MotorData!S240", CellValue.FromNumber(0.68));
+        SetInitialValue("MotorData!T240", CellValue.FromNumber(0.45));
+        SetInitialValue("MotorData!U240", CellValue.FromNumber(0.37));
+        SetInitialValue("MotorData!V240", CellValue.FromNumber(0.75));
+        SetInitialValue("MotorData!W240", CellValue.FromNumber(0.68));
+        SetInitialValue("MotorData!X240", CellValue.FromNumber(0.45));
+        SetInitialValue("MotorData!Y240", CellValue.FromNumber(0.37));
+        SetInitialValue("MotorData!Z240", CellValue.FromNumber(0.94));
+        SetInitialValue("MotorData!AA240", CellValue.FromNumber(0.85));
+        SetInitialValue("MotorData!AB240", CellValue.FromNumber(0.56));
+        SetInitialValue("MotorData!AC240", CellValue.FromNumber(0.46));
+        SetInitialValue("MotorData!AD240", CellValue.FromNumber(2));
+        SetInitialValue("MotorData!AE240", CellValue.FromNumber(2));
+        // This is the odd-row layout. It adds C ("RT"), a number in D and F ("C") to the columns
+        // the even rows carry. D grows by 100 per odd row from 1500 up to 2000, then by 200 to
+        // 2200 and 2400.
+        SetInitialValue("MotorData!B241", CellValue.FromText("EU"));
+        SetInitialValue("MotorData!C241", CellValue.FromText("RT"));
+        SetInitialValue("MotorData!D241", CellValue.FromNumber(1500));
+        // E is 1.9 in every odd row and 1.6 in every even row shown. This is the only column whose
+        // value tells a row pair apart in J to AE and E.
+        SetInitialValue("MotorData!E241", CellValue.FromNumber(1.9));
+        SetInitialValue("MotorData!F241", CellValue.FromText("C"));
+        SetInitialValue("MotorData!G241", CellValue.FromText("ZD"));
+        SetInitialValue("MotorData!H241", CellValue.FromText("5IK120GU-UFT"));
+        SetInitialValue("MotorData!I241", CellValue.FromText("x"));
+        SetInitialValue("MotorData!J241", CellValue.FromNumber(3));
+        SetInitialValue("MotorData!K241", CellValue.FromNumber(50));
+        SetInitialValue("MotorData!L241", CellValue.FromNumber(60));
+        SetInitialValue("MotorData!M241", CellValue.FromNumber(208));
+        SetInitialValue("MotorData!N241", CellValue.FromNumber(230));
+        SetInitialValue("MotorData!O241", CellValue.FromNumber(380));
+        SetInitialValue("MotorData!P241", CellValue.FromNumber(460));
+        SetInitialValue("MotorData!Q241", CellValue.FromNumber(120));
+        SetInitialValue("MotorData!R241", CellValue.FromNumber(0.75));
+        SetInitialValue("MotorData!S241", CellValue.FromNumber(0.68));
+        SetInitialValue("MotorData!T241", CellValue.FromNumber(0.45));
+        SetInitialValue("MotorData!U241", CellValue.FromNumber(0.37));
+        SetInitialValue("MotorData!V241", CellValue.FromNumber(0.75));
+        SetInitialValue("MotorData!W241", CellValue.FromNumber(0.68));
+        SetInitialValue("MotorData!X241", CellValue.FromNumber(0.45));
+        SetInitialValue("MotorData!Y241", CellValue.FromNumber(0.37));
+        SetInitialValue("MotorData!Z241", CellValue.FromNumber(0.94));
+        SetInitialValue("MotorData!AA241", CellValue.FromNumber(0.85));
+        SetInitialValue("MotorData!AB241", CellValue.FromNumber(0.56));
+        SetInitialValue("MotorData!AC241", CellValue.FromNumber(0.46));
+        SetInitialValue("MotorData!AD241", CellValue.FromNumber(2));
+        SetInitialValue("MotorData!AE241", CellValue.FromNumber(2));
+        SetInitialValue("MotorData!B242", CellValue.FromText("EU"));
+        SetInitialValue("MotorData!E242", CellValue.FromNumber(1.6));
+        SetInitialValue("MotorData!G242", CellValue.FromText("ZD"));
+        SetInitialValue("MotorData!H242", CellValue.FromText("5IK120GU-UFT"));
+        SetInitialValue("MotorData!I242", CellValue.FromText("x"));
+        SetInitialValue("MotorData!J242", CellValue.FromNumber(3));
+        SetInitialValue("MotorData!K242", CellValue.FromNumber(50));
+        SetInitialValue("MotorData!L242", CellValue.FromNumber(60));
+        SetInitialValue("MotorData!M242", CellValue.FromNumber(208));
+        SetInitialValue("MotorData!N242", CellValue.FromNumber(230));
+        SetInitialValue("MotorData!O242", CellValue.FromNumber(380));
+        SetInitialValue("MotorData!P242", CellValue.FromNumber(460));
+        SetInitialValue("MotorData!Q242", CellValue.FromNumber(120));
+        SetInitialValue("MotorData!R242", CellValue.FromNumber(0.75));
+        SetInitialValue("MotorData!S242", CellValue.FromNumber(0.68));
+        SetInitialValue("MotorData!T242", CellValue.FromNumber(0.45));
+        SetInitialValue("MotorData!U242", CellValue.FromNumber(0.37));
+        SetInitialValue("MotorData!V242", CellValue.FromNumber(0.75));
+        SetInitialValue("MotorData!W242", CellValue.FromNumber(0.68));
+        SetInitialValue("MotorData!X242", CellValue.FromNumber(0.45));
+        SetInitialValue("MotorData!Y242", CellValue.FromNumber(0.37));
+        SetInitialValue("MotorData!Z242", CellValue.FromNumber(0.94));
+        SetInitialValue("MotorData!AA242", CellValue.FromNumber(0.85));
+        SetInitialValue("MotorData!AB242", CellValue.FromNumber(0.56));
+        SetInitialValue("MotorData!AC242", CellValue.FromNumber(0.46));
+        SetInitialValue("MotorData!AD242", CellValue.FromNumber(2));
+        SetInitialValue("MotorData!AE242", CellValue.FromNumber(2));
+        SetInitialValue("MotorData!B243", CellValue.FromText("EU"));
+        SetInitialValue("MotorData!C243", CellValue.FromText("RT"));
+        // D steps to 1600 while G, H and every J to AE value stay as in the 1500 row.
+        SetInitialValue("MotorData!D243", CellValue.FromNumber(1600));
+        SetInitialValue("MotorData!E243", CellValue.FromNumber(1.9));
+        SetInitialValue("MotorData!F243", CellValue.FromText("C"));
+        SetInitialValue("MotorData!G243", CellValue.FromText("ZD"));
+        SetInitialValue("MotorData!H243", CellValue.FromText("5IK120GU-UFT"));
+        SetInitialValue("MotorData!I243", CellValue.FromText("x"));
+        SetInitialValue("MotorData!J243", CellValue.FromNumber(3));
+        SetInitialValue("MotorData!K243", CellValue.FromNumber(50));
+        SetInitialValue("MotorData!L243", CellValue.FromNumber(60));
+        SetInitialValue("MotorData!M243", CellValue.FromNumber(208));
+        SetInitialValue("MotorData!N243", CellValue.FromNumber(230));
+        SetInitialValue("MotorData!O243", CellValue.FromNumber(380));
+        SetInitialValue("MotorData!P243", CellValue.FromNumber(460));
+        SetInitialValue("MotorData!Q243", CellValue.FromNumber(120));
+        SetInitialValue("MotorData!R243", CellValue.FromNumber(0.75));
+        SetInitialValue("MotorData!S243", CellValue.FromNumber(0.68));
+        SetInitialValue("MotorData!T243", CellValue.FromNumber(0.45));
+        SetInitialValue("MotorData!U243", CellValue.FromNumber(0.37));
+        SetInitialValue("MotorData!V243", CellValue.FromNumber(0.75));
+        SetInitialValue("MotorData!W243", CellValue.FromNumber(0.68));
+        SetInitialValue("MotorData!X243", CellValue.FromNumber(0.45));
+        SetInitialValue("MotorData!Y243", CellValue.FromNumber(0.37));
+        SetInitialValue("MotorData!Z243", CellValue.FromNumber(0.94));
+        SetInitialValue("MotorData!AA243", CellValue.FromNumber(0.85));
+        SetInitialValue("MotorData!AB243", CellValue.FromNumber(0.56));
+        SetInitialValue("MotorData!AC243", CellValue.FromNumber(0.46));
+        SetInitialValue("MotorData!AD243", CellValue.FromNumber(2));
+        SetInitialValue("MotorData!AE243", CellValue.FromNumber(2));
+        SetInitialValue("MotorData!B244", CellValue.FromText("EU"));
+        SetInitialValue("MotorData!E244", CellValue.FromNumber(1.6));
+        SetInitialValue("MotorData!G244", CellValue.FromText("ZD"));
+        SetInitialValue("MotorData!H244", CellValue.FromText("5IK120GU-UFT"));
+        SetInitialValue("MotorData!I244", CellValue.FromText("x"));
+        SetInitialValue("MotorData!J244", CellValue.FromNumber(3));
+        SetInitialValue("MotorData!K244", CellValue.FromNumber(50));
+        SetInitialValue("MotorData!L244", CellValue.FromNumber(60));
+        SetInitialValue("MotorData!M244", CellValue.FromNumber(208));
+        SetInitialValue("MotorData!N244", CellValue.FromNumber(230));
+        SetInitialValue("MotorData!O244", CellValue.FromNumber(380));
+        SetInitialValue("MotorData!P244", CellValue.FromNumber(460));
+        SetInitialValue("MotorData!Q244", CellValue.FromNumber(120));
+        SetInitialValue("MotorData!R244", CellValue.FromNumber(0.75));
+        SetInitialValue("MotorData!S244", CellValue.FromNumber(0.68));
+        SetInitialValue("MotorData!T244", CellValue.FromNumber(0.45));
+        SetInitialValue("MotorData!U244", CellValue.FromNumber(0.37));
+        SetInitialValue("MotorData!V244", CellValue.FromNumber(0.75));
+        SetInitialValue("MotorData!W244", CellValue.FromNumber(0.68));
+        SetInitialValue("MotorData!X244", CellValue.FromNumber(0.45));
+        SetInitialValue("MotorData!Y244", CellValue.FromNumber(0.37));
+        SetInitialValue("MotorData!Z244", CellValue.FromNumber(0.94));
+        SetInitialValue("MotorData!AA244", CellValue.FromNumber(0.85));
+        SetInitialValue("MotorData!AB244", CellValue.FromNumber(0.56));
+        SetInitialValue("MotorData!AC244", CellValue.FromNumber(0.46));
+        SetInitialValue("MotorData!AD244", CellValue.FromNumber(2));
+        SetInitialValue("MotorData!AE244", CellValue.FromNumber(2));
+        SetInitialValue("MotorData!B245", CellValue.FromText("EU"));
+        SetInitialValue("MotorData!C245", CellValue.FromText("RT"));
+        // This is the last odd row with H "5IK120GU-UFT". From the 1800 row on, H and the Q to AC
+        // values change.
+        SetInitialValue("MotorData!D245", CellValue.FromNumber(1700));
+        SetInitialValue("MotorData!E245", CellValue.FromNumber(1.9));
+        SetInitialValue("MotorData!F245", CellValue.FromText("C"));
+        SetInitialValue("MotorData!G245", CellValue.FromText("ZD"));
+        SetInitialValue("MotorData!H245", CellValue.FromText("5IK120GU-UFT"));
+        SetInitialValue("MotorData!I245", CellValue.FromText("x"));
+        SetInitialValue("MotorData!J245", CellValue.FromNumber(3));
+        SetInitialValue("MotorData!K245", CellValue.FromNumber(50));
+        SetInitialValue("MotorData!L245", CellValue.FromNumber(60));
+        SetInitialValue("MotorData!M245", CellValue.FromNumber(208));
+        SetInitialValue("MotorData!N245", CellValue.FromNumber(230));
+        SetInitialValue("MotorData!O245", CellValue.FromNumber(380));
+        SetInitialValue("MotorData!P245", CellValue.FromNumber(460));
+        SetInitialValue("MotorData!Q245", CellValue.FromNumber(120));
+        SetInitialValue("MotorData!R245", CellValue.FromNumber(0.75));
+        SetInitialValue("MotorData!S245", CellValue.FromNumber(0.68));
+        SetInitialValue("MotorData!T245", CellValue.FromNumber(0.45));
+        SetInitialValue("MotorData!U245", CellValue.FromNumber(0.37));
+        SetInitialValue("MotorData!V245", CellValue.FromNumber(0.75));
+        SetInitialValue("MotorData!W245", CellValue.FromNumber(0.68));
+        SetInitialValue("MotorData!X245", CellValue.FromNumber(0.45));
+        SetInitialValue("MotorData!Y245", CellValue.FromNumber(0.37));
+        SetInitialValue("MotorData!Z245", CellValue.FromNumber(0.94));
+        SetInitialValue("MotorData!AA245", CellValue.FromNumber(0.85));
+        SetInitialValue("MotorData!AB245", CellValue.FromNumber(0.56));
+        SetInitialValue("MotorData!AC245", CellValue.FromNumber(0.46));
+        SetInitialValue("MotorData!AD245", CellValue.FromNumber(2));
+        SetInitialValue("MotorData!AE245", CellValue.FromNumber(2));
+        SetInitialValue("MotorData!B246", CellValue.FromText("EU"));
+        SetInitialValue("MotorData!E246", CellValue.FromNumber(1.6));
+        SetInitialValue("MotorData!G246", CellValue.FromText("ZD"));
+        SetInitialValue("MotorData!H246", CellValue.FromText("5IK120GU-UFT"));
+        SetInitialValue("MotorData!I246", CellValue.FromText("x"));
+        SetInitialValue("MotorData!J246", CellValue.FromNumber(3));
+        SetInitialValue("MotorData!K246", CellValue.FromNumber(50));
+        SetInitialValue("MotorData!L246", CellValue.FromNumber(60));
+        SetInitialValue("MotorData!M246", CellValue.FromNumber(208));
+        SetInitialValue("MotorData!N246", CellValue.FromNumber(230));
+        SetInitialValue("MotorData!O246", CellValue.FromNumber(380));
+        SetInitialValue("MotorData!P246", CellValue.FromNumber(460));
+        SetInitialValue("MotorData!Q246", CellValue.FromNumber(120));
+        SetInitialValue("MotorData!R246", CellValue.FromNumber(0.75));
+        SetInitialValue("MotorData!S246", CellValue.FromNumber(0.68));
+        SetInitialValue("MotorData!T246", CellValue.FromNumber(0.45));
+        SetInitialValue("MotorData!U246", CellValue.FromNumber(0.37));
+        SetInitialValue("MotorData!V246", CellValue.FromNumber(0.75));
+        SetInitialValue("MotorData!W246", CellValue.FromNumber(0.68));
+        SetInitialValue("MotorData!X246", CellValue.FromNumber(0.45));
+        SetInitialValue("MotorData!Y246", CellValue.FromNumber(0.37));
+        SetInitialValue("MotorData!Z246", CellValue.FromNumber(0.94));
+        SetInitialValue("MotorData!AA246", CellValue.FromNumber(0.85));
+        SetInitialValue("MotorData!AB246", CellValue.FromNumber(0.56));
+        SetInitialValue("MotorData!AC246", CellValue.FromNumber(0.46));
+        SetInitialValue("MotorData!AD246", CellValue.FromNumber(2));
+        SetInitialValue("MotorData!AE246", CellValue.FromNumber(2));
+        SetInitialValue("MotorData!B247", CellValue.FromText("EU"));
+        SetInitialValue("MotorData!C247", CellValue.FromText("RT"));
+        // At D 1800, H changes to "6IK200GU-UFT" and Q rises from 120 to 200. G stays "ZD" and
+        // AD/AE stay 2.
+        SetInitialValue("MotorData!D247", CellValue.FromNumber(1800));
+        SetInitialValue("MotorData!E247", CellValue.FromNumber(1.9));
+        SetInitialValue("MotorData!F247", CellValue.FromText("C"));
+        SetInitialValue("MotorData!G247", CellValue.FromText("ZD"));
+        SetInitialValue("MotorData!H247", CellValue.FromText("6IK200GU-UFT"));
+        SetInitialValue("MotorData!I247", CellValue.FromText("x"));
+        SetInitialValue("MotorData!J247", CellValue.FromNumber(3));
+        SetInitialValue("MotorData!K247", CellValue.FromNumber(50));
+        SetInitialValue("MotorData!L247", CellValue.FromNumber(60));
+        SetInitialValue("MotorData!M247", CellValue.FromNumber(208));
+        SetInitialValue("MotorData!N247", CellValue.FromNumber(230));
+        SetInitialValue("MotorData!O247", CellValue.FromNumber(380));
+        SetInitialValue("MotorData!P247", CellValue.FromNumber(460));
+        // Q is 200 for every "6IK200GU-UFT" row, 120 for every "5IK120GU-UFT" row and 370 for the
+        // "JL-711-2" rows.
+        SetInitialValue("MotorData!Q247", CellValue.FromNumber(200));
+        SetInitialValue("MotorData!R247", CellValue.FromNumber(1.25));
+        SetInitialValue("MotorData!S247", CellValue.FromNumber(1.04));
+        SetInitialValue("MotorData!T247", CellValue.FromNumber(0.65));
+        SetInitialValue("MotorData!U247", CellValue.FromNumber(0.54));
+        SetInitialValue("MotorData!V247", CellValue.FromNumber(1.25));
+        SetInitialValue("MotorData!W247", CellValue.FromNumber(1.04));
+        SetInitialValue("MotorData!X247", CellValue.FromNumber(0.65));
+        SetInitialValue("MotorData!Y247", CellValue.FromNumber(0.54));
+        // 1.25 × 1.25 = 1.5625, stored as 1.56.
+        SetInitialValue("MotorData!Z247", CellValue.FromNumber(1.56));
+        // 1.04 × 1.25 = 1.3, stored exactly.
+        SetInitialValue("MotorData!AA247", CellValue.FromNumber(1.3));
+        // 0.65 × 1.25 = 0.8125, stored as 0.81.
+        SetInitialValue("MotorData!AB247", CellValue.FromNumber(0.81));
+        // 0.54 × 1.25 = 0.675, stored as 0.68.
+        SetInitialValue("MotorData!AC247", CellValue.FromNumber(0.68));
+        SetInitialValue("MotorData!AD247", CellValue.FromNumber(2));
+        SetInitialValue("MotorData!AE247", CellValue.FromNumber(2));
+        SetInitialValue("MotorData!B248", CellValue.FromText("EU"));
+        SetInitialValue("MotorData!E248", CellValue.FromNumber(1.6));
+        SetInitialValue("MotorData!G248", CellValue.FromText("ZD"));
+        SetInitialValue("MotorData!H248", CellValue.FromText("6IK200GU-UFT"));
+        SetInitialValue("MotorData!I248", CellValue.FromText("x"));
+        SetInitialValue("MotorData!J248", CellValue.FromNumber(3));
+        SetInitialValue("MotorData!K248", CellValue.FromNumber(50));
+        SetInitialValue("MotorData!L248", CellValue.FromNumber(60));
+        SetInitialValue("MotorData!M248", CellValue.FromNumber(208));
+        SetInitialValue("MotorData!N248", CellValue.FromNumber(230));
+        SetInitialValue("MotorData!O248", CellValue.FromNumber(380));
+        SetInitialValue("MotorData!P248", CellValue.FromNumber(460));
+        SetInitialValue("MotorData!Q248", CellValue.FromNumber(200));
+        SetInitialValue("MotorData!R248", CellValue.FromNumber(1.25));
+        SetInitialValue("MotorData!S248", CellValue.FromNumber(1.04));
+        SetInitialValue("MotorData!T248", CellValue.FromNumber(0.65));
+        SetInitialValue("MotorData!U248", CellValue.FromNumber(0.54));
+        SetInitialValue("MotorData!V248", CellValue.FromNumber(1.25));
+        SetInitialValue("MotorData!W248", CellValue.FromNumber(1.04));
+        SetInitialValue("MotorData!X248", CellValue.FromNumber(0.65));
+        SetInitialValue("MotorData!Y248", CellValue.FromNumber(0.54));
+        SetInitialValue("MotorData!Z248", CellValue.FromNumber(1.56));
+        SetInitialValue("MotorData!AA248", CellValue.FromNumber(1.3));
+        SetInitialValue("MotorData!AB248", CellValue.FromNumber(0.81));
+        SetInitialValue("MotorData!AC248", CellValue.FromNumber(0.68));
+        SetInitialValue("MotorData!AD248", CellValue.FromNumber(2));
+        SetInitialValue("MotorData!AE248", CellValue.FromNumber(2));
+        SetInitialValue("MotorData!B249", CellValue.FromText("EU"));
+        SetInitialValue("MotorData!C249", CellValue.FromText("RT"));
+        // D 1900 keeps the same H and the same Q to AC values as D 1800.
+        SetInitialValue("MotorData!D249", CellValue.FromNumber(1900));
+        SetInitialValue("MotorData!E249", CellValue.FromNumber(1.9));
+        SetInitialValue("MotorData!F249", CellValue.FromText("C"));
+        SetInitialValue("MotorData!G249", CellValue.FromText("ZD"));
+        SetInitialValue("MotorData!H249", CellValue.FromText("6IK200GU-UFT"));
+        SetInitialValue("MotorData!I249", CellValue.FromText("x"));
+        SetInitialValue("MotorData!J249", CellValue.FromNumber(3));
+        SetInitialValue("MotorData!K249", CellValue.FromNumber(50));
+        SetInitialValue("MotorData!L249", CellValue.FromNumber(60));
+        SetInitialValue("MotorData!M249", CellValue.FromNumber(208));
+        SetInitialValue("MotorData!N249", CellValue.FromNumber(230));
+        SetInitialValue("MotorData!O249", CellValue.FromNumber(380));
+        SetInitialValue("MotorData!P249", CellValue.FromNumber(460));
+        SetInitialValue("MotorData!Q249", CellValue.FromNumber(200));
+        SetInitialValue("MotorData!R249", CellValue.FromNumber(1.25));
+        SetInitialValue("MotorData!S249", CellValue.FromNumber(1.04));
+        SetInitialValue("MotorData!T249", CellValue.FromNumber(0.65));
+        SetInitialValue("MotorData!U249", CellValue.FromNumber(0.54));
+        SetInitialValue("MotorData!V249", CellValue.FromNumber(1.25));
+        SetInitialValue("MotorData!W249", CellValue.FromNumber(1.04));
+        SetInitialValue("MotorData!X249", CellValue.FromNumber(0.65));
+        SetInitialValue("MotorData!Y249", CellValue.FromNumber(0.54));
+        SetInitialValue("MotorData!Z249", CellValue.FromNumber(1.56));
+        SetInitialValue("MotorData!AA249", CellValue.FromNumber(1.3));
+        SetInitialValue("MotorData!AB249", CellValue.FromNumber(0.81));
+        SetInitialValue("MotorData!AC249", CellValue.FromNumber(0.68));
+        SetInitialValue("MotorData!AD249", CellValue.FromNumber(2));
+        SetInitialValue("MotorData!AE249", CellValue.FromNumber(2));
+        SetInitialValue("MotorData!B250", CellValue.FromText("EU"));
+        SetInitialValue("MotorData!E250", CellValue.FromNumber(1.6));
+        SetInitialValue("MotorData!G250", CellValue.FromText("ZD"));
+        SetInitialValue("MotorData!H250", CellValue.FromText("6IK200GU-UFT"));
+        SetInitialValue("MotorData!I250", CellValue.FromText("x"));
+        SetInitialValue("MotorData!J250", CellValue.FromNumber(3));
+        SetInitialValue("MotorData!K250", CellValue.FromNumber(50));
+        SetInitialValue("MotorData!L250", CellValue.FromNumber(60));
+        SetInitialValue("MotorData!M250", CellValue.FromNumber(208));
+        SetInitialValue("MotorData!N250", CellValue.FromNumber(230));
+        SetInitialValue("MotorData!O250", CellValue.FromNumber(380));
+        SetInitialValue("MotorData!P250", CellValue.FromNumber(460));
+        SetInitialValue("MotorData!Q250", CellValue.FromNumber(200));
+        SetInitialValue("MotorData!R250", CellValue.FromNumber(1.25));
+        SetInitialValue("MotorData!S250", CellValue.FromNumber(1.04));
+        SetInitialValue("MotorData!T250", CellValue.FromNumber(0.65));
+        SetInitialValue("MotorData!U250", CellValue.FromNumber(0.54));
+        SetInitialValue("MotorData!V250", CellValue.FromNumber(1.25));
+        SetInitialValue("MotorData!W250", CellValue.FromNumber(1.04));
+        SetInitialValue("MotorData!X250", CellValue.FromNumber(0.65));
+        SetInitialValue("MotorData!Y250", CellValue.FromNumber(0.54));
+        SetInitialValue("MotorData!Z250", CellValue.FromNumber(1.56));
+        SetInitialValue("MotorData!AA250", CellValue.FromNumber(1.3));
+        SetInitialValue("MotorData!AB250", CellValue.FromNumber(0.81));
+        SetInitialValue("MotorData!AC250", CellValue.FromNumber(0.68));
+        SetInitialValue("MotorData!AD250", CellValue.FromNumber(2));
+        SetInitialValue("MotorData!AE250", CellValue.FromNumber(2));
+        SetInitialValue("MotorData!B251", CellValue.FromText("EU"));
+        SetInitialValue("MotorData!C251", CellValue.FromText("RT"));
+        // D 2000 is the last step of 100. The next odd row jumps to 2200.
+        SetInitialValue("MotorData!D251", CellValue.FromNumber(2000));
+        SetInitialValue("MotorData!E251", CellValue.FromNumber(1.9));
+        SetInitialValue("MotorData!F251", CellValue.FromText("C"));
+        SetInitialValue("MotorData!G251", CellValue.FromText("ZD"));
+        SetInitialValue("MotorData!H251", CellValue.FromText("6IK200GU-UFT"));
+        SetInitialValue("MotorData!I251", CellValue.FromText("x"));
+        SetInitialValue("MotorData!J251", CellValue.FromNumber(3));
+        SetInitialValue("MotorData!K251", CellValue.FromNumber(50));
+        SetInitialValue("MotorData!L251", CellValue.FromNumber(60));
+        SetInitialValue("MotorData!M251", CellValue.FromNumber(208));
+        SetInitialValue("MotorData!N251", CellValue.FromNumber(230));
+        SetInitialValue("MotorData!O251", CellValue.FromNumber(380));
+        SetInitialValue("MotorData!P251", CellValue.FromNumber(460));
+        SetInitialValue("MotorData!Q251", CellValue.FromNumber(200));
+        SetInitialValue("MotorData!R251", CellValue.FromNumber(1.25));
+        SetInitialValue("MotorData!S251", CellValue.FromNumber(1.04));
+        SetInitialValue("MotorData!T251", CellValue.FromNumber(0.65));
+        SetInitialValue("MotorData!U251", CellValue.FromNumber(0.54));
+        SetInitialValue("MotorData!V251", CellValue.FromNumber(1.25));
+        SetInitialValue("MotorData!W251", CellValue.FromNumber(1.04));
+        SetInitialValue("MotorData!X251", CellValue.FromNumber(0.65));
+        SetInitialValue("MotorData!Y251", CellValue.FromNumber(0.54));
+        SetInitialValue("MotorData!Z251", CellValue.FromNumber(1.56));
+        SetInitialValue("MotorData!AA251", CellValue.FromNumber(1.3));
+        SetInitialValue("MotorData!AB251", CellValue.FromNumber(0.81));
+        SetInitialValue("MotorData!AC251", CellValue.FromNumber(0.68));
+        SetInitialValue("MotorData!AD251", CellValue.FromNumber(2));
+        SetInitialValue("MotorData!AE251", CellValue.FromNumber(2));
+        SetInitialValue("MotorData!B252", CellValue.FromText("EU"));
+        SetInitialValue("MotorData!E252", CellValue.FromNumber(1.6));
+        SetInitialValue("MotorData!G252", CellValue.FromText("ZD"));
+        SetInitialValue("MotorData!H252", CellValue.FromText("6IK200GU-UFT"));
+        SetInitialValue("MotorData!I252", CellValue.FromText("x"));
+        SetInitialValue("MotorData!J252", CellValue.FromNumber(3));
+        SetInitialValue("MotorData!K252", CellValue.FromNumber(50));
+        SetInitialValue("MotorData!L252", CellValue.FromNumber(60));
+        SetInitialValue("MotorData!M252", CellValue.FromNumber(208));
+        SetInitialValue("MotorData!N252", CellValue.FromNumber(230));
+        SetInitialValue("MotorData!O252", CellValue.FromNumber(380));
+        SetInitialValue("MotorData!P252", CellValue.FromNumber(460));
+        SetInitialValue("MotorData!Q252", CellValue.FromNumber(200));
+        SetInitialValue("MotorData!R252", CellValue.FromNumber(1.25));
+        SetInitialValue("MotorData!S252", CellValue.FromNumber(1.04));
+        SetInitialValue("MotorData!T252", CellValue.FromNumber(0.65));
+        SetInitialValue("MotorData!U252", CellValue.FromNumber(0.54));
+        SetInitialValue("MotorData!V252", CellValue.FromNumber(1.25));
+        SetInitialValue("MotorData!W252", CellValue.FromNumber(1.04));
+        SetInitialValue("MotorData!X252", CellValue.FromNumber(0.65));
+        SetInitialValue("MotorData!Y252", CellValue.FromNumber(0.54));
+        SetInitialValue("MotorData!Z252", CellValue.FromNumber(1.56));
+        SetInitialValue("MotorData!AA252", CellValue.FromNumber(1.3));
+        SetInitialValue("MotorData!AB252", CellValue.FromNumber(0.81));
+        SetInitialValue("MotorData!AC252", CellValue.FromNumber(0.68));
+        SetInitialValue("MotorData!AD252", CellValue.FromNumber(2));
+        SetInitialValue("MotorData!AE252", CellValue.FromNumber(2));
+        SetInitialValue("MotorData!B253", CellValue.FromText("EU"));
+        SetInitialValue("MotorData!C253", CellValue.FromText("RT"));
+        // D steps by 200 here, from 2000 to 2200, with the same H and Q to AC as the 1800 to 2000
+        // rows.
+        SetInitialValue("MotorData!D253", CellValue.FromNumber(2200));
+        SetInitialValue("MotorData!E253", CellValue.FromNumber(1.9));
+        SetInitialValue("MotorData!F253", CellValue.FromText("C"));
+        SetInitialValue("MotorData!G253", CellValue.FromText("ZD"));
+        SetInitialValue("MotorData!H253", CellValue.FromText("6IK200GU-UFT"));
+        SetInitialValue("MotorData!I253", CellValue.FromText("x"));
+        SetInitialValue("MotorData!J253", CellValue.FromNumber(3));
+        SetInitialValue("MotorData!K253", CellValue.FromNumber(50));
+        SetInitialValue("MotorData!L253", CellValue.FromNumber(60));
+        SetInitialValue("MotorData!M253", CellValue.FromNumber(208));
+        SetInitialValue("MotorData!N253", CellValue.FromNumber(230));
+        SetInitialValue("MotorData!O253", CellValue.FromNumber(380));
+        SetInitialValue("MotorData!P253", CellValue.FromNumber(460));
+        SetInitialValue("MotorData!Q253", CellValue.FromNumber(200));
+        SetInitialValue("MotorData!R253", CellValue.FromNumber(1.25));
+        SetInitialValue("MotorData!S253", CellValue.FromNumber(1.04));
+        SetInitialValue("MotorData!T253", CellValue.FromNumber(0.65));
+        SetInitialValue("MotorData!U253", CellValue.FromNumber(0.54));
+        SetInitialValue("MotorData!V253", CellValue.FromNumber(1.25));
+        SetInitialValue("MotorData!W253", CellValue.FromNumber(1.04));
+        SetInitialValue("MotorData!X253", CellValue.FromNumber(0.65));
+        SetInitialValue("MotorData!Y253", CellValue.FromNumber(0.54));
+        SetInitialValue("MotorData!Z253", CellValue.FromNumber(1.56));
+        SetInitialValue("MotorData!AA253", CellValue.FromNumber(1.3));
+        SetInitialValue("MotorData!AB253", CellValue.FromNumber(0.81));
+        SetInitialValue("MotorData!AC253", CellValue.FromNumber(0.68));
+        SetInitialValue("MotorData!AD253", CellValue.FromNumber(2));
+        SetInitialValue("MotorData!AE253", CellValue.FromNumber(2));
+        SetInitialValue("MotorData!B254", CellValue.FromText("EU"));
+        SetInitialValue("MotorData!E254", CellValue.FromNumber(1.6));
+        SetInitialValue("MotorData!G254", CellValue.FromText("ZD"));
+        SetInitialValue("MotorData!H254", CellValue.FromText("6IK200GU-UFT"));
+        SetInitialValue("MotorData!I254", CellValue.FromText("x"));
+        SetInitialValue("MotorData!J254", CellValue.FromNumber(3));
+        SetInitialValue("MotorData!K254", CellValue.FromNumber(50));
+        SetInitialValue("MotorData!L254", CellValue.FromNumber(60));
+        SetInitialValue("MotorData!M254", CellValue.FromNumber(208));
+        SetInitialValue("MotorData!N254", CellValue.FromNumber(230));
+        SetInitialValue("MotorData!O254", CellValue.FromNumber(380));
+        SetInitialValue("MotorData!P254", CellValue.FromNumber(460));
+        SetInitialValue("MotorData!Q254", CellValue.FromNumber(200));
+        SetInitialValue("MotorData!R254", CellValue.FromNumber(1.25));
+        SetInitialValue("MotorData!S254", CellValue.FromNumber(1.04));
+        SetInitialValue("MotorData!T254", CellValue.FromNumber(0.65));
+        SetInitialValue("MotorData!U254", CellValue.FromNumber(0.54));
+        SetInitialValue("MotorData!V254", CellValue.FromNumber(1.25));
+        SetInitialValue("MotorData!W254", CellValue.FromNumber(1.04));
+        SetInitialValue("MotorData!X254", CellValue.FromNumber(0.65));
+        SetInitialValue("MotorData!Y254", CellValue.FromNumber(0.54));
+        SetInitialValue("MotorData!Z254", CellValue.FromNumber(1.56));
+        SetInitialValue("MotorData!AA254", CellValue.FromNumber(1.3));
+        SetInitialValue("MotorData!AB254", CellValue.FromNumber(0.81));
+        SetInitialValue("MotorData!AC254", CellValue.FromNumber(0.68));
+        SetInitialValue("MotorData!AD254", CellValue.FromNumber(2));
+        SetInitialValue("MotorData!AE254", CellValue.FromNumber(2));
+        SetInitialValue("MotorData!B255", CellValue.FromText("EU"));
+        SetInitialValue("MotorData!C255", CellValue.FromText("RT"));
+        // At D 2400, G switches from "ZD" to "JLEM" and H to "JL-711-2". Q, R to AC and AD/AE all
+        // take new values for this pair of rows.
+        SetInitialValue("MotorData!D255", CellValue.FromNumber(2400));
+        SetInitialValue("MotorData!E255", CellValue.FromNumber(1.9));
+        SetInitialValue("MotorData!F255", CellValue.FromText("C"));
+        SetInitialValue("MotorData!G255", CellValue.FromText("JLEM"));
+        SetInitialValue("MotorData!H255", CellValue.FromText("JL-711-2"));
+        SetInitialValue("MotorData!I255", CellValue.FromText("x"));
+        SetInitialValue("MotorData!J255", CellValue.FromNumber(3));
+        SetInitialValue("MotorData!K255", CellValue.FromNumber(50));
+        SetInitialValue("MotorData!L255", CellValue.FromNumber(60));
+        SetInitialValue("MotorData!M255", CellValue.FromNumber(208));
+        SetInitialValue("MotorData!N255", CellValue.FromNumber(230));
+        SetInitialValue("MotorData!O255", CellValue.FromNumber(380));
+        SetInitialValue("MotorData!P255", CellValue.FromNumber(460));
+        SetInitialValue("MotorData!Q255", CellValue.FromNumber(370));
+        SetInitialValue("MotorData!R255", CellValue.FromNumber(1.8));
+        SetInitialValue("MotorData!S255", CellValue.FromNumber(1.05));
+        // In the "JL-711-2" rows, T (1.65) is larger than S (1.05). The R > S > T > U order that
+        // holds in the ZD rows does not hold here.
+        SetInitialValue("MotorData!T255", CellValue.FromNumber(1.65));
+        SetInitialValue("MotorData!U255", CellValue.FromNumber(0.95));
+        SetInitialValue("MotorData!V255", CellValue.FromNumber(1.8));
+        SetInitialValue("MotorData!W255", CellValue.FromNumber(1.05));
+        SetInitialValue("MotorData!X255", CellValue.FromNumber(1.65));
+        SetInitialValue("MotorData!Y255", CellValue.FromNumber(0.95));
+        // Here the × 1.25 rule gives exact values with no rounding: 1.8 → 2.25, 1.05 → 1.3125,
+        // 1.65 → 2.0625, 0.95 → 1.1875. These are kept to four decimals, unlike the ZD rows, which
+        // are rounded to two.
+        SetInitialValue("MotorData!Z255", CellValue.FromNumber(2.25));
+        SetInitialValue("MotorData!AA255", CellValue.FromNumber(1.3125));
+        SetInitialValue("MotorData!AB255", CellValue.FromNumber(2.0625));
+        SetInitialValue("MotorData!AC255", CellValue.FromNumber(1.1875));
+        // AD and AE are 4 only in the "JL-711-2" rows. Every ZD row shown has 2.
+        SetInitialValue("MotorData!AD255", CellValue.FromNumber(4));
+        SetInitialValue("MotorData!AE255", CellValue.FromNumber(4));
+        SetInitialValue("MotorData!B256", CellValue.FromText("EU"));
+        // Row 256 is the even partner of row 255. It carries E 1.6 and no C, D or F, like every
+        // other even row.
+        SetInitialValue("MotorData!E256", CellValue.FromNumber(1.6));
+        SetInitialValue("MotorData!G256", CellValue.FromText("JLEM"));
+        SetInitialValue("MotorData!H256", CellValue.FromText("JL-711-2"));
+        SetInitialValue("MotorData!I256", CellValue.FromText("x"));
+        SetInitialValue("MotorData!J256", CellValue.FromNumber(3));
+        SetInitialValue("MotorData!K256", CellValue.FromNumber(50));
+        SetInitialValue("MotorData!L256", CellValue.FromNumber(60));
+        SetInitialValue("MotorData!M256", CellValue.FromNumber(208));
+        SetInitialValue("MotorData!N256", CellValue.FromNumber(230));
+        SetInitialValue("MotorData!O256", CellValue.FromNumber(380));
+        SetInitialValue("MotorData!P256", CellValue.FromNumber(460));
+        SetInitialValue("MotorData!Q256", CellValue.FromNumber(370));
+        // Row 256 repeats R to AC of row 255 exactly, just as every even row here repeats the odd
+        // row above it.
+        SetInitialValue("MotorData!R256", CellValue.FromNumber(1.8));
+        SetInitialValue("MotorData!S256", CellValue.FromNumber(1.05));
+        SetInitialValue("MotorData!T256", CellValue.FromNumber(1.65));
+        SetInitialValue("MotorData!U256", CellValue.FromNumber(0.95));
+        SetInitialValue("MotorData!V256", CellValue.FromNumber(1.8));
+        SetInitialValue("MotorData!W256", CellValue.FromNumber(1.05));
+        SetInitialValue("MotorData!X256", CellValue.FromNumber(1.65));
+        SetInitialValue("MotorData!Y256", CellValue.FromNumber(0.95));
+        SetInitialValue("MotorData!Z256", CellValue.FromNumber(2.25));
+        SetInitialValue("MotorData!AA256", CellValue.FromNumber(1.3125));
+        SetInitialValue("MotorData!AB256", CellValue.FromNumber(2.0625));
+        SetInitialValue("MotorData!AC256", CellValue.FromNumber(1.1875));
+        SetInitialValue("MotorData!AD256", CellValue.FromNumber(4));
+    }
+}

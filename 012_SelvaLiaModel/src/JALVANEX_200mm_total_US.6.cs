@@ -1,0 +1,560 @@
+using ExcelModel.Core;
+
+namespace SelvaLia.Model
+{
+    public partial class JALVANEX_200mm_total_US : CompiledModelBase
+    {
+        /// <summary>
+        /// Registers one block of cell-to-cell links for the model. In each call the first address
+        /// is a cell that is read, and the second is a cell whose formula uses it. When an input
+        /// changes, every cell reachable along these links must be recalculated. A missing link
+        /// leaves a result stale after its input changes. Addresses are strings in the form
+        /// sheet!cell, so a sheet rename means editing every string here.
+        /// </summary>
+        private void InitializeDependencies_Part4()
+        {
+            // This entry finishes row 69. Its J cell feeds L in the same row, plus the four cells
+            // that every row from 69 to 76 feeds: D53 and D55 on sheet4_1000mm_calc, and D43 and
+            // D44 on sheet4.
+            base.AddDependency("sheet3!J69", "sheet3!L69");
+            base.AddDependency("sheet3!J69", "sheet4_1000mm_calc!D53");
+            base.AddDependency("sheet3!J69", "sheet4_1000mm_calc!D55");
+            base.AddDependency("sheet3!J69", "sheet4!D43");
+            base.AddDependency("sheet3!J69", "sheet4!D44");
+            base.AddDependency("sheet3!AD7", "sheet3!G70");
+            base.AddDependency("sheet3!G70", "sheet3!H70");
+            base.AddDependency("sheet3!G70", "sheet3!K70");
+            base.AddDependency("sheet3!G70", "sheet4_1000mm_calc!D53");
+            base.AddDependency("sheet3!G70", "sheet4_1000mm_calc!D55");
+            base.AddDependency("sheet3!G70", "sheet4!D43");
+            base.AddDependency("sheet3!G70", "sheet4!D44");
+            base.AddDependency("sheet3!AD8", "sheet3!I70");
+            base.AddDependency("sheet3!I70", "sheet3!J70");
+            base.AddDependency("sheet3!I70", "sheet3!K70");
+            base.AddDependency("sheet3!I70", "sheet4_1000mm_calc!D53");
+            base.AddDependency("sheet3!I70", "sheet4_1000mm_calc!D55");
+            base.AddDependency("sheet3!I70", "sheet4!D43");
+            base.AddDependency("sheet3!I70", "sheet4!D44");
+            base.AddDependency("sheet3!H70", "sheet3!L70");
+            base.AddDependency("sheet3!H70", "sheet4_1000mm_calc!D53");
+            base.AddDependency("sheet3!H70", "sheet4_1000mm_calc!D55");
+            base.AddDependency("sheet3!H70", "sheet4!D43");
+            base.AddDependency("sheet3!H70", "sheet4!D44");
+            base.AddDependency("sheet3!J70", "sheet3!L70");
+            base.AddDependency("sheet3!J70", "sheet4_1000mm_calc!D53");
+            base.AddDependency("sheet3!J70", "sheet4_1000mm_calc!D55");
+            base.AddDependency("sheet3!J70", "sheet4!D43");
+            base.AddDependency("sheet3!J70", "sheet4!D44");
+            base.AddDependency("sheet3!AE7", "sheet3!G71");
+            base.AddDependency("sheet3!G71", "sheet3!H71");
+            base.AddDependency("sheet3!G71", "sheet3!K71");
+            base.AddDependency("sheet3!G71", "sheet4_1000mm_calc!D53");
+            base.AddDependency("sheet3!G71", "sheet4_1000mm_calc!D55");
+            base.AddDependency("sheet3!G71", "sheet4!D43");
+            base.AddDependency("sheet3!G71", "sheet4!D44");
+            base.AddDependency("sheet3!AE8", "sheet3!I71");
+            base.AddDependency("sheet3!I71", "sheet3!J71");
+            base.AddDependency("sheet3!I71", "sheet3!K71");
+            base.AddDependency("sheet3!I71", "sheet4_1000mm_calc!D53");
+            base.AddDependency("sheet3!I71", "sheet4_1000mm_calc!D55");
+            base.AddDependency("sheet3!I71", "sheet4!D43");
+            base.AddDependency("sheet3!I71", "sheet4!D44");
+            base.AddDependency("sheet3!H71", "sheet3!L71");
+            base.AddDependency("sheet3!H71", "sheet4_1000mm_calc!D53");
+            base.AddDependency("sheet3!H71", "sheet4_1000mm_calc!D55");
+            base.AddDependency("sheet3!H71", "sheet4!D43");
+            base.AddDependency("sheet3!H71", "sheet4!D44");
+            base.AddDependency("sheet3!J71", "sheet3!L71");
+            base.AddDependency("sheet3!J71", "sheet4_1000mm_calc!D53");
+            base.AddDependency("sheet3!J71", "sheet4_1000mm_calc!D55");
+            base.AddDependency("sheet3!J71", "sheet4!D43");
+            base.AddDependency("sheet3!J71", "sheet4!D44");
+            base.AddDependency("sheet3!AF7", "sheet3!G72");
+            base.AddDependency("sheet3!G72", "sheet3!H72");
+            base.AddDependency("sheet3!G72", "sheet3!K72");
+            base.AddDependency("sheet3!G72", "sheet4_1000mm_calc!D53");
+            base.AddDependency("sheet3!G72", "sheet4_1000mm_calc!D55");
+            base.AddDependency("sheet3!G72", "sheet4!D43");
+            base.AddDependency("sheet3!G72", "sheet4!D44");
+            base.AddDependency("sheet3!AF8", "sheet3!I72");
+            base.AddDependency("sheet3!I72", "sheet3!J72");
+            base.AddDependency("sheet3!I72", "sheet3!K72");
+            base.AddDependency("sheet3!I72", "sheet4_1000mm_calc!D53");
+            base.AddDependency("sheet3!I72", "sheet4_1000mm_calc!D55");
+            base.AddDependency("sheet3!I72", "sheet4!D43");
+            base.AddDependency("sheet3!I72", "sheet4!D44");
+            base.AddDependency("sheet3!H72", "sheet3!L72");
+            base.AddDependency("sheet3!H72", "sheet4_1000mm_calc!D53");
+            base.AddDependency("sheet3!H72", "sheet4_1000mm_calc!D55");
+            base.AddDependency("sheet3!H72", "sheet4!D43");
+            base.AddDependency("sheet3!H72", "sheet4!D44");
+            base.AddDependency("sheet3!J72", "sheet3!L72");
+            base.AddDependency("sheet3!J72", "sheet4_1000mm_calc!D53");
+            base.AddDependency("sheet3!J72", "sheet4_1000mm_calc!D55");
+            base.AddDependency("sheet3!J72", "sheet4!D43");
+            base.AddDependency("sheet3!J72", "sheet4!D44");
+            base.AddDependency("sheet3!AG7", "sheet3!G73");
+            base.AddDependency("sheet3!G73", "sheet3!H73");
+            base.AddDependency("sheet3!G73", "sheet3!K73");
+            base.AddDependency("sheet3!G73", "sheet4_1000mm_calc!D53");
+            base.AddDependency("sheet3!G73", "sheet4_1000mm_calc!D55");
+            base.AddDependency("sheet3!G73", "sheet4!D43");
+            base.AddDependency("sheet3!G73", "sheet4!D44");
+            base.AddDependency("sheet3!AG8", "sheet3!I73");
+            base.AddDependency("sheet3!I73", "sheet3!J73");
+            base.AddDependency("sheet3!I73", "sheet3!K73");
+            base.AddDependency("sheet3!I73", "sheet4_1000mm_calc!D53");
+            base.AddDependency("sheet3!I73", "sheet4_1000mm_calc!D55");
+            base.AddDependency("sheet3!I73", "sheet4!D43");
+            base.AddDependency("sheet3!I73", "sheet4!D44");
+            base.AddDependency("sheet3!H73", "sheet3!L73");
+            base.AddDependency("sheet3!H73", "sheet4_1000mm_calc!D53");
+            base.AddDependency("sheet3!H73", "sheet4_1000mm_calc!D55");
+            base.AddDependency("sheet3!H73", "sheet4!D43");
+            base.AddDependency("sheet3!H73", "sheet4!D44");
+            base.AddDependency("sheet3!J73", "sheet3!L73");
+            base.AddDependency("sheet3!J73", "sheet4_1000mm_calc!D53");
+            base.AddDependency("sheet3!J73", "sheet4_1000mm_calc!D55");
+            base.AddDependency("sheet3!J73", "sheet4!D43");
+            base.AddDependency("sheet3!J73", "sheet4!D44");
+            base.AddDependency("sheet3!AH7", "sheet3!G74");
+            base.AddDependency("sheet3!G74", "sheet3!H74");
+            base.AddDependency("sheet3!G74", "sheet3!K74");
+            base.AddDependency("sheet3!G74", "sheet4_1000mm_calc!D53");
+            base.AddDependency("sheet3!G74", "sheet4_1000mm_calc!D55");
+            base.AddDependency("sheet3!G74", "sheet4!D43");
+            base.AddDependency("sheet3!G74", "sheet4!D44");
+            base.AddDependency("sheet3!AH8", "sheet3!I74");
+            base.AddDependency("sheet3!I74", "sheet3!J74");
+            base.AddDependency("sheet3!I74", "sheet3!K74");
+            base.AddDependency("sheet3!I74", "sheet4_1000mm_calc!D53");
+            base.AddDependency("sheet3!I74", "sheet4_1000mm_calc!D55");
+            base.AddDependency("sheet3!I74", "sheet4!D43");
+            base.AddDependency("sheet3!I74", "sheet4!D44");
+            base.AddDependency("sheet3!H74", "sheet3!L74");
+            base.AddDependency("sheet3!H74", "sheet4_1000mm_calc!D53");
+            base.AddDependency("sheet3!H74", "sheet4_1000mm_calc!D55");
+            base.AddDependency("sheet3!H74", "sheet4!D43");
+            base.AddDependency("sheet3!H74", "sheet4!D44");
+            base.AddDependency("sheet3!J74", "sheet3!L74");
+            base.AddDependency("sheet3!J74", "sheet4_1000mm_calc!D53");
+            base.AddDependency("sheet3!J74", "sheet4_1000mm_calc!D55");
+            base.AddDependency("sheet3!J74", "sheet4!D43");
+            base.AddDependency("sheet3!J74", "sheet4!D44");
+            base.AddDependency("sheet3!AI7", "sheet3!G75");
+            base.AddDependency("sheet3!G75", "sheet3!H75");
+            base.AddDependency("sheet3!G75", "sheet3!K75");
+            base.AddDependency("sheet3!G75", "sheet4_1000mm_calc!D53");
+            base.AddDependency("sheet3!G75", "sheet4_1000mm_calc!D55");
+            base.AddDependency("sheet3!G75", "sheet4!D43");
+            base.AddDependency("sheet3!G75", "sheet4!D44");
+            base.AddDependency("sheet3!AI8", "sheet3!I75");
+            base.AddDependency("sheet3!I75", "sheet3!J75");
+            base.AddDependency("sheet3!I75", "sheet3!K75");
+            base.AddDependency("sheet3!I75", "sheet4_1000mm_calc!D53");
+            base.AddDependency("sheet3!I75", "sheet4_1000mm_calc!D55");
+            base.AddDependency("sheet3!I75", "sheet4!D43");
+            base.AddDependency("sheet3!I75", "sheet4!D44");
+            base.AddDependency("sheet3!H75", "sheet3!L75");
+            base.AddDependency("sheet3!H75", "sheet4_1000mm_calc!D53");
+            base.AddDependency("sheet3!H75", "sheet4_1000mm_calc!D55");
+            base.AddDependency("sheet3!H75", "sheet4!D43");
+            base.AddDependency("sheet3!H75", "sheet4!D44");
+            base.AddDependency("sheet3!J75", "sheet3!L75");
+            base.AddDependency("sheet3!J75", "sheet4_1000mm_calc!D53");
+            base.AddDependency("sheet3!J75", "sheet4_1000mm_calc!D55");
+            base.AddDependency("sheet3!J75", "sheet4!D43");
+            base.AddDependency("sheet3!J75", "sheet4!D44");
+            base.AddDependency("sheet3!AJ7", "sheet3!G76");
+            base.AddDependency("sheet3!G76", "sheet3!H76");
+            base.AddDependency("sheet3!G76", "sheet3!K76");
+            base.AddDependency("sheet3!G76", "sheet4_1000mm_calc!D53");
+            base.AddDependency("sheet3!G76", "sheet4_1000mm_calc!D55");
+            base.AddDependency("sheet3!G76", "sheet4!D43");
+            base.AddDependency("sheet3!G76", "sheet4!D44");
+            base.AddDependency("sheet3!AJ8", "sheet3!I76");
+            base.AddDependency("sheet3!I76", "sheet3!J76");
+            base.AddDependency("sheet3!I76", "sheet3!K76");
+            base.AddDependency("sheet3!I76", "sheet4_1000mm_calc!D53");
+            base.AddDependency("sheet3!I76", "sheet4_1000mm_calc!D55");
+            base.AddDependency("sheet3!I76", "sheet4!D43");
+            base.AddDependency("sheet3!I76", "sheet4!D44");
+            base.AddDependency("sheet3!H76", "sheet3!L76");
+            base.AddDependency("sheet3!H76", "sheet4_1000mm_calc!D53");
+            base.AddDependency("sheet3!H76", "sheet4_1000mm_calc!D55");
+            base.AddDependency("sheet3!H76", "sheet4!D43");
+            base.AddDependency("sheet3!H76", "sheet4!D44");
+            base.AddDependency("sheet3!J76", "sheet3!L76");
+            base.AddDependency("sheet3!J76", "sheet4_1000mm_calc!D53");
+            base.AddDependency("sheet3!J76", "sheet4_1000mm_calc!D55");
+            base.AddDependency("sheet3!J76", "sheet4!D43");
+            base.AddDependency("sheet3!J76", "sheet4!D44");
+            // Row 77 follows the same pattern with AK7 and AK8. Its cells feed
+            // sheet4_1000mm_calc!D55 but not D53, unlike rows 69 to 76. Keep this difference in
+            // step with the formulas rather than copying a neighbouring row.
+            base.AddDependency("sheet3!AK7", "sheet3!G77");
+            base.AddDependency("sheet3!G77", "sheet3!H77");
+            base.AddDependency("sheet3!G77", "sheet3!K77");
+            base.AddDependency("sheet3!G77", "sheet4_1000mm_calc!D55");
+            base.AddDependency("sheet3!G77", "sheet4!D43");
+            base.AddDependency("sheet3!G77", "sheet4!D44");
+            base.AddDependency("sheet3!AK8", "sheet3!I77");
+            base.AddDependency("sheet3!I77", "sheet3!J77");
+            base.AddDependency("sheet3!I77", "sheet3!K77");
+            base.AddDependency("sheet3!I77", "sheet4_1000mm_calc!D55");
+            base.AddDependency("sheet3!I77", "sheet4!D43");
+            base.AddDependency("sheet3!I77", "sheet4!D44");
+            base.AddDependency("sheet3!H77", "sheet3!L77");
+            base.AddDependency("sheet3!H77", "sheet4_1000mm_calc!D55");
+            base.AddDependency("sheet3!H77", "sheet4!D43");
+            base.AddDependency("sheet3!H77", "sheet4!D44");
+            base.AddDependency("sheet3!J77", "sheet3!L77");
+            base.AddDependency("sheet3!J77", "sheet4_1000mm_calc!D55");
+            base.AddDependency("sheet3!J77", "sheet4!D43");
+            base.AddDependency("sheet3!J77", "sheet4!D44");
+            // sheet2!D54 reaches the calc sheets only through sheet3!F92. F92 in turn feeds N11 on
+            // sheet4_1000mm_calc and N8 on sheet4.
+            base.AddDependency("sheet2!D54", "sheet3!F92");
+            base.AddDependency("sheet3!F92", "sheet4_1000mm_calc!N11");
+            base.AddDependency("sheet3!F92", "sheet4!N8");
+            base.AddDependency("sheet4_1000mm_calc!N9", "sheet4_1000mm_calc!N2");
+            base.AddDependency("sheet4_1000mm_calc!N9", "sheet4_1000mm_calc!O9");
+            base.AddDependency("sheet4_1000mm_calc!N2", "sheet4_1000mm_calc!O2");
+            base.AddDependency("sheet4_1000mm_calc!N2", "sheet4_1000mm_calc!D30");
+            base.AddDependency("sheet4_1000mm_calc!N2", "sheet4_1000mm_calc!I30");
+            base.AddDependency("sheet4_1000mm_calc!N2", "sheet4_1000mm_calc!D53");
+            base.AddDependency("sheet4_1000mm_calc!N2", "sheet4_1000mm_calc!D55");
+            // sheet5!D8 is the D-side input. Besides sheet4_1000mm_calc!D3, it feeds sheet4!D3,
+            // sheet5!D18 and BoundaryConditions!P9 directly. D120 and D121 get a link both from
+            // here and from D3 below.
+            base.AddDependency("sheet5!D8", "sheet4_1000mm_calc!D3");
+            base.AddDependency("sheet5!D8", "sheet4_1000mm_calc!D120");
+            base.AddDependency("sheet5!D8", "sheet4_1000mm_calc!D121");
+            base.AddDependency("sheet5!D8", "sheet4!D3");
+            base.AddDependency("sheet5!D8", "sheet5!D18");
+            base.AddDependency("sheet5!D8", "BoundaryConditions!P9");
+            // D3 has the widest fan-out on the D side. Rows 8, 34, 67, 93, 111, 113, 120, 121 and
+            // 133 to 137 all read it, and N40 does as well. Row 67, N40 and rows 133 to 137 are
+            // also fed from I3, so they depend on both sides.
+            base.AddDependency("sheet4_1000mm_calc!D3", "sheet4_1000mm_calc!D8");
+            base.AddDependency("sheet4_1000mm_calc!D3", "sheet4_1000mm_calc!F34");
+            base.AddDependency("sheet4_1000mm_calc!D3", "sheet4_1000mm_calc!N40");
+            base.AddDependency("sheet4_1000mm_calc!D3", "sheet4_1000mm_calc!D67");
+            base.AddDependency("sheet4_1000mm_calc!D3", "sheet4_1000mm_calc!I67");
+            base.AddDependency("sheet4_1000mm_calc!D3", "sheet4_1000mm_calc!D93");
+            base.AddDependency("sheet4_1000mm_calc!D3", "sheet4_1000mm_calc!D111");
+            base.AddDependency("sheet4_1000mm_calc!D3", "sheet4_1000mm_calc!D113");
+            base.AddDependency("sheet4_1000mm_calc!D3", "sheet4_1000mm_calc!D120");
+            base.AddDependency("sheet4_1000mm_calc!D3", "sheet4_1000mm_calc!D121");
+            base.AddDependency("sheet4_1000mm_calc!D3", "sheet4_1000mm_calc!D133");
+            base.AddDependency("sheet4_1000mm_calc!D3", "sheet4_1000mm_calc!D134");
+            base.AddDependency("sheet4_1000mm_calc!D3", "sheet4_1000mm_calc!D136");
+            base.AddDependency("sheet4_1000mm_calc!D3", "sheet4_1000mm_calc!D137");
+            base.AddDependency("sheet5!I8", "sheet4_1000mm_calc!I3");
+            base.AddDependency("sheet5!I8", "sheet4_1000mm_calc!D120");
+            base.AddDependency("sheet5!I8", "sheet4_1000mm_calc!D121");
+            base.AddDependency("sheet5!I8", "sheet4_1000mm_calc!I123");
+            base.AddDependency("sheet5!I8", "sheet4!I3");
+            base.AddDependency("sheet5!I8", "sheet5!I18");
+            base.AddDependency("sheet5!I8", "BoundaryConditions!P9");
+            base.AddDependency("sheet4_1000mm_calc!I3", "sheet4_1000mm_calc!I8");
+            base.AddDependency("sheet4_1000mm_calc!I3", "sheet4_1000mm_calc!K34");
+            base.AddDependency("sheet4_1000mm_calc!I3", "sheet4_1000mm_calc!N40");
+            base.AddDependency("sheet4_1000mm_calc!I3", "sheet4_1000mm_calc!D67");
+            base.AddDependency("sheet4_1000mm_calc!I3", "sheet4_1000mm_calc!I67");
+            base.AddDependency("sheet4_1000mm_calc!I3", "sheet4_1000mm_calc!D133");
+            base.AddDependency("sheet4_1000mm_calc!I3", "sheet4_1000mm_calc!D134");
+            base.AddDependency("sheet4_1000mm_calc!I3", "sheet4_1000mm_calc!D136");
+            base.AddDependency("sheet4_1000mm_calc!I3", "sheet4_1000mm_calc!D137");
+            // F34 and K34 are the D-side and I-side counterparts. F34 feeds Y20 and Y21, while K34
+            // feeds AA20 and AA21. Both feed T20, T21 and U21.
+            base.AddDependency("sheet4_1000mm_calc!F34", "sheet4_1000mm_calc!D4");
+            base.AddDependency("sheet4_1000mm_calc!F34", "sheet4_1000mm_calc!T20");
+            base.AddDependency("sheet4_1000mm_calc!F34", "sheet4_1000mm_calc!Y20");
+            base.AddDependency("sheet4_1000mm_calc!F34", "sheet4_1000mm_calc!T21");
+            base.AddDependency("sheet4_1000mm_calc!F34", "sheet4_1000mm_calc!U21");
+            base.AddDependency("sheet4_1000mm_calc!F34", "sheet4_1000mm_calc!Y21");
+            base.AddDependency("sheet4_1000mm_calc!F34", "sheet5!D26");
+            base.AddDependency("sheet4_1000mm_calc!D30", "sheet4_1000mm_calc!D4");
+            base.AddDependency("sheet4_1000mm_calc!K34", "sheet4_1000mm_calc!I4");
+            base.AddDependency("sheet4_1000mm_calc!K34", "sheet4_1000mm_calc!T20");
+            base.AddDependency("sheet4_1000mm_calc!K34", "sheet4_1000mm_calc!AA20");
+            base.AddDependency("sheet4_1000mm_calc!K34", "sheet4_1000mm_calc!T21");
+            base.AddDependency("sheet4_1000mm_calc!K34", "sheet4_1000mm_calc!U21");
+            base.AddDependency("sheet4_1000mm_calc!K34", "sheet4_1000mm_calc!AA21");
+            base.AddDependency("sheet4_1000mm_calc!K34", "sheet5!I26");
+            base.AddDependency("sheet4_1000mm_calc!I30", "sheet4_1000mm_calc!I4");
+            // From here on, most D-column links on sheet4_1000mm_calc have an I-column twin with
+            // the same row numbers. The twins are not exact, though. For example, I22 has an extra
+            // dependent, I12, that D22 lacks. Each twin should be checked against its own
+            // formulas.
+            base.AddDependency("sheet4_1000mm_calc!D22", "sheet4_1000mm_calc!D5");
+            base.AddDependency("sheet4_1000mm_calc!D22", "sheet4_1000mm_calc!D10");
+            base.AddDependency("sheet4_1000mm_calc!D22", "sheet4_1000mm_calc!D38");
+            base.AddDependency("sheet4_1000mm_calc!I22", "sheet4_1000mm_calc!I5");
+            base.AddDependency("sheet4_1000mm_calc!I22", "sheet4_1000mm_calc!I10");
+            base.AddDependency("sheet4_1000mm_calc!I22", "sheet4_1000mm_calc!I12");
+            base.AddDependency("sheet4_1000mm_calc!I22", "sheet4_1000mm_calc!I38");
+            base.AddDependency("sheet4_1000mm_calc!D4", "sheet4_1000mm_calc!D6");
+            base.AddDependency("sheet4_1000mm_calc!D5", "sheet4_1000mm_calc!D6");
+            base.AddDependency("sheet4_1000mm_calc!D5", "sheet4_1000mm_calc!D8");
+            base.AddDependency("sheet4_1000mm_calc!I4", "sheet4_1000mm_calc!I6");
+            base.AddDependency("sheet4_1000mm_calc!I5", "sheet4_1000mm_calc!I6");
+            base.AddDependency("sheet4_1000mm_calc!I5", "sheet4_1000mm_calc!I8");
+            base.AddDependency("sheet4_1000mm_calc!D6", "sheet4_1000mm_calc!D7");
+            base.AddDependency("sheet4_1000mm_calc!D6", "sheet4_1000mm_calc!D10");
+            base.AddDependency("sheet4_1000mm_calc!I6", "sheet4_1000mm_calc!I7");
+            base.AddDependency("sheet4_1000mm_calc!I6", "sheet4_1000mm_calc!I10");
+            base.AddDependency("sheet4_1000mm_calc!D8", "sheet4_1000mm_calc!D9");
+            base.AddDependency("sheet4_1000mm_calc!D8", "sheet4_1000mm_calc!D34");
+            base.AddDependency("sheet4_1000mm_calc!D8", "sheet5!D20");
+            base.AddDependency("sheet4_1000mm_calc!I8", "sheet4_1000mm_calc!I9");
+            base.AddDependency("sheet4_1000mm_calc!I8", "sheet4_1000mm_calc!I12");
+            base.AddDependency("sheet4_1000mm_calc!I8", "sheet4_1000mm_calc!I34");
+            base.AddDependency("sheet4_1000mm_calc!I8", "sheet5!I20");
+            // sheet5!O9 fans out to three sheets: N9 on the calc sheet, N6 on sheet4, and X80 on
+            // Sheet6. That last sheet name is capitalised differently from the others, and the
+            // string must match exactly.
+            base.AddDependency("sheet5!O9", "sheet4_1000mm_calc!N9");
+            base.AddDependency("sheet5!O9", "sheet4!N6");
+            base.AddDependency("sheet5!O9", "Sheet6!X80");
+            base.AddDependency("sheet4_1000mm_calc!N10", "sheet4_1000mm_calc!O10");
+            base.AddDependency("sheet4_1000mm_calc!N10", "sheet4_1000mm_calc!D36");
+            base.AddDependency("sheet4_1000mm_calc!N10", "sheet4_1000mm_calc!I36");
+            base.AddDependency("sheet4_1000mm_calc!N10", "sheet4_1000mm_calc!D105");
+            base.AddDependency("sheet4_1000mm_calc!N10", "sheet4_1000mm_calc!I105");
+            base.AddDependency("sheet4_1000mm_calc!N10", "sheet4_1000mm_calc!D106");
+            base.AddDependency("sheet4_1000mm_calc!N10", "sheet4_1000mm_calc!I106");
+            base.AddDependency("sheet4_1000mm_calc!O10", "sheet4_1000mm_calc!T10");
+            base.AddDependency("sheet4_1000mm_calc!O11", "sheet4_1000mm_calc!T10");
+            base.AddDependency("sheet4_1000mm_calc!D10", "sheet4_1000mm_calc!D11");
+            base.AddDependency("sheet4_1000mm_calc!D10", "sheet4_1000mm_calc!D57");
+            base.AddDependency("sheet4_1000mm_calc!D10", "sheet4_1000mm_calc!D123");
+            base.AddDependency("sheet4_1000mm_calc!I10", "sheet4_1000mm_calc!I57");
+            base.AddDependency("sheet4_1000mm_calc!I10", "sheet4_1000mm_calc!I123");
+            base.AddDependency("sheet4_1000mm_calc!N11", "sheet4_1000mm_calc!O11");
+            base.AddDependency("sheet4_1000mm_calc!I12", "sheet4_1000mm_calc!I13");
+            // The D-side and I-side inputs from row 10 of sheet5 feed different boundary cells.
+            // D10 feeds P7 and I10 feeds P8. Both feed the D-column cells D131 on
+            // sheet4_1000mm_calc and D112 on sheet4.
+            base.AddDependency("sheet5!D10", "sheet4_1000mm_calc!D14");
+            base.AddDependency("sheet5!D10", "sheet4_1000mm_calc!D131");
+            base.AddDependency("sheet5!D10", "sheet4!D9");
+            base.AddDependency("sheet5!D10", "sheet4!D112");
+            base.AddDependency("sheet5!D10", "BoundaryConditions!P7");
+            base.AddDependency("sheet5!I10", "sheet4_1000mm_calc!I14");
+            base.AddDependency("sheet5!I10", "sheet4_1000mm_calc!D131");
+            base.AddDependency("sheet5!I10", "sheet4!I9");
+            base.AddDependency("sheet5!I10", "sheet4!D112");
+            base.AddDependency("sheet5!I10", "BoundaryConditions!P8");
+            base.AddDependency("sheet4_1000mm_calc!D14", "sheet4_1000mm_calc!D15");
+            base.AddDependency("sheet4_1000mm_calc!D14", "sheet4_1000mm_calc!D16");
+            base.AddDependency("sheet4_1000mm_calc!D14", "sheet4_1000mm_calc!D19");
+            base.AddDependency("sheet4_1000mm_calc!D14", "sheet4_1000mm_calc!D21");
+            base.AddDependency("sheet4_1000mm_calc!D14", "sheet4_1000mm_calc!D52");
+            base.AddDependency("sheet4_1000mm_calc!D14", "sheet4_1000mm_calc!D91");
+            base.AddDependency("sheet4_1000mm_calc!D14", "sheet4_1000mm_calc!I91");
+            base.AddDependency("sheet4_1000mm_calc!D14", "sheet4_1000mm_calc!D92");
+            base.AddDependency("sheet4_1000mm_calc!D14", "sheet4_1000mm_calc!D97");
+            base.AddDependency("sheet4_1000mm_calc!D14", "sheet4_1000mm_calc!I97");
+            base.AddDependency("sheet4_1000mm_calc!D14", "sheet4_1000mm_calc!D107");
+            base.AddDependency("sheet4_1000mm_calc!D14", "sheet4_1000mm_calc!I107");
+            base.AddDependency("sheet4_1000mm_calc!D14", "sheet4_1000mm_calc!D111");
+            base.AddDependency("sheet4_1000mm_calc!D14", "sheet4_1000mm_calc!D139");
+            base.AddDependency("sheet4_1000mm_calc!D14", "sheet5!D21");
+            base.AddDependency("sheet4_1000mm_calc!I14", "sheet4_1000mm_calc!I15");
+            base.AddDependency("sheet4_1000mm_calc!I14", "sheet4_1000mm_calc!I16");
+            base.AddDependency("sheet4_1000mm_calc!I14", "sheet4_1000mm_calc!I19");
+            base.AddDependency("sheet4_1000mm_calc!I14", "sheet4_1000mm_calc!I21");
+            base.AddDependency("sheet4_1000mm_calc!I14", "sheet4_1000mm_calc!I52");
+            base.AddDependency("sheet4_1000mm_calc!I14", "sheet4_1000mm_calc!D91");
+            base.AddDependency("sheet4_1000mm_calc!I14", "sheet4_1000mm_calc!I91");
+            base.AddDependency("sheet4_1000mm_calc!I14", "sheet4_1000mm_calc!D92");
+            base.AddDependency("sheet4_1000mm_calc!I14", "sheet4_1000mm_calc!D97");
+            base.AddDependency("sheet4_1000mm_calc!I14", "sheet4_1000mm_calc!I97");
+            base.AddDependency("sheet4_1000mm_calc!I14", "sheet4_1000mm_calc!D107");
+            base.AddDependency("sheet4_1000mm_calc!I14", "sheet4_1000mm_calc!I107");
+            base.AddDependency("sheet4_1000mm_calc!I14", "sheet4_1000mm_calc!D139");
+            base.AddDependency("sheet4_1000mm_calc!I14", "sheet5!I21");
+            // S35, N18 and sheet5's row-11 inputs all feed row 16 and row 52 on both sides. Row 16
+            // is therefore recalculated from several independent sources.
+            base.AddDependency("sheet4_1000mm_calc!S35", "sheet4_1000mm_calc!D16");
+            base.AddDependency("sheet4_1000mm_calc!S35", "sheet4_1000mm_calc!I16");
+            base.AddDependency("sheet4_1000mm_calc!S35", "sheet4_1000mm_calc!D52");
+            base.AddDependency("sheet4_1000mm_calc!S35", "sheet4_1000mm_calc!I52");
+            base.AddDependency("sheet5!D11", "sheet4_1000mm_calc!D16");
+            base.AddDependency("sheet5!D11", "sheet4_1000mm_calc!D52");
+            base.AddDependency("sheet4_1000mm_calc!N18", "sheet4_1000mm_calc!D16");
+            base.AddDependency("sheet4_1000mm_calc!N18", "sheet4_1000mm_calc!I16");
+            base.AddDependency("sheet4_1000mm_calc!N18", "sheet4_1000mm_calc!D19");
+            base.AddDependency("sheet4_1000mm_calc!N18", "sheet4_1000mm_calc!I19");
+            base.AddDependency("sheet4_1000mm_calc!N18", "sheet4_1000mm_calc!D21");
+            base.AddDependency("sheet4_1000mm_calc!N18", "sheet4_1000mm_calc!I21");
+            base.AddDependency("sheet4_1000mm_calc!N18", "sheet4_1000mm_calc!D52");
+            base.AddDependency("sheet4_1000mm_calc!N18", "sheet4_1000mm_calc!I52");
+            base.AddDependency("sheet4_1000mm_calc!N18", "sheet4_1000mm_calc!D100");
+            base.AddDependency("sheet4_1000mm_calc!N18", "sheet4_1000mm_calc!I100");
+            base.AddDependency("sheet4_1000mm_calc!N18", "sheet4_1000mm_calc!D104");
+            base.AddDependency("sheet4_1000mm_calc!N18", "sheet4_1000mm_calc!I104");
+            base.AddDependency("sheet4_1000mm_calc!N18", "sheet4_1000mm_calc!D119");
+            base.AddDependency("sheet4_1000mm_calc!N18", "sheet4_1000mm_calc!I119");
+            base.AddDependency("sheet4_1000mm_calc!N18", "sheet4_1000mm_calc!D124");
+            base.AddDependency("sheet4_1000mm_calc!N18", "sheet4_1000mm_calc!I124");
+            base.AddDependency("sheet4_1000mm_calc!N18", "sheet4_1000mm_calc!D141");
+            base.AddDependency("sheet4_1000mm_calc!D52", "sheet4_1000mm_calc!D16");
+            base.AddDependency("sheet4_1000mm_calc!D52", "sheet5!D24");
+            base.AddDependency("sheet5!I11", "sheet4_1000mm_calc!I16");
+            base.AddDependency("sheet5!I11", "sheet4_1000mm_calc!I52");
+            base.AddDependency("sheet4_1000mm_calc!I52", "sheet4_1000mm_calc!I16");
+            base.AddDependency("sheet4_1000mm_calc!I52", "sheet5!I24");
+            // sheet5!O13 feeds N16, and N16 feeds N18 and both D22 and I22. A change to O13
+            // therefore spreads through the whole row-16 to row-52 group on both sides.
+            base.AddDependency("sheet5!O13", "sheet4_1000mm_calc!N16");
+            base.AddDependency("sheet5!O13", "sheet4!N11");
+            base.AddDependency("sheet4_1000mm_calc!D18", "sheet4_1000mm_calc!D89");
+            base.AddDependency("sheet4_1000mm_calc!D18", "sheet4_1000mm_calc!D101");
+            base.AddDependency("sheet4_1000mm_calc!D18", "sheet4_1000mm_calc!D129");
+            base.AddDependency("sheet4_1000mm_calc!D18", "sheet5!D23");
+            base.AddDependency("sheet4_1000mm_calc!I18", "sheet4_1000mm_calc!D89");
+            base.AddDependency("sheet4_1000mm_calc!I18", "sheet4_1000mm_calc!I101");
+            base.AddDependency("sheet4_1000mm_calc!I18", "sheet4_1000mm_calc!D128");
+            base.AddDependency("sheet4_1000mm_calc!I18", "sheet5!I23");
+            base.AddDependency("sheet4_1000mm_calc!N16", "sheet4_1000mm_calc!N18");
+            base.AddDependency("sheet4_1000mm_calc!N16", "sheet4_1000mm_calc!D22");
+            base.AddDependency("sheet4_1000mm_calc!N16", "sheet4_1000mm_calc!I22");
+            base.AddDependency("sheet4_1000mm_calc!N16", "sheet4_1000mm_calc!D99");
+            base.AddDependency("sheet4_1000mm_calc!N16", "sheet4_1000mm_calc!I99");
+            base.AddDependency("sheet4_1000mm_calc!T16", "sheet4_1000mm_calc!D93");
+            base.AddDependency("sheet4_1000mm_calc!D19", "sheet4_1000mm_calc!D18");
+            base.AddDependency("sheet4_1000mm_calc!D19", "sheet4_1000mm_calc!D113");
+            base.AddDependency("sheet4_1000mm_calc!I19", "sheet4_1000mm_calc!I18");
+            base.AddDependency("sheet4_1000mm_calc!D16", "sheet4_1000mm_calc!D19");
+            base.AddDependency("sheet4_1000mm_calc!D16", "sheet4_1000mm_calc!D21");
+            base.AddDependency("sheet4_1000mm_calc!D16", "sheet4_1000mm_calc!D52");
+            base.AddDependency("sheet4_1000mm_calc!D16", "sheet5!D22");
+            base.AddDependency("sheet4_1000mm_calc!I16", "sheet4_1000mm_calc!I19");
+            base.AddDependency("sheet4_1000mm_calc!I16", "sheet4_1000mm_calc!I21");
+            base.AddDependency("sheet4_1000mm_calc!I16", "sheet4_1000mm_calc!I52");
+            base.AddDependency("sheet4_1000mm_calc!I16", "sheet5!I22");
+            base.AddDependency("sheet4_1000mm_calc!I34", "sheet4_1000mm_calc!V20");
+            base.AddDependency("sheet4_1000mm_calc!I34", "sheet4_1000mm_calc!Z20");
+            base.AddDependency("sheet4_1000mm_calc!I34", "sheet4_1000mm_calc!V21");
+            base.AddDependency("sheet4_1000mm_calc!I34", "sheet4_1000mm_calc!Z21");
+            base.AddDependency("sheet4_1000mm_calc!D34", "sheet4_1000mm_calc!X20");
+            base.AddDependency("sheet4_1000mm_calc!D34", "sheet4_1000mm_calc!X21");
+            base.AddDependency("sheet4_1000mm_calc!D15", "sheet4_1000mm_calc!D22");
+            base.AddDependency("sheet4_1000mm_calc!D15", "sheet4_1000mm_calc!D23");
+            base.AddDependency("sheet4_1000mm_calc!D15", "sheet4_1000mm_calc!D24");
+            base.AddDependency("sheet4_1000mm_calc!D15", "sheet4_1000mm_calc!D25");
+            base.AddDependency("sheet4_1000mm_calc!I15", "sheet4_1000mm_calc!I22");
+            base.AddDependency("sheet4_1000mm_calc!I15", "sheet4_1000mm_calc!I23");
+            base.AddDependency("sheet4_1000mm_calc!I15", "sheet4_1000mm_calc!I24");
+            base.AddDependency("sheet4_1000mm_calc!I15", "sheet4_1000mm_calc!I25");
+            base.AddDependency("sheet4_1000mm_calc!D24", "sheet4_1000mm_calc!D26");
+            base.AddDependency("sheet4_1000mm_calc!D24", "sheet4_1000mm_calc!D57");
+            base.AddDependency("sheet4_1000mm_calc!D24", "sheet4_1000mm_calc!D111");
+            base.AddDependency("sheet4_1000mm_calc!D25", "sheet4_1000mm_calc!D26");
+            base.AddDependency("sheet4_1000mm_calc!D25", "sheet4_1000mm_calc!D38");
+            base.AddDependency("sheet4_1000mm_calc!D23", "sheet4_1000mm_calc!D26");
+            base.AddDependency("sheet4_1000mm_calc!D23", "sheet4_1000mm_calc!D41");
+            base.AddDependency("sheet4_1000mm_calc!I24", "sheet4_1000mm_calc!I26");
+            base.AddDependency("sheet4_1000mm_calc!I24", "sheet4_1000mm_calc!I57");
+            base.AddDependency("sheet4_1000mm_calc!I25", "sheet4_1000mm_calc!I26");
+            base.AddDependency("sheet4_1000mm_calc!I25", "sheet4_1000mm_calc!I38");
+            base.AddDependency("sheet4_1000mm_calc!I23", "sheet4_1000mm_calc!I26");
+            base.AddDependency("sheet4_1000mm_calc!I23", "sheet4_1000mm_calc!I41");
+            // Each sheet1 input is listed twice: once for the calc sheet at rows 26 and 27, and
+            // once for sheet4 at rows 21 and 22. The two sheets place the same quantity on
+            // different rows.
+            base.AddDependency("sheet1!AA68", "sheet4_1000mm_calc!S26");
+            base.AddDependency("sheet1!AA68", "sheet4!S21");
+            base.AddDependency("sheet1!AA69", "sheet4_1000mm_calc!S27");
+            base.AddDependency("sheet1!AA69", "sheet4!S22");
+            // O9 and O35 feed exactly the same six cells: D28, F28, I28, K28, D29 and I29. If one
+            // list changes, the other may need to change too.
+            base.AddDependency("sheet4_1000mm_calc!O9", "sheet4_1000mm_calc!D28");
+            base.AddDependency("sheet4_1000mm_calc!O9", "sheet4_1000mm_calc!F28");
+            base.AddDependency("sheet4_1000mm_calc!O9", "sheet4_1000mm_calc!I28");
+            base.AddDependency("sheet4_1000mm_calc!O9", "sheet4_1000mm_calc!K28");
+            base.AddDependency("sheet4_1000mm_calc!O9", "sheet4_1000mm_calc!D29");
+            base.AddDependency("sheet4_1000mm_calc!O9", "sheet4_1000mm_calc!I29");
+            base.AddDependency("sheet4_1000mm_calc!O35", "sheet4_1000mm_calc!D28");
+            base.AddDependency("sheet4_1000mm_calc!O35", "sheet4_1000mm_calc!F28");
+            base.AddDependency("sheet4_1000mm_calc!O35", "sheet4_1000mm_calc!I28");
+            base.AddDependency("sheet4_1000mm_calc!O35", "sheet4_1000mm_calc!K28");
+            base.AddDependency("sheet4_1000mm_calc!O35", "sheet4_1000mm_calc!D29");
+            base.AddDependency("sheet4_1000mm_calc!O35", "sheet4_1000mm_calc!I29");
+            // D31 is fed by both D7 and O2, and I31 is fed by both I7 and O2. O2 therefore reaches
+            // both sides at row 31.
+            base.AddDependency("sheet4_1000mm_calc!D7", "sheet4_1000mm_calc!D31");
+            base.AddDependency("sheet4_1000mm_calc!O2", "sheet4_1000mm_calc!D31");
+            base.AddDependency("sheet4_1000mm_calc!O2", "sheet4_1000mm_calc!I31");
+            base.AddDependency("sheet4_1000mm_calc!I7", "sheet4_1000mm_calc!I31");
+            base.AddDependency("sheet4_1000mm_calc!D9", "sheet4_1000mm_calc!D38");
+            base.AddDependency("sheet4_1000mm_calc!I9", "sheet4_1000mm_calc!I38");
+            base.AddDependency("sheet4_1000mm_calc!D31", "sheet4_1000mm_calc!D38");
+            base.AddDependency("sheet4_1000mm_calc!D31", "sheet4_1000mm_calc!D53");
+            base.AddDependency("sheet4_1000mm_calc!D31", "sheet4_1000mm_calc!D83");
+            base.AddDependency("sheet4_1000mm_calc!D36", "sheet4_1000mm_calc!D38");
+            base.AddDependency("sheet4_1000mm_calc!D36", "sheet4_1000mm_calc!D41");
+            base.AddDependency("sheet4_1000mm_calc!I31", "sheet4_1000mm_calc!I38");
+            base.AddDependency("sheet4_1000mm_calc!I31", "sheet4_1000mm_calc!I83");
+            base.AddDependency("sheet4_1000mm_calc!I36", "sheet4_1000mm_calc!I38");
+            base.AddDependency("sheet4_1000mm_calc!I36", "sheet4_1000mm_calc!I41");
+            base.AddDependency("sheet4_1000mm_calc!D28", "sheet4_1000mm_calc!D34");
+            base.AddDependency("sheet4_1000mm_calc!F28", "sheet4_1000mm_calc!F34");
+            base.AddDependency("sheet4_1000mm_calc!I28", "sheet4_1000mm_calc!I34");
+            base.AddDependency("sheet4_1000mm_calc!K28", "sheet4_1000mm_calc!K34");
+            base.AddDependency("sheet4_1000mm_calc!D38", "sheet4_1000mm_calc!D40");
+            base.AddDependency("sheet4_1000mm_calc!I38", "sheet4_1000mm_calc!I40");
+            base.AddDependency("sheet4_1000mm_calc!N35", "sheet4_1000mm_calc!O35");
+            // sheet5!C11 reaches row 16 and row 52 through R35 and then S35. It has no direct link
+            // to those rows.
+            base.AddDependency("sheet5!C11", "sheet4_1000mm_calc!R35");
+            base.AddDependency("sheet4_1000mm_calc!R35", "sheet4_1000mm_calc!S35");
+            base.AddDependency("sheet4_1000mm_calc!T10", "sheet4_1000mm_calc!D36");
+            base.AddDependency("sheet4_1000mm_calc!T10", "sheet4_1000mm_calc!I36");
+            base.AddDependency("sheet4_1000mm_calc!D29", "sheet4_1000mm_calc!D38");
+            base.AddDependency("sheet4_1000mm_calc!D29", "sheet4_1000mm_calc!D76");
+            base.AddDependency("sheet4_1000mm_calc!I29", "sheet4_1000mm_calc!I38");
+            base.AddDependency("sheet4_1000mm_calc!I29", "sheet4_1000mm_calc!I76");
+            base.AddDependency("sheet4_1000mm_calc!D26", "sheet4_1000mm_calc!D40");
+            base.AddDependency("sheet4_1000mm_calc!I26", "sheet4_1000mm_calc!I40");
+            base.AddDependency("sheet4_1000mm_calc!N40", "sheet4_1000mm_calc!P40");
+            base.AddDependency("sheet4_1000mm_calc!N40", "sheet4_1000mm_calc!N43");
+            base.AddDependency("sheet4_1000mm_calc!N40", "sheet4_1000mm_calc!O43");
+            base.AddDependency("sheet4_1000mm_calc!N40", "sheet4_1000mm_calc!D107");
+            base.AddDependency("sheet4_1000mm_calc!D40", "sheet4_1000mm_calc!D41");
+            base.AddDependency("sheet4_1000mm_calc!I40", "sheet4_1000mm_calc!I41");
+            base.AddDependency("sheet2!AG91", "sheet4!T39");
+            // F61 reads both D41 and I41, so it is the point where the two branches combine.
+            base.AddDependency("sheet4_1000mm_calc!D41", "sheet4_1000mm_calc!F61");
+            base.AddDependency("sheet4_1000mm_calc!I41", "sheet4_1000mm_calc!F61");
+            // Each of G38 to L38 on sheet3 feeds the same cells as the row 69 to 76 inputs: D53
+            // and D55 on sheet4_1000mm_calc, and D43 and D44 on sheet4.
+            base.AddDependency("sheet3!G38", "sheet4_1000mm_calc!D53");
+            base.AddDependency("sheet3!G38", "sheet4_1000mm_calc!D55");
+            base.AddDependency("sheet3!G38", "sheet4!D43");
+            base.AddDependency("sheet3!G38", "sheet4!D44");
+            base.AddDependency("sheet3!H38", "sheet4_1000mm_calc!D53");
+            base.AddDependency("sheet3!H38", "sheet4_1000mm_calc!D55");
+            base.AddDependency("sheet3!H38", "sheet4!D43");
+            base.AddDependency("sheet3!H38", "sheet4!D44");
+            base.AddDependency("sheet3!I38", "sheet4_1000mm_calc!D53");
+            base.AddDependency("sheet3!I38", "sheet4_1000mm_calc!D55");
+            base.AddDependency("sheet3!I38", "sheet4!D43");
+            base.AddDependency("sheet3!I38", "sheet4!D44");
+            base.AddDependency("sheet3!J38", "sheet4_1000mm_calc!D53");
+            base.AddDependency("sheet3!J38", "sheet4_1000mm_calc!D55");
+            base.AddDependency("sheet3!J38", "sheet4!D43");
+            base.AddDependency("sheet3!J38", "sheet4!D44");
+            base.AddDependency("sheet3!K38", "sheet4_1000mm_calc!D53");
+            base.AddDependency("sheet3!K38", "sheet4_1000mm_calc!D55");
+            base.AddDependency("sheet3!K38", "sheet4!D43");
+            base.AddDependency("sheet3!K38", "sheet4!D44");
+            base.AddDependency("sheet3!L38", "sheet4_1000mm_calc!D53");
+            base.AddDependency("sheet3!L38", "sheet4_1000mm_calc!D55");
+            base.AddDependency("sheet3!L38", "sheet4!D43");
+        }
+    }
+}

@@ -1,0 +1,561 @@
+#region Using directives
+
+using CymeDex;
+
+#endregion
+
+namespace SelvaLia.Model
+{
+    /// <summary>
+    /// This class contains some methods which are required to evaluate the model.
+    /// </summary>
+    public partial class JALVANEX_200mm_total_free : ExcelModel.Core.CompiledModelBase
+    {
+        /// <summary>
+        /// Registers the worksheet cells from rows 62 to 93 of Sheet2 as model inputs. Each call
+        /// takes one address in "Sheet!ColumnRow" form, and each address appears only once in this
+        /// method. Only the cells listed here are registered by this method; other cells in the
+        /// same rows are not, so a column with no call for a row gets no input from here. The rows
+        /// fall into a few column layouts, noted below, which helps when checking whether a cell
+        /// added to the sheet also needs a line here.
+        /// </summary>
+        private void InitializeFormulas_Part8()
+        {
+            //Register inputs:
+            RegisterInput("Sheet2!A62");
+            // Row 62 registers A, D, E, L, O, P and V, then Y through AG, then AM through AQ. That
+            // is 21 cells in all. Column A is the first cell of every row from 62 to 93, so A can
+            // be used to find where each row's block starts.
+            RegisterInput("Sheet2!D62");
+            RegisterInput("Sheet2!E62");
+            RegisterInput("Sheet2!L62");
+            RegisterInput("Sheet2!O62");
+            RegisterInput("Sheet2!P62");
+            RegisterInput("Sheet2!V62");
+            RegisterInput("Sheet2!Y62");
+            RegisterInput("Sheet2!Z62");
+            RegisterInput("Sheet2!AA62");
+            RegisterInput("Sheet2!AB62");
+            RegisterInput("Sheet2!AC62");
+            RegisterInput("Sheet2!AD62");
+            RegisterInput("Sheet2!AE62");
+            RegisterInput("Sheet2!AF62");
+            RegisterInput("Sheet2!AG62");
+            RegisterInput("Sheet2!AM62");
+            RegisterInput("Sheet2!AN62");
+            RegisterInput("Sheet2!AO62");
+            RegisterInput("Sheet2!AP62");
+            RegisterInput("Sheet2!AQ62");
+            // Rows 63 to 68 all repeat one tail: V, Y through AG, and AM through AQ. Columns W and
+            // X join it only on rows 65 and 66, and W alone on row 67. The cells before V differ
+            // from row to row, so each row must be checked on its own rather than copied from its
+            // neighbour.
+            RegisterInput("Sheet2!A63");
+            RegisterInput("Sheet2!D63");
+            RegisterInput("Sheet2!E63");
+            RegisterInput("Sheet2!F63");
+            RegisterInput("Sheet2!H63");
+            RegisterInput("Sheet2!V63");
+            RegisterInput("Sheet2!Y63");
+            RegisterInput("Sheet2!Z63");
+            RegisterInput("Sheet2!AA63");
+            RegisterInput("Sheet2!AB63");
+            RegisterInput("Sheet2!AC63");
+            RegisterInput("Sheet2!AD63");
+            RegisterInput("Sheet2!AE63");
+            RegisterInput("Sheet2!AF63");
+            RegisterInput("Sheet2!AG63");
+            RegisterInput("Sheet2!AM63");
+            RegisterInput("Sheet2!AN63");
+            RegisterInput("Sheet2!AO63");
+            RegisterInput("Sheet2!AP63");
+            RegisterInput("Sheet2!AQ63");
+            // Row 64 uses D, E, F and H like row 63. It adds M, O and P, which row 63 does not
+            // register.
+            RegisterInput("Sheet2!A64");
+            RegisterInput("Sheet2!D64");
+            RegisterInput("Sheet2!E64");
+            RegisterInput("Sheet2!F64");
+            RegisterInput("Sheet2!H64");
+            RegisterInput("Sheet2!M64");
+            RegisterInput("Sheet2!O64");
+            RegisterInput("Sheet2!P64");
+            RegisterInput("Sheet2!V64");
+            RegisterInput("Sheet2!Y64");
+            RegisterInput("Sheet2!Z64");
+            RegisterInput("Sheet2!AA64");
+            RegisterInput("Sheet2!AB64");
+            RegisterInput("Sheet2!AC64");
+            RegisterInput("Sheet2!AD64");
+            RegisterInput("Sheet2!AE64");
+            RegisterInput("Sheet2!AF64");
+            RegisterInput("Sheet2!AG64");
+            RegisterInput("Sheet2!AM64");
+            RegisterInput("Sheet2!AN64");
+            RegisterInput("Sheet2!AO64");
+            RegisterInput("Sheet2!AP64");
+            RegisterInput("Sheet2!AQ64");
+            // Row 65 registers B and C next to A, D and E, and also K, M and N. The same B, C, K,
+            // M, N layout comes back on rows 68 and 72.
+            RegisterInput("Sheet2!A65");
+            RegisterInput("Sheet2!B65");
+            RegisterInput("Sheet2!C65");
+            RegisterInput("Sheet2!D65");
+            RegisterInput("Sheet2!E65");
+            RegisterInput("Sheet2!K65");
+            RegisterInput("Sheet2!M65");
+            RegisterInput("Sheet2!N65");
+            RegisterInput("Sheet2!V65");
+            RegisterInput("Sheet2!W65");
+            RegisterInput("Sheet2!X65");
+            RegisterInput("Sheet2!Y65");
+            RegisterInput("Sheet2!Z65");
+            RegisterInput("Sheet2!AA65");
+            RegisterInput("Sheet2!AB65");
+            RegisterInput("Sheet2!AC65");
+            RegisterInput("Sheet2!AD65");
+            RegisterInput("Sheet2!AE65");
+            RegisterInput("Sheet2!AF65");
+            RegisterInput("Sheet2!AG65");
+            RegisterInput("Sheet2!AM65");
+            RegisterInput("Sheet2!AN65");
+            RegisterInput("Sheet2!AO65");
+            RegisterInput("Sheet2!AP65");
+            RegisterInput("Sheet2!AQ65");
+            // Row 66 registers a contiguous run from F through I, and V through AG with W and X
+            // included. It is the only row in this method that uses G and I.
+            RegisterInput("Sheet2!A66");
+            RegisterInput("Sheet2!D66");
+            RegisterInput("Sheet2!E66");
+            RegisterInput("Sheet2!F66");
+            RegisterInput("Sheet2!G66");
+            RegisterInput("Sheet2!H66");
+            RegisterInput("Sheet2!I66");
+            RegisterInput("Sheet2!V66");
+            RegisterInput("Sheet2!W66");
+            RegisterInput("Sheet2!X66");
+            RegisterInput("Sheet2!Y66");
+            RegisterInput("Sheet2!Z66");
+            RegisterInput("Sheet2!AA66");
+            RegisterInput("Sheet2!AB66");
+            RegisterInput("Sheet2!AC66");
+            RegisterInput("Sheet2!AD66");
+            RegisterInput("Sheet2!AE66");
+            RegisterInput("Sheet2!AF66");
+            RegisterInput("Sheet2!AG66");
+            RegisterInput("Sheet2!AM66");
+            RegisterInput("Sheet2!AN66");
+            RegisterInput("Sheet2!AO66");
+            RegisterInput("Sheet2!AP66");
+            RegisterInput("Sheet2!AQ66");
+            // Row 67 registers no cells between E and V.
+            RegisterInput("Sheet2!A67");
+            RegisterInput("Sheet2!D67");
+            RegisterInput("Sheet2!E67");
+            RegisterInput("Sheet2!V67");
+            RegisterInput("Sheet2!W67");
+            RegisterInput("Sheet2!Y67");
+            RegisterInput("Sheet2!Z67");
+            RegisterInput("Sheet2!AA67");
+            RegisterInput("Sheet2!AB67");
+            RegisterInput("Sheet2!AC67");
+            RegisterInput("Sheet2!AD67");
+            RegisterInput("Sheet2!AE67");
+            RegisterInput("Sheet2!AF67");
+            RegisterInput("Sheet2!AG67");
+            RegisterInput("Sheet2!AM67");
+            RegisterInput("Sheet2!AN67");
+            RegisterInput("Sheet2!AO67");
+            RegisterInput("Sheet2!AP67");
+            RegisterInput("Sheet2!AQ67");
+            // Row 68 matches row 65 in both its A–N layout and its tail, except that W and X are
+            // left out.
+            RegisterInput("Sheet2!A68");
+            RegisterInput("Sheet2!B68");
+            RegisterInput("Sheet2!C68");
+            RegisterInput("Sheet2!D68");
+            RegisterInput("Sheet2!E68");
+            RegisterInput("Sheet2!K68");
+            RegisterInput("Sheet2!M68");
+            RegisterInput("Sheet2!N68");
+            RegisterInput("Sheet2!V68");
+            RegisterInput("Sheet2!Y68");
+            RegisterInput("Sheet2!Z68");
+            RegisterInput("Sheet2!AA68");
+            RegisterInput("Sheet2!AB68");
+            RegisterInput("Sheet2!AC68");
+            RegisterInput("Sheet2!AD68");
+            RegisterInput("Sheet2!AE68");
+            RegisterInput("Sheet2!AF68");
+            RegisterInput("Sheet2!AG68");
+            RegisterInput("Sheet2!AM68");
+            RegisterInput("Sheet2!AN68");
+            RegisterInput("Sheet2!AO68");
+            RegisterInput("Sheet2!AP68");
+            RegisterInput("Sheet2!AQ68");
+            // From row 69 on, the AM to AQ group is no longer registered. Rows 69 and 71 register
+            // only A, D and E. Row 70 adds K, M and N to those three.
+            RegisterInput("Sheet2!A69");
+            RegisterInput("Sheet2!D69");
+            RegisterInput("Sheet2!E69");
+            RegisterInput("Sheet2!A70");
+            RegisterInput("Sheet2!D70");
+            RegisterInput("Sheet2!E70");
+            RegisterInput("Sheet2!K70");
+            RegisterInput("Sheet2!M70");
+            RegisterInput("Sheet2!N70");
+            RegisterInput("Sheet2!A71");
+            RegisterInput("Sheet2!D71");
+            RegisterInput("Sheet2!E71");
+            // Row 72 repeats the A, B, C, D, E, K, M, N layout of rows 65 and 68, but it has no
+            // V-onwards tail.
+            RegisterInput("Sheet2!A72");
+            RegisterInput("Sheet2!B72");
+            RegisterInput("Sheet2!C72");
+            RegisterInput("Sheet2!D72");
+            RegisterInput("Sheet2!E72");
+            RegisterInput("Sheet2!K72");
+            RegisterInput("Sheet2!M72");
+            RegisterInput("Sheet2!N72");
+            // Rows 73 to 80 share A, D, E, K, N and P. Row 73 also registers J, which no other row
+            // here uses. Rows 74 and 78 add B and C. Row 81 keeps A, D, E, K and N but drops P.
+            RegisterInput("Sheet2!A73");
+            RegisterInput("Sheet2!D73");
+            RegisterInput("Sheet2!E73");
+            RegisterInput("Sheet2!J73");
+            RegisterInput("Sheet2!K73");
+            RegisterInput("Sheet2!N73");
+            RegisterInput("Sheet2!P73");
+            RegisterInput("Sheet2!A74");
+            RegisterInput("Sheet2!B74");
+            RegisterInput("Sheet2!C74");
+            RegisterInput("Sheet2!D74");
+            RegisterInput("Sheet2!E74");
+            RegisterInput("Sheet2!K74");
+            RegisterInput("Sheet2!N74");
+            RegisterInput("Sheet2!P74");
+            RegisterInput("Sheet2!A75");
+            RegisterInput("Sheet2!D75");
+            RegisterInput("Sheet2!E75");
+            RegisterInput("Sheet2!K75");
+            RegisterInput("Sheet2!N75");
+            RegisterInput("Sheet2!P75");
+            RegisterInput("Sheet2!A76");
+            RegisterInput("Sheet2!D76");
+            RegisterInput("Sheet2!E76");
+            RegisterInput("Sheet2!K76");
+            RegisterInput("Sheet2!N76");
+            RegisterInput("Sheet2!P76");
+            RegisterInput("Sheet2!A77");
+            RegisterInput("Sheet2!D77");
+            RegisterInput("Sheet2!E77");
+            RegisterInput("Sheet2!K77");
+            RegisterInput("Sheet2!N77");
+            RegisterInput("Sheet2!P77");
+            RegisterInput("Sheet2!A78");
+            RegisterInput("Sheet2!B78");
+            RegisterInput("Sheet2!C78");
+            RegisterInput("Sheet2!D78");
+            RegisterInput("Sheet2!E78");
+            RegisterInput("Sheet2!K78");
+            RegisterInput("Sheet2!N78");
+            RegisterInput("Sheet2!P78");
+            RegisterInput("Sheet2!A79");
+            RegisterInput("Sheet2!D79");
+            RegisterInput("Sheet2!E79");
+            RegisterInput("Sheet2!K79");
+            RegisterInput("Sheet2!N79");
+            RegisterInput("Sheet2!P79");
+            RegisterInput("Sheet2!A80");
+            RegisterInput("Sheet2!D80");
+            RegisterInput("Sheet2!E80");
+            RegisterInput("Sheet2!K80");
+            RegisterInput("Sheet2!N80");
+            RegisterInput("Sheet2!P80");
+            RegisterInput("Sheet2!A81");
+            RegisterInput("Sheet2!D81");
+            RegisterInput("Sheet2!E81");
+            RegisterInput("Sheet2!K81");
+            RegisterInput("Sheet2!N81");
+            // From row 82 on, each row registers one contiguous run from V through AL, which is 17
+            // columns. The cells before V are A, D, E, K and N, with B and C added on rows 82, 84,
+            // 88 and 89. Row 90 adds B without C.
+            RegisterInput("Sheet2!A82");
+            RegisterInput("Sheet2!B82");
+            RegisterInput("Sheet2!C82");
+            RegisterInput("Sheet2!D82");
+            RegisterInput("Sheet2!E82");
+            RegisterInput("Sheet2!K82");
+            RegisterInput("Sheet2!N82");
+            RegisterInput("Sheet2!V82");
+            RegisterInput("Sheet2!W82");
+            RegisterInput("Sheet2!X82");
+            RegisterInput("Sheet2!Y82");
+            RegisterInput("Sheet2!Z82");
+            RegisterInput("Sheet2!AA82");
+            RegisterInput("Sheet2!AB82");
+            RegisterInput("Sheet2!AC82");
+            RegisterInput("Sheet2!AD82");
+            RegisterInput("Sheet2!AE82");
+            RegisterInput("Sheet2!AF82");
+            RegisterInput("Sheet2!AG82");
+            RegisterInput("Sheet2!AH82");
+            RegisterInput("Sheet2!AI82");
+            RegisterInput("Sheet2!AJ82");
+            RegisterInput("Sheet2!AK82");
+            RegisterInput("Sheet2!AL82");
+            // Row 83 has the plain layout used by most rows from 83 to 92: A, D, E, K, N, then V
+            // through AL.
+            RegisterInput("Sheet2!A83");
+            RegisterInput("Sheet2!D83");
+            RegisterInput("Sheet2!E83");
+            RegisterInput("Sheet2!K83");
+            RegisterInput("Sheet2!N83");
+            RegisterInput("Sheet2!V83");
+            RegisterInput("Sheet2!W83");
+            RegisterInput("Sheet2!X83");
+            RegisterInput("Sheet2!Y83");
+            RegisterInput("Sheet2!Z83");
+            RegisterInput("Sheet2!AA83");
+            RegisterInput("Sheet2!AB83");
+            RegisterInput("Sheet2!AC83");
+            RegisterInput("Sheet2!AD83");
+            RegisterInput("Sheet2!AE83");
+            RegisterInput("Sheet2!AF83");
+            RegisterInput("Sheet2!AG83");
+            RegisterInput("Sheet2!AH83");
+            RegisterInput("Sheet2!AI83");
+            RegisterInput("Sheet2!AJ83");
+            RegisterInput("Sheet2!AK83");
+            RegisterInput("Sheet2!AL83");
+            // Row 84 adds B and C before the common layout, the same way rows 82, 88 and 89 do.
+            RegisterInput("Sheet2!A84");
+            RegisterInput("Sheet2!B84");
+            RegisterInput("Sheet2!C84");
+            RegisterInput("Sheet2!D84");
+            RegisterInput("Sheet2!E84");
+            RegisterInput("Sheet2!K84");
+            RegisterInput("Sheet2!N84");
+            RegisterInput("Sheet2!V84");
+            RegisterInput("Sheet2!W84");
+            RegisterInput("Sheet2!X84");
+            RegisterInput("Sheet2!Y84");
+            RegisterInput("Sheet2!Z84");
+            RegisterInput("Sheet2!AA84");
+            RegisterInput("Sheet2!AB84");
+            RegisterInput("Sheet2!AC84");
+            RegisterInput("Sheet2!AD84");
+            RegisterInput("Sheet2!AE84");
+            RegisterInput("Sheet2!AF84");
+            RegisterInput("Sheet2!AG84");
+            RegisterInput("Sheet2!AH84");
+            RegisterInput("Sheet2!AI84");
+            RegisterInput("Sheet2!AJ84");
+            RegisterInput("Sheet2!AK84");
+            RegisterInput("Sheet2!AL84");
+            RegisterInput("Sheet2!A85");
+            RegisterInput("Sheet2!D85");
+            RegisterInput("Sheet2!E85");
+            RegisterInput("Sheet2!K85");
+            RegisterInput("Sheet2!N85");
+            RegisterInput("Sheet2!V85");
+            RegisterInput("Sheet2!W85");
+            RegisterInput("Sheet2!X85");
+            RegisterInput("Sheet2!Y85");
+            RegisterInput("Sheet2!Z85");
+            RegisterInput("Sheet2!AA85");
+            RegisterInput("Sheet2!AB85");
+            RegisterInput("Sheet2!AC85");
+            RegisterInput("Sheet2!AD85");
+            RegisterInput("Sheet2!AE85");
+            RegisterInput("Sheet2!AF85");
+            RegisterInput("Sheet2!AG85");
+            RegisterInput("Sheet2!AH85");
+            RegisterInput("Sheet2!AI85");
+            RegisterInput("Sheet2!AJ85");
+            RegisterInput("Sheet2!AK85");
+            RegisterInput("Sheet2!AL85");
+            RegisterInput("Sheet2!A86");
+            RegisterInput("Sheet2!D86");
+            RegisterInput("Sheet2!E86");
+            RegisterInput("Sheet2!K86");
+            RegisterInput("Sheet2!N86");
+            RegisterInput("Sheet2!V86");
+            RegisterInput("Sheet2!W86");
+            RegisterInput("Sheet2!X86");
+            RegisterInput("Sheet2!Y86");
+            RegisterInput("Sheet2!Z86");
+            RegisterInput("Sheet2!AA86");
+            RegisterInput("Sheet2!AB86");
+            RegisterInput("Sheet2!AC86");
+            RegisterInput("Sheet2!AD86");
+            RegisterInput("Sheet2!AE86");
+            RegisterInput("Sheet2!AF86");
+            RegisterInput("Sheet2!AG86");
+            RegisterInput("Sheet2!AH86");
+            RegisterInput("Sheet2!AI86");
+            RegisterInput("Sheet2!AJ86");
+            RegisterInput("Sheet2!AK86");
+            RegisterInput("Sheet2!AL86");
+            RegisterInput("Sheet2!A87");
+            RegisterInput("Sheet2!D87");
+            RegisterInput("Sheet2!E87");
+            RegisterInput("Sheet2!K87");
+            RegisterInput("Sheet2!N87");
+            RegisterInput("Sheet2!V87");
+            RegisterInput("Sheet2!W87");
+            RegisterInput("Sheet2!X87");
+            RegisterInput("Sheet2!Y87");
+            RegisterInput("Sheet2!Z87");
+            RegisterInput("Sheet2!AA87");
+            RegisterInput("Sheet2!AB87");
+            RegisterInput("Sheet2!AC87");
+            RegisterInput("Sheet2!AD87");
+            RegisterInput("Sheet2!AE87");
+            RegisterInput("Sheet2!AF87");
+            RegisterInput("Sheet2!AG87");
+            RegisterInput("Sheet2!AH87");
+            RegisterInput("Sheet2!AI87");
+            RegisterInput("Sheet2!AJ87");
+            RegisterInput("Sheet2!AK87");
+            RegisterInput("Sheet2!AL87");
+            // Rows 88 and 89 both register B and C, so they are the only two consecutive rows in
+            // the 82–92 block that carry them.
+            RegisterInput("Sheet2!A88");
+            RegisterInput("Sheet2!B88");
+            RegisterInput("Sheet2!C88");
+            RegisterInput("Sheet2!D88");
+            RegisterInput("Sheet2!E88");
+            RegisterInput("Sheet2!K88");
+            RegisterInput("Sheet2!N88");
+            RegisterInput("Sheet2!V88");
+            RegisterInput("Sheet2!W88");
+            RegisterInput("Sheet2!X88");
+            RegisterInput("Sheet2!Y88");
+            RegisterInput("Sheet2!Z88");
+            RegisterInput("Sheet2!AA88");
+            RegisterInput("Sheet2!AB88");
+            RegisterInput("Sheet2!AC88");
+            RegisterInput("Sheet2!AD88");
+            RegisterInput("Sheet2!AE88");
+            RegisterInput("Sheet2!AF88");
+            RegisterInput("Sheet2!AG88");
+            RegisterInput("Sheet2!AH88");
+            RegisterInput("Sheet2!AI88");
+            RegisterInput("Sheet2!AJ88");
+            RegisterInput("Sheet2!AK88");
+            RegisterInput("Sheet2!AL88");
+            RegisterInput("Sheet2!A89");
+            RegisterInput("Sheet2!B89");
+            RegisterInput("Sheet2!C89");
+            RegisterInput("Sheet2!D89");
+            RegisterInput("Sheet2!E89");
+            RegisterInput("Sheet2!K89");
+            RegisterInput("Sheet2!N89");
+            RegisterInput("Sheet2!V89");
+            RegisterInput("Sheet2!W89");
+            RegisterInput("Sheet2!X89");
+            RegisterInput("Sheet2!Y89");
+            RegisterInput("Sheet2!Z89");
+            RegisterInput("Sheet2!AA89");
+            RegisterInput("Sheet2!AB89");
+            RegisterInput("Sheet2!AC89");
+            RegisterInput("Sheet2!AD89");
+            RegisterInput("Sheet2!AE89");
+            RegisterInput("Sheet2!AF89");
+            RegisterInput("Sheet2!AG89");
+            RegisterInput("Sheet2!AH89");
+            RegisterInput("Sheet2!AI89");
+            RegisterInput("Sheet2!AJ89");
+            RegisterInput("Sheet2!AK89");
+            RegisterInput("Sheet2!AL89");
+            // Row 90 registers B but not C. It is the only row in this method that has one of the
+            // pair without the other.
+            RegisterInput("Sheet2!A90");
+            RegisterInput("Sheet2!B90");
+            RegisterInput("Sheet2!D90");
+            RegisterInput("Sheet2!E90");
+            RegisterInput("Sheet2!K90");
+            RegisterInput("Sheet2!N90");
+            RegisterInput("Sheet2!V90");
+            RegisterInput("Sheet2!W90");
+            RegisterInput("Sheet2!X90");
+            RegisterInput("Sheet2!Y90");
+            RegisterInput("Sheet2!Z90");
+            RegisterInput("Sheet2!AA90");
+            RegisterInput("Sheet2!AB90");
+            RegisterInput("Sheet2!AC90");
+            RegisterInput("Sheet2!AD90");
+            RegisterInput("Sheet2!AE90");
+            RegisterInput("Sheet2!AF90");
+            RegisterInput("Sheet2!AG90");
+            RegisterInput("Sheet2!AH90");
+            RegisterInput("Sheet2!AI90");
+            RegisterInput("Sheet2!AJ90");
+            RegisterInput("Sheet2!AK90");
+            RegisterInput("Sheet2!AL90");
+            RegisterInput("Sheet2!A91");
+            RegisterInput("Sheet2!D91");
+            RegisterInput("Sheet2!E91");
+            RegisterInput("Sheet2!K91");
+            RegisterInput("Sheet2!N91");
+            RegisterInput("Sheet2!V91");
+            RegisterInput("Sheet2!W91");
+            RegisterInput("Sheet2!X91");
+            RegisterInput("Sheet2!Y91");
+            RegisterInput("Sheet2!Z91");
+            RegisterInput("Sheet2!AA91");
+            RegisterInput("Sheet2!AB91");
+            RegisterInput("Sheet2!AC91");
+            RegisterInput("Sheet2!AD91");
+            RegisterInput("Sheet2!AE91");
+            RegisterInput("Sheet2!AF91");
+            RegisterInput("Sheet2!AG91");
+            RegisterInput("Sheet2!AH91");
+            RegisterInput("Sheet2!AI91");
+            RegisterInput("Sheet2!AJ91");
+            RegisterInput("Sheet2!AK91");
+            RegisterInput("Sheet2!AL91");
+            RegisterInput("Sheet2!A92");
+            RegisterInput("Sheet2!D92");
+            RegisterInput("Sheet2!E92");
+            RegisterInput("Sheet2!K92");
+            RegisterInput("Sheet2!N92");
+            RegisterInput("Sheet2!V92");
+            RegisterInput("Sheet2!W92");
+            RegisterInput("Sheet2!X92");
+            RegisterInput("Sheet2!Y92");
+            RegisterInput("Sheet2!Z92");
+            RegisterInput("Sheet2!AA92");
+            RegisterInput("Sheet2!AB92");
+            RegisterInput("Sheet2!AC92");
+            RegisterInput("Sheet2!AD92");
+            RegisterInput("Sheet2!AE92");
+            RegisterInput("Sheet2!AF92");
+            RegisterInput("Sheet2!AG92");
+            RegisterInput("Sheet2!AH92");
+            RegisterInput("Sheet2!AI92");
+            RegisterInput("Sheet2!AJ92");
+            RegisterInput("Sheet2!AK92");
+            RegisterInput("Sheet2!AL92");
+            // Row 93 keeps the A, D, E, K, N start, but its V run ends at AF instead of AL. AG
+            // through AL are not registered for this row by this method.
+            RegisterInput("Sheet2!A93");
+            RegisterInput("Sheet2!D93");
+            RegisterInput("Sheet2!E93");
+            RegisterInput("Sheet2!K93");
+            RegisterInput("Sheet2!N93");
+            RegisterInput("Sheet2!V93");
+            RegisterInput("Sheet2!W93");
+            RegisterInput("Sheet2!X93");
+            RegisterInput("Sheet2!Y93");
+            RegisterInput("Sheet2!Z93");
+            RegisterInput("Sheet2!AA93");
+            RegisterInput("Sheet2!AB93");
+            RegisterInput("Sheet2!AC93");
+            RegisterInput("Sheet2!AD93");
+            RegisterInput("Sheet2!AE93");
+            RegisterInput("Sheet2!AF93");
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using System;
+using ExcelModel.Core;
+
+namespace SelvaLia.Model
+{
+    public partial class JALVANEX_200mm_total_free : CompiledModelBase
+    {
+        public static readonly DateTime CompilationTimestamp = DateTime.Parse("2025-08-07T18:11:03.548035Z");
+        public static readonly string SourceFileName = "test_LDT350_eccsensitive/LDT350_free";
+
+        /// <summary>
+        /// Overrides surface the compile timestamp and source workbook name from the static fields,
+        /// so every instance reports the same values.
+        /// </summary>
+        public override DateTime CompilationTime => CompilationTimestamp;
+        public override string SourceFile => SourceFileName;
+        /// <summary>
+        /// Numbers are parsed with a comma as the decimal separator.
+        /// </summary>
+        protected override bool UsesCommaDecimal => true;
+
+        protected override void InitializeDependencies()
+        {
+            // Dependency setup is split across partial methods and run in order 0 to 5.
+            InitializeDependencies_Part0();
+            InitializeDependencies_Part1();
+            InitializeDependencies_Part2();
+            InitializeDependencies_Part3();
+            InitializeDependencies_Part4();
+            InitializeDependencies_Part5();
+        }
+    }
+}

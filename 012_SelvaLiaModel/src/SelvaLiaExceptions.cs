@@ -1,0 +1,5 @@
+using ExcelModel.Core;
+
+namespace SelvaLia.Model
+{
+}

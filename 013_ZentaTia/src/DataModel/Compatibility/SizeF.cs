@@ -1,0 +1,9 @@
+namespace ZentaTia.DataModel.Compatibility
+{
+    /// <summary>
+    /// An empty type with no members.
+    /// </summary>
+    class SizeF
+    {
+    }
+}

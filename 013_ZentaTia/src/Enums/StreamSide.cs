@@ -1,0 +1,11 @@
+namespace ZentaTia.Enums
+{
+    public enum StreamSide
+    {
+        /// <summary>
+        /// outlet is zero and is therefore the default side.
+        /// </summary>
+        outlet,
+        inlet
+    }
+}

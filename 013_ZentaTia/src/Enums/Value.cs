@@ -1,0 +1,13 @@
+namespace ZentaTia.Enums
+{
+    public enum Value
+    {
+        /// <summary>
+        /// Implicit numbering from zero, which depends on member order.
+        /// </summary>
+        Pressure,
+        AirFlow,
+        Power,
+        Efficiency
+    }
+}
