@@ -817,7 +817,7 @@ namespace ZentaTia.Interface
             // Only the working curve is fitted, with order staticPressureRpmOrder. The −1 order
             // for the normal curves makes DrawStaticPressureCurves return null, so First is only
             // called on the fitted result.
-            workingPointFactors = DrawStaticPressureCurves(fanFormula, new[] { calculatedFanData.rpmWorking }, graphCurves, graphMaxAirflowPoints, graphMaxStaticPressurePoints, CurveType.StaticPressureLineWorking, fanFormula.fanData.staticPressureRpmOrder, calculatedFanData.belowWorkingArea).First();
+            workingPointFactors = DrawStaticPressureCurves(fanFormula, new double[] { calculatedFanData.rpmWorking }, graphCurves, graphMaxAirflowPoints, graphMaxStaticPressurePoints, CurveType.StaticPressureLineWorking, fanFormula.fanData.staticPressureRpmOrder, calculatedFanData.belowWorkingArea).First();
 
             var x = calculatedFanData.airFlow;
             // The fitted factors take air flow per second, so the working air flow in m³/h is

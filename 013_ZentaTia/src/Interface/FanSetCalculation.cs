@@ -634,10 +634,10 @@ namespace ZentaTia.Interface
             // pressure.
             double Resource = 1.193;
 
-            output.altitudePressure = hlpr.AltitudeAtmoP(input.altitude, hPa);
+            output.altitudePressure = Convert.ToDouble(hlpr.AltitudeAtmoP(input.altitude, hPa));
             // Density is the inverse of the specific volume at the given temperature and altitude
             // pressure.
-            output.density = 1 / hlpr.Volume(input.temperature, output.altitudePressure, 3, 0.4, hPa);
+            output.density = 1 / Convert.ToDouble(hlpr.Volume(input.temperature, output.altitudePressure, 3, 0.4, hPa));
             output.densityRatio = output.density / Resource;
             // The ratio is rounded to 4 decimals, and this rounded value is used for every later
             // correction.

@@ -218,10 +218,10 @@ namespace ZentaTia.Logic {
                         }
                     }
                     if (staticPressureMaxRpm > staticPressure) {
-                        rpmLow = rpmMidle;
+                        rpmUp = rpmMidle;
                     }
                     else {
-                        rpmUp = rpmMidle;
+                        rpmLow = rpmMidle;
                     }
                 }
             }

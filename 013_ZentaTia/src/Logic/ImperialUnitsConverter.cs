@@ -46,14 +46,14 @@ namespace ZentaTia.Logic
                     fan.height18 = MetersToInch(fan.height18) / 1000;
                     fan.width18 = MetersToInch(fan.width18) / 1000;
                     fan.motorPower = WattToHorsePower(fan.motorPower);
-                    fan.shaftPower = WattToHorsePower(fan.shaftPower);
+                    fan.shaftPower = WattToHorsePower(fan.shaftPower * 1000);
                     fan.controllerPowerConsumption = WattToHorsePower(fan.controllerPowerConsumption);
                     fan.airFlow = M3hToScfm(fan.airFlow);
                     // The sfp value is scaled by 6.324e-7, not converted through the flow and
                     // pressure helpers.
                     fan.sfp = SfpConverter(fan.sfp);
                     fan.maxPower = WattToHorsePower(fan.maxPower);
-                    fan.fanSetPower = WattToHorsePower(fan.fanSetPower);
+                    fan.fanSetPower = WattToHorsePower(fan.fanSetPower * 1000);
                     fan.totalAirPress = PaToInH20(fan.totalAirPress);
                     fan.dynamicAirPress = PaToInH20(fan.dynamicAirPress);
                     fan.actualPressure = PaToInH20(fan.actualPressure);
@@ -85,6 +85,12 @@ namespace ZentaTia.Logic
             result.densityRatio = calculatedFanData.densityRatio;
             result.airFlow = FromScfmToM3Hr(calculatedFanData.airFlow);
             result.actualPressure = FromInH2OToPa(calculatedFanData.actualPressure);
+            result.staticAirPress = FromInH2OToPa(calculatedFanData.staticAirPress);
+            result.belowWorkingArea = calculatedFanData.belowWorkingArea;
+            result.overloadSolution = calculatedFanData.overloadSolution;
+            result.pfRotorCode = calculatedFanData.pfRotorCode;
+            result.pfImpelerDiameter = calculatedFanData.pfImpelerDiameter;
+            result.calculationUnits = calculatedFanData.calculationUnits;
             return result;
         }
 

@@ -19,13 +19,13 @@ namespace ZentaTia.Logic
         private FanDataFactory dataFactory = FanDataFactory.getInstance;
 
         /// <summary>
-        /// A null or empty enabledModels list means all models are allowed, and MotorVoltage.All
+        /// A null or empty enabledModels list means all models are allowed, and MotorVoltage.vAny
         /// matches any voltage through the 0 sentinel.
         /// </summary>
         internal PlenumFanMotorData[] FindEngines(double rotorDiameter, MotorVoltage motorVoltage, string[] enabledModels)
         {
             bool enabledModelsAll = enabledModels == null || enabledModels.Length == 0;
-            double motorVoltageDouble = motorVoltage == MotorVoltage.All ? 0 : dataFactory.GetMotorVoltage(motorVoltage);
+            double motorVoltageDouble = motorVoltage == MotorVoltage.vAny ? 0 : dataFactory.GetMotorVoltage(motorVoltage);
 
             PlenumFanMotorData[] fans = ZentaTia.Models.FanDataFactory.getInstance.GetPlenumFanData(rotorDiameter)
                         .Where(x => (enabledModelsAll || enabledModels.Contains(x.pfProductCode)) && 
@@ -34,7 +34,7 @@ namespace ZentaTia.Logic
             foreach (var fan in fans)
             {
                 fan.pfMotorVoltage = motorVoltageDouble;
-                // With voltage All, the value 0 matches no pfVoltage entry, so pfMotorFLA is not
+                // With voltage vAny, the value 0 matches no pfVoltage entry, so pfMotorFLA is not
                 // set. If a voltage appears twice, the last match wins.
                 for (int voltageIndex = 0; voltageIndex < fan.pfVoltage.Length; voltageIndex++)
                 {
@@ -78,6 +78,7 @@ namespace ZentaTia.Logic
             returnFan.pfRotorCode = fan.productCode;
             returnFan.pfImpelerDiameter = availableFanSet.pfImpelerDiameter;
             returnFan.calculationType = CalculationType.plenumFan;
+            returnFan.calculationUnits = fan.calculationUnits;
             returnFan.densityRatio = fan.densityRatio;
             returnFan.dynamicAirPress = fan.dynamicAirPress;
             returnFan.outletVelocity = fan.outletVelocity;

@@ -1,0 +1,32 @@
+using System.Linq;
+using SkiaSharp;
+using Xunit;
+using ZentaTia.Enums;
+using ZentaTia.Interface;
+
+namespace ZentaTia.Tests
+{
+    public class FanGraphTests
+    {
+        // The imperial row is the metric plenum duty point: 6000 m³/h, 800 Pa, 20 °C.
+        [Theory]
+        [InlineData(CalculationType.fan, CalculationUnits.Metric, GraphType.StaticPressure, 3000, 400, 20)]
+        [InlineData(CalculationType.plenumFan, CalculationUnits.Metric, GraphType.PlenumFan, 6000, 800, 20)]
+        [InlineData(CalculationType.plenumFan, CalculationUnits.Imperial, GraphType.PlenumFan, 3531.5, 3.212, 68)]
+        public void DrawingDecodesToTheAskedSize(CalculationType type, CalculationUnits units, GraphType graph, double flow, double pressure, double temperature)
+        {
+            var input = new FanInputData { calculationType = type, calculationUnits = units, airVolume = flow, pressure = pressure, temperature = temperature };
+            var fan = FanSetCalculation.Calculate(input).calculatedFanData.First();
+            Assert.Equal(0, fan.errors);
+            Assert.Equal(units, fan.calculationUnits);
+
+            byte[] png = Interface.FanGraph.GetDrawingStatic(fan, true, 640, graph, 0.75);
+
+            using (var bitmap = SKBitmap.Decode(png))
+            {
+                Assert.Equal(640, bitmap.Width);
+                Assert.Equal(480, bitmap.Height);
+            }
+        }
+    }
+}

@@ -1,0 +1,88 @@
+using System;
+using System.Linq;
+using Xunit;
+using ZentaTia.Enums;
+using ZentaTia.Interface;
+
+namespace ZentaTia.Tests
+{
+    public class FanSetCalculationTests
+    {
+        // The duty point of these tests: 3000 m³/h at 400 Pa, 20 °C, sea level.
+        private static FanInputData Duty(SelectionType selection = SelectionType.All) => new FanInputData
+        {
+            airVolume = 3000, pressure = 400, temperature = 20, altitude = 0, selectionType = selection
+        };
+
+        [Fact]
+        public void DutyPointGivesRpmPowerNoiseAndPriceFromTheData()
+        {
+            var output = FanSetCalculation.Calculate(Duty());
+            var fan = output.calculatedFanData.Single(f => f.productCode == "SR-FS-A-355-EC-2K5");
+            double dr = output.densityRatio, q = 3000 / 3600.0;
+
+            // Shipped curve at 3000 rpm: p = 1200 - 400 q², pressure scaling exponent 2, so the
+            // duty point lies on p = 1200 s² - 400 q² with s = rpm / 3000.
+            double rpm = 3000 * Math.Sqrt((400 / dr + 400 * q * q) / 1200);
+            Assert.InRange(fan.rpmWorking, rpm - 1, rpm + 1);
+
+            // Power at 3000 rpm: 600 + 600 q W, taken at the flow q·3000/rpm, times (rpm/3000)³.
+            double s = fan.rpmWorking / 3000.0;
+            Assert.Equal((600 + 600 * q / s) * s * s * s * dr / 1000, fan.fanSetPower, 9);
+            Assert.Equal("OK", fan.statusCode);
+
+            // Inlet noise of the 355 table at 3000 rpm: 78 dB(A) at 3000 m³/h, 83 at 6000, moved
+            // to the working rpm by flow × s and level + 50 log s.
+            double lwa = 78 + 5 * (3000 - 3000 * s) / (3000 * s) + 50 * Math.Log10(s);
+            Assert.Equal(lwa, fan.acousticPowerInletA, 6);
+
+            Assert.Equal(1450m, fan.priceSrp.priceEur);
+            Assert.Equal(1740m, fan.priceSrp.priceUsd);
+        }
+
+        [Fact]
+        public void SelectionTypesKeepTheFanTheirRuleRanksFirst()
+        {
+            var all = FanSetCalculation.Calculate(Duty()).calculatedFanData;
+            // The plastic 250 cannot reach 3000 m³/h; its error record is dropped.
+            Assert.Equal(new[] { "SR-FS-A-355-EC-2K5", "SR-FS-A-450-EC-4K0" }, all.Select(f => f.productCode).OrderBy(c => c));
+            Assert.All(all, f => Assert.Equal(0, f.errors));
+
+            string Pick(SelectionType type) => FanSetCalculation.Calculate(Duty(type)).calculatedFanData.Single().productCode;
+            Assert.Equal(all.OrderBy(f => f.fanSetPower).First().productCode, Pick(SelectionType.Economic));
+            Assert.Equal(all.OrderByDescending(f => f.efficiency).First().productCode, Pick(SelectionType.HighEfficiency));
+            Assert.Equal(all.OrderBy(f => f.acousticPowerInletA).First().productCode, Pick(SelectionType.LowNoise));
+            Assert.NotEqual(Pick(SelectionType.Economic), Pick(SelectionType.LowNoise));
+        }
+
+        [Fact]
+        public void AirflowBeyondEveryFanGivesAirFlowTooHigh()
+        {
+            var input = Duty();
+            input.airVolume = 50000;
+            var fan = FanSetCalculation.Calculate(input).calculatedFanData.Single();
+            Assert.Equal(1, fan.errors);
+            Assert.Equal("#E05", fan.statusCode);
+            Assert.Equal(0, fan.rpmWorking);
+        }
+
+        [Fact]
+        public void ImperialInputSelectsAsItsMetricEquivalent()
+        {
+            var metric = FanSetCalculation.Calculate(Duty()).calculatedFanData.Single(f => f.productCode == "SR-FS-A-355-EC-2K5");
+            double scfm = 3000 / 1.69901082;
+            var input = new FanInputData
+            {
+                calculationUnits = CalculationUnits.Imperial,
+                airVolume = scfm, pressure = 400 / 249.08890833333, temperature = 68, altitude = 0
+            };
+            var fan = FanSetCalculation.Calculate(input).calculatedFanData.Single(f => f.productCode == "SR-FS-A-355-EC-2K5");
+            Assert.Equal(metric.rpmWorking, fan.rpmWorking);
+            Assert.Equal(scfm, fan.airFlow, 6);
+            Assert.Equal(CalculationUnits.Imperial, fan.calculationUnits);
+            Assert.Equal(metric.outletVelocity * 196.85, fan.outletVelocity, 6);
+            // kW to hp.
+            Assert.Equal(metric.fanSetPower * 1000 * 0.00134102, fan.fanSetPower, 6);
+        }
+    }
+}
