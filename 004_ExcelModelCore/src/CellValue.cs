@@ -33,6 +33,11 @@ namespace ExcelModel.Core
         /// </summary>
         public static CellValue FromText(string v) { return new CellValue(Kind.Text, 0, v ?? string.Empty, !string.IsNullOrEmpty(v)); }
         public static CellValue FromBool(bool v) { return new CellValue(Kind.Bool, v ? 1 : 0, string.Empty, v); }
+        // Other forms of the factories above that some generated models call.
+        public CellValue(double v) : this(Kind.Number, v, string.Empty, v != 0) { }
+        public static CellValue FromString(string v) { return FromText(v); }
+        public static CellValue T(string v) { return FromText(v); }
+        public static CellValue N(double v) { return FromNumber(v); }
 
         public static implicit operator CellValue(double v) { return FromNumber(v); }
         public static implicit operator CellValue(string v) { return FromText(v); }

@@ -609,6 +609,20 @@ namespace ExcelModel.Core
         protected static CellValue _IfErr(double value, string fallback)
             => double.IsNaN(value) || double.IsInfinity(value) ? CellValue.FromText(fallback) : CellValue.FromNumber(value);
 
+        // Other forms of the helpers above that some generated models call.
+        /// <summary>Excel IF; only the chosen branch is evaluated.</summary>
+        public CellValue If(bool condition, Func<CellValue> whenTrue, Func<CellValue> whenFalse) => condition ? whenTrue() : whenFalse();
+        /// <summary>Excel IF on already evaluated branches.</summary>
+        protected static CellValue if_(bool condition, CellValue whenTrue, CellValue whenFalse) => condition ? whenTrue : whenFalse;
+        /// <summary>_CellEq as a number: 1 when equal, else 0.</summary>
+        public double Eq(CellValue a, CellValue b) => _CellEq(a, b) ? 1d : 0d;
+        /// <summary>A literal operand as it stands.</summary>
+        public CellValue Value(CellValue v) => v;
+        /// <summary>Evaluates a formula body.</summary>
+        public CellValue Eval(Func<CellValue> formula) => formula();
+        /// <summary>Excel ROUND.</summary>
+        public double Round(double value, int digits, MidpointRounding mode) => Math.Round(value, digits, mode);
+
         // ---- Psychrometric helpers (VBA Sub-equivalent) ----
         // situation / SI: integer codes (0 / 1)
         /// <summary>Wet-bulb temperature (psychrometric).</summary>

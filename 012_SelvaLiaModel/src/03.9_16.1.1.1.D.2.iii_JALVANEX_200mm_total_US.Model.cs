@@ -1,7 +1,5 @@
 using System.Collections.Concurrent;
 using ExcelModel.Core;
-using ExcelModel.Core.EmbeddedData;
-using ExcelModel.Core.Functions;
 
 namespace SelvaLia.Model
 {

@@ -1,13 +1,8 @@
 namespace SelvaLia.Model
 {
     using ExcelModel.Core;
-    using ExcelModel.Core.Functions;
     using CymeDex;
     using Newtonsoft.Json;
-    using CymeDex.models;
-    using CymeDex.models.iex;
-    using CymeDex.models.od;
-    using CymeDex.models.sw;
 
     public partial class HEX_CF : CompiledModelBase
     {

@@ -1,7 +1,5 @@
 using ExcelModel.Core;
-using static ExcelModel.Core.Functions;
 using CymeDex;
-using static CymeDex.HelperFunctions;
 
 namespace SelvaLia.Model
 {

@@ -1,10 +1,4 @@
-using ExcelModel.Core.FormulaLexing;
-using ExcelModel.Core.FormulaParsing.ExcelFormulaParser;
-using ExcelModel.WorkbookModel.FormulaFunctions;
 using ExcelModel.Core;
-using ExcelModel.WorkbookModel;
-using ExcelModel.Core.FormulaParsing.ExpressionGraph;
-using ExcelModel.WorkbookModel.Worksheets;
 namespace SelvaLia.Model{
 public partial class HEX_CF : CompiledModelBase {
 /// <summary>

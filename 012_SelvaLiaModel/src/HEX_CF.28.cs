@@ -1,7 +1,4 @@
 using ExcelModel;
-using ExcelModel.Parser;
-using ExcelModel.PostProcessor;
-using ExcelModel.Visitors;
 using ExcelModel.Core;
 namespace SelvaLia.Model
 {

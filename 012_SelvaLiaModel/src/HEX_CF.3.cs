@@ -1,9 +1,5 @@
 using Newtonsoft.Json;
 using ExcelModel.Core;
-using static CymeDex.RotorHelperFunctions;
-using static CymeDex.ExcelHelper;
-using static CymeDex.ValueTypeHelper;
-using static ExcelModel.Core.ExcelFunctions;
 
 namespace SelvaLia.Model
 {

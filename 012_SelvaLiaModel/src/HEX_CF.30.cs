@@ -1,11 +1,7 @@
 using ExcelModel.Core;
-using CymeDex.MicrosoftExcelAddInEmulator;
 using System.Dynamic;
 using System.Numerics;
 using CymeDex;
-using CymeDex.LocalWorksheet;
-using CymeDex.Lookup;
-using CymeDex.Operators;
 namespace SelvaLia.Model
 {
     public partial class HEX_CF : CompiledModelBase

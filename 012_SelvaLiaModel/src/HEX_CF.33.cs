@@ -1,5 +1,4 @@
 using ExcelModel.Core;
-using static SelvaLia.Model.CustomFunctions;
 
 namespace SelvaLia.Model
 {

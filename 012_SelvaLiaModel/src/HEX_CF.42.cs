@@ -1,5 +1,4 @@
 using ExcelModel.Core;
-using SelvaLia.Helpers;
 using System;
 
 namespace SelvaLia.Model

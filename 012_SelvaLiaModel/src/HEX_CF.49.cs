@@ -1,6 +1,5 @@
 using ExcelModel.Core;
 using System;
-using SelvaLia.Utils;
 
 namespace SelvaLia.Model
 {

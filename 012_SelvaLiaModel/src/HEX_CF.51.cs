@@ -1,5 +1,4 @@
 using ExcelModel.Core;
-using SelvaLia.Lib.HelperFunctions;
 
 namespace SelvaLia.Model
 {

@@ -1,18 +1,7 @@
 using System;
 using System.Linq;
 using ExcelModel.Core;
-using ExcelModel.Builtins;
 using static ExcelModel.Core.CompiledModelBase;
-using static ExcelModel.Builtins.CMath;
-using static ExcelModel.Builtins.CTime;
-using static ExcelModel.Builtins.CFinancial;
-using static ExcelModel.Builtins.CLogical;
-using static ExcelModel.Builtins.CText;
-using static ExcelModel.Builtins.CLookup;
-using static ExcelModel.Builtins.CDatabase;
-using static ExcelModel.Builtins.CStatistical;
-using static ExcelModel.Builtins.CStructured;
-using static ExcelModel.Builtins.WorkbookCtx;
 namespace SelvaLia.Model {
 public partial class HEX_CF : CompiledModelBase {
     private sealed partial class b {

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using ConfigurationHelperFunctions;
 using ExcelModel.Core;
 
 using Newtonsoft.Json;

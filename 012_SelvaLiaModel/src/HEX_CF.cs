@@ -6,8 +6,6 @@ namespace SelvaLia.Model
 {
 	public partial class HEX_CF : CompiledModelBase
 	{
-		public static readonly System.DateTime CompilationTimestamp;
-		public static readonly string SourceFileName;
 		/// <summary>
 		/// Both overrides return the static values, so every instance reports the same compilation
 		/// time and source workbook.

@@ -1,9 +1,4 @@
 using ExcelModel.Core;
-using SelvaLia.Functions.Lookup;
-using SelvaLia.Functions.Logical;
-using SelvaLia.Functions.DateTime;
-using SelvaLia.Functions.MathTrig;
-using SelvaLia.Functions.Statistical;
 
 namespace SelvaLia.Model
 {

@@ -1,9 +1,5 @@
 #nullable disable
 using ExcelModel.Core;
-using ExcelModel.Core.Functions;
-using ExcelModel.Core.Interpreter;
-using ExcelModel.Core.Runtime;
-using ExcelModel.Core.Types;
 
 namespace SelvaLia.Model
 {

@@ -1,6 +1,5 @@
 using ExcelModel.Core;
 
-using static SelvaLia.Model.Functions;
 
 
 namespace SelvaLia.Model

@@ -1,6 +1,4 @@
-using CMx = ExcelModel.Core.ModelMath;
 using ExcelModel.Core;
-using SelvaLia.HelperFunctions;
 
 namespace SelvaLia.Model
 {

@@ -1,12 +1,5 @@
 using System;
 using ExcelModel.Core;
-using static ExcelModel.Functions.DistributionFunctions;
-using static ExcelModel.Functions.LogicalFunctions;
-using static ExcelModel.Functions.LookupFunctions;
-using static ExcelModel.Functions.FinancialFunctions;
-using static ExcelModel.Functions.ArithmeticAndMathFunctions;
-using static ExcelModel.Functions.StatisticalFunctions;
-using static ExcelModel.Functions.DateAndTimeFunctions;
 namespace SelvaLia.Model
 {
     ///<summary>

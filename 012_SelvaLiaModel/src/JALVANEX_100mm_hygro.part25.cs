@@ -1,5 +1,4 @@
 using ExcelModel.Core;
-using SelvaLia.HelperFunctions;
 using System;
 using System.Linq;
 
@@ -11,7 +10,7 @@ namespace SelvaLia.Model {
 /// repeat one another across sheets, so changing one input means all the copies below must change
 /// together or the printout will disagree with Sheet5.
 /// </summary>
-partial void InitializeFormulas_Part25() {
+void InitializeFormulas_Part25() {
             SetInitialValue("Sheet5!J22", CellValue.FromText("%"));
             SetInitialValue("Sheet5!M22", CellValue.FromText("Height"));
             SetInitialValue("Sheet5!N22", CellValue.FromText("H"));

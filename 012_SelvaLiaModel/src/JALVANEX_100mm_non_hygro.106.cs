@@ -1,8 +1,6 @@
 using System;
 using System.Diagnostics.Contracts;
 using ExcelModel.Core;
-using static ExcelModel.Core.ExcelFunctions;
-using SelvaLia.Support;
 
 namespace SelvaLia.Model
 {

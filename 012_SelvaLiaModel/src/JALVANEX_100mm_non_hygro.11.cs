@@ -6,7 +6,6 @@
 using ExcelModel;
 using ExcelModel.Core;
 #if !EXCLUDE_FUNCTIONS
-using SelvaLia.Functions;
 #endif
 
 namespace SelvaLia.Model

@@ -1,6 +1,4 @@
 using ExcelModel.Core;
-using static ExcelModel.Core.ExcelFunctions;
-using static ExcelModel.Core.CSharpFunctionOverloads;
 
 namespace SelvaLia.Model {
 public partial class JALVANEX_100mm_non_hygro : CompiledModelBase {

@@ -1,6 +1,5 @@
 using System.Collections.Concurrent;
 using ExcelModel.Core;
-using SelvaLia.HelperFunctions;
 
 namespace SelvaLia.Model
 {

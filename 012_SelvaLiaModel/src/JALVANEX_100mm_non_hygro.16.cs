@@ -3,7 +3,6 @@ using System.Collections.Concurrent;
 using System.Runtime.CompilerServices;
 using ExcelModel.Core;
 using static System.Math;
-using F = SelvaLia.HelperFunctions.FExcel;
 
 namespace SelvaLia.Model
 {

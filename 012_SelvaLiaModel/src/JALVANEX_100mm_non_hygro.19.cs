@@ -1,7 +1,4 @@
 using ExcelModel.Core;
-using CymeDex.Helpers;
-using CymeDex.Visitors;
-using static CymeDex.Visitors.RangeExprVisitor;
 
 namespace SelvaLia.Model
 {

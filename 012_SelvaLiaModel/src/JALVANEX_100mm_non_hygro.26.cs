@@ -1,6 +1,5 @@
 using System.Diagnostics.CodeAnalysis;
 using ExcelModel.Core;
-using SelvaLia.Utilities;
 
 
 namespace SelvaLia.Model

@@ -2,8 +2,6 @@
 
 namespace SelvaLia.Model {
     using ExcelModel.Core;
-    using ExcelModel.Core.Builtins;
-    using static ExcelModel.Core.LambdaExpression;
     using static ExcelModel.Core.CompiledModelBase;
     using CymeDex;
 

@@ -1,7 +1,6 @@
 using System.Collections.Concurrent;
 using System.Runtime.CompilerServices;
 
-using ExcelModel.Core.Functions;
 
 #region Disable Warnings
 // ReSharper disable All

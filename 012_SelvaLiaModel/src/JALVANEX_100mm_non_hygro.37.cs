@@ -1,5 +1,4 @@
 using ExcelModel.Core;
-using static SelvaLia.Helpers.ExcelFunctions;
 
 namespace SelvaLia.Model
 {

@@ -1,5 +1,4 @@
 using ExcelModel.Core;
-using SelvaLia.HelperFunctions;
 using System.Collections.Concurrent;
 
 namespace SelvaLia.Model {

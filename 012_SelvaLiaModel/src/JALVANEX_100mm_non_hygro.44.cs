@@ -1,5 +1,4 @@
 using ExcelModel.Core;
-using static ExcelModel.Core.ExcelFunctions;
 
 namespace SelvaLia.Model
 {

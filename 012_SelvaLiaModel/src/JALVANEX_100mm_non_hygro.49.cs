@@ -1,7 +1,6 @@
 using System.Collections.Concurrent;
 using ExcelModel.Core;
 using System.Runtime.CompilerServices;
-using ExcelModel.Core.Operations;
 
 namespace SelvaLia.Model
 {

@@ -3,7 +3,6 @@ using System.Collections.Concurrent;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using ExcelModel.Core;
-using static CymeDex.ExcelHelperFunctions;
 
 namespace SelvaLia.Model
 {

@@ -1,8 +1,5 @@
 using ExcelModel.Core;
 using System.Runtime.CompilerServices;
-using CymeDex.VectoModView.Interfaces;
-using CymeDex.VectoModView.Controls;
-using CymeDex.VectoModView;
 
 namespace SelvaLia.Model
 {

@@ -1,6 +1,4 @@
 using ExcelModel.Core;
-using static ExcelModel.Core.BaseModel;
-using static ExcelModel.Core.VbaSupport;
 
 namespace SelvaLia.Model
 {

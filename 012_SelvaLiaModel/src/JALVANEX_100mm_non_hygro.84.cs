@@ -10,7 +10,7 @@ namespace SelvaLia.Model
     /// <para>Compiled: 2026-05-21T21:55:14Z</para>
     /// <para>This class inherits from <see cref="CompiledModelBase"/>.</para>
     /// </summary>
-    public class JALVANEX_100mm_non_hygro : CompiledModelBase
+    public partial class JALVANEX_100mm_non_hygro : CompiledModelBase
     {
         /// <summary>
         /// Parameterless and empty, so construction leaves all setup to CompiledModelBase; keep it

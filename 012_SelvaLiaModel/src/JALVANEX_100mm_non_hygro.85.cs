@@ -1,15 +1,8 @@
-using SelvaLia.DependencyInjection;
-using SelvaLia.Enum;
-using SelvaLia.Helpers;
 using SelvaLia.Model;
 using System;
 using ExcelModel.Core;
-using System.ComponentModel.Composition;
-using SelvaLia.Inputs;
 using Newtonsoft.Json;
 using System.Collections.Concurrent;
-using DranoFen.Inputs;
-using SelvaLia.Output;
 using Newtonsoft.Json.Linq;
 
 #pragma warning disable 0169, 0219, 219

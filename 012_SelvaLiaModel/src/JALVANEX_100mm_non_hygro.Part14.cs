@@ -1,7 +1,6 @@
 namespace SelvaLia.Model
 {
     using System.Diagnostics.CodeAnalysis;
-    using static SelvaLia.HelperFunctions;
 
     public partial class JALVANEX_100mm_non_hygro
     {

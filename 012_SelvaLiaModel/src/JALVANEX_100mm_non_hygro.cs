@@ -6,12 +6,6 @@ namespace SelvaLia.Model
 {
     public partial class JALVANEX_100mm_non_hygro : CompiledModelBase
     {
-        /// <summary>Compile-time injected timestamp</summary>
-        public static readonly DateTime CompilationTimestamp;
-        
-        /// <summary>Compile-time injected source filename</summary>
-        public static readonly string SourceFileName;
-        
         /// <summary>
         /// Returns the static field, so every instance reports the same time; the field is never
         /// assigned in this class, so it holds whatever the static initializer elsewhere sets, or

@@ -12,7 +12,7 @@ namespace SelvaLia.Model
 /// column four places to the left, rounded to two decimals. If you edit a current, update its FLA
 /// and MCA cells with it, or the row stops agreeing with itself.
 /// </summary>
-partial void InitializeFormulas_Part57()
+void InitializeFormulas_Part57()
 {
 // Closes the row that comes before 190. It gives that row the same Y-side breaker value that rows
 // 190–193 carry in AE.

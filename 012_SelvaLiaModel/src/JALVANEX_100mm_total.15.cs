@@ -1,5 +1,4 @@
 using ExcelModel.Core;
-using static SelvaLia.HelperFunctions.JALVANEXStatic;
 using Newtonsoft.Json;
 
 namespace SelvaLia.Model

@@ -1,8 +1,6 @@
 using ExcelModel.Core;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using static SelvaLia.Core.HelperFunctions;
-using static SelvaLia.Core.HelperFunctions.Sheet2HelperFunctions;
 
 namespace SelvaLia.Model
 {

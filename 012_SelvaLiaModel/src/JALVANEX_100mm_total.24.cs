@@ -1,5 +1,4 @@
 using ExcelModel.Core;
-using F = SelvaLia.Helper.Functions;
 
 namespace SelvaLia.Model
 {

@@ -1,6 +1,5 @@
 using ExcelModel.Core;
 
-using H = CymeDex.Functions;
 
 namespace SelvaLia.Model {
     public partial class JALVANEX_100mm_total : CompiledModelBase {

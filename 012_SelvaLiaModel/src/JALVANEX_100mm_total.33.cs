@@ -1,7 +1,6 @@
 using System.Runtime.CompilerServices;
 using ExcelModel.Core;
 using CymeDex;
-using CymeDex.NumPy;
 
 namespace SelvaLia.Model
 {

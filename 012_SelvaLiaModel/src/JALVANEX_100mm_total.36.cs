@@ -1,6 +1,5 @@
 namespace SelvaLia.Model {
     using ExcelModel.Core;
-    using SelvaLia.HelperFunctions;
     
     public partial class JALVANEX_100mm_total : CompiledModelBase {
         /// <summary>

@@ -1,5 +1,4 @@
 using ExcelModel.Core;
-using static ExcelModel.Core.Functions;
 using Newtonsoft.Json;
 
 namespace SelvaLia.Model

@@ -1,7 +1,6 @@
 using ExcelModel.Core;
 using SelvaLia;
 using SelvaLia.Model;
-using static SelvaLia.HelperFunctions;
 
 
 namespace SelvaLia.Model;

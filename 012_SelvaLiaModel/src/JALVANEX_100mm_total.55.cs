@@ -1,5 +1,4 @@
 using ExcelModel.Core;
-using SRH3;
 
 namespace SelvaLia.Model
 {

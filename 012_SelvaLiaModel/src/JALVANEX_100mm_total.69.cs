@@ -1,4 +1,3 @@
-using CymeDex.Functions;
 using ExcelModel.Core;
 
 namespace SelvaLia.Model;

@@ -1,7 +1,6 @@
 namespace SelvaLia.Model
 {
     using ExcelModel.Core;
-    using ExcelModel.Core.Helpers;
 
     #region Compiled Model Implementation
 

@@ -6,16 +6,6 @@ namespace SelvaLia.Model
     public partial class JALVANEX_100mm_total : CompiledModelBase
     {
         /// <summary>
-        /// Marked as UTC so the value compares the same against other UTC times, whatever the local
-        /// time zone of the machine running the model.
-        /// </summary>
-        public static readonly DateTime CompilationTimestamp = new DateTime(2026, 2, 23, 13, 44, 38, DateTimeKind.Utc);
-        /// <summary>
-        /// Held only as a name for reporting; nothing here opens or reads the workbook.
-        /// </summary>
-        public static readonly string SourceFileName = "JALVANEX-100mm-total.xlsx";
-
-        /// <summary>
         /// The overrides hand back the static values, so every instance reports the same time and
         /// source through the base type.
         /// </summary>

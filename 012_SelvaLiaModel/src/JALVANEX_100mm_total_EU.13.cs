@@ -1,6 +1,6 @@
 namespace SelvaLia.Model
 {
-    public class JALVANEX_100mm_total_EU : ExcelModel.Core.CompiledModelBase
+    public partial class JALVANEX_100mm_total_EU : ExcelModel.Core.CompiledModelBase
     {
         /// <summary>
         /// Seeds one block of the workbook's starting cell values. Each call only fixes a starting

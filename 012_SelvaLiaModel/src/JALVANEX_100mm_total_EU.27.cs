@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using ExcelModel.Core;
 using Newtonsoft.Json;
 using CymeDex;
-using static SelvaLia.Model.RefactorVersion2;
 using dict_string_double = System.Collections.Generic.Dictionary<string, double>;
 using tupleNamesList = System.Collections.Generic.HashSet<(string, string)> ;
 namespace SelvaLia.Model

@@ -1,16 +1,11 @@
 using System;
 using CymeDex;
 using ExcelModel.Core;
-using ExcelModel.Core.Functions;
-using static ExcelModel.Core.ExcelExpressions;
 
 namespace SelvaLia.Model
 {
     public partial class JALVANEX_100mm_total_EU : CompiledModelBase
     {
-        public static readonly DateTime CompilationTimestamp = new DateTime(2025, 8, 7, 23, 37, 28, DateTimeKind.Local);
-        public static readonly string SourceFileName = "JALVANEX_100mm_total_EU.xlsx";
-
         /// <summary>
         /// Returns the fixed build stamp, so it reports the model's compile time.
         /// </summary>

@@ -1,5 +1,4 @@
 using ExcelModel.Core;
-using VBfunc = CymeDex.VBfunctions;
 using M = SelvaLia.Model.JALVANEX_200mm_hygro;
 
 namespace SelvaLia.Model

@@ -1,8 +1,4 @@
 using ExcelModel.Core;
-using ExcelModel.Core.EvaluationModel;
-using ExcelModel.Core.ModelAPI;
-using static ExcelModel.Core.Engine.ExcelFunctions;
-using ExcelModel.Core.Value;
 using CymeDex;
 using Newtonsoft.Json;
 

@@ -1,6 +1,4 @@
 using ExcelModel.Core;
-using SelvaLia.Calculation;
-using static SelvaLia.HelperFunctions;
 
 namespace SelvaLia.Model
 {

@@ -1,11 +1,4 @@
 #pragma warning disable 1591
-using ExcelModel.Core.Excel;
-using ExcelModel.Core.Excel.Models;
-using ExcelModel.Core.Excel.Evaluation;
-using ExcelModel.Core.Excel.DependencyGraph;
-using ExcelModel.Core.Excel.CalculationTree;
-using ExcelModel.Core.Excel.AbstractSyntaxTree;
-using SelvaLia.Helpers;
 
 namespace SelvaLia.Model
 {

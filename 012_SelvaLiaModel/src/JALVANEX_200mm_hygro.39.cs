@@ -14,7 +14,7 @@ namespace SelvaLia.Model
         /// values, so the order of the calls does not matter. Formulas that read these cells see
         /// whatever was last written to each address.
         /// </summary>
-        partial void InitializeFormulas_Part37()
+        void InitializeFormulas_Part37()
         {
             // Tail of row 124, which starts in the preceding part. The values repeat in pairs:
             // AC/AE/AG hold the same factor (0.37) and AD/AF/AH hold a value that goes with it.

@@ -1,6 +1,5 @@
 using Newtonsoft.Json;
 using ExcelModel.Core;
-using static CymeDex.ModelFunctions;
 using CymeDex;
 
 namespace SelvaLia.Model

@@ -1,5 +1,4 @@
 using ExcelModel.Core;
-using static CymeDex.Functions;
 
 namespace SelvaLia.Model
 {

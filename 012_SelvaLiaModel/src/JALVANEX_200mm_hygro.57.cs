@@ -1,5 +1,4 @@
 using System.Collections.Concurrent;
-using SelvaLia.HelperFunctions;
 using ExcelModel.Core;
 
 namespace SelvaLia.Model {

@@ -7,7 +7,7 @@ namespace SelvaLia.Model
     /// <summary>
     /// Provides access to the Excel model '4_200mm_H_(Mode2)_17_15.0.0 (light).xlsm'.
     /// </summary>
-    public class JALVANEX_200mm_hygro : CompiledModelBase
+    public partial class JALVANEX_200mm_hygro : CompiledModelBase
     {
         /// <summary>
         /// Initializes a new instance of the <see cref="JALVANEX_200mm_hygro" /> class.

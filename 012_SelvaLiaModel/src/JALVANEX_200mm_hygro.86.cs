@@ -1,6 +1,4 @@
 using ExcelModel.Core;
-using ExlSup = ExcelModel.Core.ExcelFunc;
-using ExlUdf = ExcelModel.Core.ExcelUdf;
 
 namespace SelvaLia.Model
 {

@@ -14,12 +14,6 @@ namespace SelvaLia.Model
         /// Numbers in this model are read with a comma as the decimal separator.
         /// </summary>
         protected override bool UsesCommaDecimal => true;
-        /// <summary>
-        /// Static readonly and never assigned here, so it stays at its default unless set elsewhere
-        /// in the partial class.
-        /// </summary>
-        public static readonly DateTime CompilationTimestamp;
-        public static readonly string SourceFileName;
 
         protected override void InitializeDependencies()
         {

@@ -1,6 +1,5 @@
 #pragma warning disable CS0219 // Variable is assigned but its value is never used
 using ExcelModel.Core;
-using SelvaLia.HelperFunctions;
 
 namespace SelvaLia.Model
 {

@@ -1,5 +1,4 @@
 using ExcelModel.Core;
-using SelvaLia.Helpers;
 
 namespace SelvaLia.Model {
 	public partial class JALVANEX_200mm_hygro : CompiledModelBase {

@@ -1,12 +1,7 @@
-using SelvaLia.Model.Functions;
-using SelvaLia.Model.RuleSheets;
 using ExcelModel.Core;
 
 namespace SelvaLia.Model
 {
-    using static ExcelModel.Helpers.ArrayHelper;
-    using static ExcelModel.Helpers.Functions;
-    using static SelvaLia.Model.Functions.XLFunctions;
     
     public partial class JALVANEX_200mm_hygro_free : CompiledModelBase
     {

@@ -1,7 +1,6 @@
 namespace SelvaLia.Model
 {
     using ExcelModel.Core;
-    using SelvaLia.HelperFunctions;
     
 
 // References

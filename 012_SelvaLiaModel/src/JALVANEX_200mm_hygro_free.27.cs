@@ -2,7 +2,6 @@ namespace SelvaLia.Model;
 
 using System.Runtime.CompilerServices;
 using ExcelModel.Core;
-using ExcelModel.Core.Functions;
 
 public partial class JALVANEX_200mm_hygro_free : CompiledModelBase
 {

@@ -1,5 +1,4 @@
 using ExcelModel.Core;
-using CymeDex.RuntimeHelpers;
 
 namespace SelvaLia.Model
 {

@@ -1,7 +1,6 @@
 namespace SelvaLia.Model
 {
     using ExcelModel.Core;
-    using static ExcelModel.Core.FormulaFunctions;
     
     public partial class JALVANEX_200mm_hygro_free : CompiledModelBase
     {

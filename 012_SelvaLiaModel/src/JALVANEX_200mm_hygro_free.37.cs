@@ -2,7 +2,7 @@ using ExcelModel.Core;
 using System;
 using System.Linq;
 using SelvaLia.Model;
-using SelvaLiaModel;
+using CV = ExcelModel.Core.CellValue;
 
 namespace SelvaLia.Model {
     public partial class JALVANEX_200mm_hygro_free : CompiledModelBase{

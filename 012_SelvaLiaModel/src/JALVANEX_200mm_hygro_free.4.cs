@@ -2,7 +2,6 @@ using System;
 using static System.Math;
 using System.Collections.Concurrent;
 using ExcelModel.Core;
-using static SelvaLia.Functions.HelperFunctions.HelperFunctions;
 
 namespace SelvaLia.Model
 {

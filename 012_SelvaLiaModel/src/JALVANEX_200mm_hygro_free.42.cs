@@ -3,8 +3,6 @@ using System.Collections.Concurrent;
 using System.Runtime.CompilerServices;
 using System.Numerics;
 using ExcelModel.Core;
-using ExcelModel.Core.Builtins;
-using ExcelModel.Core.Formatting;
 
 namespace SelvaLia.Model
 {

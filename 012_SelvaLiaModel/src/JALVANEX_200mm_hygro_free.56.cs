@@ -4,7 +4,6 @@ namespace SelvaLia.Model
 {
 	using ExcelModel.Core;
 	using System.Collections.Concurrent;
-	using Dec = ExcelModel.Core.Arithmetic;
 	
 	public partial class JALVANEX_200mm_hygro_free : CompiledModelBase
 	{

@@ -7,12 +7,6 @@ namespace SelvaLia.Model
     public partial class JALVANEX_200mm_hygro_free
         : CompiledModelBase
     {
-        /// <summary>
-        /// Stored as UTC.
-        /// </summary>
-        public static readonly DateTime CompilationTimestamp = new DateTime(2026, 6, 15, 15, 43, 52, DateTimeKind.Utc);
-        public static readonly string SourceFileName = "JALVANEX_200mm_hygro_free.xlsx";
-
         public override DateTime CompilationTime => CompilationTimestamp;
         public override string SourceFile => SourceFileName;
 

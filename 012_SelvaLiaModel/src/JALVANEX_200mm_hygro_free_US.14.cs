@@ -1,4 +1,3 @@
-using SelvaLia.HelperFunctions;
 using System;
 using System.Collections.Generic;
 using ExcelModel.Core;

@@ -3,7 +3,7 @@ using System;
 using ExcelModel.Core;
 
 namespace SelvaLia.Model{
-	public class JALVANEX_200mm_hygro_free_US: CompiledModelBase {
+	public partial class JALVANEX_200mm_hygro_free_US: CompiledModelBase {
 		public JALVANEX_200mm_hygro_free_US() {
 		}
 		/// <summary>

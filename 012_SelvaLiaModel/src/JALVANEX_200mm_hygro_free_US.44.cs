@@ -1,11 +1,8 @@
 namespace SelvaLia.Model {
     using ExcelModel.Core;
-    using SelvaLia.Util;
     using System.Collections.Generic;
     using System.Linq;
-    using SelvaLia.Functions;
     using System.Reflection.Emit;
-    using SelvaLia.Contracts;
     using static System.Net.Mime.MediaTypeNames;
 
   public partial class JALVANEX_200mm_hygro_free_US : CompiledModelBase {

@@ -5,14 +5,6 @@ namespace SelvaLia.Model {
     
     public partial class JALVANEX_200mm_hygro_free_US : CompiledModelBase {
         
-        /// <summary>
-        /// Parsed once at type load; ToUniversalTime keeps the instant as UTC, since Parse of a "Z"
-        /// string would otherwise yield local time.
-        /// </summary>
-        public static readonly System.DateTime CompilationTimestamp = System.DateTime.Parse("2026-01-12T12:52:48.5982321Z").ToUniversalTime();
-        
-        public static readonly string SourceFileName = "261.1_RotorsJALVANEXModel/Inputs/JALVANEX_200mm_hygro_free_US.xlsx";
-        
         public override global::System.DateTime CompilationTime {
             get {
                 return CompilationTimestamp;

@@ -2,7 +2,6 @@ namespace SelvaLia.Model {
     using System;
     using System.Linq;
     using ExcelModel.Core;
-    using SelvaLia.HelperFunctions;
     
     
     public partial class JALVANEX_200mm_hygro_free_US : ExcelModel.Core.CompiledModelBase {

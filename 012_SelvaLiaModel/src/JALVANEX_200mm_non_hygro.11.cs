@@ -3,7 +3,6 @@ using System.Diagnostics.CodeAnalysis;
 using Newtonsoft.Json;
 
 using ExcelModel.Core;
-using SelvaLia.Helpers;
 
 namespace SelvaLia.Model
 {

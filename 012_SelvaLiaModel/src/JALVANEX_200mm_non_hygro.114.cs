@@ -1,7 +1,6 @@
 using System;
 using System.Dynamic;
 using ExcelModel.Core;
-using static SelvaLia.HelperFunctions.HelperFunctions;
 
 namespace SelvaLia.Model
 {

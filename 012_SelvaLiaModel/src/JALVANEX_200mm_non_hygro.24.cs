@@ -1,6 +1,5 @@
 using ExcelModel;
 using ExcelModel.Core;
-using ExcelModel.Extensions;
 
 namespace SelvaLia.Model
 {

@@ -2,10 +2,7 @@ namespace SelvaLia.Model
 {
     using System.Collections.Generic;
     using ExcelModel.Core;
-    using SelvaLia.Model.HelperFunctions;
-    using static SelvaLia.Model.HelperFunctions.CalHelper;
 
-    using VT = System.Collections.Generic.IEnumerable<SelvaLia.Model.JALVANEX_200mm_non_hygro.Value>;
 
     public partial class JALVANEX_200mm_non_hygro: CompiledModelBase
     {

@@ -1,5 +1,4 @@
 using SelvaLia;
-using SelvaLia.HelperFunctions;
 using System.Collections.Concurrent;
 using ExcelModel;
 using ExcelModel.Core;

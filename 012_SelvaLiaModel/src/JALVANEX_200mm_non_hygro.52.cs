@@ -2,7 +2,7 @@ namespace SelvaLia.Model
 {
     using ExcelModel.Core;
 
-    public class JALVANEX_200mm_non_hygro : CompiledModelBase
+    public partial class JALVANEX_200mm_non_hygro : CompiledModelBase
     {
         /// <summary>
         /// Seeds cached cell values only, so the model has numbers before any recalculation. Text

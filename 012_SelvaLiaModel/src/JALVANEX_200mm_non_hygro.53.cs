@@ -1,7 +1,5 @@
 using System.Runtime.CompilerServices;
 using ExcelModel.Core;
-using SelvaLia.HelperFunctions;
-using static SelvaLia.HelperFunctions.Functions;
 
 namespace SelvaLia.Model
 {

@@ -1,5 +1,4 @@
 using ExcelModel.Core;
-using SelvaLia.Functions;
 
 namespace SelvaLia.Model
 {

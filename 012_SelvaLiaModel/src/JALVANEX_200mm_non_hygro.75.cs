@@ -2,7 +2,6 @@ namespace SelvaLia.Model
 {
     using System;
     using ExcelModel.Core;
-    using SelvaLia.Functions;
 
     public partial class JALVANEX_200mm_non_hygro : ExcelModel.Core.CompiledModelBase
     {

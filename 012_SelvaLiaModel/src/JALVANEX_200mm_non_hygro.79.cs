@@ -6,7 +6,7 @@ namespace SelvaLia.Model
     /// <summary>
     /// Compiled spreadsheet model; identity comes only from these two static fields.
     /// </summary>
-    public class JALVANEX_200mm_non_hygro : CompiledModelBase
+    public partial class JALVANEX_200mm_non_hygro : CompiledModelBase
     {
         /// <summary>
         /// UTC kind keeps the timestamp unambiguous across machine time zones.

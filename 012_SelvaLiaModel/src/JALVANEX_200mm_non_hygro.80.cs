@@ -4,7 +4,6 @@ using System.Security.Cryptography;
 using System.Xml.Serialization;
 using Newtonsoft.Json;
 using ExcelModel.Core;
-using SelvaLia.HelperFunctions;
 
 namespace SelvaLia.Model
 {

@@ -3,7 +3,6 @@ namespace SelvaLia.Model
     using ExcelModel.Core;
     using Newtonsoft.Json;
     using CymeDex;
-    using static CymeDex.ModelHelperFunctions;
 	
 	public partial class JALVANEX_200mm_non_hygro : CompiledModelBase
 	{

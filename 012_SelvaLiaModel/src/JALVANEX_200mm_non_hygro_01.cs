@@ -1,8 +1,6 @@
 using ExcelModel.Core;
-using ExcelModel.Core.RuntimeOnly;
 using System.Collections.Concurrent;
 using System.Runtime.CompilerServices;
-using DranoFen;
 
 namespace SelvaLia.Model
 {

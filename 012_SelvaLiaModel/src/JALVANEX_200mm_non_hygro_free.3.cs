@@ -1,5 +1,4 @@
 using ExcelModel.Core;
-using ExcelModel.Core.Interfaces;
 using System.Linq.Expressions;
 
 namespace SelvaLia.Model

@@ -1,7 +1,6 @@
 #pragma warning disable CS1591
 #nullable disable
 
-using static CymeDex.HelperFunctions;
 using ExcelModel.Core;
 
 namespace SelvaLia.Model

@@ -7,13 +7,6 @@ namespace SelvaLia.Model
     public partial class JALVANEX_200mm_non_hygro_free : CompiledModelBase
     {
         /// <summary>
-        /// Parsed with the invariant culture so the fixed text always reads as day and month in the
-        /// same order, whatever the host machine's regional settings.
-        /// </summary>
-        public static readonly DateTime CompilationTimestamp = DateTime.Parse("02/02/2026 21:35:35", System.Globalization.CultureInfo.InvariantCulture);
-        public static readonly string SourceFileName = @"Z:\JalnoraProjekt\OtherProjects\project_rotor_definitions\Models\JALVANEX-200mm-non-hygro-free.xlsm";
-
-        /// <summary>
         /// Gets the time when this model code was compiled
         /// </summary>
         public override DateTime CompilationTime => CompilationTimestamp;

@@ -1,10 +1,6 @@
 using ExcelModel.Core;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using SelvaLia.Model._Table_1;
-using SelvaLia.Model._Table_2;
-using SelvaLia.Model._Table_3;
-using DranoFen;
 
 namespace SelvaLia.Model
 {

@@ -1,6 +1,5 @@
 namespace SelvaLia.Model {
     using ExcelModel.Core;
-    using Formulas = CymeDex.Library;
     
     
     public partial class JALVANEX_200mm_non_hygro_free_US : CompiledModelBase {

@@ -8,7 +8,7 @@ namespace SelvaLia.Model
     /// <summary>
     /// Compiled model of the workbook 8_200mm_NH_(mode1)_18_F_usa_9.0.0-WSTRZYMANY_RT21-83-C.xlsm.
     /// </summary>
-    public class JALVANEX_200mm_non_hygro_free_US : CompiledModelBase
+    public partial class JALVANEX_200mm_non_hygro_free_US : CompiledModelBase
     {
         
         /// <summary>

@@ -1,7 +1,6 @@
 namespace SelvaLia.Model
 {
     using ExcelModel.Core;
-    using SelvaLia.Functions;
     
     
     public partial class JALVANEX_200mm_non_hygro_free_US : CompiledModelBase

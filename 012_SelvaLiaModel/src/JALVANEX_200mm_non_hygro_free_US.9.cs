@@ -1,5 +1,4 @@
 using Excel = ExcelModel.Core;
-using ExcelFunctions = SelvaLiaHelpers.ExcelFunctionsImplementation;
 namespace SelvaLia.Model
 {
     public partial class JALVANEX_200mm_non_hygro_free_US : ExcelModel.Core.CompiledModelBase

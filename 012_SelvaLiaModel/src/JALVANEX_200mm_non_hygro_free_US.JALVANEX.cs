@@ -1,7 +1,6 @@
 using System.Runtime;
 using System.Numerics;
 using ExcelModel.Core;
-using SelvaLia.HelperFunctions;
 
 namespace SelvaLia.Model
 {

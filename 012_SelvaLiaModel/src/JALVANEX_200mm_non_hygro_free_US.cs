@@ -6,12 +6,6 @@ namespace SelvaLia.Model{
 		/// Defined in file: JALVANEX_200mm_non_hygro_free_US.cs
 		/// </summary>
 		public partial class JALVANEX_200mm_non_hygro_free_US:ExcelModel.Core.CompiledModelBase{
-				/// <summary>
-				/// Static and readonly, so it is one value per compiled model type, settable only
-				/// from a static initializer or static constructor.
-				/// </summary>
-				public static readonly System.DateTime CompilationTimestamp;
-				public static readonly string SourceFileName;
 				public override System.DateTime CompilationTime {get{return CompilationTimestamp;}}
 				public override string SourceFile{get{return SourceFileName;}}
 				/// <summary>

@@ -1,6 +1,5 @@
 using ExcelModel.Core;
 using static ExcelModel.Core.CellValue;
-using static ExcelModel.Core.BuiltInFunctions;
 
 namespace SelvaLia.Model;
 

@@ -1,5 +1,4 @@
 using ExcelModel.Core;
-using SelvaLia.HelperFunctions;
 
 namespace SelvaLia.Model
 {

@@ -1,5 +1,4 @@
 using ExcelModel.Core;
-using SelvaLia.ModelLibrary;
 using System.Collections.Concurrent;
 
 namespace SelvaLia.Model

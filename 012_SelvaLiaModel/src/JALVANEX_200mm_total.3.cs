@@ -1,6 +1,5 @@
 namespace SelvaLia.Model
 {
-    using SelvaLia.HelperFunctions;
     using ExcelModel.Core;
     using Newtonsoft.Json;
     using Newtonsoft.Json.Schema;

@@ -1,11 +1,6 @@
 namespace SelvaLia.Model
 {
     using ExcelModel.Core;
-    using ExcelModel.Core.CalcEngine;
-    using ExcelModel.Core.TypeConversion;
-    using ExcelModel.Core.Memoization;
-    using ExcelModel.Core.Functions;
-    using SelvaLia.Model.Shared;
     using CymeDex;
     
     

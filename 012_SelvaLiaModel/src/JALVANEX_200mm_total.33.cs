@@ -1,6 +1,4 @@
 using ExcelModel.Core;
-using SelvaLia.ExcelLbraryHelpers;
-using SelvaLia.DynamicHelperFunctions;
 using Newtonsoft.Json;
 
 namespace SelvaLia.Model

@@ -3,7 +3,6 @@ namespace SelvaLia.Model {
     using System.Runtime.CompilerServices;
     using System.Security.Cryptography;
     using ExcelModel.Core;
-    using local = SelvaLia.Functions.HelperFunctions;
 
     public partial class JALVANEX_200mm_total : CompiledModelBase {
         /// <summary>

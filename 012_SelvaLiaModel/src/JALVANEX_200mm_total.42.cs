@@ -1,16 +1,6 @@
 namespace SelvaLia.Model
 {
     using ExcelModel.Core;
-    using SelvaLia.Functions;
-    using static Functions.LogicalFunctions;
-    using static Functions.MathFunctions;
-    using static Functions.LookupFunctions;
-    using static Functions.StatisticalFunctions;
-    using static Functions.DateTimeFunctions;
-    using static Functions.FinancialFunctions;
-    using static Functions.TextFunctions;
-    using static Functions.InformationFunctions;
-    using static Functions.EngineeringFunctions;
     public partial class JALVANEX_200mm_total : CompiledModelBase
     {
         #region Dependency Initialization

@@ -1,21 +1,5 @@
 using System;
 using ExcelModel.Core;
-using static ExcelModel.Core.ExcelFunctionLibrary;
-using static ExcelModel.Core.ExcelInfoFunctions;
-using static ExcelModel.Core.ExcelLookupFunctions;
-using static ExcelModel.Core.ExcelMathFunctions;
-using static ExcelModel.Core.ExcelStatisticalFunctions;
-using static ExcelModel.Core.ExcelTextFunctions;
-using static ExcelModel.Core.ExcelFinancialFunctions;
-using static ExcelModel.Core.ExcelDateTimeFunctions;
-using static ExcelModel.Core.ExcelEngineeringFunctions;
-using static ExcelModel.Core.ExcelDynamicArrayFunctions;
-using Range = ExcelModel.Core.ExcelRange;
-using ER = ExcelModel.Core.ExcelRange;
-using Xw = ExcelModel.Core.ExcelError;
-using Nm = ExcelModel.Core.NeedsMigrationStub;
-using AE = ExcelModel.Core.ArrayEntry;
-using AH = ExcelModel.Core.ArrayHelpers;
 
 namespace SelvaLia.Model
 {

@@ -1,9 +1,5 @@
 using ExcelModel.Core;
 using System.Runtime.CompilerServices;
-using ExcelModel.Core.Helpers;
-using SelvaLia.HelperFunctions;
-using SelvaLia.HelperFunctions.Hash;
-using ExcelModel.Core.Exceptions;
 
 namespace SelvaLia.Model
 {

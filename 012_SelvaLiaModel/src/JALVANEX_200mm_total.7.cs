@@ -1,4 +1,3 @@
-using SelvaLia.HelperFunctions;
 using ExcelModel.Core;
 
 namespace SelvaLia.Model

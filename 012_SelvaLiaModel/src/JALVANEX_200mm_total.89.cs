@@ -10,7 +10,7 @@ namespace SelvaLia.Model
         /// numbers are stored as different cell kinds, so a figure entered as text will not behave
         /// as a number.
         /// </summary>
-        partial void InitializeFormulas_Part57()
+        void InitializeFormulas_Part57()
         {
             // The datasheet puts supply figures in column J with units in M, and exhaust figures
             // in S with units in V. Row labels sit in column A. The inlet block covers rows 9 to

@@ -1,6 +1,5 @@
 using ExcelModel.Core;
 
-using static CymeDex.Text;
 
 namespace SelvaLia.Model {
     /// <summary>

@@ -1,5 +1,4 @@
 using ExcelModel.Core;
-using SelvaLia.Model.Helpers;
 
 #pragma warning disable CS0219, CS8632
 

@@ -1,6 +1,4 @@
 using ExcelModel.Core;
-using static ExcelModel.Core.BuiltinFunctions;
-using static CymeDex.CustomExcel;
 
 #pragma warning disable CS8981, CS1998
 namespace SelvaLia.Model

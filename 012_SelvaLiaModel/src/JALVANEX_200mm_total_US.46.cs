@@ -3,7 +3,6 @@ namespace SelvaLia.Model;
 using ExcelModel.Core;
 using Newtonsoft.Json;
 using SelvaLia;
-using static SelvaLia.HelperFunctions;
 
 public partial class JALVANEX_200mm_total_US : CompiledModelBase
 {

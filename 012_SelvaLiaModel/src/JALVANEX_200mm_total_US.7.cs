@@ -1,6 +1,5 @@
 using System.Linq;
 using ExcelModel.Core;
-using SelvaLia.HelperFunctions;
 
 namespace SelvaLia.Model
 {

@@ -1,7 +1,6 @@
 using System.Runtime.Serialization.Json;
 using Newtonsoft.Json;
 using ExcelModel.Core;
-using SelvaLia.Core;
 namespace SelvaLia.Model {
     public partial class JALVANEX_200mm_total_US : CompiledModelBase {
     /// <summary>

@@ -2,9 +2,7 @@ namespace SelvaLia.Model
 {
     using System.Diagnostics.CodeAnalysis;
     using System.Runtime.CompilerServices;
-    using ExcelModel.Core.AwaitHelpers;
     using ExcelModel.Core;
-    using SelvaLia.HelperFunctions;
     using Newtonsoft.Json;
     
     /// <summary>

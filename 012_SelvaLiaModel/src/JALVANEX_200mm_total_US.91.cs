@@ -3,7 +3,6 @@ using ExcelModel.Core;
 using System.Runtime.CompilerServices;
 
 
-using static CymeDex.FuncLib;
 namespace SelvaLia.Model{
 public partial class JALVANEX_200mm_total_US : CompiledModelBase{
 private sealed partial class o{

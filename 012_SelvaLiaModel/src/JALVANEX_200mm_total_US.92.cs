@@ -1,5 +1,4 @@
 using ExcelModel.Core;
-using SelvaLia.Helpers;
 using Newtonsoft.Json;
 
 namespace SelvaLia.Model

@@ -5,12 +5,6 @@ namespace SelvaLia.Model
 {
     public partial class JALVANEX_200mm_total_US : CompiledModelBase
     {
-        /// <summary>
-        /// Tick count (100 ns units since 0001-01-01) fixed at generation, so CompilationTime
-        /// reports the same instant on every run. No DateTimeKind is given, so it is Unspecified.
-        /// </summary>
-        public static readonly DateTime CompilationTimestamp = new DateTime(638990355314873418L);
-        public static readonly string SourceFileName = "SelvaLia/SelvaLia.Model/JALVANEX_200mm_total_US.xlsx";
         public override DateTime CompilationTime => CompilationTimestamp;
         public override string SourceFile => SourceFileName;
         protected override void InitializeDependencies()

@@ -1,5 +1,4 @@
 using ExcelModel.Core;
-using SelvaLia.Helper;
 using Newtonsoft.Json.Linq;
 using Newtonsoft.Json;
 using System.Numerics;

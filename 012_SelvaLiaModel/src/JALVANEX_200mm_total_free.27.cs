@@ -1,11 +1,5 @@
 using ExcelModel.Core;
 using SelvaLia;
-using static ExcelModel.Core.ExcelFunctionsHelper;
-using static CymeDex.SelvaLiaMethods;
-using static SelvaLia.Model.Rand_Heat_1_JALVANEX_free;
-using static SelvaLia.Model.DpMin_screen;
-using static SelvaLia.Model.AirF_rezultat_valid_free;
-using static SelvaLia.Model.Full_jalvanex_free;
 namespace SelvaLia.Model
 {
     public partial class JALVANEX_200mm_total_free : ExcelModel.Core.CompiledModelBase

@@ -3,7 +3,6 @@ namespace SelvaLia.Model
     using System.Diagnostics.CodeAnalysis;
     using System.Runtime.CompilerServices;
     using ExcelModel.Core;
-    using static SelvaLia.HelperFunctions.CymeDex;
 
     public partial class JALVANEX_200mm_total_free : CompiledModelBase
     {

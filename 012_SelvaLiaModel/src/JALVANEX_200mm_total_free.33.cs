@@ -1,8 +1,4 @@
 using ExcelModel.Core;
-using ExcelModel.Core.Interfaces;
-using ExcelModel.Core.Runtime;
-using static ExcelModel.Core.ModelFunctions;
-using static SelvaLia.HelperFunctions.ExcelFunctionHelpers;
 
 namespace SelvaLia.Model
 {

@@ -1,7 +1,6 @@
 namespace SelvaLia.Model {
     using System;
-    using SelvaLia.HelperFunctionLib.ExcelModelFunctions;
-    public class JALVANEX_200mm_total_free : ExcelModel.Core.CompiledModelBase { /* 2026-06-10 08:42:24 UTC from 10_200mm_total_(mode3)_17_F_15.0.0.xlsm */
+    public partial class JALVANEX_200mm_total_free : ExcelModel.Core.CompiledModelBase { /* 2026-06-10 08:42:24 UTC from 10_200mm_total_(mode3)_17_F_15.0.0.xlsm */
 
         public JALVANEX_200mm_total_free() {
         }

@@ -1,7 +1,6 @@
 using ExcelModel.Core;
 
 using static ExcelModel.Core.CompiledModelBase;
-using Classes;
 
 namespace SelvaLia.Model {
     public partial class JALVANEX_200mm_total_free : CompiledModelBase {

@@ -1,6 +1,5 @@
 using System;
 using ExcelModel.Core;
-using SelvaLia.HelperFunctions;
 using Newtonsoft.Json;
 
 namespace SelvaLia.Model

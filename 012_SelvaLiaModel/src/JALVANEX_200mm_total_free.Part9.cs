@@ -1,9 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using CymeDex;
-using static CymeDex.CommonExcelFunctions;
-using static CymeDex.Vba;
-using static CymeDex.Constants;
 using static System.Math;
 
 namespace SelvaLia.Model

@@ -5,9 +5,6 @@ namespace SelvaLia.Model
 {
     public partial class JALVANEX_200mm_total_free : CompiledModelBase
     {
-        public static readonly DateTime CompilationTimestamp = DateTime.Parse("2025-08-07T18:11:03.548035Z");
-        public static readonly string SourceFileName = "test_LDT350_eccsensitive/LDT350_free";
-
         /// <summary>
         /// Overrides surface the compile timestamp and source workbook name from the static fields,
         /// so every instance reports the same values.

@@ -1,6 +1,4 @@
 using ExcelModel.Core;
-using SelvaLia.HelperFunctions;
-using static SelvaLia.HelperFunctions.Functions;
 
 namespace SelvaLia.Model
 {

@@ -2,7 +2,6 @@
 #pragma warning disable CS0108
 using ExcelModel.Core;
 using SelvaLia.Model;
-using static CymeDex.ExcelFunctions;
 
 namespace SelvaLia.Model {
 public partial class JALVANEX_200mm_total_free_US: CompiledModelBase {

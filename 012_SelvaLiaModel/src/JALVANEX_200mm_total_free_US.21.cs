@@ -1,7 +1,5 @@
 #pragma warning disable
 using ExcelModel.Core;
-using ExcelModel.Core.Functions;
-using static ExcelModel.Core.Functions.BuiltInFunctions;
 
 namespace SelvaLia.Model
 {

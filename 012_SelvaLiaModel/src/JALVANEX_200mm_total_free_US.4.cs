@@ -1,6 +1,5 @@
 using ExcelModel.Core;
 using Newtonsoft.Json;
-using SelvaLia.HelperFunctions;
 
 namespace SelvaLia.Model
 {

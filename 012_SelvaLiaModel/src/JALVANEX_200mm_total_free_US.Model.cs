@@ -6,7 +6,7 @@ namespace SelvaLia.Model
     /// <summary>
     /// ExcelModel.Core compiled model for 200mm_total_(mode3)_17_F_usa_2.1.0.xlsm.
     /// </summary>
-    public class JALVANEX_200mm_total_free_US : CompiledModelBase
+    public partial class JALVANEX_200mm_total_free_US : CompiledModelBase
     {
         /// <summary>
         /// Stored with DateTimeKind.Utc, so compare against UTC times; converting to local time

@@ -2,19 +2,11 @@ using System;
 using System.Linq.Expressions;
 using System.Runtime.CompilerServices;
 using ExcelModel.Core;
-using SelvaLia.Helpers;
 
 namespace SelvaLia.Model
 {
     public partial class JALVANEX_200mm_total_free_US : CompiledModelBase
     {
-        /// <summary>
-        /// Static readonly with no initializer here, so it is set by a static constructor or keeps
-        /// its default value.
-        /// </summary>
-        public static readonly DateTime CompilationTimestamp;
-        public static readonly string SourceFileName;
-
         public override DateTime CompilationTime => CompilationTimestamp;
         public override string SourceFile => SourceFileName;
 

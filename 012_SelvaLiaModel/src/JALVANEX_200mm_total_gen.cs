@@ -3,7 +3,6 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Collections.Concurrent;
 using ExcelModel.Core;
-using SelvaLia.Functions;
 
 namespace SelvaLia.Model
 {
@@ -13,15 +12,6 @@ namespace SelvaLia.Model
     /// </summary>
     public partial class JALVANEX_200mm_total : CompiledModelBase
     {
-        // Metadata
-        public static readonly DateTime CompilationTimestamp = new DateTime(2026, 2, 18, 18, 47, 19, DateTimeKind.Utc);
-        /// <summary>
-        /// This is only the name of the workbook, with no directory. It identifies which workbook
-        /// the model was built from.
-        /// </summary>
-        public static readonly string SourceFileName = @"JALVANEX_200mm_total.xlsm";
-        
-        
         /// <summary>
         /// Exposes the compile time stored in CompilationTimestamp, which is fixed as UTC.
         /// </summary>

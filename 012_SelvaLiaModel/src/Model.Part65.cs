@@ -1,7 +1,6 @@
 using Newtonsoft.Json;
 namespace SelvaLia.Model {
     using ExcelModel.Core;
-    using static SelvaLia.Helpers.HelperFunctions;
     
     
     /// <summary>

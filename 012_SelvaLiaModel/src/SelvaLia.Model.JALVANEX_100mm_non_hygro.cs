@@ -1,6 +1,5 @@
 using System.Runtime.CompilerServices;
 using ExcelModel.Core;
-using SelvaLia.HelperFunctions;
  
 namespace SelvaLia.Model
 {

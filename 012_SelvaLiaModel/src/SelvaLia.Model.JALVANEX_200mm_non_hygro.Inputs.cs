@@ -1,9 +1,6 @@
-using ExcelAddIn1.RuntimeHelpers.DataProviderResolvers;
 using ExcelModel.Core;
 using SelvaLia.Model;
 using System.Runtime.CompilerServices;
-using ExcelAddIn1.SourceCode.UserLibraries;
-using ExcelAddIn1.RuntimeHelpers;
 using Newtonsoft.Json;
 using Newtonsoft.Json;
 

@@ -1,5 +1,4 @@
 using ExcelModel.Core;
-using static CymeDex.Core.CymeDexLibrary;
 namespace SelvaLia.Model
 {
 	public partial class JALVANEX_100mm_non_hygro : CompiledModelBase

@@ -1,6 +1,4 @@
 using ExcelModel.Core;
-using ExcelModel.Core.Functions;
-using static CymeDex.Functions;
 
 namespace SelvaLia.Model
 {

@@ -1,4 +1,3 @@
-using Adaptation.Calculations;
 using SelvaLia.DataModel;
 using SelvaLia.Enums;
 using SelvaLia.Logic;
@@ -34,7 +33,7 @@ namespace SelvaLia.Interface.HexWall
             // Aluminium selects the DxWall model. Every other material, polymer included, runs the
             // HexWall model.
             ExchangerCalculation exchanger = new ExchangerCalculation(
-                exchanger: input.exchangerMaterial== ExhangerMaterial.Material_Aluminium? ExchangerModel.DxWall: ExchangerModel.HexWall, 
+                model: input.exchangerMaterial== ExhangerMaterial.Material_Aluminium? ExchangerModel.DxWall: ExchangerModel.HexWall, 
                 units: input.Units);
             CalcuationOutputData calcOut;
             // Plate distance and wave height get the same value. The 2 mm setting maps to 2.16 and

@@ -1,5 +1,4 @@
 using SelvaLia.DataModel;
-using SelvaLia.DataModel.UIDataModel;
 using SelvaLia.Enums;
 
 namespace SelvaLia.Interface.HexWall

@@ -1,0 +1,9 @@
+namespace SelvaLia.Model
+{
+    public partial class HEX_CF
+    {
+        private void InitializeFormulas_Part26()
+        {
+        }
+    }
+}

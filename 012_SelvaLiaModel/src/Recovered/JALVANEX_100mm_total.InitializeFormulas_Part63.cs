@@ -1,0 +1,9 @@
+namespace SelvaLia.Model
+{
+    public partial class JALVANEX_100mm_total
+    {
+        private void InitializeFormulas_Part63()
+        {
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace SelvaLia.Model
+{
+    public partial class JALVANEX_200mm_non_hygro
+    {
+        private void InitializeDependencies_Part7()
+        {
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace SelvaLia.Model
+{
+    public partial class JALVANEX_200mm_total_US
+    {
+        private void InitializeFormulas_Part73()
+        {
+        }
+    }
+}
