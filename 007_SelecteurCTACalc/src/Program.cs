@@ -265,7 +265,7 @@ namespace SelecteurCTACalc
 
 
         /// <summary>
-        /// Calculates a plate heat exchanger. typeEchangeur must be exactly "C", "S" or "E", and
+        /// Calculates a heat exchanger wheel. typeEchangeur must be exactly "C", "S" or "E", and
         /// the comparison is case-sensitive.
         /// </summary>
         private static void SwissRotorCalculate(string xmlInputPath, string typeEchangeur)
@@ -278,15 +278,15 @@ namespace SelecteurCTACalc
 
             if (typeEchangeur == "C")
             {
-                exchangerModel = ExchangerModel.UniflatC_Aluminium_1mm;
+                exchangerModel = ExchangerModel.jalvanex_200_non_hygroscopic;
             }
             if (typeEchangeur == "S") 
             {
-                exchangerModel = ExchangerModel.UniflatS_Stainless_Steel_1mm;
+                exchangerModel = ExchangerModel.jalvanex_200_total;
             }
             if (typeEchangeur == "E")
             {
-                exchangerModel = ExchangerModel.UniflatE_Aluminium_320;
+                exchangerModel = ExchangerModel.jalvanex_200_hygroscopic;
             }
 
             // Both conditions must hold before the old output is deleted. With an unknown
@@ -310,9 +310,9 @@ namespace SelecteurCTACalc
                     //Process!
                     try 
                     { 
-                        // Units are fixed to CalculationUnits.US, so the input XML values are read
+                        // Units are fixed to CalculationUnits.Imperial, so the input XML values are read
                         // in those units.
-                        calcuationOutput = ExchangerCalculation.Calculate((ExchangerModel)exchangerModel, CalculationUnits.US, celXmlInput); 
+                        calcuationOutput = ExchangerCalculation.Calculate((ExchangerModel)exchangerModel, SelvaLia.Enums.CalculationUnits.Imperial, celXmlInput); 
                     }
                     catch (Exception Ex1) 
                     {
@@ -390,7 +390,7 @@ namespace SelecteurCTACalc
                         CalculatedFanData = FanSetCalculation.Calculate(fanInputData).calculatedFanData.FirstOrDefault(f => f.productCode == pModel) ;
                         if (CalculatedFanData != null)
                         {
-                            byte[] picByte = FanGraph.GetDrawingStatic(CalculatedFanData, true, 800, GraphType.StaticAll, 1);
+                            byte[] picByte = FanGraph.GetDrawingStatic(CalculatedFanData, true, 800, GraphType.StaticPressure, 1);
                             // The drawing is returned as encoded bytes. The bitmap is copied from
                             // the stream before saving, so the saved file does not depend on the
                             // stream staying open.
