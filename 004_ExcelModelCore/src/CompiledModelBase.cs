@@ -108,7 +108,12 @@ namespace ExcelModel.Core
                     foreach (int s in succ[node])
                         if (--inDeg[s] == 0) queue.Enqueue(s);
                 }
-                // Any node stranded by an undeclared cycle is simply omitted.
+                // A node stranded by a cycle that is not declared as a circular group is still
+                // evaluated: it follows the ordered steps, and Recalculate repeats the plan until
+                // the values settle.
+                for (int i = 0; i < n; i++)
+                    if (inDeg[i] > 0 && i < groupCount) EvaluationPlan.Add(new EvalStep(CircularGroups[i]));
+                    else if (inDeg[i] > 0 && meta[i] != null && Formulas.ContainsKey(meta[i])) EvaluationPlan.Add(new EvalStep(meta[i]));
             }
         }
 
@@ -323,8 +328,6 @@ namespace ExcelModel.Core
                 return;
             }
             _values[cellAddress] = value;
-            // Only cells downstream of this address are recalculated; a silent set made earlier,
-            // outside that cone, stays stale until Recalculate.
             RecalculateFrom(cellAddress);
         }
 
@@ -396,7 +399,9 @@ namespace ExcelModel.Core
             if (value is int i)      return CellValue.FromNumber(i);
             if (value is long l)     return CellValue.FromNumber(l);
             if (value is decimal dec) return CellValue.FromNumber((double)dec);
-            if (value is string s)   return CellValue.FromText(s);
+            // Text that reads as a number is entered as the number, as a spreadsheet cell takes it:
+            // the library passes codes such as a free wheel's diameter "1500" as text.
+            if (value is string s)   return double.TryParse(s, NumberStyles.Float, CultureInfo.InvariantCulture, out var n) ? CellValue.FromNumber(n) : CellValue.FromText(s);
             if (value is bool b)     return CellValue.FromBool(b);
             if (value is CellValue cv) return cv;
             // null becomes an empty text value, not CellValue.Empty.
@@ -410,107 +415,57 @@ namespace ExcelModel.Core
         /// Performs a full recalculation of the dependency graph from scratch.
         /// Iterates circular-reference groups up to MaxIterations times until
         /// convergence, and evaluates acyclic cells in topological-sort order.
+        /// The declared edges miss many of the reads the formulas make, so the plan
+        /// is walked again until a pass changes no value, at most MaxIterations passes.
         /// </summary>
         public void Recalculate()
         {
             int solved = 0;
             LastIterationCount = 0;
-            // Walk the compile-time schedule: one dispatch per cell with no
-            // BFS, no topo re-sort and no per-cell graph probes. A step is
-            // either a circular group (iterate) or the next formula cell.
-            foreach (var step in _schema.EvaluationPlan)
+            bool changed = true;
+            for (int pass = 0; changed && pass < MaxIterations; pass++)
             {
-                // The whole group runs even when none of its inputs changed; the result is the
-                // largest iteration count over all groups.
-                if (step.Group != null)
-                    LastIterationCount = Math.Max(LastIterationCount, IterateGroup(step.Group));
-                else if (_schema.Formulas.TryGetValue(step.Cell, out var fn))
+                changed = false;
+                // Walk the compile-time schedule: one dispatch per cell with no
+                // BFS, no topo re-sort and no per-cell graph probes. A step is
+                // either a circular group (iterate) or the next formula cell.
+                foreach (var step in _schema.EvaluationPlan)
                 {
-                    // Plan order guarantees that every precedent was already written earlier in
-                    // this pass.
-                    _values[step.Cell] = fn(this);
-                    solved++;
+                    // The whole group runs even when none of its inputs changed; the result is the
+                    // largest iteration count over all groups. A group that needed a second
+                    // iteration moved by MinGradient or more.
+                    if (step.Group != null)
+                    {
+                        int iter = IterateGroup(step.Group);
+                        LastIterationCount = Math.Max(LastIterationCount, iter);
+                        changed |= iter > 1;
+                    }
+                    else if (_schema.Formulas.TryGetValue(step.Cell, out var fn))
+                    {
+                        var newValue = fn(this);
+                        changed |= !Settled(GetValue(step.Cell), newValue);
+                        _values[step.Cell] = newValue;
+                        solved++;
+                    }
                 }
             }
             LastFormulaEvaluationCount = solved;
         }
+
+        // Unchanged for the settling test: equal values, NaN on both sides, or numbers that
+        // differ only in the last digits.
+        private static bool Settled(CellValue a, CellValue b)
+            => a.ValueEquals(b)
+               || (a.Type == CellValue.Kind.Number && b.Type == CellValue.Kind.Number
+                   && (double.IsNaN(a.NumValue) && double.IsNaN(b.NumValue)
+                       || Math.Abs(a.NumValue - b.NumValue) <= 1e-12 * Math.Max(1, Math.Abs(a.NumValue))));
 
         /// <summary>
-        /// Recalculates cells downstream of the given address (targeted update).
-        /// Walks the evaluation plan in topological order and re-evaluates only
-        /// cells that read a changed value.
-        /// For circular groups: any member being downstream retriggers the full group.
+        /// Recalculates after a change of the given address. The declared edges do not
+        /// cover every read, so the cells downstream of a change cannot be found from
+        /// them: this runs the full settling recalculation.
         /// </summary>
-        public void RecalculateFrom(string cellAddress)
-        {
-            // The evaluation plan is already in topological order, so walking it and
-            // skipping anything with no dirty precedent evaluates exactly the cells
-            // downstream of the change, in dependency order. Cells whose value didn't
-            // change are not marked dirty.
-            var dirty = new HashSet<string> { cellAddress };
-            int solved = 0;
-            LastIterationCount = 0;
-
-            foreach (var step in _schema.EvaluationPlan)
-            {
-                if (step.Group != null)
-                {
-                    var group = step.Group;
-                    // Group is downstream if any member is dirty or a member reads
-                    // a dirty cell from outside the group.
-                    if (!group.Overlaps(dirty) && !GroupHasDirtyExternalPrecedent(group, dirty))
-                        continue;
-
-                    // Snapshot values so that only members whose value actually changed propagate
-                    // further.
-                    var before = new Dictionary<string, CellValue>(group.Count);
-                    foreach (var c in group)
-                        before[c] = _values.TryGetValue(c, out var v) ? v : CellValue.Empty;
-
-                    LastIterationCount = Math.Max(LastIterationCount, IterateGroup(group));
-
-                    foreach (var m in group)
-                    {
-                        var now = _values.TryGetValue(m, out var v) ? v : CellValue.Empty;
-                        if (!before[m].ValueEquals(now)) dirty.Add(m);
-                    }
-                }
-                else
-                {
-                    string cell = step.Cell;
-                    // A formula cell is downstream only if one of its precedents is dirty.
-                    if (!_schema.Precedents.TryGetValue(cell, out var preds)) continue;
-                    bool isDownstream = false;
-                    foreach (var p in preds)
-                        if (dirty.Contains(p)) { isDownstream = true; break; }
-                    if (!isDownstream) continue;
-
-                    if (_schema.Formulas.TryGetValue(cell, out var fn))
-                    {
-                        var oldValue = _values.TryGetValue(cell, out var v) ? v : CellValue.Empty;
-                        var newValue = fn(this);
-                        solved++;
-                        _values[cell] = newValue;
-                        // An unchanged result is not marked dirty, which prunes the rest of the
-                        // walk under that cell.
-                        if (!oldValue.ValueEquals(newValue)) dirty.Add(cell);
-                    }
-                }
-            }
-            LastFormulaEvaluationCount = solved;
-        }
-
-        // True if any member of the group reads a value from outside the group that
-        // is itself downstream of the changed cell.
-        /// <summary>Determines whether any member has a dirty external precedent.</summary>
-        private bool GroupHasDirtyExternalPrecedent(HashSet<string> group, HashSet<string> dirty)
-        {
-            foreach (var member in group)
-                if (_schema.Precedents.TryGetValue(member, out var preds))
-                    foreach (var p in preds)
-                        if (!group.Contains(p) && dirty.Contains(p)) return true;
-            return false;
-        }
+        public void RecalculateFrom(string cellAddress) => Recalculate();
 
         // ---- Circular group iteration (fixed-point) ----
 

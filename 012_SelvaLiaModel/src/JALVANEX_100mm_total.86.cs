@@ -10,7 +10,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: X215
             this.RegisterFormula("Sheet2!X215", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!H118"),
@@ -22,7 +22,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: Y215
             this.RegisterFormula("Sheet2!Y215", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!I118"),
@@ -34,7 +34,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: Z215
             this.RegisterFormula("Sheet2!Z215", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!J118"),
@@ -46,7 +46,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AA215
             this.RegisterFormula("Sheet2!AA215", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!K118"),
@@ -58,7 +58,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AB215
             this.RegisterFormula("Sheet2!AB215", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!L118"),
@@ -70,7 +70,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AC215
             this.RegisterFormula("Sheet2!AC215", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!M118"),
@@ -82,7 +82,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AD215
             this.RegisterFormula("Sheet2!AD215", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!N118"),
@@ -94,7 +94,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AE215
             this.RegisterFormula("Sheet2!AE215", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!O118"),
@@ -106,7 +106,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AF215
             this.RegisterFormula("Sheet2!AF215", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!P118"),
@@ -118,7 +118,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AG215
             this.RegisterFormula("Sheet2!AG215", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!Q118"),
@@ -130,7 +130,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AH215
             this.RegisterFormula("Sheet2!AH215", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!R118"),
@@ -142,7 +142,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AI215
             this.RegisterFormula("Sheet2!AI215", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!S118"),
@@ -154,7 +154,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AJ215
             this.RegisterFormula("Sheet2!AJ215", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!T118"),
@@ -166,7 +166,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AK215
             this.RegisterFormula("Sheet2!AK215", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!U118"),
@@ -178,7 +178,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AL215
             this.RegisterFormula("Sheet2!AL215", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!V118"),
@@ -190,7 +190,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AM215
             this.RegisterFormula("Sheet2!AM215", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!W118"),
@@ -202,7 +202,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AN215
             this.RegisterFormula("Sheet2!AN215", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!X118"),
@@ -214,7 +214,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AO215
             this.RegisterFormula("Sheet2!AO215", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!Y118"),
@@ -226,7 +226,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AP215
             this.RegisterFormula("Sheet2!AP215", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!Z118"),
@@ -238,7 +238,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AQ215
             this.RegisterFormula("Sheet2!AQ215", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AA118"),
@@ -250,7 +250,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AR215
             this.RegisterFormula("Sheet2!AR215", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AB118"),
@@ -262,7 +262,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AS215
             this.RegisterFormula("Sheet2!AS215", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AC118"),
@@ -274,7 +274,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AT215
             this.RegisterFormula("Sheet2!AT215", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AD118"),
@@ -286,7 +286,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AU215
             this.RegisterFormula("Sheet2!AU215", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AE118"),
@@ -298,7 +298,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: W216
             this.RegisterFormula("Sheet2!W216", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!G120"),
@@ -310,7 +310,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: X216
             this.RegisterFormula("Sheet2!X216", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!H120"),
@@ -322,7 +322,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: Y216
             this.RegisterFormula("Sheet2!Y216", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!I120"),
@@ -334,7 +334,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: Z216
             this.RegisterFormula("Sheet2!Z216", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!J120"),
@@ -346,7 +346,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AA216
             this.RegisterFormula("Sheet2!AA216", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!K120"),
@@ -358,7 +358,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AB216
             this.RegisterFormula("Sheet2!AB216", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!L120"),
@@ -370,7 +370,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AC216
             this.RegisterFormula("Sheet2!AC216", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!M120"),
@@ -382,7 +382,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AD216
             this.RegisterFormula("Sheet2!AD216", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!N120"),
@@ -394,7 +394,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AE216
             this.RegisterFormula("Sheet2!AE216", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!O120"),
@@ -406,7 +406,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AF216
             this.RegisterFormula("Sheet2!AF216", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!P120"),
@@ -418,7 +418,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AG216
             this.RegisterFormula("Sheet2!AG216", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!Q120"),
@@ -430,7 +430,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AH216
             this.RegisterFormula("Sheet2!AH216", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!R120"),
@@ -442,7 +442,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AI216
             this.RegisterFormula("Sheet2!AI216", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!S120"),
@@ -454,7 +454,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AJ216
             this.RegisterFormula("Sheet2!AJ216", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!T120"),
@@ -466,7 +466,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AK216
             this.RegisterFormula("Sheet2!AK216", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!U120"),
@@ -478,7 +478,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AL216
             this.RegisterFormula("Sheet2!AL216", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!V120"),
@@ -490,7 +490,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AM216
             this.RegisterFormula("Sheet2!AM216", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!W120"),
@@ -502,7 +502,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AN216
             this.RegisterFormula("Sheet2!AN216", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!X120"),
@@ -514,7 +514,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AO216
             this.RegisterFormula("Sheet2!AO216", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!Y120"),
@@ -526,7 +526,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AP216
             this.RegisterFormula("Sheet2!AP216", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!Z120"),
@@ -538,7 +538,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AQ216
             this.RegisterFormula("Sheet2!AQ216", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AA120"),
@@ -550,7 +550,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AR216
             this.RegisterFormula("Sheet2!AR216", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AB120"),
@@ -562,7 +562,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AS216
             this.RegisterFormula("Sheet2!AS216", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AC120"),
@@ -574,7 +574,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AT216
             this.RegisterFormula("Sheet2!AT216", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AD120"),
@@ -586,7 +586,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AU216
             this.RegisterFormula("Sheet2!AU216", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AE120"),
@@ -598,7 +598,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: W217
             this.RegisterFormula("Sheet2!W217", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!G173"),
@@ -610,7 +610,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: X217
             this.RegisterFormula("Sheet2!X217", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!H173"),
@@ -622,7 +622,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: Y217
             this.RegisterFormula("Sheet2!Y217", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!I173"),
@@ -634,7 +634,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: Z217
             this.RegisterFormula("Sheet2!Z217", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!J173"),
@@ -646,7 +646,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AA217
             this.RegisterFormula("Sheet2!AA217", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!K173"),
@@ -658,7 +658,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AB217
             this.RegisterFormula("Sheet2!AB217", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!L173"),
@@ -670,7 +670,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AC217
             this.RegisterFormula("Sheet2!AC217", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!M173"),
@@ -682,7 +682,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AD217
             this.RegisterFormula("Sheet2!AD217", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!N173"),
@@ -694,7 +694,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AE217
             this.RegisterFormula("Sheet2!AE217", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!O173"),
@@ -706,7 +706,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AF217
             this.RegisterFormula("Sheet2!AF217", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!P173"),
@@ -718,7 +718,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AG217
             this.RegisterFormula("Sheet2!AG217", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!Q173"),
@@ -730,7 +730,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AH217
             this.RegisterFormula("Sheet2!AH217", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!R173"),
@@ -742,7 +742,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AI217
             this.RegisterFormula("Sheet2!AI217", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!S173"),
@@ -754,7 +754,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AJ217
             this.RegisterFormula("Sheet2!AJ217", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!T173"),
@@ -766,7 +766,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AK217
             this.RegisterFormula("Sheet2!AK217", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!U173"),
@@ -778,7 +778,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AL217
             this.RegisterFormula("Sheet2!AL217", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!V173"),
@@ -790,7 +790,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AM217
             this.RegisterFormula("Sheet2!AM217", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!W173"),
@@ -802,7 +802,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AN217
             this.RegisterFormula("Sheet2!AN217", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!X173"),
@@ -814,7 +814,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AO217
             this.RegisterFormula("Sheet2!AO217", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!Y173"),
@@ -826,7 +826,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AP217
             this.RegisterFormula("Sheet2!AP217", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!Z173"),
@@ -838,7 +838,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AQ217
             this.RegisterFormula("Sheet2!AQ217", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AA173"),
@@ -850,7 +850,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AR217
             this.RegisterFormula("Sheet2!AR217", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AB173"),
@@ -862,7 +862,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AS217
             this.RegisterFormula("Sheet2!AS217", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AC173"),
@@ -874,7 +874,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AT217
             this.RegisterFormula("Sheet2!AT217", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AD173"),
@@ -886,7 +886,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AU217
             this.RegisterFormula("Sheet2!AU217", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AE173"),
@@ -898,7 +898,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: W218
             this.RegisterFormula("Sheet2!W218", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!G175"),
@@ -910,7 +910,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: X218
             this.RegisterFormula("Sheet2!X218", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!H175"),
@@ -922,7 +922,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: Y218
             this.RegisterFormula("Sheet2!Y218", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!I175"),
@@ -934,7 +934,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: Z218
             this.RegisterFormula("Sheet2!Z218", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!J175"),
@@ -946,7 +946,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AA218
             this.RegisterFormula("Sheet2!AA218", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!K175"),
@@ -958,7 +958,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AB218
             this.RegisterFormula("Sheet2!AB218", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!L175"),
@@ -970,7 +970,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AC218
             this.RegisterFormula("Sheet2!AC218", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!M175"),
@@ -982,7 +982,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AD218
             this.RegisterFormula("Sheet2!AD218", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!N175"),
@@ -994,7 +994,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AE218
             this.RegisterFormula("Sheet2!AE218", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!O175"),
@@ -1006,7 +1006,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AF218
             this.RegisterFormula("Sheet2!AF218", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!P175"),
@@ -1018,7 +1018,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AG218
             this.RegisterFormula("Sheet2!AG218", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!Q175"),
@@ -1030,7 +1030,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AH218
             this.RegisterFormula("Sheet2!AH218", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!R175"),
@@ -1042,7 +1042,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AI218
             this.RegisterFormula("Sheet2!AI218", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!S175"),
@@ -1054,7 +1054,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AJ218
             this.RegisterFormula("Sheet2!AJ218", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!T175"),
@@ -1066,7 +1066,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AK218
             this.RegisterFormula("Sheet2!AK218", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!U175"),
@@ -1078,7 +1078,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AL218
             this.RegisterFormula("Sheet2!AL218", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!V175"),
@@ -1090,7 +1090,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AM218
             this.RegisterFormula("Sheet2!AM218", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!W175"),
@@ -1102,7 +1102,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AN218
             this.RegisterFormula("Sheet2!AN218", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!X175"),
@@ -1114,7 +1114,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AO218
             this.RegisterFormula("Sheet2!AO218", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!Y175"),
@@ -1126,7 +1126,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AP218
             this.RegisterFormula("Sheet2!AP218", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!Z175"),
@@ -1138,7 +1138,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AQ218
             this.RegisterFormula("Sheet2!AQ218", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AA175"),
@@ -1150,7 +1150,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AR218
             this.RegisterFormula("Sheet2!AR218", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AB175"),
@@ -1162,7 +1162,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AS218
             this.RegisterFormula("Sheet2!AS218", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AC175"),
@@ -1174,7 +1174,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AT218
             this.RegisterFormula("Sheet2!AT218", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AD175"),
@@ -1186,7 +1186,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AU218
             this.RegisterFormula("Sheet2!AU218", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AE175"),
@@ -1198,7 +1198,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: W219
             this.RegisterFormula("Sheet2!W219", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!G177"),
@@ -1210,7 +1210,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: X219
             this.RegisterFormula("Sheet2!X219", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!H177"),
@@ -1222,7 +1222,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: Y219
             this.RegisterFormula("Sheet2!Y219", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!I177"),
@@ -1234,7 +1234,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: Z219
             this.RegisterFormula("Sheet2!Z219", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!J177"),
@@ -1246,7 +1246,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AA219
             this.RegisterFormula("Sheet2!AA219", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!K177"),
@@ -1258,7 +1258,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AB219
             this.RegisterFormula("Sheet2!AB219", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!L177"),
@@ -1270,7 +1270,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AC219
             this.RegisterFormula("Sheet2!AC219", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!M177"),
@@ -1282,7 +1282,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AD219
             this.RegisterFormula("Sheet2!AD219", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!N177"),
@@ -1294,7 +1294,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AE219
             this.RegisterFormula("Sheet2!AE219", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!O177"),
@@ -1306,7 +1306,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AF219
             this.RegisterFormula("Sheet2!AF219", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!P177"),
@@ -1318,7 +1318,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AG219
             this.RegisterFormula("Sheet2!AG219", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!Q177"),
@@ -1330,7 +1330,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AH219
             this.RegisterFormula("Sheet2!AH219", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!R177"),
@@ -1342,7 +1342,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AI219
             this.RegisterFormula("Sheet2!AI219", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!S177"),
@@ -1354,7 +1354,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AJ219
             this.RegisterFormula("Sheet2!AJ219", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!T177"),
@@ -1366,7 +1366,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AK219
             this.RegisterFormula("Sheet2!AK219", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!U177"),
@@ -1378,7 +1378,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AL219
             this.RegisterFormula("Sheet2!AL219", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!V177"),
@@ -1390,7 +1390,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AM219
             this.RegisterFormula("Sheet2!AM219", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!W177"),
@@ -1402,7 +1402,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AN219
             this.RegisterFormula("Sheet2!AN219", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!X177"),
@@ -1414,7 +1414,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AO219
             this.RegisterFormula("Sheet2!AO219", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!Y177"),
@@ -1426,7 +1426,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AP219
             this.RegisterFormula("Sheet2!AP219", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!Z177"),
@@ -1438,7 +1438,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AQ219
             this.RegisterFormula("Sheet2!AQ219", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AA177"),
@@ -1450,7 +1450,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AR219
             this.RegisterFormula("Sheet2!AR219", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AB177"),
@@ -1462,7 +1462,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AS219
             this.RegisterFormula("Sheet2!AS219", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AC177"),
@@ -1474,7 +1474,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AT219
             this.RegisterFormula("Sheet2!AT219", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AD177"),
@@ -1486,7 +1486,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AU219
             this.RegisterFormula("Sheet2!AU219", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AE177"),
@@ -1498,7 +1498,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: W220
             this.RegisterFormula("Sheet2!W220", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!G179"),
@@ -1510,7 +1510,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: X220
             this.RegisterFormula("Sheet2!X220", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!H179"),
@@ -1522,7 +1522,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: Y220
             this.RegisterFormula("Sheet2!Y220", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!I179"),
@@ -1534,7 +1534,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: Z220
             this.RegisterFormula("Sheet2!Z220", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!J179"),
@@ -1546,7 +1546,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AA220
             this.RegisterFormula("Sheet2!AA220", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!K179"),
@@ -1558,7 +1558,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AB220
             this.RegisterFormula("Sheet2!AB220", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!L179"),
@@ -1570,7 +1570,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AC220
             this.RegisterFormula("Sheet2!AC220", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!M179"),
@@ -1582,7 +1582,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AD220
             this.RegisterFormula("Sheet2!AD220", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!N179"),
@@ -1594,7 +1594,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AE220
             this.RegisterFormula("Sheet2!AE220", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!O179"),
@@ -1606,7 +1606,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AF220
             this.RegisterFormula("Sheet2!AF220", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!P179"),
@@ -1618,7 +1618,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AG220
             this.RegisterFormula("Sheet2!AG220", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!Q179"),
@@ -1630,7 +1630,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AH220
             this.RegisterFormula("Sheet2!AH220", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!R179"),
@@ -1642,7 +1642,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AI220
             this.RegisterFormula("Sheet2!AI220", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!S179"),
@@ -1654,7 +1654,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AJ220
             this.RegisterFormula("Sheet2!AJ220", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!T179"),
@@ -1666,7 +1666,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AK220
             this.RegisterFormula("Sheet2!AK220", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!U179"),
@@ -1678,7 +1678,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AL220
             this.RegisterFormula("Sheet2!AL220", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!V179"),
@@ -1690,7 +1690,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AM220
             this.RegisterFormula("Sheet2!AM220", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!W179"),
@@ -1702,7 +1702,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AN220
             this.RegisterFormula("Sheet2!AN220", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!X179"),
@@ -1714,7 +1714,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AO220
             this.RegisterFormula("Sheet2!AO220", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!Y179"),
@@ -1726,7 +1726,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AP220
             this.RegisterFormula("Sheet2!AP220", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!Z179"),
@@ -1738,7 +1738,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AQ220
             this.RegisterFormula("Sheet2!AQ220", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AA179"),
@@ -1750,7 +1750,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AR220
             this.RegisterFormula("Sheet2!AR220", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AB179"),
@@ -1762,7 +1762,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AS220
             this.RegisterFormula("Sheet2!AS220", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AC179"),
@@ -1774,7 +1774,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AT220
             this.RegisterFormula("Sheet2!AT220", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AD179"),
@@ -1786,7 +1786,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AU220
             this.RegisterFormula("Sheet2!AU220", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AE179"),
@@ -1798,7 +1798,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: W221
             this.RegisterFormula("Sheet2!W221", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!G181"),
@@ -1810,7 +1810,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: X221
             this.RegisterFormula("Sheet2!X221", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!H181"),
@@ -1822,7 +1822,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: Y221
             this.RegisterFormula("Sheet2!Y221", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!I181"),
@@ -1834,7 +1834,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: Z221
             this.RegisterFormula("Sheet2!Z221", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!J181"),
@@ -1846,7 +1846,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AA221
             this.RegisterFormula("Sheet2!AA221", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!K181"),
@@ -1858,7 +1858,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AB221
             this.RegisterFormula("Sheet2!AB221", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!L181"),
@@ -1870,7 +1870,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AC221
             this.RegisterFormula("Sheet2!AC221", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!M181"),
@@ -1882,7 +1882,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AD221
             this.RegisterFormula("Sheet2!AD221", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!N181"),
@@ -1894,7 +1894,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AE221
             this.RegisterFormula("Sheet2!AE221", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!O181"),
@@ -1906,7 +1906,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AF221
             this.RegisterFormula("Sheet2!AF221", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!P181"),
@@ -1918,7 +1918,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AG221
             this.RegisterFormula("Sheet2!AG221", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!Q181"),
@@ -1930,7 +1930,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AH221
             this.RegisterFormula("Sheet2!AH221", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!R181"),
@@ -1942,7 +1942,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AI221
             this.RegisterFormula("Sheet2!AI221", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!S181"),
@@ -1954,7 +1954,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AJ221
             this.RegisterFormula("Sheet2!AJ221", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!T181"),
@@ -1966,7 +1966,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AK221
             this.RegisterFormula("Sheet2!AK221", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!U181"),
@@ -1978,7 +1978,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AL221
             this.RegisterFormula("Sheet2!AL221", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!V181"),
@@ -1990,7 +1990,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AM221
             this.RegisterFormula("Sheet2!AM221", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!W181"),
@@ -2002,7 +2002,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AN221
             this.RegisterFormula("Sheet2!AN221", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!X181"),
@@ -2014,7 +2014,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AO221
             this.RegisterFormula("Sheet2!AO221", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!Y181"),
@@ -2026,7 +2026,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AP221
             this.RegisterFormula("Sheet2!AP221", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!Z181"),
@@ -2038,7 +2038,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AQ221
             this.RegisterFormula("Sheet2!AQ221", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AA181"),
@@ -2050,7 +2050,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AR221
             this.RegisterFormula("Sheet2!AR221", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AB181"),
@@ -2062,7 +2062,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AS221
             this.RegisterFormula("Sheet2!AS221", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AC181"),
@@ -2074,7 +2074,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AT221
             this.RegisterFormula("Sheet2!AT221", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AD181"),
@@ -2086,7 +2086,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AU221
             this.RegisterFormula("Sheet2!AU221", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AE181"),
@@ -2098,7 +2098,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: W222
             this.RegisterFormula("Sheet2!W222", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!G183"),
@@ -2110,7 +2110,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: X222
             this.RegisterFormula("Sheet2!X222", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!H183"),
@@ -2122,7 +2122,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: Y222
             this.RegisterFormula("Sheet2!Y222", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!I183"),
@@ -2134,7 +2134,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: Z222
             this.RegisterFormula("Sheet2!Z222", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!J183"),
@@ -2146,7 +2146,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AA222
             this.RegisterFormula("Sheet2!AA222", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!K183"),
@@ -2158,7 +2158,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AB222
             this.RegisterFormula("Sheet2!AB222", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!L183"),
@@ -2170,7 +2170,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AC222
             this.RegisterFormula("Sheet2!AC222", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!M183"),
@@ -2182,7 +2182,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AD222
             this.RegisterFormula("Sheet2!AD222", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!N183"),
@@ -2194,7 +2194,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AE222
             this.RegisterFormula("Sheet2!AE222", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!O183"),
@@ -2206,7 +2206,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AF222
             this.RegisterFormula("Sheet2!AF222", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!P183"),
@@ -2218,7 +2218,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AG222
             this.RegisterFormula("Sheet2!AG222", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!Q183"),
@@ -2230,7 +2230,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AH222
             this.RegisterFormula("Sheet2!AH222", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!R183"),
@@ -2242,7 +2242,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AI222
             this.RegisterFormula("Sheet2!AI222", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!S183"),
@@ -2254,7 +2254,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AJ222
             this.RegisterFormula("Sheet2!AJ222", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!T183"),
@@ -2266,7 +2266,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AK222
             this.RegisterFormula("Sheet2!AK222", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!U183"),
@@ -2278,7 +2278,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AL222
             this.RegisterFormula("Sheet2!AL222", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!V183"),
@@ -2290,7 +2290,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AM222
             this.RegisterFormula("Sheet2!AM222", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!W183"),
@@ -2302,7 +2302,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AN222
             this.RegisterFormula("Sheet2!AN222", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!X183"),
@@ -2314,7 +2314,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AO222
             this.RegisterFormula("Sheet2!AO222", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!Y183"),
@@ -2326,7 +2326,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AP222
             this.RegisterFormula("Sheet2!AP222", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!Z183"),
@@ -2338,7 +2338,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AQ222
             this.RegisterFormula("Sheet2!AQ222", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AA183"),
@@ -2350,7 +2350,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AR222
             this.RegisterFormula("Sheet2!AR222", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AB183"),
@@ -2362,7 +2362,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AS222
             this.RegisterFormula("Sheet2!AS222", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AC183"),
@@ -2374,7 +2374,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AT222
             this.RegisterFormula("Sheet2!AT222", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AD183"),
@@ -2386,7 +2386,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AU222
             this.RegisterFormula("Sheet2!AU222", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AE183"),
@@ -2398,7 +2398,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: W223
             this.RegisterFormula("Sheet2!W223", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!G185"),
@@ -2410,7 +2410,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: X223
             this.RegisterFormula("Sheet2!X223", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!H185"),
@@ -2422,7 +2422,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: Y223
             this.RegisterFormula("Sheet2!Y223", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!I185"),
@@ -2434,7 +2434,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: Z223
             this.RegisterFormula("Sheet2!Z223", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!J185"),
@@ -2446,7 +2446,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AA223
             this.RegisterFormula("Sheet2!AA223", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!K185"),
@@ -2458,7 +2458,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AB223
             this.RegisterFormula("Sheet2!AB223", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!L185"),
@@ -2470,7 +2470,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AC223
             this.RegisterFormula("Sheet2!AC223", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!M185"),
@@ -2482,7 +2482,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AD223
             this.RegisterFormula("Sheet2!AD223", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!N185"),
@@ -2494,7 +2494,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AE223
             this.RegisterFormula("Sheet2!AE223", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!O185"),
@@ -2506,7 +2506,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AF223
             this.RegisterFormula("Sheet2!AF223", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!P185"),
@@ -2518,7 +2518,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AG223
             this.RegisterFormula("Sheet2!AG223", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!Q185"),
@@ -2530,7 +2530,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AH223
             this.RegisterFormula("Sheet2!AH223", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!R185"),
@@ -2542,7 +2542,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AI223
             this.RegisterFormula("Sheet2!AI223", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!S185"),
@@ -2554,7 +2554,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AJ223
             this.RegisterFormula("Sheet2!AJ223", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!T185"),
@@ -2566,7 +2566,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AK223
             this.RegisterFormula("Sheet2!AK223", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!U185"),
@@ -2578,7 +2578,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AL223
             this.RegisterFormula("Sheet2!AL223", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!V185"),
@@ -2590,7 +2590,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AM223
             this.RegisterFormula("Sheet2!AM223", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!W185"),
@@ -2602,7 +2602,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AN223
             this.RegisterFormula("Sheet2!AN223", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!X185"),
@@ -2614,7 +2614,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AO223
             this.RegisterFormula("Sheet2!AO223", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!Y185"),
@@ -2626,7 +2626,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AP223
             this.RegisterFormula("Sheet2!AP223", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!Z185"),
@@ -2638,7 +2638,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AQ223
             this.RegisterFormula("Sheet2!AQ223", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AA185"),
@@ -2650,7 +2650,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AR223
             this.RegisterFormula("Sheet2!AR223", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AB185"),
@@ -2662,7 +2662,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AS223
             this.RegisterFormula("Sheet2!AS223", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AC185"),
@@ -2674,7 +2674,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AT223
             this.RegisterFormula("Sheet2!AT223", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AD185"),
@@ -2686,7 +2686,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AU223
             this.RegisterFormula("Sheet2!AU223", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AE185"),
@@ -2698,7 +2698,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: W224
             this.RegisterFormula("Sheet2!W224", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!G187"),
@@ -2710,7 +2710,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: X224
             this.RegisterFormula("Sheet2!X224", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!H187"),
@@ -2722,7 +2722,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: Y224
             this.RegisterFormula("Sheet2!Y224", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!I187"),
@@ -2734,7 +2734,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: Z224
             this.RegisterFormula("Sheet2!Z224", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!J187"),
@@ -2746,7 +2746,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AA224
             this.RegisterFormula("Sheet2!AA224", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!K187"),
@@ -2758,7 +2758,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AB224
             this.RegisterFormula("Sheet2!AB224", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!L187"),
@@ -2770,7 +2770,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AC224
             this.RegisterFormula("Sheet2!AC224", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!M187"),
@@ -2782,7 +2782,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AD224
             this.RegisterFormula("Sheet2!AD224", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!N187"),
@@ -2794,7 +2794,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AE224
             this.RegisterFormula("Sheet2!AE224", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!O187"),
@@ -2806,7 +2806,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AF224
             this.RegisterFormula("Sheet2!AF224", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!P187"),
@@ -2818,7 +2818,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AG224
             this.RegisterFormula("Sheet2!AG224", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!Q187"),
@@ -2830,7 +2830,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AH224
             this.RegisterFormula("Sheet2!AH224", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!R187"),
@@ -2842,7 +2842,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AI224
             this.RegisterFormula("Sheet2!AI224", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!S187"),
@@ -2854,7 +2854,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AJ224
             this.RegisterFormula("Sheet2!AJ224", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!T187"),
@@ -2866,7 +2866,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AK224
             this.RegisterFormula("Sheet2!AK224", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!U187"),
@@ -2878,7 +2878,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AL224
             this.RegisterFormula("Sheet2!AL224", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!V187"),
@@ -2890,7 +2890,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AM224
             this.RegisterFormula("Sheet2!AM224", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!W187"),
@@ -2902,7 +2902,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AN224
             this.RegisterFormula("Sheet2!AN224", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!X187"),
@@ -2914,7 +2914,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AO224
             this.RegisterFormula("Sheet2!AO224", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!Y187"),
@@ -2926,7 +2926,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AP224
             this.RegisterFormula("Sheet2!AP224", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!Z187"),
@@ -2938,7 +2938,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AQ224
             this.RegisterFormula("Sheet2!AQ224", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AA187"),
@@ -2950,7 +2950,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AR224
             this.RegisterFormula("Sheet2!AR224", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AB187"),
@@ -2962,7 +2962,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AS224
             this.RegisterFormula("Sheet2!AS224", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AC187"),
@@ -2974,7 +2974,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AT224
             this.RegisterFormula("Sheet2!AT224", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AD187"),
@@ -2986,7 +2986,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AU224
             this.RegisterFormula("Sheet2!AU224", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AE187"),
@@ -2998,7 +2998,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: W225
             this.RegisterFormula("Sheet2!W225", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!G189"),
@@ -3010,7 +3010,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: X225
             this.RegisterFormula("Sheet2!X225", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!H189"),
@@ -3022,7 +3022,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: Y225
             this.RegisterFormula("Sheet2!Y225", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!I189"),
@@ -3034,7 +3034,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: Z225
             this.RegisterFormula("Sheet2!Z225", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!J189"),
@@ -3046,7 +3046,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AA225
             this.RegisterFormula("Sheet2!AA225", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!K189"),
@@ -3058,7 +3058,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AB225
             this.RegisterFormula("Sheet2!AB225", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!L189"),
@@ -3070,7 +3070,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AC225
             this.RegisterFormula("Sheet2!AC225", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!M189"),
@@ -3082,7 +3082,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AD225
             this.RegisterFormula("Sheet2!AD225", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!N189"),
@@ -3094,7 +3094,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AE225
             this.RegisterFormula("Sheet2!AE225", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!O189"),
@@ -3106,7 +3106,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AF225
             this.RegisterFormula("Sheet2!AF225", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!P189"),
@@ -3118,7 +3118,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AG225
             this.RegisterFormula("Sheet2!AG225", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!Q189"),
@@ -3130,7 +3130,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AH225
             this.RegisterFormula("Sheet2!AH225", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!R189"),
@@ -3142,7 +3142,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AI225
             this.RegisterFormula("Sheet2!AI225", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!S189"),
@@ -3154,7 +3154,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AJ225
             this.RegisterFormula("Sheet2!AJ225", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!T189"),
@@ -3166,7 +3166,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AK225
             this.RegisterFormula("Sheet2!AK225", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!U189"),
@@ -3178,7 +3178,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AL225
             this.RegisterFormula("Sheet2!AL225", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!V189"),
@@ -3190,7 +3190,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AM225
             this.RegisterFormula("Sheet2!AM225", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!W189"),
@@ -3202,7 +3202,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AN225
             this.RegisterFormula("Sheet2!AN225", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!X189"),
@@ -3214,7 +3214,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AO225
             this.RegisterFormula("Sheet2!AO225", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!Y189"),
@@ -3226,7 +3226,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AP225
             this.RegisterFormula("Sheet2!AP225", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!Z189"),
@@ -3238,7 +3238,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AQ225
             this.RegisterFormula("Sheet2!AQ225", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AA189"),
@@ -3250,7 +3250,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AR225
             this.RegisterFormula("Sheet2!AR225", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AB189"),
@@ -3262,7 +3262,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AS225
             this.RegisterFormula("Sheet2!AS225", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AC189"),
@@ -3274,7 +3274,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AT225
             this.RegisterFormula("Sheet2!AT225", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AD189"),
@@ -3286,7 +3286,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AU225
             this.RegisterFormula("Sheet2!AU225", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AE189"),
@@ -3298,7 +3298,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: W226
             this.RegisterFormula("Sheet2!W226", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!G191"),
@@ -3310,7 +3310,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: X226
             this.RegisterFormula("Sheet2!X226", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!H191"),
@@ -3322,7 +3322,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: Y226
             this.RegisterFormula("Sheet2!Y226", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!I191"),
@@ -3334,7 +3334,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: Z226
             this.RegisterFormula("Sheet2!Z226", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!J191"),
@@ -3346,7 +3346,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AA226
             this.RegisterFormula("Sheet2!AA226", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!K191"),
@@ -3358,7 +3358,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AB226
             this.RegisterFormula("Sheet2!AB226", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!L191"),
@@ -3370,7 +3370,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AC226
             this.RegisterFormula("Sheet2!AC226", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!M191"),
@@ -3382,7 +3382,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AD226
             this.RegisterFormula("Sheet2!AD226", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!N191"),
@@ -3394,7 +3394,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AE226
             this.RegisterFormula("Sheet2!AE226", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!O191"),
@@ -3406,7 +3406,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AF226
             this.RegisterFormula("Sheet2!AF226", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!P191"),
@@ -3418,7 +3418,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AG226
             this.RegisterFormula("Sheet2!AG226", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!Q191"),
@@ -3430,7 +3430,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AH226
             this.RegisterFormula("Sheet2!AH226", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!R191"),
@@ -3442,7 +3442,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AI226
             this.RegisterFormula("Sheet2!AI226", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!S191"),
@@ -3454,7 +3454,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AJ226
             this.RegisterFormula("Sheet2!AJ226", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!T191"),
@@ -3466,7 +3466,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AK226
             this.RegisterFormula("Sheet2!AK226", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!U191"),
@@ -3478,7 +3478,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AL226
             this.RegisterFormula("Sheet2!AL226", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!V191"),
@@ -3490,7 +3490,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AM226
             this.RegisterFormula("Sheet2!AM226", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!W191"),
@@ -3502,7 +3502,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AN226
             this.RegisterFormula("Sheet2!AN226", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!X191"),
@@ -3514,7 +3514,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AO226
             this.RegisterFormula("Sheet2!AO226", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!Y191"),
@@ -3526,7 +3526,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AP226
             this.RegisterFormula("Sheet2!AP226", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!Z191"),
@@ -3538,7 +3538,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AQ226
             this.RegisterFormula("Sheet2!AQ226", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AA191"),
@@ -3550,7 +3550,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AR226
             this.RegisterFormula("Sheet2!AR226", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AB191"),
@@ -3562,7 +3562,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AS226
             this.RegisterFormula("Sheet2!AS226", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AC191"),
@@ -3574,7 +3574,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AT226
             this.RegisterFormula("Sheet2!AT226", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AD191"),
@@ -3586,7 +3586,7 @@ namespace SelvaLia.Model
             // Sheet: Sheet2, Cell: AU226
             this.RegisterFormula("Sheet2!AU226", static m => 
  m.If(
-            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) != 0.0,
+            m.Eq(m.GetValue("Sheet5!S3"),m.Value(CellValue.FromText("US"))) == 0.0,
                 () => 
 
                 m.GetValue("MotorData!AE191"),

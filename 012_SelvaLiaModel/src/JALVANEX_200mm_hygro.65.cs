@@ -99,13 +99,10 @@ namespace SelvaLia.Model
             });
             RegisterFormula("Sheet2!W200", delegate(CompiledModelBase __m)
             {
-                // _CellEq gives 1.0 on a match, and the negated "== 0.0" test returns 0 exactly
-                // when that result is non-zero. The flag is therefore inverted: W200 is 0 when
-                // V200 equals the selection in Sheet5!O7, and 1 for any other value. For example,
-                // a match gives 1.0, "1.0 == 0.0" is false, the negation is true, and 0 is
-                // returned. Anything that tests column W must treat 0, not 1, as the matching row.
-                // The result is always a number, never a boolean.
-                if (!(((CompiledModelBase._CellEq(__m.GetValue("Sheet2!V200"), __m.GetValue("Sheet5!O7"))) ? 1.0 : 0.0) == 0.0))
+                // _CellEq gives 1.0 on a match, and the "== 0.0" test returns 0 exactly when that
+                // result is zero: W200 is 1 when V200 equals the selection in Sheet5!O7, and 0 for
+                // any other value. The result is always a number, never a boolean.
+                if ((((CompiledModelBase._CellEq(__m.GetValue("Sheet2!V200"), __m.GetValue("Sheet5!O7"))) ? 1.0 : 0.0) == 0.0))
                 {
                     return CellValue.FromNumber(0.0);
                 }
@@ -217,9 +214,9 @@ namespace SelvaLia.Model
             RegisterFormula("Sheet2!W201", delegate(CompiledModelBase __m)
             {
                 // Every flag row compares against the same single cell, Sheet5!O7. If two V cells
-                // hold equal values, both rows get 0. Nothing in these formulas limits the match
+                // hold equal values, both rows get 1. Nothing in these formulas limits the match
                 // to one row.
-                if (!(((CompiledModelBase._CellEq(__m.GetValue("Sheet2!V201"), __m.GetValue("Sheet5!O7"))) ? 1.0 : 0.0) == 0.0))
+                if ((((CompiledModelBase._CellEq(__m.GetValue("Sheet2!V201"), __m.GetValue("Sheet5!O7"))) ? 1.0 : 0.0) == 0.0))
                 {
                     return CellValue.FromNumber(0.0);
                 }
@@ -328,9 +325,9 @@ namespace SelvaLia.Model
             });
             RegisterFormula("Sheet2!W202", delegate(CompiledModelBase __m)
             {
-                // W202 follows the inverted rule: it is 0 when V202 equals Sheet5!O7 and 1
+                // W202 is 1 when V202 equals Sheet5!O7 and 0
                 // otherwise.
-                if (!(((CompiledModelBase._CellEq(__m.GetValue("Sheet2!V202"), __m.GetValue("Sheet5!O7"))) ? 1.0 : 0.0) == 0.0))
+                if ((((CompiledModelBase._CellEq(__m.GetValue("Sheet2!V202"), __m.GetValue("Sheet5!O7"))) ? 1.0 : 0.0) == 0.0))
                 {
                     return CellValue.FromNumber(0.0);
                 }
@@ -439,9 +436,9 @@ namespace SelvaLia.Model
             });
             RegisterFormula("Sheet2!W203", delegate(CompiledModelBase __m)
             {
-                // W203 follows the inverted rule: it is 0 when V203 equals Sheet5!O7 and 1
+                // W203 is 1 when V203 equals Sheet5!O7 and 0
                 // otherwise.
-                if (!(((CompiledModelBase._CellEq(__m.GetValue("Sheet2!V203"), __m.GetValue("Sheet5!O7"))) ? 1.0 : 0.0) == 0.0))
+                if ((((CompiledModelBase._CellEq(__m.GetValue("Sheet2!V203"), __m.GetValue("Sheet5!O7"))) ? 1.0 : 0.0) == 0.0))
                 {
                     return CellValue.FromNumber(0.0);
                 }
@@ -550,9 +547,9 @@ namespace SelvaLia.Model
             });
             RegisterFormula("Sheet2!W204", delegate(CompiledModelBase __m)
             {
-                // W204 follows the inverted rule: it is 0 when V204 equals Sheet5!O7 and 1
+                // W204 is 1 when V204 equals Sheet5!O7 and 0
                 // otherwise.
-                if (!(((CompiledModelBase._CellEq(__m.GetValue("Sheet2!V204"), __m.GetValue("Sheet5!O7"))) ? 1.0 : 0.0) == 0.0))
+                if ((((CompiledModelBase._CellEq(__m.GetValue("Sheet2!V204"), __m.GetValue("Sheet5!O7"))) ? 1.0 : 0.0) == 0.0))
                 {
                     return CellValue.FromNumber(0.0);
                 }
@@ -661,9 +658,9 @@ namespace SelvaLia.Model
             });
             RegisterFormula("Sheet2!W205", delegate(CompiledModelBase __m)
             {
-                // W205 follows the inverted rule: it is 0 when V205 equals Sheet5!O7 and 1
+                // W205 is 1 when V205 equals Sheet5!O7 and 0
                 // otherwise.
-                if (!(((CompiledModelBase._CellEq(__m.GetValue("Sheet2!V205"), __m.GetValue("Sheet5!O7"))) ? 1.0 : 0.0) == 0.0))
+                if ((((CompiledModelBase._CellEq(__m.GetValue("Sheet2!V205"), __m.GetValue("Sheet5!O7"))) ? 1.0 : 0.0) == 0.0))
                 {
                     return CellValue.FromNumber(0.0);
                 }
@@ -772,9 +769,9 @@ namespace SelvaLia.Model
             });
             RegisterFormula("Sheet2!W206", delegate(CompiledModelBase __m)
             {
-                // W206 follows the inverted rule: it is 0 when V206 equals Sheet5!O7 and 1
+                // W206 is 1 when V206 equals Sheet5!O7 and 0
                 // otherwise.
-                if (!(((CompiledModelBase._CellEq(__m.GetValue("Sheet2!V206"), __m.GetValue("Sheet5!O7"))) ? 1.0 : 0.0) == 0.0))
+                if ((((CompiledModelBase._CellEq(__m.GetValue("Sheet2!V206"), __m.GetValue("Sheet5!O7"))) ? 1.0 : 0.0) == 0.0))
                 {
                     return CellValue.FromNumber(0.0);
                 }
@@ -883,9 +880,9 @@ namespace SelvaLia.Model
             });
             RegisterFormula("Sheet2!W207", delegate(CompiledModelBase __m)
             {
-                // W207 follows the inverted rule: it is 0 when V207 equals Sheet5!O7 and 1
+                // W207 is 1 when V207 equals Sheet5!O7 and 0
                 // otherwise.
-                if (!(((CompiledModelBase._CellEq(__m.GetValue("Sheet2!V207"), __m.GetValue("Sheet5!O7"))) ? 1.0 : 0.0) == 0.0))
+                if ((((CompiledModelBase._CellEq(__m.GetValue("Sheet2!V207"), __m.GetValue("Sheet5!O7"))) ? 1.0 : 0.0) == 0.0))
                 {
                     return CellValue.FromNumber(0.0);
                 }
@@ -994,9 +991,9 @@ namespace SelvaLia.Model
             });
             RegisterFormula("Sheet2!W208", delegate(CompiledModelBase __m)
             {
-                // W208 follows the inverted rule: it is 0 when V208 equals Sheet5!O7 and 1
+                // W208 is 1 when V208 equals Sheet5!O7 and 0
                 // otherwise.
-                if (!(((CompiledModelBase._CellEq(__m.GetValue("Sheet2!V208"), __m.GetValue("Sheet5!O7"))) ? 1.0 : 0.0) == 0.0))
+                if ((((CompiledModelBase._CellEq(__m.GetValue("Sheet2!V208"), __m.GetValue("Sheet5!O7"))) ? 1.0 : 0.0) == 0.0))
                 {
                     return CellValue.FromNumber(0.0);
                 }
@@ -1105,9 +1102,9 @@ namespace SelvaLia.Model
             });
             RegisterFormula("Sheet2!W209", delegate(CompiledModelBase __m)
             {
-                // W209 follows the inverted rule: it is 0 when V209 equals Sheet5!O7 and 1
+                // W209 is 1 when V209 equals Sheet5!O7 and 0
                 // otherwise.
-                if (!(((CompiledModelBase._CellEq(__m.GetValue("Sheet2!V209"), __m.GetValue("Sheet5!O7"))) ? 1.0 : 0.0) == 0.0))
+                if ((((CompiledModelBase._CellEq(__m.GetValue("Sheet2!V209"), __m.GetValue("Sheet5!O7"))) ? 1.0 : 0.0) == 0.0))
                 {
                     return CellValue.FromNumber(0.0);
                 }
@@ -1217,10 +1214,10 @@ namespace SelvaLia.Model
             });
             RegisterFormula("Sheet2!W210", delegate(CompiledModelBase __m)
             {
-                // W210 follows the inverted rule: it is 0 when V210 equals Sheet5!O7 and 1
+                // W210 is 1 when V210 equals Sheet5!O7 and 0
                 // otherwise. The flag rows do not change at the jump in MotorData source rows,
                 // because they read only Sheet2 and Sheet5.
-                if (!(((CompiledModelBase._CellEq(__m.GetValue("Sheet2!V210"), __m.GetValue("Sheet5!O7"))) ? 1.0 : 0.0) == 0.0))
+                if ((((CompiledModelBase._CellEq(__m.GetValue("Sheet2!V210"), __m.GetValue("Sheet5!O7"))) ? 1.0 : 0.0) == 0.0))
                 {
                     return CellValue.FromNumber(0.0);
                 }
@@ -1340,9 +1337,9 @@ namespace SelvaLia.Model
             });
             RegisterFormula("Sheet2!W211", delegate(CompiledModelBase __m)
             {
-                // W211 follows the inverted rule: it is 0 when V211 equals Sheet5!O7 and 1
+                // W211 is 1 when V211 equals Sheet5!O7 and 0
                 // otherwise.
-                if (!(((CompiledModelBase._CellEq(__m.GetValue("Sheet2!V211"), __m.GetValue("Sheet5!O7"))) ? 1.0 : 0.0) == 0.0))
+                if ((((CompiledModelBase._CellEq(__m.GetValue("Sheet2!V211"), __m.GetValue("Sheet5!O7"))) ? 1.0 : 0.0) == 0.0))
                 {
                     return CellValue.FromNumber(0.0);
                 }
@@ -1453,9 +1450,9 @@ namespace SelvaLia.Model
             });
             RegisterFormula("Sheet2!W212", delegate(CompiledModelBase __m)
             {
-                // W212 follows the inverted rule: it is 0 when V212 equals Sheet5!O7 and 1
+                // W212 is 1 when V212 equals Sheet5!O7 and 0
                 // otherwise.
-                if (!(((CompiledModelBase._CellEq(__m.GetValue("Sheet2!V212"), __m.GetValue("Sheet5!O7"))) ? 1.0 : 0.0) == 0.0))
+                if ((((CompiledModelBase._CellEq(__m.GetValue("Sheet2!V212"), __m.GetValue("Sheet5!O7"))) ? 1.0 : 0.0) == 0.0))
                 {
                     return CellValue.FromNumber(0.0);
                 }
@@ -1565,9 +1562,9 @@ namespace SelvaLia.Model
             });
             RegisterFormula("Sheet2!W213", delegate(CompiledModelBase __m)
             {
-                // W213 follows the inverted rule: it is 0 when V213 equals Sheet5!O7 and 1
+                // W213 is 1 when V213 equals Sheet5!O7 and 0
                 // otherwise.
-                if (!(((CompiledModelBase._CellEq(__m.GetValue("Sheet2!V213"), __m.GetValue("Sheet5!O7"))) ? 1.0 : 0.0) == 0.0))
+                if ((((CompiledModelBase._CellEq(__m.GetValue("Sheet2!V213"), __m.GetValue("Sheet5!O7"))) ? 1.0 : 0.0) == 0.0))
                 {
                     return CellValue.FromNumber(0.0);
                 }
@@ -1677,9 +1674,9 @@ namespace SelvaLia.Model
             });
             RegisterFormula("Sheet2!W214", delegate(CompiledModelBase __m)
             {
-                // W214 follows the inverted rule: it is 0 when V214 equals Sheet5!O7 and 1
+                // W214 is 1 when V214 equals Sheet5!O7 and 0
                 // otherwise.
-                if (!(((CompiledModelBase._CellEq(__m.GetValue("Sheet2!V214"), __m.GetValue("Sheet5!O7"))) ? 1.0 : 0.0) == 0.0))
+                if ((((CompiledModelBase._CellEq(__m.GetValue("Sheet2!V214"), __m.GetValue("Sheet5!O7"))) ? 1.0 : 0.0) == 0.0))
                 {
                     return CellValue.FromNumber(0.0);
                 }
@@ -1789,9 +1786,9 @@ namespace SelvaLia.Model
             });
             RegisterFormula("Sheet2!W215", delegate(CompiledModelBase __m)
             {
-                // W215 follows the inverted rule: it is 0 when V215 equals Sheet5!O7 and 1
+                // W215 is 1 when V215 equals Sheet5!O7 and 0
                 // otherwise.
-                if (!(((CompiledModelBase._CellEq(__m.GetValue("Sheet2!V215"), __m.GetValue("Sheet5!O7"))) ? 1.0 : 0.0) == 0.0))
+                if ((((CompiledModelBase._CellEq(__m.GetValue("Sheet2!V215"), __m.GetValue("Sheet5!O7"))) ? 1.0 : 0.0) == 0.0))
                 {
                     return CellValue.FromNumber(0.0);
                 }
@@ -1901,9 +1898,9 @@ namespace SelvaLia.Model
             });
             RegisterFormula("Sheet2!W216", delegate(CompiledModelBase __m)
             {
-                // W216 follows the inverted rule: it is 0 when V216 equals Sheet5!O7 and 1
+                // W216 is 1 when V216 equals Sheet5!O7 and 0
                 // otherwise.
-                if (!(((CompiledModelBase._CellEq(__m.GetValue("Sheet2!V216"), __m.GetValue("Sheet5!O7"))) ? 1.0 : 0.0) == 0.0))
+                if ((((CompiledModelBase._CellEq(__m.GetValue("Sheet2!V216"), __m.GetValue("Sheet5!O7"))) ? 1.0 : 0.0) == 0.0))
                 {
                     return CellValue.FromNumber(0.0);
                 }
@@ -2013,9 +2010,9 @@ namespace SelvaLia.Model
             });
             RegisterFormula("Sheet2!W217", delegate(CompiledModelBase __m)
             {
-                // W217 follows the inverted rule: it is 0 when V217 equals Sheet5!O7 and 1
+                // W217 is 1 when V217 equals Sheet5!O7 and 0
                 // otherwise.
-                if (!(((CompiledModelBase._CellEq(__m.GetValue("Sheet2!V217"), __m.GetValue("Sheet5!O7"))) ? 1.0 : 0.0) == 0.0))
+                if ((((CompiledModelBase._CellEq(__m.GetValue("Sheet2!V217"), __m.GetValue("Sheet5!O7"))) ? 1.0 : 0.0) == 0.0))
                 {
                     return CellValue.FromNumber(0.0);
                 }
@@ -2125,9 +2122,9 @@ namespace SelvaLia.Model
             });
             RegisterFormula("Sheet2!W218", delegate(CompiledModelBase __m)
             {
-                // W218 follows the inverted rule: it is 0 when V218 equals Sheet5!O7 and 1
+                // W218 is 1 when V218 equals Sheet5!O7 and 0
                 // otherwise.
-                if (!(((CompiledModelBase._CellEq(__m.GetValue("Sheet2!V218"), __m.GetValue("Sheet5!O7"))) ? 1.0 : 0.0) == 0.0))
+                if ((((CompiledModelBase._CellEq(__m.GetValue("Sheet2!V218"), __m.GetValue("Sheet5!O7"))) ? 1.0 : 0.0) == 0.0))
                 {
                     return CellValue.FromNumber(0.0);
                 }

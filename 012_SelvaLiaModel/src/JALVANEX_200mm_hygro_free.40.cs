@@ -331,8 +331,6 @@ namespace SelvaLia.Model
             RegisterFormula("Sheet5!D8", __m => (_CellEq(__m.GetValue("Sheet5!I2"), CellValue.FromNumber(1)) ? 1 : 0) == 0 ? __m.GetValue("Sheet5!I1") : CellValue.FromNumber(__m.GetValue("Sheet5!D29").ToDouble() * __m.GetValue("Sheet5!O30").ToDouble()));
             RegisterFormula("Sheet5!D9", __m => __m.GetValue("Sheet5!D8").ToDouble() * 1.2);
             RegisterFormula("Sheet5!I9", __m => __m.GetValue("Sheet5!I8").ToDouble() * 1.2);
-            // Exact lookup of the raw O7 code, without the RTC→RT mapping, in Sheet2 A58:E170.
-            RegisterFormula("Sheet5!O9", __m => __m.VLookup(__m.GetValue("Sheet5!O7"), __m.GetRange2D("Sheet2", "A58", "E170"), 4, false));
             RegisterFormula("Sheet5!C11", __m => (_CellEq(__m.GetValue("Sheet5!I3"), CellValue.FromNumber(0)) ? 1 : 0) == 0 ? __m.GetValue("Sheet5!V4") : __m.GetValue("Sheet5!V3"));
             RegisterFormula("Sheet5!E11", __m => __m.GetValue("Sheet4!S28"));
             RegisterFormula("Sheet5!H11", __m => __m.GetValue("Sheet5!C11"));

@@ -126,10 +126,14 @@ namespace SelvaLia.Model
             InitializeFormulas_Part77();
             InitializeFormulas_Part78();
             InitializeFormulas_Part79();
+            InitializeFormulas_Part80();
+            InitializeFormulas_Part81();
             InitializeFormulas_Part82();
             InitializeFormulas_Part83();
             InitializeFormulas_Part84();
             InitializeFormulas_Part85();
+            InitializeFormulas_Part86();
+            InitializeFormulas_Part87();
             InitializeFormulas_Part88();
         }
     }

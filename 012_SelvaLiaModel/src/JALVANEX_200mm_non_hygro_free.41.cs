@@ -285,13 +285,6 @@ RegisterFormula("sheet5!I9", (__m) =>
     return CellValue.FromNumber(__m.GetValue("sheet5!I8").ToDouble() * 1.2);
 });
 
-// This is an exact-match lookup on column D of sheet2 A58:E170. A key that is not found yields the
-// library's no-match result, not a number.
-RegisterFormula("sheet5!O9", (__m) =>
-{
-    return __m.VLookup(__m.GetValue("sheet5!O7"), __m.GetRange2D("sheet2", "A58", "E170"), 4, false);
-});
-
 RegisterFormula("sheet5!C11", (__m) =>
 {
     // I3 equal to 0 selects V3. Any other value, including empty if it does not compare equal to

@@ -300,9 +300,6 @@ namespace SelvaLia.Model
             RegisterFormula("Sheet5!D8", m => _CellEq(m.GetValue("Sheet5!I2"), CellValue.FromNumber(1)) ? (CellValue)(m.GetValue("Sheet5!D29").ToDouble() * m.GetValue("Sheet5!O30").ToDouble()) : m.GetValue("Sheet5!I1"));
             RegisterFormula("Sheet5!D9", m => (CellValue)(m.GetValue("Sheet5!D8").ToDouble() * 1.2));
             RegisterFormula("Sheet5!I9", m => (CellValue)(m.GetValue("Sheet5!I8").ToDouble() * 1.2));
-            // O9 takes column 4, column D, of A57:E190, matched exactly on the model O7. The D34
-            // to D36 lookups and boundary row 13 key on O9.
-            RegisterFormula("Sheet5!O9", m => m.VLookup(m.GetValue("Sheet5!O7"), m.GetRange2D("Sheet2", "A57", "E190"), 4, false));
             RegisterFormula("Sheet5!C11", m => _CellEq(m.GetValue("Sheet5!I3"), CellValue.FromNumber(0)) ? m.GetValue("Sheet5!V3") : m.GetValue("Sheet5!V4"));
             RegisterFormula("Sheet5!E11", m => m.GetValue("Sheet4!S28"));
             RegisterFormula("Sheet5!H11", m => m.GetValue("Sheet5!C11"));

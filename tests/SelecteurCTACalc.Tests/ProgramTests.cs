@@ -80,6 +80,7 @@ namespace SelecteurCTACalc.Tests
             Run("3", path, "C");
             XElement output = XDocument.Load(OutputOf(path)).Root;
             Assert.Equal(0, (int)output.Element("Errors"));
+            Assert.InRange(Value(output, "SupplyOutputTemperature"), 33, 71);
         }
 
         [Fact]
@@ -166,7 +167,7 @@ namespace SelecteurCTACalc.Tests
         }
 
         private const string WheelInput = "<CalculationInputData><Exchanger>RT - 600</Exchanger><PurgeAngle>8</PurgeAngle><AtmPress>1.01325</AtmPress>"
-            + "<Region>US</Region><SuppStdFlow>1177.15</SuppStdFlow><SuppTemp>32</SuppTemp><SuppHumidity>70</SuppHumidity>"
+            + "<Region>EU</Region><SuppStdFlow>1177.15</SuppStdFlow><SuppTemp>32</SuppTemp><SuppHumidity>70</SuppHumidity>"
             + "<ExhStdFlow>1177.15</ExhStdFlow><ExhTemp>72</ExhTemp><ExhHumidity>40</ExhHumidity><WaveHeight>1.6</WaveHeight></CalculationInputData>";
         private const string FanProductCode = "SR-FS-A-355-EC-2K5";
         private const string FanInput = "<FanInputData><pressure>400</pressure><airVolume>3000</airVolume><temperature>20</temperature>"

@@ -503,9 +503,9 @@ namespace SelvaLia.Interface
         /// A new model instance is built on every call. Metric jalvanex_100_total and the metric free
         /// wheels use their own variants, and both plate materials share HEX_CF.
         /// </summary>
-        private ICompiledModel InitializeModel()
+        private ICompiledModel InitializeModel(ExchangerModel? model = null)
         {
-            switch (this.current_model)
+            switch (model ?? this.current_model)
             {
                 case ExchangerModel.jalvanex_100_total:
                     if (this.model_units == CalculationUnits.Metric) return new JALVANEX_100mm_total_EU();
@@ -532,10 +532,10 @@ namespace SelvaLia.Interface
 
         }
 
-        private ICompiledModel GetModelInstance()
+        private ICompiledModel GetModelInstance(ExchangerModel? sfc_model = null)
         {
 
-            var model = this.InitializeModel();
+            var model = this.InitializeModel(sfc_model);
 
             return model;
         }
@@ -557,11 +557,12 @@ namespace SelvaLia.Interface
             if (response != null)
                 return response;
             string modified_sfc_type = null;
+            ExchangerModel? sfc_model = null;
             if (input.Exchanger != null)
                 if (input.Exchanger.Trim().StartsWith("SFC"))
                 {
                     // An SFC exchanger sets SFC_MODE. A jalvanex_100_non_hygroscopic request with an
-                    // SFC exchanger is switched to the jalvanex_100_total model for this instance.
+                    // SFC exchanger is calculated on the jalvanex_100_total model, for this call only.
                     if (this.current_model == ExchangerModel.jalvanex_100_total)
                     {
                         modified_sfc_type = "Sorption";
@@ -569,11 +570,11 @@ namespace SelvaLia.Interface
                     else if (this.current_model == ExchangerModel.jalvanex_100_non_hygroscopic)
                     {
                         modified_sfc_type = "Condesation";
-                        this.current_model = ExchangerModel.jalvanex_100_total;
+                        sfc_model = ExchangerModel.jalvanex_100_total;
                     }
                 }
 
-            var model = this.GetModelInstance();
+            var model = this.GetModelInstance(sfc_model);
 
             // Inputs are converted to model units before the size lookup, so sizes_map keys must
             // match converted input.
@@ -639,7 +640,8 @@ namespace SelvaLia.Interface
 
             if (this.current_model == ExchangerModel.hex_cf_aluminum)
             {
-                model.SetSilent("HEX_MATERIAL", "Aluminium");
+                // The workbook's material key carries a trailing space ("Aluminium ") in every table.
+                model.SetSilent("HEX_MATERIAL", "Aluminium ");
             }
 
             if (this.current_model == ExchangerModel.hex_cf_polymer)
@@ -1003,9 +1005,28 @@ namespace SelvaLia.Interface
             return m.GetText(key);
         }
 
+        /// <summary>
+        /// The model's own size table: the longest run of constant cells down one column that holds
+        /// the model's default exchanger code, read from a model that still has its default inputs.
+        /// </summary>
         private static string[] GetSizeCodes(ICompiledModel m)
         {
-            return new string[] { };
+            var model = (CompiledModelBase)m;
+            var exchanger = model.GetCellAddressForKey("EXCHANGER");
+            var code = model.GetText("EXCHANGER");
+            var inputs = new HashSet<string>(model.InputCells);
+            var sizes = new List<string>();
+            foreach (var cell in model.InputCells.Where(c => c != exchanger && model.GetValue(c).ToString() == code))
+            {
+                var address = System.Text.RegularExpressions.Regex.Match(cell, @"^(.+![A-Z]+)(\d+)$");
+                Func<int, string> at = row => address.Groups[1].Value + row;
+                int first = int.Parse(address.Groups[2].Value), last = first;
+                while (inputs.Contains(at(first - 1)) && model.GetValue(at(first - 1)).Type == model.GetValue(cell).Type) first--;
+                while (inputs.Contains(at(last + 1)) && model.GetValue(at(last + 1)).Type == model.GetValue(cell).Type) last++;
+                if (last - first + 1 > sizes.Count)
+                    sizes = Enumerable.Range(first, last - first + 1).Select(row => model.GetValue(at(row)).ToString().Trim()).ToList();
+            }
+            return sizes.ToArray();
         }
 
         public static async Task<CalcuationOutputData> CalculateAsync(ExchangerModel model, CalculationUnits units, CalculationInputData input) =>
