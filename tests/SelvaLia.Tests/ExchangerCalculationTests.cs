@@ -135,10 +135,8 @@ namespace SelvaLia.Tests
         /// </summary>
         [Theory]
         [InlineData(ExchangerModel.jalvanex_100_total, CalculationUnits.Metric, "VVS55.100", 2000, 1.55)]
-        [InlineData(ExchangerModel.jalvanex_100_non_hygroscopic, CalculationUnits.Metric, "VVS55.100", 2000, 1.6,
-            Skip = "JALVANEX_100mm_non_hygro: formula cells of its missing Parts 63/66/67 are still not recovered (see README)")]
-        [InlineData(ExchangerModel.jalvanex_100_hygroscopic, CalculationUnits.Metric, "VVS55.100", 2000, 1.55,
-            Skip = "JALVANEX_100mm_hygro: formula cells of its missing Part 29 are still not recovered (see README)")]
+        [InlineData(ExchangerModel.jalvanex_100_non_hygroscopic, CalculationUnits.Metric, "VVS55.100", 2000, 1.6)]
+        [InlineData(ExchangerModel.jalvanex_100_hygroscopic, CalculationUnits.Metric, "VVS55.100", 2000, 1.55)]
         [InlineData(ExchangerModel.jalvanex_200_total, CalculationUnits.Metric, "RTC - 1800", 15000, 1.6)]
         [InlineData(ExchangerModel.jalvanex_200_non_hygroscopic, CalculationUnits.Metric, "RT - 600", 2000, 1.6)]
         [InlineData(ExchangerModel.jalvanex_200_hygroscopic, CalculationUnits.Metric, "RTC - 1800", 15000, 1.6)]

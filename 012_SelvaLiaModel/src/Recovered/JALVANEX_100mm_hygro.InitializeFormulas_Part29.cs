@@ -1,3 +1,7 @@
+using System;
+using System.Linq;
+using ExcelModel.Core;
+
 namespace SelvaLia.Model
 {
     public partial class JALVANEX_100mm_hygro
@@ -5,15 +9,12 @@ namespace SelvaLia.Model
         /// <summary>
         /// Formula cells Sheet3!K107 to Printout template !S10 in workbook order (500 cells), registered with the
         /// formula bodies that the helper files of this class hold for them.
-        /// 179 of them have no matching formula body and keep their cached value: Sheet4!Q19 I87 I100 D101
-        /// I101 D102 D103 D104 F104 I104 K104 D105 I105 D107 F107 D109 F109 I109 D110 F110 I110 D112 F112
-        /// D113 F113 D114 D115 D117 D118 B120 D120 C125 H125 C126; Sheet5!S1 U1 H2 S2 U2 H3 D8 D9 I9 O9 O10
-        /// C11 E11 H11 J11 C12:E12 H12:J12 D18 I18 D19 I19 N19 D20 I20 D21 I21 O21 D22 I22 O22 D23 I23 O23
-        /// D24 I24 O24 D25 I25 O25 D26 I26 O26 D27 I27 O28 D29 I29 D30 I30 O30 D31 I31 O31 D32 I32 O32 D33
-        /// I33 M33:P33 D34 I34 D35 I35 O35 D36 I36 O36 D37 I37 O37 D38 I38 D39 O39 D40 O40 D42 O42 D43 O44
-        /// D45 I45 D46 I46 D47 I47 D49 I49 D50 I50 C52:D52 C53:D53 D54 D61 D62 D65 D66 D70 C72:D72 C73:D73
-        /// D77 I77 D78; BoundaryConditions!F5:I5 L5 O5:P5 R5:S5 F6:I6 L6 O6:P6 R6:S6 F7:I7 L7 O7:P7 R7:S7
-        /// F8:I8.
+        /// Where no helper of this class joins a cell, the cell takes, under the same check (reads equal to its
+        /// precedents, value at the default inputs equal to its cached value, lookup ranges covering this
+        /// workbook's tables), the same cell's formula in a sibling workbook of the family; Sheet4 rows 123-126
+        /// of this workbook stand seven rows higher than in its siblings, and the lines that read them take
+        /// this workbook's address. Those lines name their source. One of them keeps its cached value:
+        /// Sheet4!I87.
         /// </summary>
         private void InitializeFormulas_Part29()
         {
@@ -99,6 +100,7 @@ namespace SelvaLia.Model
             RegisterFormula("Sheet4!I19", new c().mud);
             RegisterFormula("Sheet4!K19", new c().mue);
             RegisterFormula("Sheet4!N19", new c().muf);
+            RegisterFormula("Sheet4!Q19", new c().mug);
             RegisterFormula("Sheet4!U19", new c().muh);
             RegisterFormula("Sheet4!D20", new c().mui);
             RegisterFormula("Sheet4!F20", new c().muj);
@@ -288,6 +290,183 @@ namespace SelvaLia.Model
             RegisterFormula("Sheet4!I98", nbm);
             RegisterFormula("Sheet4!D99", nbn);
             RegisterFormula("Sheet4!D100", nbo);
+            RegisterFormula("Sheet4!I100", __m => __m.GetValue("Sheet4!I104").ToDouble() * __m.GetValue("Sheet4!K104").ToDouble()); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet4!D101", __m => CompiledModelBase._WetBulb(__m.GetValue("Sheet4!D84").ToDouble(), __m.GetValue("Sheet4!N13").ToDouble(), 3, __m.GetValue("Sheet4!D87").ToDouble() / 100, 1)); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet4!I101", __m => CompiledModelBase._WetBulb(__m.GetValue("Sheet4!I84").ToDouble(), __m.GetValue("Sheet4!N13").ToDouble(), 3, __m.GetValue("Sheet4!I87").ToDouble() / 100, 1)); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet4!D102", __m => ((CompiledModelBase._CellEq(__m.GetValue("Sheet5!D8"), __m.GetValue("Sheet5!I8")) == false) ? CellValue.FromText("-") : ((__m.GetValue("Sheet4!D3").ToDouble() / 3600 < 2) == false ? 900 + (__m.GetValue("Sheet4!D77").ToDouble() / 100 - 0.67) * 3000 - __m.GetValue("Sheet4!S17").ToDouble() : 1200 + (__m.GetValue("Sheet4!D77").ToDouble() / 100 - 0.67) * 3000 - 300 * (__m.GetValue("Sheet4!D3").ToDouble() / 3600 / 2) - __m.GetValue("Sheet4!S17").ToDouble()))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet4!D103", __m => ((CompiledModelBase._CellEq(__m.GetValue("Sheet5!D8"), __m.GetValue("Sheet5!I8")) == false) ? CellValue.FromText("-") : ((__m.GetValue("Sheet4!D3").ToDouble() / 3600 < 2) == false ? 800 + (__m.GetValue("Sheet4!D77").ToDouble() / 100 - 0.73) * 3000 - __m.GetValue("Sheet4!S17").ToDouble() : 1100 + (__m.GetValue("Sheet4!D77").ToDouble() / 100 - 0.73) * 3000 - 300 * (__m.GetValue("Sheet4!D3").ToDouble() / 3600 / 2) - __m.GetValue("Sheet4!S17").ToDouble()))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet4!D104", __m => ((CompiledModelBase._CellEq(__m.GetValue("Sheet5!I2"), CellValue.FromNumber(1)) == false) ? __m.GetValue("Sheet4!D7").ToDouble() * 3600 / 1.2 : __m.GetValue("Sheet5!I1"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet4!F104", __m => __m.GetValue("Sheet1!W14").ToDouble() / __m.GetValue("Sheet4!D86").ToDouble()); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet4!I104", __m => ((CompiledModelBase._CellEq(__m.GetValue("Sheet5!I2"), CellValue.FromNumber(1)) == false) ? __m.GetValue("Sheet4!I7").ToDouble() * 3600 / 1.2 : __m.GetValue("Sheet5!I8").ToDouble() * __m.GetValue("Sheet4!S21").ToDouble())); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet4!K104", __m => __m.GetValue("Sheet1!W14").ToDouble() / __m.GetValue("Sheet4!I86").ToDouble()); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet4!D105", __m => __m.Eval(() => _DewPoint(__m.GetValue("Sheet4!D84").ToDouble(), __m.GetValue("Sheet4!N13").ToDouble(), 3, __m.GetValue("Sheet4!D87").ToDouble()/100.0, 1))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet4!I105", __m => __m.Eval(() => _DewPoint(__m.GetValue("Sheet4!I84").ToDouble(), __m.GetValue("Sheet4!N13").ToDouble(), 3, __m.GetValue("Sheet4!I87").ToDouble()/100.0, 1))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet4!D107", __m => __m.Eval(() => Math.Abs(5427/Math.Log(Math.Pow(10,7)/((__m.GetValue("Sheet4!D9").ToDouble()<__m.GetValue("Sheet4!I9").ToDouble())?__m.GetValue("Sheet4!I14").ToDouble()*6.19:__m.GetValue("Sheet4!D14").ToDouble()*6.19))-273))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet4!F107", __m => __m.Eval(() => 5 * Math.Pow(10, -8) * Math.Pow(__m.GetValue("Sheet4!D107").ToDouble(), 5) + 2 * Math.Pow(10, -6) * Math.Pow(__m.GetValue("Sheet4!D107").ToDouble(), 4) + 0.00030000000000000003 + 0.0095 * Math.Pow(__m.GetValue("Sheet4!D107").ToDouble(), 2) + 0.2936 * __m.GetValue("Sheet4!D107").ToDouble() + 3.6649)); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet4!D109", __m => __m.Eval(() => ((__m.GetValue("Sheet4!F46").ToDouble() / (1 + __m.GetValue("Sheet4!F46").ToDouble()) * (1 - (1 / (7.5 * __m.GetValue("Sheet4!F48").ToDouble()))) - __m.GetValue("Sheet4!F52").ToDouble() / Math.Pow(__m.GetValue("Sheet4!D54").ToDouble(), 0.33) * ((0.26 * Math.Pow(__m.GetValue("Sheet4!F48").ToDouble() / (Math.Pow(__m.GetValue("Sheet4!S14").ToDouble(), 2) * __m.GetValue("Sheet4!F50").ToDouble()), 0.28)) / (7.2 * Math.Pow(__m.GetValue("Sheet4!F48").ToDouble(), 1.53) + (210 / Math.Pow(__m.GetValue("Sheet4!F46").ToDouble(), 2.9) - 5.2)) + 0.31 * __m.GetValue("Sheet4!D38").ToDouble() / Math.Pow(__m.GetValue("Sheet4!F46").ToDouble(), 0.68)))) * 100 + __m.GetValue("Sheet4!N33").ToDouble())); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet4!F109", __m => __m.VLookup(__m.GetValue("Sheet4!N6"), __m.GetRange2D("Sheet3", "B37", "AD131"), 28, false)); // as in JALVANEX_200mm_hygro_free
+            RegisterFormula("Sheet4!I109", __m => __m.Eval(() => ((__m.GetValue("Sheet4!F46").ToDouble() / (1 + __m.GetValue("Sheet4!F46").ToDouble()) * (1 - (1 / (7.5 * __m.GetValue("Sheet4!F48").ToDouble()))) - __m.GetValue("Sheet4!F52").ToDouble() / Math.Pow(__m.GetValue("Sheet4!D54").ToDouble(), 0.33) * ((0.26 * Math.Pow(__m.GetValue("Sheet4!F48").ToDouble() / (Math.Pow(__m.GetValue("Sheet4!S14").ToDouble(), 2) * __m.GetValue("Sheet4!F50").ToDouble()), 0.28)) / (7.2 * Math.Pow(__m.GetValue("Sheet4!F48").ToDouble(), 1.53) + (210 / Math.Pow(__m.GetValue("Sheet4!F46").ToDouble(), 2.9) - 5.2)) + 0.31 * __m.GetValue("Sheet4!D38").ToDouble() / Math.Pow(__m.GetValue("Sheet4!F46").ToDouble(), 0.68)))) * 100 - ((__m.GetValue("Sheet4!N31").ToDouble()>1)?0:__m.GetValue("Sheet4!N33").ToDouble()))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet4!D110", __m => ((((__m.GetValue("Sheet4!D9").ToDouble() > __m.GetValue("Sheet4!I9").ToDouble()) ? 1d : 0d) == 0d) ? ((((__m.GetValue("Sheet4!D112").ToDouble() < 0d) ? 1d : 0d) == 0d) ? ExcelModel.Core.CellValue.FromNumber((__m.GetValue("Sheet4!F46").ToDouble() / (1d + __m.GetValue("Sheet4!F46").ToDouble()) * (1d - 1d / (0.54d * Math.Pow(__m.GetValue("Sheet4!F51").ToDouble(), 0.86d))) * (1d - 1d / (Math.Pow(__m.GetValue("Sheet4!F46").ToDouble(), 0.51d) * Math.Pow(__m.GetValue("Sheet4!F51").ToDouble(), 0.54d) * __m.GetValue("Sheet4!F52").ToDouble())) * 100d + __m.GetValue("Sheet4!N34").ToDouble()) * __m.GetValue("Sheet4!F110").ToDouble()) : ((((__m.GetValue("Sheet4!D9").ToDouble() < 0d) ? 1d : 0d) == 0d) ? ExcelModel.Core.CellValue.FromNumber((-0.00009d * Math.Pow(__m.GetValue("Sheet4!D9").ToDouble(), 4d) - 0.0081d * Math.Pow(__m.GetValue("Sheet4!D9").ToDouble(), 3d) - 0.2383d * Math.Pow(__m.GetValue("Sheet4!D9").ToDouble(), 2d) - 2.6634d * __m.GetValue("Sheet4!D9").ToDouble() + 52.819d) * (1.1775d * Math.Exp(-0.17d * __m.GetValue("Sheet4!F27").ToDouble()))) : ExcelModel.Core.CellValue.FromNumber((-0.00009d * Math.Pow(__m.GetValue("Sheet4!D9").ToDouble(), 4d) - 0.0081d * Math.Pow(__m.GetValue("Sheet4!D9").ToDouble(), 3d) - 0.2383d * Math.Pow(__m.GetValue("Sheet4!D9").ToDouble(), 2d) - 2.6634d * __m.GetValue("Sheet4!D9").ToDouble() + 52.819d) * Math.Exp(-0.03d * __m.GetValue("Sheet4!F27").ToDouble())))) : ((((__m.GetValue("Sheet4!D113").ToDouble() > 0d) ? 1d : 0d) == 0d) ? ExcelModel.Core.CellValue.FromNumber((__m.GetValue("Sheet4!F46").ToDouble() / (1d + __m.GetValue("Sheet4!F46").ToDouble()) * (1d - 1d / (0.54d * Math.Pow(__m.GetValue("Sheet4!F51").ToDouble(), 0.86d))) * (1d - 1d / (Math.Pow(__m.GetValue("Sheet4!F46").ToDouble(), 0.51d) * Math.Pow(__m.GetValue("Sheet4!F51").ToDouble(), 0.54d) * __m.GetValue("Sheet4!F52").ToDouble())) * 100d + __m.GetValue("Sheet4!N34").ToDouble()) * __m.GetValue("Sheet4!F110").ToDouble()) : ExcelModel.Core.CellValue.FromNumber((__m.GetValue("Sheet4!F46").ToDouble() / (1d + __m.GetValue("Sheet4!F46").ToDouble()) * (1d - 1d / (0.54d * Math.Pow(__m.GetValue("Sheet4!F51").ToDouble(), 0.86d))) * (1d - 1d / (Math.Pow(__m.GetValue("Sheet4!F46").ToDouble(), 0.51d) * Math.Pow(__m.GetValue("Sheet4!F51").ToDouble(), 0.54d) * __m.GetValue("Sheet4!F52").ToDouble())) * 100d + __m.GetValue("Sheet4!N34").ToDouble()) * (__m.GetValue("Sheet4!F109").ToDouble() * Math.Exp(-0.06d * __m.GetValue("Sheet4!F27").ToDouble())))))); // as in JALVANEX_200mm_hygro_free_US
+            RegisterFormula("Sheet4!F110", __m => __m.VLookup(__m.GetValue("Sheet4!N6"), __m.GetRange2D("Sheet3", "B37", "AD131"), 27, false)); // as in JALVANEX_200mm_hygro_free
+            RegisterFormula("Sheet4!I110", __m => ((((__m.GetValue("Sheet4!D9").ToDouble() > __m.GetValue("Sheet4!I9").ToDouble()) ? 1d : 0d) == 0d) ? ((((__m.GetValue("Sheet4!D112").ToDouble() < 0d) ? 1d : 0d) == 0d) ? ExcelModel.Core.CellValue.FromNumber((__m.GetValue("Sheet4!F46").ToDouble() / (1d + __m.GetValue("Sheet4!F46").ToDouble()) * (1d - 1d / (0.54d * Math.Pow(__m.GetValue("Sheet4!F51").ToDouble(), 0.86d))) * (1d - 1d / (Math.Pow(__m.GetValue("Sheet4!F46").ToDouble(), 0.51d) * Math.Pow(__m.GetValue("Sheet4!F51").ToDouble(), 0.54d) * __m.GetValue("Sheet4!F52").ToDouble())) * 100d + __m.GetValue("Sheet4!N34").ToDouble()) * __m.GetValue("Sheet4!F110").ToDouble()) : ExcelModel.Core.CellValue.FromNumber(-0.00009d * Math.Pow(__m.GetValue("Sheet4!D9").ToDouble(), 4d) - 0.0081d * Math.Pow(__m.GetValue("Sheet4!D9").ToDouble(), 3d) - 0.2383d * Math.Pow(__m.GetValue("Sheet4!D9").ToDouble(), 2d) - 2.6634d * __m.GetValue("Sheet4!D9").ToDouble() + 52.819d)) : ((((__m.GetValue("Sheet4!D113").ToDouble() > 0d) ? 1d : 0d) == 0d) ? ExcelModel.Core.CellValue.FromNumber((__m.GetValue("Sheet4!F46").ToDouble() / (1d + __m.GetValue("Sheet4!F46").ToDouble()) * (1d - 1d / (0.54d * Math.Pow(__m.GetValue("Sheet4!F51").ToDouble(), 0.86d))) * (1d - 1d / (Math.Pow(__m.GetValue("Sheet4!F46").ToDouble(), 0.51d) * Math.Pow(__m.GetValue("Sheet4!F51").ToDouble(), 0.54d) * __m.GetValue("Sheet4!F52").ToDouble())) * 100d + __m.GetValue("Sheet4!N34").ToDouble()) * __m.GetValue("Sheet4!F110").ToDouble()) : ExcelModel.Core.CellValue.FromNumber((__m.GetValue("Sheet4!F46").ToDouble() / (1d + __m.GetValue("Sheet4!F46").ToDouble()) * (1d - 1d / (0.54d * Math.Pow(__m.GetValue("Sheet4!F51").ToDouble(), 0.86d))) * (1d - 1d / (Math.Pow(__m.GetValue("Sheet4!F46").ToDouble(), 0.51d) * Math.Pow(__m.GetValue("Sheet4!F51").ToDouble(), 0.54d) * __m.GetValue("Sheet4!F52").ToDouble())) * 100d + __m.GetValue("Sheet4!N34").ToDouble()) * __m.GetValue("Sheet4!F109").ToDouble())))); // as in JALVANEX_200mm_hygro_free_US
+            RegisterFormula("Sheet4!D112", __m => __m.Eval(() => __m.GetValue("Sheet4!I84").ToDouble() - __m.GetValue("Sheet4!D107").ToDouble())); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet4!F112", __m => __m.Eval(() => 5 * Math.Pow(10, -8) * Math.Pow(__m.GetValue("Sheet4!D112").ToDouble(), 5) + 2 * Math.Pow(10, -6) * Math.Pow(__m.GetValue("Sheet4!D112").ToDouble(), 4) + 0.00030000000000000003 + 0.0095 * Math.Pow(__m.GetValue("Sheet4!D112").ToDouble(), 2) + 0.2936 * __m.GetValue("Sheet4!D112").ToDouble() + 3.6649)); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet4!D113", __m => __m.Eval(() => __m.GetValue("Sheet4!D84").ToDouble() - __m.GetValue("Sheet4!D107").ToDouble())); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet4!F113", __m => __m.Eval(() => 5 * Math.Pow(10, -8) * Math.Pow(__m.GetValue("Sheet4!D113").ToDouble(), 5) + 2 * Math.Pow(10, -6) * Math.Pow(__m.GetValue("Sheet4!D113").ToDouble(), 4) + 0.00030000000000000003 + 0.0095 * Math.Pow(__m.GetValue("Sheet4!D113").ToDouble(), 2) + 0.2936 * __m.GetValue("Sheet4!D113").ToDouble() + 3.6649)); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet4!D114", __m => __m.Eval(() => ((__m.GetValue("Sheet5!D10").ToDouble()<__m.GetValue("Sheet5!I10").ToDouble())?(8.5 * __m.GetValue("Sheet4!D117").ToDouble()+4.4*__m.GetValue("Sheet4!D118").ToDouble())/12.9:(4.9 * __m.GetValue("Sheet4!D117").ToDouble()+8*__m.GetValue("Sheet4!D118").ToDouble())/12.9))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet4!D115", __m => __m.Eval(() => (_CellEq(__m.GetValue("Sheet2!AL31"),CellValue.FromNumber(1))?"EUROVENT":"AHRI"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet4!D117", __m => __m.Eval(() => ((__m.GetValue("Sheet4!D3").ToDouble()>__m.GetValue("Sheet4!I3").ToDouble())?(CellValue)(__m.GetValue("Sheet4!D77").ToDouble()*(__m.GetValue("Sheet4!F57").ToDouble()/__m.GetValue("Sheet4!F56").ToDouble())):__m.GetValue("Sheet4!D77")))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet4!D118", __m => __m.Eval(() => ((__m.GetValue("Sheet4!D3").ToDouble()>__m.GetValue("Sheet4!I3").ToDouble())?(CellValue)(__m.GetValue("Sheet4!D79").ToDouble()*(__m.GetValue("Sheet4!F57").ToDouble()/__m.GetValue("Sheet4!F56").ToDouble())):__m.GetValue("Sheet4!D79")))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet4!B120", __m => __m.Eval(() => (_CellEq(__m.GetValue("Sheet2!AL31"),CellValue.FromNumber(1))?"ErP 2018 Compliant:":"AHRI Compliant:"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet4!D120", __m => __m.Eval(() => (_CellEq(__m.GetValue("Sheet2!AL31"),CellValue.FromNumber(1))?((__m.GetValue("Sheet4!D77").ToDouble()>73)?"Minimum 73% Efficiency":"No"):((__m.GetValue("Sheet4!D114").ToDouble()>50)?"Minimum 50% EFFictiveness":"No")))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet4!C125", __m => __m.Eval(() => __m.GetValue("Sheet4!D100").ToDouble() * __m.GetValue("Sheet4!D86").ToDouble() / 1.2)); // as Sheet4!C132 of JALVANEX_100mm_total_EU (this workbook keeps rows 123-126 of Sheet4 seven rows higher)
+            RegisterFormula("Sheet4!H125", __m => __m.Eval(() => __m.GetValue("Sheet4!I100").ToDouble() * __m.GetValue("Sheet4!I86").ToDouble() / 1.2)); // as Sheet4!H132 of JALVANEX_100mm_total_EU (this workbook keeps rows 123-126 of Sheet4 seven rows higher)
+            RegisterFormula("Sheet4!C126", __m => __m.Eval(() => __m.GetValue("Sheet4!C125").ToDouble() * (1 - __m.GetValue("Sheet4!S22").ToDouble()/100.0))); // as Sheet4!C133 of JALVANEX_100mm_total_EU, with this workbook's address (this workbook keeps rows 123-126 of Sheet4 seven rows higher)
+            RegisterFormula("Sheet5!S1", __m => __m.Eval(() => Enumerable.Range(0, 1).Select(i => (CellValue)(double)new[]{__m.GetValue("Sheet5!O7")}.Count(v => CountIfMatch(v, CellValue.FromText("*AVS*")))).First())); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!U1", __m => __m.Eval(() => __m.GetValue("Sheet5!N1"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!H2", __m => __m.Eval(() => (_CellEq(__m.GetValue("Sheet5!I2"),CellValue.FromNumber(0))?__m.GetValue("Sheet5!V2"):__m.GetValue("Sheet5!V1")))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!S2", __m => __m.Eval(() => Enumerable.Range(0, 1).Select(i => (CellValue)(double)new[]{__m.GetValue("Sheet5!O7")}.Count(v => CountIfMatch(v, CellValue.FromText("*VVS*")))).First())); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!U2", __m => __m.Eval(() => __m.GetValue("Sheet5!N2"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!H3", __m => __m.Eval(() => (_CellEq(__m.GetValue("Sheet5!I3"),CellValue.FromNumber(0))?__m.GetValue("Sheet5!V3"):__m.GetValue("Sheet5!V4")))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!D8", __m => __m.Eval(() => (_CellEq(__m.GetValue("Sheet5!I2"),CellValue.FromNumber(1))?(CellValue)(__m.GetValue("Sheet5!D29").ToDouble()*__m.GetValue("Sheet5!O31").ToDouble()):__m.GetValue("Sheet5!I1")))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!D9", __m => __m.Eval(() => __m.GetValue("Sheet5!D8").ToDouble() * 1.2)); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!I9", __m => __m.Eval(() => __m.GetValue("Sheet5!I8").ToDouble() * 1.2)); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!O9", __m => { var oMatchList = __m.GetRange2D("Sheet2", "A57", "E109"); return __m.VLookup(__m.GetValue("Sheet5!O7"), oMatchList, 4, false); }); // as in JALVANEX_100mm_total
+            RegisterFormula("Sheet5!O10", __m => __m.Eval(() => __m.GetValue("Sheet2!E53"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!C11", __m => __m.Eval(() => (_CellEq(__m.GetValue("Sheet5!I3"),CellValue.FromNumber(1))?__m.GetValue("Sheet5!V4"):__m.GetValue("Sheet5!V3")))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!E11", __m => __m.Eval(() => __m.GetValue("Sheet4!S28"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!H11", __m => __m.Eval(() => __m.GetValue("Sheet5!C11"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!J11", __m => __m.Eval(() => __m.GetValue("Sheet5!E11"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!C12", __m => __m.Eval(() => (_CellEq(__m.GetValue("Sheet4!R28"),CellValue.FromNumber(1))?__m.GetValue("Sheet4!Q26"):__m.GetValue("Sheet4!Q25")))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!D12", __m => __m.Eval(() => (_CellEq(__m.GetValue("Sheet4!R28"),CellValue.FromNumber(1))?__m.GetValue("Sheet4!D40"):__m.GetValue("Sheet4!D11")))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!E12", __m => __m.Eval(() => (_CellEq(__m.GetValue("Sheet4!R28"),CellValue.FromNumber(1))?__m.GetValue("Sheet4!S26"):__m.GetValue("Sheet4!S25")))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!H12", __m => __m.Eval(() => __m.GetValue("Sheet5!C12"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!I12", __m => __m.Eval(() => (_CellEq(__m.GetValue("Sheet4!R28"),CellValue.FromNumber(1))?__m.GetValue("Sheet4!I40"):__m.GetValue("Sheet4!I11")))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!J12", __m => __m.Eval(() => __m.GetValue("Sheet5!E12"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!D18", __m => __m.Eval(() => __m.GetValue("Sheet5!D8"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!I18", __m => __m.Eval(() => __m.GetValue("Sheet5!I8"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!D19", __m => __m.Eval(() => __m.GetValue("Sheet4!D8"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!I19", __m => __m.Eval(() => __m.GetValue("Sheet4!I8"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!N19", __m => __m.Eval(() => __m.GetValue("Sheet4!Q19"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!D20", __m => __m.Eval(() => __m.GetValue("Sheet4!D5"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!I20", __m => __m.Eval(() => __m.GetValue("Sheet4!I5"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!D21", __m => __m.Eval(() => __m.GetValue("Sheet5!D10"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!I21", __m => __m.Eval(() => __m.GetValue("Sheet5!I10"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!O21", __m => __m.Eval(() => __m.GetValue("Sheet4!S35"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!D22", __m => __m.Eval(() => __m.GetValue("Sheet4!D11"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!I22", __m => __m.Eval(() => __m.GetValue("Sheet4!I11"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!O22", __m => __m.Eval(() => __m.GetValue("Sheet4!S36"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!D23", __m => __m.Eval(() => __m.GetValue("Sheet4!D13"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!I23", __m => __m.Eval(() => __m.GetValue("Sheet4!I13"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!O23", __m => __m.Eval(() => __m.GetValue("Sheet4!S37"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!D24", __m => __m.Eval(() => __m.GetValue("Sheet4!D40"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!I24", __m => __m.Eval(() => __m.GetValue("Sheet4!I40"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!O24", __m => __m.Eval(() => __m.GetValue("Sheet4!S38"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!D25", __m => __m.Eval(() => __m.GetValue("Sheet4!D16"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!I25", __m => __m.Eval(() => __m.GetValue("Sheet4!I16"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!O25", __m => __m.Eval(() => __m.GetValue("Sheet4!S39"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!D26", __m => __m.Eval(() => __m.GetValue("Sheet4!F27"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!I26", __m => __m.Eval(() => __m.GetValue("Sheet4!K27"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!O26", __m => __m.Eval(() => __m.GetValue("Sheet4!S40"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!D27", __m => __m.Eval(() => __m.GetValue("Sheet4!D41"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!I27", __m => __m.Eval(() => __m.GetValue("Sheet4!I41"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!O28", __m => __m.Eval(() => __m.GetValue("Sheet4!S8"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!D29", __m => __m.Eval(() => __m.GetValue("Sheet4!D104"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!I29", __m => __m.Eval(() => __m.GetValue("Sheet4!I104"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!D30", __m => __m.Eval(() => __m.GetValue("Sheet4!D100"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!I30", __m => __m.Eval(() => __m.GetValue("Sheet4!I100"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!O30", __m => __m.Eval(() => __m.GetValue("Sheet4!S12"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!D31", __m => __m.Eval(() => __m.GetValue("Sheet4!D84"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!I31", __m => __m.Eval(() => __m.GetValue("Sheet4!I84"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!O31", __m => __m.Eval(() => __m.GetValue("Sheet4!S21"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!D32", __m => __m.Eval(() => __m.GetValue("Sheet4!D87"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!I32", __m => __m.Eval(() => __m.GetValue("Sheet4!I87"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!O32", __m => __m.Eval(() => __m.GetValue("Sheet4!S22"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!D33", __m => __m.Eval(() => __m.GetValue("Sheet4!D88"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!I33", __m => __m.Eval(() => __m.GetValue("Sheet4!I88"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!M33", __m => __m.Eval(() => __m.GetValue("Sheet5!M12"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!N33", __m => __m.Eval(() => __m.GetValue("Sheet5!N12"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!O33", __m => __m.Eval(() => __m.GetValue("Sheet5!O12"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!P33", __m => __m.Eval(() => __m.GetValue("Sheet5!P12"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!D34", __m => __m.Eval(() => __m.GetValue("Sheet4!D101"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!I34", __m => __m.Eval(() => __m.GetValue("Sheet4!I101"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!D35", __m => __m.Eval(() => __m.GetValue("Sheet4!D91"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!I35", __m => __m.Eval(() => __m.GetValue("Sheet4!I91"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!O35", __m => __m.Eval(() => __m.VLookup(__m.GetValue("Sheet5!O7"), __m.GetRange2D("Sheet2", "V34", "AQ85"), 18, false))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!D36", __m => __m.Eval(() => __m.GetValue("Sheet4!D92"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!I36", __m => __m.Eval(() => __m.GetValue("Sheet4!I92"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!O36", __m => __m.Eval(() => __m.VLookup(__m.GetValue("Sheet5!O7"), __m.GetRange2D("Sheet2", "V34", "AQ85"), 19, false))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!D37", __m => __m.Eval(() => __m.GetValue("Sheet4!D93"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!I37", __m => __m.Eval(() => __m.GetValue("Sheet4!I93"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!O37", __m => __m.Eval(() => __m.VLookup(__m.GetValue("Sheet5!O7"), __m.GetRange2D("Sheet2", "V34", "AQ85"), 20, false))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!D38", __m => __m.Eval(() => __m.GetValue("Sheet4!D105"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!I38", __m => __m.Eval(() => __m.GetValue("Sheet4!I105"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!D39", __m => __m.Eval(() => __m.GetValue("Sheet4!D77"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!O39", __m => __m.Eval(() => __m.VLookup(__m.GetValue("Sheet5!O7"), __m.GetRange2D("Sheet2", "V34", "AQ85"), 21, false))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!D40", __m => __m.Eval(() => __m.GetValue("Sheet4!D79"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!O40", __m => __m.Eval(() => __m.VLookup(__m.GetValue("Sheet5!O7"), __m.GetRange2D("Sheet2", "V34", "AQ85"), 22, false))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!D42", __m => __m.Eval(() => __m.GetValue("Sheet4!D80"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!O42", __m => __m.Eval(() => __m.GetValue("Sheet2!M70"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!D43", __m => __m.Eval(() => __m.GetValue("Sheet4!D81"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!O44", __m => __m.Eval(() => __m.GetValue("Sheet2!M72"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!D45", __m => __m.Eval(() => Math.Abs(__m.GetValue("Sheet4!D96").ToDouble()))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!I45", __m => __m.Eval(() => Math.Abs(__m.GetValue("Sheet4!I96").ToDouble()))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!D46", __m => __m.Eval(() => Math.Abs(__m.GetValue("Sheet4!D97").ToDouble()))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!I46", __m => __m.Eval(() => Math.Abs(__m.GetValue("Sheet4!I97").ToDouble()))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!D47", __m => __m.Eval(() => Math.Abs(__m.GetValue("Sheet4!D98").ToDouble()))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!I47", __m => __m.Eval(() => Math.Abs(__m.GetValue("Sheet4!I98").ToDouble()))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!D49", __m => __m.Eval(() => __m.GetValue("Sheet4!D94"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!I49", __m => __m.Eval(() => __m.GetValue("Sheet4!I94"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!D50", __m => __m.Eval(() => __m.GetValue("Sheet4!D95"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!I50", __m => __m.Eval(() => __m.GetValue("Sheet4!I95"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!C52", __m => __m.Eval(() => __m.GetValue("Sheet4!B102"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!D52", __m => __m.Eval(() => __m.GetValue("Sheet4!D102"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!C53", __m => __m.Eval(() => __m.GetValue("Sheet4!B103"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!D53", __m => __m.Eval(() => __m.GetValue("Sheet4!D103"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!D54", __m => __m.Eval(() => __m.GetValue("Sheet4!D114"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!D61", __m => __m.Eval(() => __m.GetValue("Sheet2!E53"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!D62", __m => __m.Eval(() => __m.GetValue("Sheet2!F48"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!D65", __m => __m.Eval(() => __m.GetValue("Sheet4!D117"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!D66", __m => __m.Eval(() => __m.GetValue("Sheet4!D118"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!D70", __m => { var range1 = __m.GetRange("Sheet5", "D30", "D40"); var range2 = __m.GetRange("Sheet5", "D45", "D47"); var range3 = __m.GetRange("Sheet5", "D52", "D54"); double s1 = range1.Sum(v => v.ToDouble()); double s2 = range2.Sum(v => v.ToDouble()); double s3 = range3.Sum(v => v.ToDouble()); return (CellValue)(s1 + s2 + s3); }); // as in JALVANEX_100mm_total
+            RegisterFormula("Sheet5!C72", __m => __m.Eval(() => __m.GetValue("Sheet4!B120"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!D72", __m => __m.Eval(() => __m.GetValue("Sheet4!D120"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!C73", __m => __m.Eval(() => __m.GetValue("Sheet4!B115"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!D73", __m => __m.Eval(() => __m.GetValue("Sheet4!D115"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("Sheet5!D77", __m => __m.Eval(() => __m.GetValue("Sheet4!C125"))); // as Sheet5!D77 of JALVANEX_100mm_total_EU, with this workbook's address (this workbook keeps rows 123-126 of Sheet4 seven rows higher)
+            RegisterFormula("Sheet5!I77", __m => __m.Eval(() => __m.GetValue("Sheet4!H125"))); // as Sheet5!I77 of JALVANEX_100mm_total_EU, with this workbook's address (this workbook keeps rows 123-126 of Sheet4 seven rows higher)
+            RegisterFormula("Sheet5!D78", __m => __m.Eval(() => __m.GetValue("Sheet4!C126"))); // as Sheet5!D78 of JALVANEX_100mm_total_EU, with this workbook's address (this workbook keeps rows 123-126 of Sheet4 seven rows higher)
+            RegisterFormula("BoundaryConditions!F5", __m => __m.Eval(() => __m.GetValue("BoundaryConditions!R5").ToDouble() + __m.GetValue("BoundaryConditions!S5").ToDouble())); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("BoundaryConditions!G5", __m => __m.Eval(() => (_CellEq(__m.GetValue("BoundaryConditions!F5"),CellValue.FromNumber(1))?__m.GetValue("BoundaryConditions!C5"):CellValue.FromNumber(0)))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("BoundaryConditions!H5", __m => __m.Eval(() => (_CellEq(__m.GetValue("BoundaryConditions!F5"),CellValue.FromNumber(1))?__m.GetValue("BoundaryConditions!D5"):CellValue.FromNumber(0)))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("BoundaryConditions!I5", __m => __m.Eval(() => (_CellEq(__m.GetValue("BoundaryConditions!F5"),CellValue.FromNumber(1))?__m.GetValue("BoundaryConditions!A5"):CellValue.FromText("")))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("BoundaryConditions!L5", __m => __m.Eval(() => (_CellEq(__m.GetValue("BoundaryConditions!F5"),CellValue.FromNumber(1))?(CellValue)((_CellEq(__m.GetValue("BoundaryConditions!C5"),CellValue.FromNumber(1))?__m.GetValue("BoundaryConditions!L2"):CellValue.FromText("")).ToString() + (_CellEq(__m.GetValue("BoundaryConditions!D5"),CellValue.FromNumber(1))?__m.GetValue("BoundaryConditions!M2"):CellValue.FromText("")).ToString() + __m.GetValue("BoundaryConditions!B5").ToString() + __m.GetValue("BoundaryConditions!N2").ToString() + __m.GetValue("BoundaryConditions!O5").ToString() + __m.GetValue("BoundaryConditions!O2").ToString()):CellValue.FromText("")))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("BoundaryConditions!O5", __m => __m.Eval(() => __m.Round(__m.GetValue("BoundaryConditions!P5").ToDouble(), 2, MidpointRounding.AwayFromZero))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("BoundaryConditions!P5", __m => __m.Eval(() => __m.GetValue("Sheet4!D27"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("BoundaryConditions!R5", __m => __m.Eval(() => ((__m.GetValue("BoundaryConditions!P5").ToDouble()<0.9)?CellValue.FromNumber(1):CellValue.FromNumber(0)))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("BoundaryConditions!S5", __m => __m.Eval(() => ((__m.GetValue("BoundaryConditions!P5").ToDouble()>4.5)?CellValue.FromNumber(1):CellValue.FromNumber(0)))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("BoundaryConditions!F6", __m => __m.Eval(() => __m.GetValue("BoundaryConditions!R6").ToDouble() + __m.GetValue("BoundaryConditions!S6").ToDouble())); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("BoundaryConditions!G6", __m => __m.Eval(() => (_CellEq(__m.GetValue("BoundaryConditions!F6"),CellValue.FromNumber(1))?__m.GetValue("BoundaryConditions!C6"):CellValue.FromNumber(0)))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("BoundaryConditions!H6", __m => __m.Eval(() => (_CellEq(__m.GetValue("BoundaryConditions!F6"),CellValue.FromNumber(1))?__m.GetValue("BoundaryConditions!D6"):CellValue.FromNumber(0)))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("BoundaryConditions!I6", __m => __m.Eval(() => (_CellEq(__m.GetValue("BoundaryConditions!F6"),CellValue.FromNumber(1))?__m.GetValue("BoundaryConditions!A6"):CellValue.FromText("")))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("BoundaryConditions!L6", __m => __m.Eval(() => (_CellEq(__m.GetValue("BoundaryConditions!F6"),CellValue.FromNumber(1))?(CellValue)((_CellEq(__m.GetValue("BoundaryConditions!C6"),CellValue.FromNumber(1))?__m.GetValue("BoundaryConditions!L2"):CellValue.FromText("")).ToString() + (_CellEq(__m.GetValue("BoundaryConditions!D6"),CellValue.FromNumber(1))?__m.GetValue("BoundaryConditions!M2"):CellValue.FromText("")).ToString() + __m.GetValue("BoundaryConditions!B6").ToString() + __m.GetValue("BoundaryConditions!N2").ToString() + __m.GetValue("BoundaryConditions!O6").ToString() + __m.GetValue("BoundaryConditions!O2").ToString()):CellValue.FromText("")))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("BoundaryConditions!O6", __m => __m.Eval(() => __m.Round(__m.GetValue("BoundaryConditions!P6").ToDouble(), 2, MidpointRounding.AwayFromZero))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("BoundaryConditions!P6", __m => __m.Eval(() => __m.GetValue("Sheet4!I27"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("BoundaryConditions!R6", __m => __m.Eval(() => ((__m.GetValue("BoundaryConditions!P6").ToDouble()<0.9)?CellValue.FromNumber(1):CellValue.FromNumber(0)))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("BoundaryConditions!S6", __m => __m.Eval(() => ((__m.GetValue("BoundaryConditions!P6").ToDouble()>4.5)?CellValue.FromNumber(1):CellValue.FromNumber(0)))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("BoundaryConditions!F7", __m => __m.Eval(() => __m.GetRange("BoundaryConditions", "R7", "S7").Sum(v => v.ToDouble()))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("BoundaryConditions!G7", __m => __m.Eval(() => (_CellEq(__m.GetValue("BoundaryConditions!F7"),CellValue.FromNumber(1))?__m.GetValue("BoundaryConditions!C7"):CellValue.FromNumber(0)))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("BoundaryConditions!H7", __m => __m.Eval(() => (_CellEq(__m.GetValue("BoundaryConditions!F7"),CellValue.FromNumber(1))?__m.GetValue("BoundaryConditions!D7"):CellValue.FromNumber(0)))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("BoundaryConditions!I7", __m => __m.Eval(() => (_CellEq(__m.GetValue("BoundaryConditions!F7"),CellValue.FromNumber(1))?__m.GetValue("BoundaryConditions!A7"):CellValue.FromText("")))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("BoundaryConditions!L7", __m => __m.Eval(() => (_CellEq(__m.GetValue("BoundaryConditions!F7"),CellValue.FromNumber(1))?(CellValue)((_CellEq(__m.GetValue("BoundaryConditions!C7"),CellValue.FromNumber(1))?__m.GetValue("BoundaryConditions!L2"):CellValue.FromText("")).ToString() + (_CellEq(__m.GetValue("BoundaryConditions!D7"),CellValue.FromNumber(1))?__m.GetValue("BoundaryConditions!M2"):CellValue.FromText("")).ToString() + __m.GetValue("BoundaryConditions!B7").ToString() + __m.GetValue("BoundaryConditions!N2").ToString() + __m.GetValue("BoundaryConditions!O7").ToString() + __m.GetValue("BoundaryConditions!O2").ToString()):CellValue.FromText("")))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("BoundaryConditions!O7", __m => __m.Eval(() => __m.Round(__m.GetValue("BoundaryConditions!P7").ToDouble(), 2, MidpointRounding.AwayFromZero))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("BoundaryConditions!P7", __m => __m.Eval(() => __m.GetValue("Sheet5!D10"))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("BoundaryConditions!R7", __m => __m.Eval(() => ((__m.GetValue("BoundaryConditions!P7").ToDouble()>55)?CellValue.FromNumber(1):CellValue.FromNumber(0)))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("BoundaryConditions!S7", __m => __m.Eval(() => ((__m.GetValue("BoundaryConditions!P7").ToDouble()<-40)?CellValue.FromNumber(1):CellValue.FromNumber(0)))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("BoundaryConditions!F8", __m => __m.Eval(() => __m.GetRange("BoundaryConditions", "R8", "S8").Sum(v => v.ToDouble()))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("BoundaryConditions!G8", __m => __m.Eval(() => (_CellEq(__m.GetValue("BoundaryConditions!F8"),CellValue.FromNumber(1))?__m.GetValue("BoundaryConditions!C8"):CellValue.FromNumber(0)))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("BoundaryConditions!H8", __m => __m.Eval(() => (_CellEq(__m.GetValue("BoundaryConditions!F8"),CellValue.FromNumber(1))?__m.GetValue("BoundaryConditions!D8"):CellValue.FromNumber(0)))); // as in JALVANEX_100mm_total_EU
+            RegisterFormula("BoundaryConditions!I8", __m => __m.Eval(() => (_CellEq(__m.GetValue("BoundaryConditions!F8"),CellValue.FromNumber(1))?__m.GetValue("BoundaryConditions!A8"):CellValue.FromText("")))); // as in JALVANEX_100mm_total_EU
             RegisterFormula("BoundaryConditions!L8", new c().nis);
             RegisterFormula("BoundaryConditions!O8", new c().nit);
             RegisterFormula("BoundaryConditions!P8", new c().niu);

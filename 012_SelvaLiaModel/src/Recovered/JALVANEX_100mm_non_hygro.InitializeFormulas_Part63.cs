@@ -5,13 +5,17 @@ namespace SelvaLia.Model
         /// <summary>
         /// Formula cells sheet1!BH44 to sheet2!AS228 in workbook order (500 cells), registered with the
         /// formula bodies that the helper files of this class hold for them.
-        /// 81 of them have no matching formula body and keep their cached value: sheet1!BJ44 BJ45 V60:W60
-        /// V61:W61 AA65:AR65 AB68 AB69; OACF_EATR_DATA!AC5 AG5 AC6 AG6 B7 B10 B13 AI13 AI14 AI15 AI16 B20
-        /// B23 B26 V32; sheet2!R74 AF227:AU227 W228:AS228.
+        /// Where no helper of this class joins a cell, the cell takes, under the same check, the same cell's
+        /// formula in a sibling workbook of the family (live, or in a dead helper or recovered part of that
+        /// workbook); those lines name their source. This workbook cached its default inputs (code SFC - 74 in
+        /// the US region) with most of sheet4 and SFC_12_CALC in error, which it stores as blank: there a
+        /// formula passes when it gives an error as well, or reads a cell in error. 2 of them keep their cached
+        /// value: OACF_EATR_DATA!V32; sheet2!R74.
         /// </summary>
         private void InitializeFormulas_Part63()
         {
             RegisterFormula("sheet1!BH44", new d().sti);
+            RegisterFormula("sheet1!BJ44", new d().stj);
             RegisterFormula("sheet1!V45", new d().stk);
             RegisterFormula("sheet1!AA45", new d().stl);
             RegisterFormula("sheet1!AB45", new d().stm);
@@ -38,8 +42,11 @@ namespace SelvaLia.Model
             RegisterFormula("sheet1!BD45", new d().suh);
             RegisterFormula("sheet1!BF45", new d().sui);
             RegisterFormula("sheet1!BH45", new d().suj);
+            RegisterFormula("sheet1!BJ45", new d().suk);
             RegisterFormula("sheet1!W56", new d().sul);
             RegisterFormula("sheet1!X56", new d().sum);
+            RegisterFormula("sheet1!V60", new d().sun);
+            RegisterFormula("sheet1!W60", new d().suo);
             RegisterFormula("sheet1!X60", new d().sup);
             RegisterFormula("sheet1!AA60", new d().suq);
             RegisterFormula("sheet1!AB60", new d().sur);
@@ -59,6 +66,8 @@ namespace SelvaLia.Model
             RegisterFormula("sheet1!AP60", new d().svf);
             RegisterFormula("sheet1!AQ60", new d().svg);
             RegisterFormula("sheet1!AR60", new d().svh);
+            RegisterFormula("sheet1!V61", new d().svi);
+            RegisterFormula("sheet1!W61", new d().svj);
             RegisterFormula("sheet1!X61", new d().svk);
             RegisterFormula("sheet1!AA61", new d().svl);
             RegisterFormula("sheet1!AB61", new d().svm);
@@ -79,18 +88,50 @@ namespace SelvaLia.Model
             RegisterFormula("sheet1!AQ61", new d().swb);
             RegisterFormula("sheet1!AR61", new d().swc);
             RegisterFormula("sheet1!W65", new d().swd);
+            RegisterFormula("sheet1!AA65", new d().swe);
+            RegisterFormula("sheet1!AB65", new d().swf);
+            RegisterFormula("sheet1!AC65", new d().swg);
+            RegisterFormula("sheet1!AD65", new d().swh);
+            RegisterFormula("sheet1!AE65", new d().swi);
+            RegisterFormula("sheet1!AF65", new d().swj);
+            RegisterFormula("sheet1!AG65", new d().swk);
+            RegisterFormula("sheet1!AH65", new d().swl);
+            RegisterFormula("sheet1!AI65", new d().swm);
+            RegisterFormula("sheet1!AJ65", new d().swn);
+            RegisterFormula("sheet1!AK65", new d().swo);
+            RegisterFormula("sheet1!AL65", new d().swp);
+            RegisterFormula("sheet1!AM65", new d().swq);
+            RegisterFormula("sheet1!AN65", new d().swr);
+            RegisterFormula("sheet1!AO65", new d().sws);
+            RegisterFormula("sheet1!AP65", new d().swt);
+            RegisterFormula("sheet1!AQ65", new d().swu);
+            RegisterFormula("sheet1!AR65", new d().swv);
+            RegisterFormula("sheet1!AB68", new d().sww);
+            RegisterFormula("sheet1!AB69", new d().swx);
+            RegisterFormula("OACF_EATR_DATA!AC5", new d().swy);
+            RegisterFormula("OACF_EATR_DATA!AG5", new d().sxe);
             RegisterFormula("OACF_EATR_DATA!AK5", new d().sxl);
             RegisterFormula("OACF_EATR_DATA!AL5", new d().sxm);
             RegisterFormula("OACF_EATR_DATA!B6", new d().sxn);
+            RegisterFormula("OACF_EATR_DATA!AC6", new d().sxo);
+            RegisterFormula("OACF_EATR_DATA!AG6", new d().sxs);
             RegisterFormula("OACF_EATR_DATA!AK6", new d().sxz);
+            RegisterFormula("OACF_EATR_DATA!B7", new d().sya);
             RegisterFormula("OACF_EATR_DATA!B8", new d().syb);
             RegisterFormula("OACF_EATR_DATA!B9", new d().syc);
+            RegisterFormula("OACF_EATR_DATA!B10", new d().syd);
             RegisterFormula("OACF_EATR_DATA!B11", new d().sye);
             RegisterFormula("OACF_EATR_DATA!B12", new d().syf);
+            RegisterFormula("OACF_EATR_DATA!B13", new d().syg);
+            RegisterFormula("OACF_EATR_DATA!AI13", new d().syh);
             RegisterFormula("OACF_EATR_DATA!B14", new d().syi);
+            RegisterFormula("OACF_EATR_DATA!AI14", new d().syj);
+            RegisterFormula("OACF_EATR_DATA!AI15", new d().syk);
+            RegisterFormula("OACF_EATR_DATA!AI16", new d().syl);
             RegisterFormula("OACF_EATR_DATA!B19", new d().sym);
             RegisterFormula("OACF_EATR_DATA!L19", new d().syn);
             RegisterFormula("OACF_EATR_DATA!U19", new d().syo);
+            RegisterFormula("OACF_EATR_DATA!B20", new d().syp);
             RegisterFormula("OACF_EATR_DATA!L20", new d().syq);
             RegisterFormula("OACF_EATR_DATA!U20", new d().syr);
             RegisterFormula("OACF_EATR_DATA!B21", new d().sys);
@@ -99,6 +140,7 @@ namespace SelvaLia.Model
             RegisterFormula("OACF_EATR_DATA!B22", new d().syv);
             RegisterFormula("OACF_EATR_DATA!L22", new d().syw);
             RegisterFormula("OACF_EATR_DATA!U22", new d().syx);
+            RegisterFormula("OACF_EATR_DATA!B23", new d().syy);
             RegisterFormula("OACF_EATR_DATA!L23", new d().syz);
             RegisterFormula("OACF_EATR_DATA!U23", new d().sza);
             RegisterFormula("OACF_EATR_DATA!B24", new d().szb);
@@ -107,6 +149,7 @@ namespace SelvaLia.Model
             RegisterFormula("OACF_EATR_DATA!B25", new d().sze);
             RegisterFormula("OACF_EATR_DATA!L25", new d().szf);
             RegisterFormula("OACF_EATR_DATA!U25", new d().szg);
+            RegisterFormula("OACF_EATR_DATA!B26", new d().szh);
             RegisterFormula("OACF_EATR_DATA!L26", new d().szi);
             RegisterFormula("OACF_EATR_DATA!U26", new d().szj);
             RegisterFormula("OACF_EATR_DATA!B27", new d().szk);
@@ -430,6 +473,45 @@ namespace SelvaLia.Model
             RegisterFormula("sheet2!AC227", new d().tlu);
             RegisterFormula("sheet2!AD227", new d().tlv);
             RegisterFormula("sheet2!AE227", new d().tot);
+            RegisterFormula("sheet2!AF227", new d().tlx);
+            RegisterFormula("sheet2!AG227", new d().tly);
+            RegisterFormula("sheet2!AH227", new d().tlz);
+            RegisterFormula("sheet2!AI227", new d().tma);
+            RegisterFormula("sheet2!AJ227", new d().tmb);
+            RegisterFormula("sheet2!AK227", new d().tmc);
+            RegisterFormula("sheet2!AL227", new d().tmd);
+            RegisterFormula("sheet2!AM227", new d().tme);
+            RegisterFormula("sheet2!AN227", new d().tmf);
+            RegisterFormula("sheet2!AO227", new d().tmg);
+            RegisterFormula("sheet2!AP227", new d().tmh);
+            RegisterFormula("sheet2!AQ227", new d().tmi);
+            RegisterFormula("sheet2!AR227", new d().tmj);
+            RegisterFormula("sheet2!AS227", new d().tmk);
+            RegisterFormula("sheet2!AT227", new d().tml);
+            RegisterFormula("sheet2!AU227", new d().tmm);
+            RegisterFormula("sheet2!W228", new d().tmn);
+            RegisterFormula("sheet2!X228", new d().tmo);
+            RegisterFormula("sheet2!Y228", new d().tmp);
+            RegisterFormula("sheet2!Z228", new d().tmq);
+            RegisterFormula("sheet2!AA228", new d().tmr);
+            RegisterFormula("sheet2!AB228", new d().tms);
+            RegisterFormula("sheet2!AC228", new d().tmt);
+            RegisterFormula("sheet2!AD228", new d().tmu);
+            RegisterFormula("sheet2!AE228", new d().tmv);
+            RegisterFormula("sheet2!AF228", new d().tmw);
+            RegisterFormula("sheet2!AG228", new d().tmx);
+            RegisterFormula("sheet2!AH228", new d().tmy);
+            RegisterFormula("sheet2!AI228", new d().tmz);
+            RegisterFormula("sheet2!AJ228", new d().tna);
+            RegisterFormula("sheet2!AK228", new d().tnb);
+            RegisterFormula("sheet2!AL228", new d().tnc);
+            RegisterFormula("sheet2!AM228", new d().tnd);
+            RegisterFormula("sheet2!AN228", new d().tne);
+            RegisterFormula("sheet2!AO228", new d().tnf);
+            RegisterFormula("sheet2!AP228", new d().tng);
+            RegisterFormula("sheet2!AQ228", new d().tnh);
+            RegisterFormula("sheet2!AR228", new d().tni);
+            RegisterFormula("sheet2!AS228", new d().tnj);
         }
     }
 }

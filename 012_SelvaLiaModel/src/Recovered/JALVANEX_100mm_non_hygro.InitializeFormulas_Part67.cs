@@ -9,12 +9,12 @@ namespace SelvaLia.Model
         /// <summary>
         /// Formula cells sheet4!D23 to BoundaryConditions!M31 in workbook order (456 cells), registered with the
         /// formula bodies that the helper files of this class hold for them.
-        /// 108 of them have no matching formula body and keep their cached value: sheet4!F24 D25 I25 K25
-        /// D27 F27 I27 K27 D30 F30 I30 K30 D33 I33 N33:O33 N34 U44:V44 U45:V45 U46:V46 F47 U47:V47 F48
-        /// U48:V48 F49 U49:V49 U50:V50 F51 U51:V51 V52 D54 I54 D55 I55 D56 I56 D57 I57 D58 I58 D59 I59 D60
-        /// I60 D61 I61 D63 I63 D64 I64 D65 D66 I66 D68 I68 S68 D75 D76 D80 D81 D84 I84 D85 I85 D86 I86 D87
-        /// I87 D88 I88 D90 D91 I91 D92 I92 D93 I93 O97 D99 D101 I101 D102 D103 F104 K104 O104 D105 I105
-        /// D109 D110 O113 D115 D122 D127; sheet5!D70; BoundaryConditions!R5 R6 G29 M29 M31.
+        /// Where no helper of this class joins a cell, the cell takes, under the same check, the same cell's
+        /// formula in a sibling workbook of the family (live, or in a dead helper or recovered part of that
+        /// workbook); those lines name their source. This workbook cached its default inputs (code SFC - 74 in
+        /// the US region) with most of sheet4 and SFC_12_CALC in error, which it stores as blank: there a
+        /// formula passes when it gives an error as well, or reads a cell in error. 4 of them keep their cached
+        /// value: sheet4!F24 K25 O104 O113.
         /// </summary>
         private void InitializeFormulas_Part67()
         {
@@ -30,13 +30,19 @@ namespace SelvaLia.Model
             RegisterFormula("sheet4!D24", new CellFormulas().FreeHalfAreaColumnD);
             RegisterFormula("sheet4!I24", new CellFormulas().FreeHalfAreaColumnF);
             RegisterFormula("sheet4!K24", new CellFormulas().FreeHalfAreaColumnI);
+            RegisterFormula("sheet4!D25", __m => __m.GetValue("sheet4!D6").ToDouble() / (3.141592653589793 * Math.Pow(__m.GetValue("sheet4!O6").ToDouble(), 2d) / 4d / 2d * __m.GetValue("sheet4!O5").ToDouble() + __m.GetValue("sheet4!D6").ToDouble())); // as in JALVANEX_100mm_total
             RegisterFormula("sheet4!F25", new CellFormulas().FreeHalfAreaColumnK);
+            RegisterFormula("sheet4!I25", __m => __m.GetValue("sheet4!I6").ToDouble() / (3.141592653589793 * Math.Pow(__m.GetValue("sheet4!O6").ToDouble(), 2d) / 4d / 2d * __m.GetValue("sheet4!O5").ToDouble() + __m.GetValue("sheet4!I6").ToDouble())); // as in JALVANEX_100mm_total
             RegisterFormula("sheet4!N25", new CellFormulas().RatioN18ToN23);
             RegisterFormula("sheet4!D26", new CellFormulas().HydraulicDiameterColumnD);
             RegisterFormula("sheet4!F26", new CellFormulas().HydraulicDiameterColumnF);
             RegisterFormula("sheet4!I26", new CellFormulas().HydraulicDiameterColumnI);
             RegisterFormula("sheet4!K26", new CellFormulas().HydraulicDiameterColumnK);
             RegisterFormula("sheet4!N26", new CellFormulas().InverseN25);
+            RegisterFormula("sheet4!D27", __m => __m.GetValue("sheet4!D5").ToDouble() / (__m.GetValue("sheet4!D23").ToDouble() * 3600d)); // as in JALVANEX_100mm_total
+            RegisterFormula("sheet4!F27", __m => (__m.GetValue("sheet4!D3")).ToDouble() / ((__m.GetValue("sheet4!F23")).ToDouble() * 3600.0)); // as in JALVANEX_200mm_non_hygro (its recovered part)
+            RegisterFormula("sheet4!I27", __m => __m.GetValue("sheet4!I5").ToDouble() / (__m.GetValue("sheet4!I23").ToDouble() * 3600d)); // as in JALVANEX_100mm_total
+            RegisterFormula("sheet4!K27", __m => (__m.GetValue("sheet4!I3")).ToDouble() / ((__m.GetValue("sheet4!K23")).ToDouble() * 3600.0)); // as in JALVANEX_200mm_non_hygro (its recovered part)
             RegisterFormula("sheet4!D28", new CellFormulas().ReynoldsRatioColumnD);
             RegisterFormula("sheet4!F28", new CellFormulas().ReynoldsRatioColumnF);
             RegisterFormula("sheet4!I28", new CellFormulas().ReynoldsRatioColumnI);
@@ -62,6 +68,10 @@ namespace SelvaLia.Model
                 // 1 the factor is 1.0542 - 0.467 - 0.118 + 0.1794 - 0.0436 = 0.605.
                 return (CellValue)(value * factor / 1000d);
             });
+            RegisterFormula("sheet4!D30", new d().vuo);
+            RegisterFormula("sheet4!F30", new d().vup);
+            RegisterFormula("sheet4!I30", new d().vuq);
+            RegisterFormula("sheet4!K30", new d().vur);
             RegisterFormula("sheet4!D31", new d().vus);
             RegisterFormula("sheet4!F31", new d().vut);
             RegisterFormula("sheet4!I31", new d().vuu);
@@ -69,8 +79,13 @@ namespace SelvaLia.Model
             RegisterFormula("sheet4!N31", new d().vuw);
             RegisterFormula("sheet4!D32", new d().vux);
             RegisterFormula("sheet4!I32", new d().vuy);
+            RegisterFormula("sheet4!D33", new d().vuz);
+            RegisterFormula("sheet4!I33", new d().vva);
+            RegisterFormula("sheet4!N33", new d().vvb);
+            RegisterFormula("sheet4!O33", new d().vvc);
             RegisterFormula("sheet4!D34", new d().vvd);
             RegisterFormula("sheet4!I34", new d().vve);
+            RegisterFormula("sheet4!N34", new d().vvf);
             RegisterFormula("sheet4!D35", new d().vvg);
             RegisterFormula("sheet4!I35", new d().vvh);
             RegisterFormula("sheet4!T35", new d().vvi);
@@ -109,26 +124,73 @@ namespace SelvaLia.Model
             RegisterFormula("sheet4!N44", new d().vwp);
             RegisterFormula("sheet4!O44", new d().vwq);
             RegisterFormula("sheet4!Q44", new d().vwr);
+            RegisterFormula("sheet4!U44", new d().vws);
+            RegisterFormula("sheet4!V44", new d().vwt);
             RegisterFormula("sheet4!D45", new d().vwu);
             RegisterFormula("sheet4!I45", new d().vwv);
             RegisterFormula("sheet4!M45", new d().vww);
             RegisterFormula("sheet4!N45", new d().vwx);
             RegisterFormula("sheet4!O45", new d().vwy);
             RegisterFormula("sheet4!Q45", new d().vwz);
+            RegisterFormula("sheet4!U45", new d().vxa);
+            RegisterFormula("sheet4!V45", new d().vxb);
             RegisterFormula("sheet4!F46", new d().vxc);
             RegisterFormula("sheet4!Q46", new d().vxd);
+            RegisterFormula("sheet4!U46", new d().vxe);
+            RegisterFormula("sheet4!V46", new d().vxf);
+            RegisterFormula("sheet4!F47", new d().vxg);
             RegisterFormula("sheet4!N47", new d().vxh);
             RegisterFormula("sheet4!Q47", new d().vxi);
+            RegisterFormula("sheet4!U47", new d().vxj);
+            RegisterFormula("sheet4!V47", new d().vxk);
+            RegisterFormula("sheet4!F48", new d().vxl);
             RegisterFormula("sheet4!Q48", new d().vxm);
+            RegisterFormula("sheet4!U48", new d().vxn);
+            RegisterFormula("sheet4!V48", new d().vxo);
+            RegisterFormula("sheet4!F49", new d().vxp);
             RegisterFormula("sheet4!Q49", new d().vxq);
+            RegisterFormula("sheet4!U49", new d().vxr);
+            RegisterFormula("sheet4!V49", new d().vxs);
             RegisterFormula("sheet4!F50", new d().vxt);
             RegisterFormula("sheet4!Q50", new d().vxu);
+            RegisterFormula("sheet4!U50", new d().vxv);
+            RegisterFormula("sheet4!V50", new d().vxw);
+            RegisterFormula("sheet4!F51", new d().vxx);
             RegisterFormula("sheet4!Q51", new d().vxy);
+            RegisterFormula("sheet4!U51", new d().vxz);
+            RegisterFormula("sheet4!V51", new d().vya);
             RegisterFormula("sheet4!F52", new d().vyb);
             RegisterFormula("sheet4!Q52", new d().vyc);
+            RegisterFormula("sheet4!V52", new d().vyd);
+            RegisterFormula("sheet4!D54", new d().vye);
+            RegisterFormula("sheet4!I54", new d().vyf);
+            RegisterFormula("sheet4!D55", new d().vyg);
+            RegisterFormula("sheet4!I55", new d().vyh);
+            RegisterFormula("sheet4!D56", new d().vyi);
+            RegisterFormula("sheet4!I56", new d().vyj);
+            RegisterFormula("sheet4!D57", new d().vyk);
+            RegisterFormula("sheet4!I57", new d().vyl);
+            RegisterFormula("sheet4!D58", new d().vym);
+            RegisterFormula("sheet4!I58", new d().vyn);
+            RegisterFormula("sheet4!D59", new d().vyo);
+            RegisterFormula("sheet4!I59", new d().vyp);
+            RegisterFormula("sheet4!D60", new d().vyq);
+            RegisterFormula("sheet4!I60", new d().vyr);
+            RegisterFormula("sheet4!D61", new d().vys);
+            RegisterFormula("sheet4!I61", new d().vyt);
+            RegisterFormula("sheet4!D63", new d().vyu);
+            RegisterFormula("sheet4!I63", new d().vyv);
+            RegisterFormula("sheet4!D64", new d().vyw);
+            RegisterFormula("sheet4!I64", new d().vyx);
+            RegisterFormula("sheet4!D65", new d().vyy);
             RegisterFormula("sheet4!I65", new d().vyg);
+            RegisterFormula("sheet4!D66", new d().vza);
+            RegisterFormula("sheet4!I66", new d().vzb);
             RegisterFormula("sheet4!D67", new d().vyh);
             RegisterFormula("sheet4!I67", new d().vyi);
+            RegisterFormula("sheet4!D68", new d().vze);
+            RegisterFormula("sheet4!I68", new d().vzf);
+            RegisterFormula("sheet4!S68", new d().vzg);
             RegisterFormula("sheet4!U68", new d().vyj);
             RegisterFormula("sheet4!D69", new d().vyk);
             RegisterFormula("sheet4!I69", new d().vyl);
@@ -140,20 +202,41 @@ namespace SelvaLia.Model
             RegisterFormula("sheet4!I72", new d().vzp);
             RegisterFormula("sheet4!D74", new d().vzq);
             RegisterFormula("sheet4!I74", new d().vzr);
+            RegisterFormula("sheet4!D75", new d().vzs);
             RegisterFormula("sheet4!I75", new d().vzs);
+            RegisterFormula("sheet4!D76", new d().vzu);
             RegisterFormula("sheet4!I76", new d().vzt);
             RegisterFormula("sheet4!D78", new d().vzw);
             RegisterFormula("sheet4!I78", new d().vzx);
             RegisterFormula("sheet4!D79", new d().vzy);
             RegisterFormula("sheet4!I79", new d().vzz);
+            RegisterFormula("sheet4!D80", new d().waa);
             RegisterFormula("sheet4!N80", new d().wab);
+            RegisterFormula("sheet4!D81", new d().wac);
+            RegisterFormula("sheet4!D84", new d().wad);
+            RegisterFormula("sheet4!I84", new d().wae);
+            RegisterFormula("sheet4!D85", new d().waf);
+            RegisterFormula("sheet4!I85", new d().wag);
+            RegisterFormula("sheet4!D86", new d().wah);
+            RegisterFormula("sheet4!I86", new d().wai);
+            RegisterFormula("sheet4!D87", __m => CompiledModelBase._IfErr(((CompiledModelBase._HumidityE(__m.GetValue("sheet4!D84").ToDouble(), __m.GetValue("sheet4!N13").ToDouble(), 4, __m.GetValue("sheet4!D89").ToDouble(), 1) * 100) > 100 ? 1d : 0d) == 0d ? CompiledModelBase._HumidityE(__m.GetValue("sheet4!D84").ToDouble(), __m.GetValue("sheet4!N13").ToDouble(), 4, __m.GetValue("sheet4!D89").ToDouble(), 1) * 100 : 97, 99)); // as in JALVANEX_200mm_non_hygro_free
             RegisterFormula("sheet4!F87", new d().wak);
+            RegisterFormula("sheet4!I87", __m => CompiledModelBase._IfErr(((CompiledModelBase._HumidityE(__m.GetValue("sheet4!I84").ToDouble(), __m.GetValue("sheet4!N13").ToDouble(), 4, __m.GetValue("sheet4!I89").ToDouble(), 1) * 100) > 99 ? 1d : 0d) != 0d ? 99 : CompiledModelBase._HumidityE(__m.GetValue("sheet4!I84").ToDouble(), __m.GetValue("sheet4!N13").ToDouble(), 4, __m.GetValue("sheet4!I89").ToDouble(), 1) * 100, 99)); // as in JALVANEX_200mm_non_hygro_free
             RegisterFormula("sheet4!K87", new d().wam);
+            RegisterFormula("sheet4!D88", new d().wan);
+            RegisterFormula("sheet4!I88", new d().wao);
             RegisterFormula("sheet4!D89", new d().wap);
             RegisterFormula("sheet4!I89", new d().waq);
+            RegisterFormula("sheet4!D90", new d().war);
             RegisterFormula("sheet4!I90", new d().war);
+            RegisterFormula("sheet4!D91", new d().wat);
+            RegisterFormula("sheet4!I91", new d().wau);
             RegisterFormula("sheet4!U91", new d().was);
+            RegisterFormula("sheet4!D92", new d().waw);
+            RegisterFormula("sheet4!I92", new d().wax);
             RegisterFormula("sheet4!O92", new d().way);
+            RegisterFormula("sheet4!D93", new d().waz);
+            RegisterFormula("sheet4!I93", new d().wba);
             RegisterFormula("sheet4!D94", new d().wbb);
             RegisterFormula("sheet4!I94", new d().wbc);
             RegisterFormula("sheet4!U94", new d().wbd);
@@ -163,23 +246,38 @@ namespace SelvaLia.Model
             RegisterFormula("sheet4!I96", new d().wbh);
             RegisterFormula("sheet4!D97", new d().wbi);
             RegisterFormula("sheet4!I97", new d().wbj);
+            RegisterFormula("sheet4!O97", new d().wbk);
             RegisterFormula("sheet4!D98", new d().wbl);
             RegisterFormula("sheet4!I98", new d().wbm);
+            RegisterFormula("sheet4!D99", new d().wbn);
             RegisterFormula("sheet4!D100", new d().wbo);
             RegisterFormula("sheet4!I100", new d().wbp);
+            RegisterFormula("sheet4!D101", new d().wbq);
+            RegisterFormula("sheet4!I101", new d().wbr);
+            RegisterFormula("sheet4!D102", new d().wbs);
+            RegisterFormula("sheet4!D103", new d().wbt);
             RegisterFormula("sheet4!D104", new d().wbu);
+            RegisterFormula("sheet4!F104", new d().wbv);
             RegisterFormula("sheet4!I104", new d().wbw);
+            RegisterFormula("sheet4!K104", new d().wbx);
+            RegisterFormula("sheet4!D105", new d().wbz);
+            RegisterFormula("sheet4!I105", new d().wca);
             RegisterFormula("sheet4!D107", new d().wcb);
             RegisterFormula("sheet4!F107", new d().wcc);
+            RegisterFormula("sheet4!D109", new d().wcd);
+            RegisterFormula("sheet4!D110", new d().wce);
             RegisterFormula("sheet4!D112", new d().wcf);
             RegisterFormula("sheet4!D113", new d().wcg);
             RegisterFormula("sheet4!D114", new d().wci);
+            RegisterFormula("sheet4!D115", new d().wck);
             RegisterFormula("sheet4!D117", new d().wcl);
             RegisterFormula("sheet4!D118", new d().wcm);
             RegisterFormula("sheet4!D120", new d().wcn);
+            RegisterFormula("sheet4!D122", new d().wco);
             RegisterFormula("sheet4!D123", new d().wcp);
             RegisterFormula("sheet4!D125", new d().wcq);
             RegisterFormula("sheet4!B127", new d().wcr);
+            RegisterFormula("sheet4!D127", new d().wcs);
             RegisterFormula("sheet4!C132", new d().wct);
             RegisterFormula("sheet4!H132", new d().wcu);
             RegisterFormula("sheet4!C133", new d().wcv);
@@ -292,6 +390,7 @@ namespace SelvaLia.Model
             RegisterFormula("sheet5!D62", new d().whb);
             RegisterFormula("sheet5!D65", new d().whc);
             RegisterFormula("sheet5!D66", new d().whd);
+            RegisterFormula("sheet5!D70", new d().whe);
             RegisterFormula("sheet5!C72", new d().whi);
             RegisterFormula("sheet5!D72", new d().whj);
             RegisterFormula("sheet5!C73", new d().whk);
@@ -306,6 +405,7 @@ namespace SelvaLia.Model
             RegisterFormula("BoundaryConditions!L5", new d().wht);
             RegisterFormula("BoundaryConditions!O5", new d().whu);
             RegisterFormula("BoundaryConditions!P5", new d().whv);
+            RegisterFormula("BoundaryConditions!R5", new d().whw);
             RegisterFormula("BoundaryConditions!S5", new d().whx);
             RegisterFormula("BoundaryConditions!F6", new d().why);
             RegisterFormula("BoundaryConditions!G6", new d().whz);
@@ -314,6 +414,7 @@ namespace SelvaLia.Model
             RegisterFormula("BoundaryConditions!L6", new d().wic);
             RegisterFormula("BoundaryConditions!O6", new d().wid);
             RegisterFormula("BoundaryConditions!P6", new d().wie);
+            RegisterFormula("BoundaryConditions!R6", new d().wif);
             RegisterFormula("BoundaryConditions!S6", new d().wig);
             RegisterFormula("BoundaryConditions!F7", new d().wih);
             RegisterFormula("BoundaryConditions!G7", new d().wij);
@@ -380,8 +481,11 @@ namespace SelvaLia.Model
             RegisterFormula("BoundaryConditions!O13", __m => ((JALVANEX_100mm_non_hygro)__m).Sheet5O12Value3());
             RegisterFormula("BoundaryConditions!P13", __m => ((JALVANEX_100mm_non_hygro)__m).Sheet5O8());
             RegisterFormula("BoundaryConditions!M28", __m => ((JALVANEX_100mm_non_hygro)__m).ColumnIText());
+            RegisterFormula("BoundaryConditions!G29", __m => { var rng = __m.GetRange("BoundaryConditions", "G5", "G13"); double sum = rng.Sum(v => v.ToDouble()); return (CellValue)sum; }); // as in JALVANEX_100mm_total
             RegisterFormula("BoundaryConditions!H29", __m => ((JALVANEX_100mm_non_hygro)__m).ColumnHSum());
+            RegisterFormula("BoundaryConditions!M29", __m => { var m28 = __m.GetValue("BoundaryConditions!M28"); return _CellEq(m28, CellValue.FromText("")) ? CellValue.FromText("NOERROR") : m28; }); // as in JALVANEX_100mm_total
             RegisterFormula("BoundaryConditions!M30", __m => ((JALVANEX_100mm_non_hygro)__m).Sheet5D73());
+            RegisterFormula("BoundaryConditions!M31", __m => { var l5 = __m.GetValue("BoundaryConditions!L5").ToString(); var l6 = __m.GetValue("BoundaryConditions!L6").ToString(); var l7 = __m.GetValue("BoundaryConditions!L7").ToString(); var l8 = __m.GetValue("BoundaryConditions!L8").ToString(); var l9 = __m.GetValue("BoundaryConditions!L9").ToString(); var l10 = __m.GetValue("BoundaryConditions!L10").ToString(); var l11 = __m.GetValue("BoundaryConditions!L11").ToString(); var l12 = __m.GetValue("BoundaryConditions!L12").ToString(); var l13 = __m.GetValue("BoundaryConditions!L13").ToString(); return (CellValue)(l5 + l6 + l7 + l8 + l9 + l10 + l11 + l12 + l13); }); // as in JALVANEX_100mm_total
         }
     }
 }
