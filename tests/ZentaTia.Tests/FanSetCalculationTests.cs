@@ -67,6 +67,18 @@ namespace ZentaTia.Tests
         }
 
         [Fact]
+        public void LightlyLoadedPlenumMotorsAreRatedAndTheClosestIsSelected()
+        {
+            var input = Duty();
+            input.calculationType = CalculationType.plenumFan;
+            input.pressure = 800;
+            var fan = FanSetCalculation.Calculate(input).calculatedFanData.Single();
+            Assert.Equal("SR-PF-450-1K5", fan.productCode);
+            Assert.Equal(0, fan.errors);
+            Assert.InRange(fan.pfMotorEfficiency, 78, 84);
+        }
+
+        [Fact]
         public void ImperialInputSelectsAsItsMetricEquivalent()
         {
             var metric = FanSetCalculation.Calculate(Duty()).calculatedFanData.Single(f => f.productCode == "SR-FS-A-355-EC-2K5");
