@@ -79,6 +79,18 @@ namespace ZentaTia.Tests
         }
 
         [Fact]
+        public void MultifanWithOneFanEachWayGivesNumberOfFansTooLow()
+        {
+            var input = Duty();
+            input.calculationType = CalculationType.multifan;
+            input.numberx = input.numbery = 1;
+            input.airVolume = 6000;
+            var fan = FanSetCalculation.Calculate(input).calculatedFanData.Single();
+            Assert.True(fan.errors > 0);
+            Assert.Equal("#E12", fan.statusCode);
+        }
+
+        [Fact]
         public void ImperialInputSelectsAsItsMetricEquivalent()
         {
             var metric = FanSetCalculation.Calculate(Duty()).calculatedFanData.Single(f => f.productCode == "SR-FS-A-355-EC-2K5");

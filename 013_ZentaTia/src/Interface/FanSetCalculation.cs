@@ -93,7 +93,7 @@ namespace ZentaTia.Interface
                         _output.errors++;
                         _output.dllVersion = GetDllVersion();
                         ImperialConverterOutput(input, output);
-                        FanFormula formula = new FanFormula(_output.fanCode);
+                        FanFormula formula = new FanFormula(string.Empty);
                         formula.FormatErrorMessage(_output, ErrorCode.NumberOfFansTooLow, false);
                         output.calculatedFanData.Add(_output);
 
