@@ -7,7 +7,7 @@ using Teltavel.Dal.Repositories;
 
 namespace Teltavel.Dal.Interop
 {
-    public class AFModule : Module
+    public class AFModule : Autofac.Module
     {
         protected override void Load(ContainerBuilder builder)
         {
