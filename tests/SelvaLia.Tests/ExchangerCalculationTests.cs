@@ -2,8 +2,8 @@ using System;
 using System.Linq;
 using ExcelModel.Core;
 using SelvaLia.Enums;
-using SelvaLia.Exceptions;
 using SelvaLia.Interface;
+using SelvaLia.Interface.HexWall;
 using SelvaLia.Model;
 using Xunit;
 
@@ -83,12 +83,22 @@ namespace SelvaLia.Tests
         }
 
         [Fact]
-        public void ModelWithoutWorkbookIsRefused()
+        public void WallExchangerIsTheHexWorkbookInItsWallMode()
         {
-            var e = Assert.Throws<AggregateException>(() =>
-                ExchangerCalculation.Calculate(ExchangerModel.DxWall, CalculationUnits.Imperial, Input()));
+            // 2 mm plates, 1500 m³/h a side, supply -5 °C / 80 %, exhaust 22 °C / 40 %.
+            Func<ExhangerMaterial, string, HexWallOutputData> wall = (material, code) => new HexWallCalculation().CalculateExchanger(new HexWallInputData
+            {
+                HexWallCode = code, exchangerMaterial = material, SuppStdFlow = 1500, ExhStdFlow = 1500,
+                SuppTemp = -5, SuppHumidity = 80, ExhTemp = 22, ExhHumidity = 40,
+            });
+            var plastic = wall(ExhangerMaterial.Material_Polymer, "HW-800");
+            var aluminium = wall(ExhangerMaterial.Material_Aluminium, "HW-800");
 
-            Assert.All(e.InnerExceptions, inner => Assert.IsType<UnknownModelException>(inner));
+            Assert.True(plastic.Errors == 0 && aluminium.Errors == 0, plastic.StatusCodeLong + aluminium.StatusCodeLong);
+            Assert.Equal("HWP800-2-31-631/930-T", plastic.HexType);
+            Assert.Equal(18.3, plastic.SupplyOutputTemperature, 1);
+            Assert.StartsWith("HWA800-", aluminium.HexType);
+            Assert.Contains("Error: Wrong plate spacing", wall(ExhangerMaterial.Material_Polymer, "HW-17.7").StatusCodeLong);
         }
 
         [Fact]

@@ -501,7 +501,8 @@ namespace SelvaLia.Interface
 
         /// <summary>
         /// A new model instance is built on every call. Metric jalvanex_100_total and the metric free
-        /// wheels use their own variants, and both plate materials share HEX_CF.
+        /// wheels use their own variants; both plate materials and both wall exchangers share HEX_CF,
+        /// whose material is set here.
         /// </summary>
         private ICompiledModel InitializeModel(ExchangerModel? model = null)
         {
@@ -522,7 +523,15 @@ namespace SelvaLia.Interface
 
                 case ExchangerModel.hex_cf_aluminum:
                 case ExchangerModel.hex_cf_polymer:
-                    return new HEX_CF();
+                case ExchangerModel.DxWall:
+                case ExchangerModel.HexWall:
+                    var hex = new HEX_CF();
+                    // The workbook's material key carries a trailing space ("Aluminium ") in every table.
+                    hex.SetSilent("HEX_MATERIAL", this.current_model == ExchangerModel.hex_cf_aluminum || this.current_model == ExchangerModel.DxWall ? "Aluminium " : "Plastic");
+                    // The wall exchangers are the workbook in its wall mode: sheet5!N2, "HEXWALL VER", set to 1.
+                    if (this.current_model == ExchangerModel.DxWall || this.current_model == ExchangerModel.HexWall)
+                        hex.SetValueSilent("sheet5!N2", CellValue.FromNumber(1));
+                    return hex;
 
 
                 default: throw new UnknownModelException(this.current_model.ToString());
@@ -636,17 +645,6 @@ namespace SelvaLia.Interface
                 case MotorLocation.BottomRight:
                     model.SetSilent("MOTOR_LOCATION", "BR");
                     break;
-            }
-
-            if (this.current_model == ExchangerModel.hex_cf_aluminum)
-            {
-                // The workbook's material key carries a trailing space ("Aluminium ") in every table.
-                model.SetSilent("HEX_MATERIAL", "Aluminium ");
-            }
-
-            if (this.current_model == ExchangerModel.hex_cf_polymer)
-            {
-                model.SetSilent("HEX_MATERIAL", "Plastic");
             }
 
             model.SetSilent("EXCHANGER_LENGHT", Math.Round(input.HexLenght));
