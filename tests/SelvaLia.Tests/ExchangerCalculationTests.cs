@@ -218,8 +218,14 @@ namespace SelvaLia.Tests
             var sizes = ExchangerCalculation.GetAvailableSizes(ExchangerModel.jalvanex_200_non_hygroscopic);
 
             Assert.Contains("RT - 600", sizes);
-            Assert.Contains("RT-5", sizes);
             Assert.Contains("RTC - 1800", sizes);
+            // Entries that the model's code check refuses: RT-5 is not in this model's EU table (E06),
+            // the 100 mm table is followed by a "Region" column of "US" rows, and 48 is a plate size
+            // of neither material.
+            Assert.DoesNotContain("RT-5", sizes);
+            Assert.DoesNotContain("US", ExchangerCalculation.GetAvailableSizes(ExchangerModel.jalvanex_100_total));
+            Assert.Equal(new[] { "95", "67", "53", "39", "31", "27" }, ExchangerCalculation.GetAvailableSizes(ExchangerModel.hex_cf_aluminum));
+            Assert.Equal(new[] { "39", "31" }, ExchangerCalculation.GetAvailableSizes(ExchangerModel.hex_cf_polymer));
         }
     }
 }

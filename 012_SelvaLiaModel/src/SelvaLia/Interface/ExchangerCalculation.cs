@@ -1004,13 +1004,26 @@ namespace SelvaLia.Interface
         }
 
         /// <summary>
-        /// The model's own size table: the longest run of constant cells down one column that holds
-        /// the model's default exchanger code, read from a model that still has its default inputs.
+        /// The table that the model's code check ("Model code wrong…", "Wrong plate size…") compares
+        /// EXCHANGER with: the check reads the sum of one flag per table row, each flag comparing
+        /// EXCHANGER with its row's entry, read at the model's default inputs and the material that
+        /// InitializeModel set. "-" and blank rows hold no code, and an entry with spaces around it
+        /// never equals the trimmed EXCHANGER. A model whose check does not read EXCHANGER (the free
+        /// wheels, which take any diameter) lists the longest run of constant cells down one column
+        /// that holds the model's default exchanger code.
         /// </summary>
         private static string[] GetSizeCodes(ICompiledModel m)
         {
             var model = (CompiledModelBase)m;
+            model.Recalculate();
             var exchanger = model.GetCellAddressForKey("EXCHANGER");
+            var flags = Enumerable.Range(1, 30).Where(row => System.Text.RegularExpressions.Regex.IsMatch(model.GetValue("BoundaryConditions!B" + row).ToString(), "^(Model code wrong|Wrong plate size)"))
+                .SelectMany(row => model.GetPrecedents("BoundaryConditions!F" + row)).SelectMany(model.GetPrecedents)
+                .Where(flag => model.GetPrecedents(flag).Contains(exchanger)).ToList();
+            var column = flags.SelectMany(model.GetPrecedents).FirstOrDefault(cell => cell != exchanger)?.TrimEnd("0123456789".ToCharArray());
+            if (column != null)
+                return flags.Select(flag => int.Parse(flag.Substring(flag.TrimEnd("0123456789".ToCharArray()).Length))).OrderBy(row => row)
+                    .Select(row => model.GetValue(column + row).ToString()).Where(entry => entry != "" && entry != "-" && entry == entry.Trim()).ToArray();
             var code = model.GetText("EXCHANGER");
             var inputs = new HashSet<string>(model.InputCells);
             var sizes = new List<string>();
