@@ -501,7 +501,8 @@ namespace SelvaLia.Interface
 
         /// <summary>
         /// A new model instance is built on every call. Metric jalvanex_100_total and the metric free
-        /// wheels use their own variants, and both plate materials share HEX_CF.
+        /// wheels use their own variants; both plate materials and both wall exchangers share HEX_CF,
+        /// whose material is set here.
         /// </summary>
         private ICompiledModel InitializeModel(ExchangerModel? model = null)
         {
@@ -522,7 +523,15 @@ namespace SelvaLia.Interface
 
                 case ExchangerModel.hex_cf_aluminum:
                 case ExchangerModel.hex_cf_polymer:
-                    return new HEX_CF();
+                case ExchangerModel.DxWall:
+                case ExchangerModel.HexWall:
+                    var hex = new HEX_CF();
+                    // The workbook's material key carries a trailing space ("Aluminium ") in every table.
+                    hex.SetSilent("HEX_MATERIAL", this.current_model == ExchangerModel.hex_cf_aluminum || this.current_model == ExchangerModel.DxWall ? "Aluminium " : "Plastic");
+                    // The wall exchangers are the workbook in its wall mode: sheet5!N2, "HEXWALL VER", set to 1.
+                    if (this.current_model == ExchangerModel.DxWall || this.current_model == ExchangerModel.HexWall)
+                        hex.SetValueSilent("sheet5!N2", CellValue.FromNumber(1));
+                    return hex;
 
 
                 default: throw new UnknownModelException(this.current_model.ToString());
@@ -636,17 +645,6 @@ namespace SelvaLia.Interface
                 case MotorLocation.BottomRight:
                     model.SetSilent("MOTOR_LOCATION", "BR");
                     break;
-            }
-
-            if (this.current_model == ExchangerModel.hex_cf_aluminum)
-            {
-                // The workbook's material key carries a trailing space ("Aluminium ") in every table.
-                model.SetSilent("HEX_MATERIAL", "Aluminium ");
-            }
-
-            if (this.current_model == ExchangerModel.hex_cf_polymer)
-            {
-                model.SetSilent("HEX_MATERIAL", "Plastic");
             }
 
             model.SetSilent("EXCHANGER_LENGHT", Math.Round(input.HexLenght));
@@ -1006,13 +1004,26 @@ namespace SelvaLia.Interface
         }
 
         /// <summary>
-        /// The model's own size table: the longest run of constant cells down one column that holds
-        /// the model's default exchanger code, read from a model that still has its default inputs.
+        /// The table that the model's code check ("Model code wrong…", "Wrong plate size…") compares
+        /// EXCHANGER with: the check reads the sum of one flag per table row, each flag comparing
+        /// EXCHANGER with its row's entry, read at the model's default inputs and the material that
+        /// InitializeModel set. "-" and blank rows hold no code, and an entry with spaces around it
+        /// never equals the trimmed EXCHANGER. A model whose check does not read EXCHANGER (the free
+        /// wheels, which take any diameter) lists the longest run of constant cells down one column
+        /// that holds the model's default exchanger code.
         /// </summary>
         private static string[] GetSizeCodes(ICompiledModel m)
         {
             var model = (CompiledModelBase)m;
+            model.Recalculate();
             var exchanger = model.GetCellAddressForKey("EXCHANGER");
+            var flags = Enumerable.Range(1, 30).Where(row => System.Text.RegularExpressions.Regex.IsMatch(model.GetValue("BoundaryConditions!B" + row).ToString(), "^(Model code wrong|Wrong plate size)"))
+                .SelectMany(row => model.GetPrecedents("BoundaryConditions!F" + row)).SelectMany(model.GetPrecedents)
+                .Where(flag => model.GetPrecedents(flag).Contains(exchanger)).ToList();
+            var column = flags.SelectMany(model.GetPrecedents).FirstOrDefault(cell => cell != exchanger)?.TrimEnd("0123456789".ToCharArray());
+            if (column != null)
+                return flags.Select(flag => int.Parse(flag.Substring(flag.TrimEnd("0123456789".ToCharArray()).Length))).OrderBy(row => row)
+                    .Select(row => model.GetValue(column + row).ToString()).Where(entry => entry != "" && entry != "-" && entry == entry.Trim()).ToArray();
             var code = model.GetText("EXCHANGER");
             var inputs = new HashSet<string>(model.InputCells);
             var sizes = new List<string>();
