@@ -146,6 +146,7 @@ namespace SelvaLia.Tests
         [InlineData(ExchangerModel.hex_cf_aluminum, CalculationUnits.Metric, "39", 1386, 0)]
         [InlineData(ExchangerModel.hex_cf_polymer, CalculationUnits.Metric, "39", 1386, 0)]
         [InlineData(ExchangerModel.jalvanex_100_total, CalculationUnits.Imperial, "SFC - 25", 1000, 1.2, "US")]
+        [InlineData(ExchangerModel.jalvanex_100_non_hygroscopic, CalculationUnits.Imperial, "VVS75.100", 1800, 1.6)]
         [InlineData(ExchangerModel.jalvanex_200_total, CalculationUnits.Imperial, "RTC - 1800", 9000, 1.6)]
         [InlineData(ExchangerModel.jalvanex_200_non_hygroscopic, CalculationUnits.Imperial, "RT - 600", 1177, 1.6)]
         [InlineData(ExchangerModel.jalvanex_200_hygroscopic, CalculationUnits.Imperial, "RTC - 1800", 9000, 1.6)]
@@ -172,6 +173,7 @@ namespace SelvaLia.Tests
             Assert.InRange(warm.SupplyOutputTemperature, supply, exhaust);
             Assert.InRange(cold.SupplyOutputTemperature, colder, exhaust);
             Assert.True(cold.SupplyOutputTemperature < warm.SupplyOutputTemperature);
+            Assert.NotEmpty(cold.WheelType + cold.HexType);
         }
 
         [Fact]

@@ -13,9 +13,9 @@ namespace SelvaLia.Model
         /// formula in a sibling workbook of the family (live, or in a dead helper or recovered part of that
         /// workbook); those lines name their source. This workbook cached its default inputs (code SFC - 74 in
         /// the US region) with most of sheet4 and SFC_12_CALC in error, which it stores as blank: there a
-        /// formula passes when it gives an error as well, or reads a cell in error. 28 of them keep their
+        /// formula passes when it gives an error as well, or reads a cell in error. 27 of them keep their
         /// cached value: SFC_12_CALC!T8 N9 T9 T10 D11 I11 T11 T12 T15 N17 N18 N19 R19 N20 N21 S21 N22 S22 N23
-        /// F24 K24 F25 K25 D87 I87 O104 O113; sheet4!R19.
+        /// F24 K24 F25 K25 D87 I87 O104 O113.
         /// </summary>
         private void InitializeFormulas_Part66()
         {
@@ -470,6 +470,7 @@ namespace SelvaLia.Model
             RegisterFormula("sheet4!I19", new CellFormulas().SpecificHeatColumnI);
             RegisterFormula("sheet4!K19", new CellFormulas().SpecificHeatColumnK);
             RegisterFormula("sheet4!N19", new CellFormulas().MeanInletTemperature);
+            RegisterFormula("sheet4!R19", __m => (CellValue)(_CellEq(__m.GetValue("sheet5!S2"), CellValue.FromNumber(1d)) ? __m.GetValue("sheet5!O7").ToString() + "." + __m.GetValue("sheet4!S4").ToString() + "." + __m.GetValue("sheet4!N7").ToString() + "-" + __m.GetValue("sheet4!T35").ToString() + "/" + __m.GetValue("sheet4!T36").ToString() + "-" + __m.GetValue("sheet4!U19").ToString() : __m.GetValue("sheet5!O7").ToString() + "-" + __m.GetValue("sheet4!N7").ToString() + "-" + __m.GetValue("sheet4!S3").ToString() + "-" + __m.GetValue("sheet4!T35").ToString() + "/" + __m.GetValue("sheet4!T36").ToString() + "-" + __m.GetValue("sheet4!U19").ToString())); // as in JALVANEX_200mm_total_US, whose T3 and T19 are S4 and U19 here
             RegisterFormula("sheet4!U19", new CellFormulas().RegionCode);
             RegisterFormula("sheet4!D20", new CellFormulas().DynamicViscosityColumnD);
             RegisterFormula("sheet4!F20", new CellFormulas().DynamicViscosityColumnF);
