@@ -470,7 +470,7 @@ namespace SelvaLia.Model
             RegisterFormula("sheet4!I19", new CellFormulas().SpecificHeatColumnI);
             RegisterFormula("sheet4!K19", new CellFormulas().SpecificHeatColumnK);
             RegisterFormula("sheet4!N19", new CellFormulas().MeanInletTemperature);
-            RegisterFormula("sheet4!R19", __m => (CellValue)(_CellEq(__m.GetValue("sheet5!S2"), CellValue.FromNumber(1d)) ? __m.GetValue("sheet5!O7").ToString() + "." + __m.GetValue("sheet4!S4").ToString() + "." + __m.GetValue("sheet4!N7").ToString() + "-" + __m.GetValue("sheet4!T35").ToString() + "/" + __m.GetValue("sheet4!T36").ToString() + "-" + __m.GetValue("sheet4!U19").ToString() : __m.GetValue("sheet5!O7").ToString() + "-" + __m.GetValue("sheet4!N7").ToString() + "-" + __m.GetValue("sheet4!S3").ToString() + "-" + __m.GetValue("sheet4!T35").ToString() + "/" + __m.GetValue("sheet4!T36").ToString() + "-" + __m.GetValue("sheet4!U19").ToString())); // as in JALVANEX_200mm_total_US, whose T3 and T19 are S4 and U19 here
+            RegisterFormula("sheet4!R19", new CellFormulas().ProductCode);
             RegisterFormula("sheet4!U19", new CellFormulas().RegionCode);
             RegisterFormula("sheet4!D20", new CellFormulas().DynamicViscosityColumnD);
             RegisterFormula("sheet4!F20", new CellFormulas().DynamicViscosityColumnF);
