@@ -226,6 +226,10 @@ namespace SelvaLia.Tests
             Assert.DoesNotContain("US", ExchangerCalculation.GetAvailableSizes(ExchangerModel.jalvanex_100_total));
             Assert.Equal(new[] { "95", "67", "53", "39", "31", "27" }, ExchangerCalculation.GetAvailableSizes(ExchangerModel.hex_cf_aluminum));
             Assert.Equal(new[] { "39", "31" }, ExchangerCalculation.GetAvailableSizes(ExchangerModel.hex_cf_polymer));
+            // Listed codes whose row flag of the code check had no formula or another row's, and a code not listed.
+            foreach (var (model, code) in new[] { (ExchangerModel.jalvanex_200_total, "RTC - 1300"), (ExchangerModel.jalvanex_200_total, "RTC - 225"), (ExchangerModel.jalvanex_200_hygroscopic, "RTC - 230") })
+                Assert.DoesNotContain("E06#", ExchangerCalculation.Calculate(model, CalculationUnits.Imperial, Input(exchanger: code)).StatusCode);
+            Assert.Contains("E06#", ExchangerCalculation.Calculate(ExchangerModel.jalvanex_200_hygroscopic, CalculationUnits.Imperial, Input(exchanger: "RTC - 1850")).StatusCode);
         }
     }
 }

@@ -5,10 +5,10 @@ namespace SelvaLia.Model
         /// <summary>
         /// Formula cells Sheet2!AF180 to Sheet2!AJ199 in workbook order (500 cells), registered with the
         /// formula bodies that the helper files of this class hold for them.
-        /// 300 of them have no matching formula body and keep their cached value: Sheet2!AX186:BD186 W187
-        /// AF187:BD187 W188 AF188:BD188 W189 AF189:BD189 W190 AF190:BD190 W191 AF191:BD191 W192 AF192:BD192
-        /// W193 AF193:BD193 W194 AF194:BD194 W195 AF195:BD195 W196 AF196:BD196 W197 AF197:BD197 W198
-        /// AF198:AK198.
+        /// 288 of them have no matching formula body and keep their cached value: Sheet2!AX186:BD186
+        /// AF187:BD187 AF188:BD188 AF189:BD189 AF190:BD190 AF191:BD191 AF192:BD192 AF193:BD193 AF194:BD194
+        /// AF195:BD195 AF196:BD196 AF197:BD197 AF198:AK198. The code-check flags W187:W198 are registered by
+        /// InitializeCodeCheckFlags.
         /// </summary>
         private void InitializeFormulas_Part71()
         {
@@ -212,6 +212,7 @@ namespace SelvaLia.Model
             RegisterFormula("Sheet2!AH199", new g().atnn);
             RegisterFormula("Sheet2!AI199", new g().atno);
             RegisterFormula("Sheet2!AJ199", new g().atnp);
+            InitializeCodeCheckFlags();
         }
     }
 }

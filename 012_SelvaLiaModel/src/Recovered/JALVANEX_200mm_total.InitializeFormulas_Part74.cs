@@ -5,8 +5,9 @@ namespace SelvaLia.Model
         /// <summary>
         /// Formula cells Sheet2!AG213 to Sheet2!AL232 in workbook order (500 cells), registered with the
         /// formula bodies that the helper files of this class hold for them.
-        /// 87 of them have no matching formula body and keep their cached value: Sheet2!AT215:AZ215 W216
-        /// AB216:AZ216 W217 AB217:AZ217 W218 AB218:AO218 AZ231 W232 AB232:AL232.
+        /// 83 of them have no matching formula body and keep their cached value: Sheet2!AT215:AZ215
+        /// AB216:AZ216 AB217:AZ217 AB218:AO218 AZ231 AB232:AL232. The code-check flags W216:W218 and W232
+        /// are registered by InitializeCodeCheckFlags.
         /// </summary>
         private void InitializeFormulas_Part74()
         {
@@ -398,7 +399,7 @@ namespace SelvaLia.Model
             RegisterFormula("Sheet2!AX230", new n().cyyw);
             RegisterFormula("Sheet2!AY230", new n().cyyx);
             RegisterFormula("Sheet2!AZ230", new n().cyyy);
-            RegisterFormula("Sheet2!W231", new n().cyyz);
+            RegisterFormula("Sheet2!W231", new n().cyxz);
             RegisterFormula("Sheet2!AB231", new n().cyza);
             RegisterFormula("Sheet2!AC231", new n().cyzb);
             RegisterFormula("Sheet2!AD231", new n().cyzc);
@@ -423,6 +424,7 @@ namespace SelvaLia.Model
             RegisterFormula("Sheet2!AW231", new n().cyzv);
             RegisterFormula("Sheet2!AX231", new n().cyzw);
             RegisterFormula("Sheet2!AY231", new n().cyzx);
+            InitializeCodeCheckFlags();
         }
     }
 }
