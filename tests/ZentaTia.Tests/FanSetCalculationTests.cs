@@ -66,16 +66,21 @@ namespace ZentaTia.Tests
             Assert.Equal(0, fan.rpmWorking);
         }
 
-        [Fact]
-        public void LightlyLoadedPlenumMotorsAreRatedAndTheClosestIsSelected()
+        // 3000/400 runs the motor under 60 Hz and 5460/1000 at exactly 90 Hz, the top of its line.
+        [Theory]
+        [InlineData(3000, 800, "SR-PF-450-1K5", 78, 84)]
+        [InlineData(3000, 400, "SR-PF-450-1K5", 0, 100)]
+        [InlineData(5460, 1000, "SR-PF-450-2K2", 0, 100)]
+        public void LightlyLoadedPlenumMotorsAreRatedAndTheClosestIsSelected(double airVolume, double pressure, string code, double low, double high)
         {
             var input = Duty();
             input.calculationType = CalculationType.plenumFan;
-            input.pressure = 800;
+            input.airVolume = airVolume;
+            input.pressure = pressure;
             var fan = FanSetCalculation.Calculate(input).calculatedFanData.Single();
-            Assert.Equal("SR-PF-450-1K5", fan.productCode);
+            Assert.Equal(code, fan.productCode);
             Assert.Equal(0, fan.errors);
-            Assert.InRange(fan.pfMotorEfficiency, 78, 84);
+            Assert.InRange(fan.pfMotorEfficiency, low, high);
         }
 
         [Fact]

@@ -152,8 +152,8 @@ namespace ZentaTia.Logic
             double lowerFrequencyProperty = double.MinValue;
             double higherFrequencyProperty = double.MaxValue;
 
-            // Both bounds start at least at 60, so the lower bracket never goes below 60. The
-            // lower bound becomes 60 even when 60 is not a dictionary key.
+            // The line starts at 60 Hz: both bounds start at least at 60, so a frequency under 60
+            // takes the 60 Hz value.
             if (lowerFrequencyProperty < 60)
                 lowerFrequencyProperty = 60;
             if (higherFrequencyProperty < 60)
@@ -161,19 +161,18 @@ namespace ZentaTia.Logic
 
             foreach (double property in interpolatedLine.motorEfficiency.Keys)
             {
-                if (property > lowerFrequencyProperty && property < searchedFrequency)
+                if (property > lowerFrequencyProperty && property <= searchedFrequency)
                 {
                     lowerFrequencyProperty = property;
                 }
 
-                if (property < higherFrequencyProperty && property > searchedFrequency)
+                if (property < higherFrequencyProperty && property >= searchedFrequency)
                 {
                     higherFrequencyProperty = property;
                 }
             }
 
-            // When the working frequency equals a key exactly, that key is skipped on both sides,
-            // so the neighbouring keys bracket it instead.
+            // A frequency equal to a key is bracketed by that key on both sides and takes its value.
             return Interpolate(interpolatedLine.motorEfficiency[lowerFrequencyProperty], interpolatedLine.motorEfficiency[higherFrequencyProperty], lowerFrequencyProperty, higherFrequencyProperty, searchedFrequency);
         }
 
@@ -183,7 +182,7 @@ namespace ZentaTia.Logic
             PlenumFanEfficiency line = foundLines[0];
             PlenumFanEfficiency line2 = foundLines[1];
             // Interpolating motorLoadInfo against itself returns the load factor itself. When both
-            // lines are the same row, x1 - x0 is zero and the division yields NaN.
+            // lines are the same row, that row's values are taken.
             returnLine.motorLoadInfo = Interpolate(line.motorLoadInfo, line2.motorLoadInfo, line.motorLoadInfo, line2.motorLoadInfo, returnFan.pfLoadFactor);
             returnLine.motorType = line.motorType;
             returnLine.motorHp = line.motorHp;
@@ -204,6 +203,8 @@ namespace ZentaTia.Logic
 
         private double Interpolate(double y0, double y1, double x0, double x1, double x)
         {
+            if (x1 == x0)
+                return y0;
             double result = y0 + ((y1 - y0) / (x1 - x0)) * (x - x0);
             return result;
         }
