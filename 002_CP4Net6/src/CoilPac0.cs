@@ -350,6 +350,9 @@ namespace CP4.Net6
                 // Turbulent branch. The first guess is the fully rough value, with no Reynolds
                 // term, and the Colebrook form below then refines it.
                 F = 1f / (-4f * Common.Log10((float)((double)Roughness / (3.7 * (double)Diameter))));
+                // A smooth tube has no fully rough value, so the laminar value seeds the loop.
+                if (!(F > 0.0))
+                    F = 16f / Re;
                 // F1 starts at half of F, so the loop always runs at least once. It stops when
                 // successive values differ by 0.1 % or less.
                 for (double F1 = 0.5 * F; !(Math.Abs((float)(F / F1 - 1.0)) <= 0.001); )
@@ -419,10 +422,10 @@ namespace CP4.Net6
             if (File.Exists(FileName))
             {
                 long FileLength = new System.IO.FileInfo(FileName).Length;
-                int length = 1466;
-                // The record count comes from file length over a fixed 1466 bytes. Rounding can
-                // overshoot, so the count is corrected below. For example, 4000 bytes gives 2.73,
-                // which rounds to 3; 3 × 1466 = 4398 is more than 4000, so the count drops to 2.
+                int length = 1854;
+                // The record count comes from file length over a fixed 1854 bytes. Rounding can
+                // overshoot, so the count is corrected below. For example, 5000 bytes gives 2.70,
+                // which rounds to 3; 3 × 1854 = 5562 is more than 5000, so the count drops to 2.
                 CoilPac0.CoilModels = checked((int)Math.Round((double)FileLength / (double)length));
                 if (checked(CoilPac0.CoilModels * length) > FileLength)
                     checked { --CoilPac0.CoilModels; }
@@ -758,7 +761,7 @@ namespace CP4.Net6
                     float Prandtl = Cp2 * ViscosityBulk / Mu;
                     // Colburn form: j × cp × mass flux / Pr^(2/3), corrected by the wall-to-bulk
                     // viscosity ratio taken at tsm and twm.
-                    CoilPac0.fw = (float)((double)(GetJ_g * Cp2 * MassFlux) / (Math.Pow((double)Prandtl, 0.6666666666666666) * (double)(ViscosityWall / ViscosityBulk)));
+                    CoilPac0.fw = (float)((double)(GetJ_g * Cp2 * MassFlux) / (Math.Pow((double)Prandtl, 0.6666666666666666) * Math.Pow((double)(ViscosityWall / ViscosityBulk), 0.14)));
                     GetRw = CoilPac0.b / CoilPac0.fw;
                     break;
                 default:
