@@ -261,13 +261,17 @@ namespace CP4.Net6
                     break;
             }
 
-            // This loop has no guard for GetNextCircuits returning 0, and the category 4 branch
-            // inside it does not check pr1 > e1. OptimumCircuits checks both of these.
+            // This loop stops when GetNextCircuits returns 0, but the category 4 branch inside it
+            // does not check pr1 > e1. OptimumCircuits checks both of these.
             while (!(trs4 < trs3 | ThisCoil.CoilSpec.Circuits == 2*ThisCoil.CoilSpec.TubesHigh))
             {
                 // The pass index is set to 0 so the next valid circuit count is returned for the
                 // coil's rows, tube height, end and hole rules.
                 ThisCoil.CoilSpec.Circuits = CoilPac2B.GetNextCircuits(ThisCoil.CoilSpec.Circuits, ThisCoil.CoilSpec.Rows, ThisCoil.CoilSpec.TubesHigh, ThisCoil.Criteria.SameEnd, ThisCoil.Criteria.AllowUnbalanced, ThisCoil.Criteria.MaxHoles, 0, ThisCoil.Medium);
+                if (ThisCoil.CoilSpec.Circuits == 0)
+                {
+                    break;
+                }
                 Lr = CoilPac1.GetCoilEL(CoilPac0.Lt, (int)System.Math.Round((double)CoilPac0.Nt/ThisCoil.CoilSpec.Circuits), CoilPac0.D_o);
                 switch ( Category)
                 {
