@@ -138,11 +138,15 @@ namespace CP4.Net6
 			while (ActiveCoil.CoilSpec.Rows > 0 & ActiveCoil.CoilSpec.Rows <= EndRow & ActiveCoil.CoilSpec.Fins <= MaxFins & ActiveCoil.CoilSpec.CctCode >= 0)
 			{
 				// When the candidate has the requested rows and fins, the requested coil replaces
-				// the working copy whole, circuiting included, and its own Vflow becomes Qw, so
-				// that candidate is rated exactly as requested.
+				// the working copy except for the circuiting being tried, and its own Vflow becomes
+				// Qw, so that candidate is rated as requested at the current circuiting.
 				if ((ActiveCoil.CoilSpec.Rows == ThisCoil.CoilSpec.Rows) & (ActiveCoil.CoilSpec.Fins == ThisCoil.CoilSpec.Fins))
 				{
+					var SavedCctCode = ActiveCoil.CoilSpec.CctCode;
+					var SavedCircuits = ActiveCoil.CoilSpec.Circuits;
 					ActiveCoil = ThisCoil;
+					ActiveCoil.CoilSpec.CctCode = SavedCctCode;
+					ActiveCoil.CoilSpec.Circuits = SavedCircuits;
 					CoilPac0.Qw = ActiveCoil.CoilSpec.Vflow;
 				}
 				else if (ActiveCoil.CoilSpec.Circuits > 0)
