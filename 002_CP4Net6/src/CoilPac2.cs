@@ -417,7 +417,6 @@ namespace CP4.Net6
                         tLow = CoilPac0.trs2;
                     else
                         tLow = CoilPac0.Tadp;
-                    tLow = CoilPac0.Tadp;
                     CoilPac0.Qs = 0.0f;
                     CoilPac0.LMTD = 1f;
                     CoilPac0.R = 1f;
