@@ -136,20 +136,22 @@ namespace CP4.Net6
         private static double ZE;
 
         /// <summary>
-        /// Bubble pressure for refrigerants 4 and 5 from the ab vapour-pressure fit; any other
-        /// number returns 0. Temperature is in Celsius and converted with 273.16.
+        /// Bubble pressure for refrigerant 4 from the ab vapour-pressure fit and for 5 from
+        /// SatPressure; any other number returns 0. Temperature is in Celsius and converted with 273.16.
         /// </summary>
         public static float BubblePressure(int RefrigNum, float T)
         {
             Refrig2.GetConstants(RefrigNum);
             double num1 = 0.0;
             double num2 = (double)T + 273.16;
-            // Refrigerant 5 never assigns the ab fields in GetConstants, so for 5 this uses
-            // whatever ab values remain from an earlier call for 4, or zero if none ran.
+            // Refrigerant 5 never assigns the ab fields in GetConstants, so for 5 this returns
+            // its saturation pressure instead.
             switch (RefrigNum)
             {
-                case 4:
                 case 5:
+                    num1 = (double)Refrig2.SatPressure(RefrigNum, T);
+                    break;
+                case 4:
                     double num3 = Refrig2.ab1 / num2;
                     double num4 = num3 + Refrig2.ab2;
                     double num5 = num4 + Refrig2.ab3 * num2;
