@@ -156,7 +156,7 @@ namespace CP4.Net6
                     {
                         // PriceCoil returns the total cost, so a zero total, including the zeroed
                         // total left by a failed lookup, marks the coil uncosted.
-                        if (Convert.ToInt32(PriceCoil(ref ThisCoil, ref value)) == 0)
+                        if (Convert.ToInt32(PriceCoil(ref ThisCoil, ref value)) > 0)
                         {
                             ThisCoil.Costed = true;
                         }
