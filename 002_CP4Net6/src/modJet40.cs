@@ -692,12 +692,13 @@ namespace CP4.Net6
                     OleDbDataAdapter1.Dispose();
 
                     // Get material costs for TUBES, STUBS, HAIRPINS
-                    SelectText = "SELECT T1.*, T2.StubCost FROM Tubes AS T1 INNER JOIN TubeMaterials AS T2 ON (T1.TubeID=T2.[Index]) AND (T1.MaterialID=T2.MaterialID) WHERE (T1.Application=1) AND (T2.SeriesID = " + Conversions.ToString(modJet40.SeriesID) + ")";
+                    SelectText = "SELECT T1.*, T2.StubCost FROM Tubes AS T1 INNER JOIN TubeMaterials AS T2 ON (T1.TubeID=T2.[Index]) AND (T1.MaterialID=T2.MaterialID) WHERE (T1.Application=1) AND (T2.SeriesID = " + Conversions.ToString(modJet40.SeriesID) + ") AND (T2.MaterialID = ?)";
 
                     modJet40.dtDefaults = new DataTable();
                     OleDbDataAdapter1 = new OleDbDataAdapter(SelectText, modJet40.CostDB);
+                    OleDbDataAdapter1.SelectCommand.Parameters.AddWithValue("MaterialID", ThisCoil.Material.Tubes);
                     OleDbDataAdapter1.Fill(modJet40.dtDefaults);
-                    // This lookup is filtered only by series and application 1, and the first row
+                    // This lookup is filtered by series, tube material and application 1, and the first row
                     // sets tube, stub and hairpin rates together. CostBase 2 is per unit, 5 is
                     // weight-based (2 per unit, 6 per stock length), and 6 is cost per stock
                     // length.
@@ -942,7 +943,7 @@ namespace CP4.Net6
                                         case (int)Medium.Water:
                                         case (int)Medium.Glycol:
                                         {
-                                            fLiquidVol = (float)(fLiquidVol + CoilPrice.Headers.MatUnits * (CoilPac0.Pi * CoilPac0.Sf / 2000.0) * (CoilPac0.Pi * Math.Pow((double)(CoilPac0.Di / 1000f), 2.0) / 4.0));
+                                            fLiquidVol = Conversions.ToSingle(Operators.AddObject((object)fLiquidVol, Operators.MultiplyObject((object)CoilPrice.Headers.MatUnits, Operators.DivideObject(Operators.MultiplyObject((object)CoilPac0.Pi, Operators.ExponentObject(Operators.DivideObject(RowObj[0]["ID"], 1000), 2)), 4))));
                                             break;
                                         }
                                         case (int)Medium.Steam:
@@ -1022,7 +1023,7 @@ namespace CP4.Net6
                                         case (int)Medium.Water:
                                         case (int)Medium.Glycol:
                                         {
-                                            fLiquidVol = (float)(fLiquidVol + CoilPrice.HeaderConns.MatUnits * (CoilPac0.Pi * CoilPac0.Sf / 2000.0) * (CoilPac0.Pi * Math.Pow((double)(CoilPac0.Di / 1000f), 2.0) / 4.0));
+                                            fLiquidVol = Conversions.ToSingle(Operators.AddObject((object)fLiquidVol, Operators.MultiplyObject((object)CoilPrice.HeaderConns.MatUnits, Operators.DivideObject(Operators.MultiplyObject((object)CoilPac0.Pi, Operators.ExponentObject(Operators.DivideObject(RowObj[0]["ID"], 1000), 2)), 4))));
                                             break;
                                         }
                                         case (int)Medium.Steam:
