@@ -48,7 +48,7 @@ namespace CP4.Net6
         /// </summary>
         public static float GetHeaderPD(modHxCoil.CoilType ThisCoil, float VT, float twm)
         {
-            float Get_HeaderPD, L = 0f, pd_hf, pd_hp, pd_hd;
+            float Get_HeaderPD, L = 0f, pd_hf, pd_hp = 0f, pd_hd;
             var d = new float[3];
             var vT = new float[3];
             Boolean calc;
@@ -91,8 +91,8 @@ namespace CP4.Net6
                     pd_hp = (float)(0.6 * System.Math.Pow(VT, 2.0));
                 }
 
-                // When calc is false, d and vT stay all zero, so L stays 0 and the comparisons
-                // below fall to the else branches with velocities of 0.
+                // When calc is false, d and vT stay all zero, so L stays 0, pd_hp keeps the value
+                // set above and the connection comparison falls to its else branch with velocities of 0.
                 if (calc)
                 {
                     d[0] = CoilPac0.Di / 1000f;
@@ -125,7 +125,7 @@ namespace CP4.Net6
                     pd_hp = (float)(0.6 * System.Math.Pow(vT[0], 2.0));
                 }
 
-                else
+                else if (calc)
                 {
                     pd_hp = (float)(0.6 * System.Math.Pow(vT[1], 2.0));
                 }
