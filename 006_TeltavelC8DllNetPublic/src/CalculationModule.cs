@@ -1,4 +1,5 @@
 using System.Configuration;
+using System.Globalization;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
@@ -30,12 +31,12 @@ namespace Teltavel.C8DllNet.Public
                 intLoc = Strings.InStr(1, arg, ",", CompareMethod.Binary);
                 if (intLoc == 0)
                 {
-                    return Conversions.ToDouble(arg);
+                    return ToDoubleSep(arg, sDecSep);
                 }
                 else
                 {
                     arg = Strings.Replace(arg, ",", ".", 1, 1, CompareMethod.Binary);
-                    return Conversions.ToDouble(arg);
+                    return ToDoubleSep(arg, sDecSep);
                 }
             }
             else if (sDecSep == ",")
@@ -43,12 +44,12 @@ namespace Teltavel.C8DllNet.Public
                 intLoc = Strings.InStr(1, arg, ".", CompareMethod.Binary);
                 if (intLoc == 0)
                 {
-                    return Conversions.ToDouble(arg);
+                    return ToDoubleSep(arg, sDecSep);
                 }
                 else
                 {
                     arg = Strings.Replace(arg, ".", ",", 1, 1, CompareMethod.Binary);
-                    return Conversions.ToDouble(arg);
+                    return ToDoubleSep(arg, sDecSep);
                 }
             }
             else
@@ -59,6 +60,15 @@ namespace Teltavel.C8DllNet.Public
 
         }
 
+
+        private static double ToDoubleSep(string value, string decSep)
+        {
+            NumberFormatInfo nfi = System.Threading.Thread.CurrentThread.CurrentCulture.NumberFormat;
+            if (nfi.NumberDecimalSeparator == decSep) return Conversions.ToDouble(value);
+            nfi = (NumberFormatInfo)nfi.Clone();
+            nfi.NumberDecimalSeparator = decSep;
+            return double.Parse(value, NumberStyles.Float, nfi);
+        }
 
         public static Teltavel.Model.Enums.TipoFluidoConst CoilsDll_FixTipoFluidoConst(DllMain.EC6FluidTypes iFluidType)
         {
