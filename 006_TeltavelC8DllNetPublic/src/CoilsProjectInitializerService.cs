@@ -223,9 +223,9 @@ namespace Teltavel.C8DllNet.Public
                 // The fluid ID is read by late binding, so any object that has an ID property
                 // works here.
                 srcCalcData.IdFluidoInterno = Conversions.ToLong(Interaction.CallByName(fluid, "ID", CallType.Get));
-                // A concentration is read only when the text has exactly two parts, for example
+                // A concentration is read when the text has two or three parts, for example
                 // "NAME|30".
-                if (Information.UBound(fldData, 1) == 1)
+                if (Information.UBound(fldData, 1) >= 1)
                 {
                     srcCalcData.FluidoInternoConcentrazione = CalculationModule.ValS(Strings.Trim((string)fldData[1 + 1 - 1]));
                 }
