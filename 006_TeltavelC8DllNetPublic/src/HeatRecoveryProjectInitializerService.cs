@@ -204,9 +204,9 @@ namespace Teltavel.C8DllNet.Public
             // named ID.
             calculationData.IdFluidoInterno = Conversions.ToLong(NewLateBinding.LateGet(obj, null, "ID", new object[0],
                 null, null, null));
-            // A concentration is read only when there are exactly two parts. With three parts the
-            // concentration falls back to 0 even though a pressure is present.
-            if (Information.UBound(array, 1) == 1)
+            // A concentration is read when there are two or three parts. With a single name the
+            // concentration falls back to 0.
+            if (Information.UBound(array, 1) >= 1)
             {
                 calculationData.FluidoInternoConcentrazione =
                     CalculationModule.ValS(Strings.Trim(array[1]));
@@ -450,6 +450,10 @@ namespace Teltavel.C8DllNet.Public
             {
                 Return &= GetDllOutputEmbedded_SingleCoil(ref myVettHeating, Progetto.CoolingCoilProject);
                 Return &= GetDllOutputEmbedded_SingleCoil(ref myVettCooling, Progetto.HeatingCoilProject);
+            }
+            else
+            {
+                Return = false;
             }
 
             if (Return)
