@@ -47,9 +47,8 @@ namespace Teltavel.C8DllNet.Public
                 builder.RegisterModule(new TeltavelTheBest_Pooler.Interop.AFModule());
                 builder.RegisterModule(new Teltavel.Bl.CalculationServices.Interop.AFModule());
 
-                // Assembly modules go on a separate builder that is never built, so only the four
-                // modules above reach the returned container.
-                containerBuilder.RegisterAssemblyModules(ContextAssemblies(sPath));
+                // Assembly modules go on the same builder as the four modules above.
+                builder.RegisterAssemblyModules(ContextAssemblies(sPath));
 
                 var executingAssembly = Assembly.GetExecutingAssembly();
 
@@ -95,8 +94,8 @@ namespace Teltavel.C8DllNet.Public
             var Files = CurrentContextAssemblies.Concat(CurrentContextAssemblies2).ToList();
 
 
-            // Only the "Teltavel.*.dll" files are loaded; "TeltavelTheBest_*" files are listed but
-            // not loaded.
+            // Only the "Teltavel.*.dll" files are loaded; the TeltavelTheBest_Pooler module is
+            // registered by hand in GetContainer.
             var contextAssemblies = (from filename in CurrentContextAssemblies2 select Assembly.LoadFrom(filename)).ToArray();
 
             return contextAssemblies;
