@@ -1472,7 +1472,7 @@ namespace RecuBox
 							prezzo = prezzo * cambio * (1.0 + fattoreTrasporto) * (double)numRuote;
 							if (Operators.ConditionalCompareObjectNotEqual(ModInterfaccia.dataInp.ModoCalcolo, ModConst.SINGOLO, false))
 							{
-								prezzo = cambio * prezzo * 2.0;
+								prezzo = prezzo * 2.0;
 							}
 						}
 						else
