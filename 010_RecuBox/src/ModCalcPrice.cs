@@ -1186,7 +1186,7 @@ namespace RecuBox
 			if (Versioned.IsNumeric(sDrive))
 			{
 				result = 0;
-				NoMot = false;
+				NoMot = true;
 			}
 			else
 			{
