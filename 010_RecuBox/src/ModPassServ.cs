@@ -148,7 +148,7 @@ namespace RecuBox
 			checked
 			{
 				string value;
-				if (!Versioned.IsNumeric(first))
+				if (first.Length > 0 && !Versioned.IsNumeric(first))
 				{
 					int code = Strings.Asc(first);
 					int converted = 0;
