@@ -860,7 +860,7 @@ namespace RecuBox
 
             // Character code of the first character of strResa; code 0 skips the lookup and
             // returns "".
-            int CodResa = Strings.Asc(strResa);
+            int CodResa = string.IsNullOrEmpty(strResa) ? 0 : Strings.Asc(strResa);
             Descri = "";
 
             if (CodResa != 0)
@@ -1611,6 +1611,7 @@ namespace RecuBox
                     }
                     else
                     {
+                        AltRel = Math.Round((double)ModInterfaccia.dataInp.iPmmHg);
                         dOut[idx, Conversions.ToInteger(ModConst.SecondOUTQs_inlet_actual)] = QarStd;
                         dOut[idx, Conversions.ToInteger(ModConst.SecondOUTQe_inlet_actual)] = QaeStd;
                     }
@@ -2246,10 +2247,12 @@ namespace RecuBox
                 }
                 else
                 {
-                    if (ModInterfaccia.dataInp.NoCalSecond == 1)
+                    // Second flows of 0 or less are left unchecked, as before: for plates
+                    // GoSecondoCalcolo then skips the second calculation.
+                    if (ModInterfaccia.dataInp.NoCalSecond == 1 && ModInterfaccia.dataInp.SecondPortataAriaRinnovo > 0.0 && ModInterfaccia.dataInp.SecondPortataAriaEspulsa > 0.0)
                     {
-                        T2 = (double)ModInterfaccia.dataInp.PortataAriaRinnovoStd;
-                        T4 = (double)ModInterfaccia.dataInp.PortataAriaEspulsaStd;
+                        T2 = (double)ModInterfaccia.dataInp.SecondPortataAriaRinnovo;
+                        T4 = (double)ModInterfaccia.dataInp.SecondPortataAriaEspulsa;
                         if (Operators.ConditionalCompareObjectLess(Math.Min(T2, T4), PORTATA_MIN_SH, false))
                         {
                             CodErr = Conversions.ToInteger(ERRINPUT_PORTATE);
