@@ -209,6 +209,7 @@ namespace SelvaLia.Model
             AddDependency("manufacturing!W232", "BoundaryConditions!R20");
             AddDependency("manufacturing!W233", "BoundaryConditions!R20");
             AddDependency("manufacturing!W234", "BoundaryConditions!R20");
+            AddDependency("manufacturing!W235", "BoundaryConditions!R20");
             AddDependency("manufacturing!W236", "BoundaryConditions!R20");
             AddDependency("manufacturing!W237", "BoundaryConditions!R20");
             AddDependency("manufacturing!W238", "BoundaryConditions!R20");
