@@ -8,7 +8,7 @@ namespace SelvaLia.Model
 	public partial class JALVANEX_100mm_hygro : CompiledModelBase
 	{
 		// Formulas
-		Func<CompiledModelBase, CellValue> __Sheet2_V155b = (CompiledModelBase __m) =>	((double)((CompiledModelBase._CellEq(__m.GetValue("Sheet2!V155"), __m.GetValue("Sheet5!O7"))) ? 1:0) == 0 ? CellValue.FromNumber(0) : CellValue.FromNumber(1));
+		Func<CompiledModelBase, CellValue> __Sheet2_V155b = (CompiledModelBase __m) =>	((double)((CompiledModelBase._CellEq(__m.GetValue("Sheet2!V154"), __m.GetValue("Sheet5!O7"))) ? 1:0) == 0 ? CellValue.FromNumber(0) : CellValue.FromNumber(1));
 		/// <summary>
 		/// This flag follows a different rule from the rows around it. It compares Sheet5!O6 with
 		/// Sheet2!AJ32, not the row above with Sheet5!O7. It is 1 on a match and 0 otherwise, and
