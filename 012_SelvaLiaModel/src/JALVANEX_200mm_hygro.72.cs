@@ -272,7 +272,11 @@ namespace SelvaLia.Model
 
 			internal CellValue aruz(CompiledModelBase __m)
 			{
-				return __m.GetValue("Sheet6!D254");
+				if ((_CellEq(__m.GetValue("Sheet1!W33"), CellValue.FromNumber(1.9)) ? 1.0 : 0.0) == 0.0)
+				{
+					return __m.GetValue("Sheet6!D254");
+				}
+				return __m.GetValue("Sheet6!D240");
 			}
 
 			internal CellValue arva(CompiledModelBase __m)
