@@ -295,7 +295,7 @@ namespace SelvaLia.Model
             /// between the two rows still depends only on whether S3 equals "US".
             /// </summary>
             internal CellValue asrr(CompiledModelBase __m){
-                return (CellValue)((((CompiledModelBase._CellEq(__m.GetValue("Sheet5!S3"), CellValue.FromText("US")) ? 1D : 0D) != 0D) ? __m.GetValue("MotorData!Q72").ToDouble() : __m.GetValue("MotorData!Q73").ToDouble()) / 1000D);
+                return (CellValue)((((CompiledModelBase._CellEq(__m.GetValue("Sheet5!S3"), CellValue.FromText("US")) ? 1D : 0D) != 0D) ? __m.GetValue("MotorData!Q73").ToDouble() : __m.GetValue("MotorData!Q74").ToDouble()) / 1000D);
             }
 
             internal CellValue asrs(CompiledModelBase __m){
