@@ -54,7 +54,7 @@ namespace SelvaLia.Model {
             RegisterNamedOutput("EXCHANGER_TYPE", "Sheet5!D59");
             RegisterNamedOutput("WHEEL_DEPTH", "Sheet5!D60");
             RegisterNamedOutput("WHEEL_WAVE", "Sheet5!D61");
-            RegisterNamedOutput("WHEEL_PLATE_THICKNESS", "Setup!0.055");
+            RegisterNamedOutput("WHEEL_PLATE_THICKNESS", "Sheet5!D62");
             RegisterNamedOutput("BASIC_MATERIAL", "Sheet5!D63");
             RegisterNamedOutput("TEMPERATURE_EFFECTIVENESS", "Sheet5!D65");
             RegisterNamedOutput("HUMIDITY_EFFECTIVENESS", "Sheet5!D66");

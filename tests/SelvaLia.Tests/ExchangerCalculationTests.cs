@@ -187,6 +187,19 @@ namespace SelvaLia.Tests
         }
 
         [Fact]
+        public void HygroscopicFreeWheelReportsItsPlateThickness()
+        {
+            var output = ExchangerCalculation.Calculate(ExchangerModel.jalvanex_200_hygroscopic_free, CalculationUnits.Metric, new CalculationInputData
+            {
+                Exchanger = "1190", SuppStdFlow = 8000, ExhStdFlow = 8000, SuppTemp = 0, SuppHumidity = 70, ExhTemp = 22,
+                ExhHumidity = 40, AtmPress = 101325, WaveHeight = 1.6, PurgeAngle = 8, Region = "EU",
+            });
+
+            Assert.True(output.Errors == 0, output.StatusCodeLong);
+            Assert.Equal(0.07, output.WheelPlateThickness, 6);
+        }
+
+        [Fact]
         public void ModelAtItsDefaultInputsReproducesItsCachedWorkbookValues()
         {
             var model = new CachedValues();
