@@ -147,7 +147,7 @@ namespace SelvaLia.Model
                 return (CellValue)(model.GetValue("Sheet4!D30").ToDouble()*model.GetValue("Sheet4!D20").ToDouble()/(model.GetValue("Sheet4!D17").ToDouble()*model.GetValue("Sheet4!D29").ToDouble()));
             }
             internal CellValue bflu(CompiledModelBase model) {
-                return (CellValue)(model.GetValue("Sheet4!F30").ToDouble()*model.GetValue("Sheet4!F20").ToDouble()/(model.GetValue("Sheet4!F17").ToDouble()*model.GetValue("Sheet4!D29").ToDouble()));
+                return (CellValue)(model.GetValue("Sheet4!F30").ToDouble()*model.GetValue("Sheet4!F20").ToDouble()/(model.GetValue("Sheet4!F17").ToDouble()*model.GetValue("Sheet4!F29").ToDouble()));
             }
             internal CellValue bflv(CompiledModelBase model) {
                 return (CellValue)(model.GetValue("Sheet4!I30").ToDouble()*model.GetValue("Sheet4!I20").ToDouble()/(model.GetValue("Sheet4!I17").ToDouble()*model.GetValue("Sheet4!I29").ToDouble()));
