@@ -139,10 +139,10 @@ namespace SelvaLia.Model
             internal CellValue bfqu(CompiledModelBase __m)
             {
                 // The cap test and the value returned use opposite branch orders. When D9 < I9,
-                // the test multiplies I109 by O35, but the value multiplies I110 by O35. When D9
+                // both the test and the value multiply I110 by O35. When D9
                 // >= I9, both use I110 * O40. Any product over 100 returns the fixed 98 instead,
                 // not 100.
-                return ((((((__m.GetValue("Sheet4!D9").ToDouble() < __m.GetValue("Sheet4!I9").ToDouble()) ? 1.0 : 0.0) != 0.0) ? __m.GetValue("Sheet4!I109").ToDouble() * __m.GetValue("Sheet2!O35").ToDouble() : (__m.GetValue("Sheet4!I110").ToDouble() * __m.GetValue("Sheet2!O40").ToDouble())) > 100.0) ? 1.0 : 0.0) == 0.0 ? (CellValue)(((__m.GetValue("Sheet4!D9").ToDouble() < __m.GetValue("Sheet4!I9").ToDouble()) ? 1.0 : 0.0) == 0.0 ? (__m.GetValue("Sheet4!I110").ToDouble() * __m.GetValue("Sheet2!O40").ToDouble()) : (__m.GetValue("Sheet4!I110").ToDouble() * __m.GetValue("Sheet2!O35").ToDouble())) : CellValue.FromNumber(98.0);
+                return ((((((__m.GetValue("Sheet4!D9").ToDouble() < __m.GetValue("Sheet4!I9").ToDouble()) ? 1.0 : 0.0) != 0.0) ? __m.GetValue("Sheet4!I110").ToDouble() * __m.GetValue("Sheet2!O35").ToDouble() : (__m.GetValue("Sheet4!I110").ToDouble() * __m.GetValue("Sheet2!O40").ToDouble())) > 100.0) ? 1.0 : 0.0) == 0.0 ? (CellValue)(((__m.GetValue("Sheet4!D9").ToDouble() < __m.GetValue("Sheet4!I9").ToDouble()) ? 1.0 : 0.0) == 0.0 ? (__m.GetValue("Sheet4!I110").ToDouble() * __m.GetValue("Sheet2!O40").ToDouble()) : (__m.GetValue("Sheet4!I110").ToDouble() * __m.GetValue("Sheet2!O35").ToDouble())) : CellValue.FromNumber(98.0);
             }
 
             internal CellValue bfqv(CompiledModelBase __m)
