@@ -564,6 +564,7 @@ namespace SelvaLia.Model
 			base.AddDependency("sheet3!J63", "sheet4_1000mm_calc!D53");
 			base.AddDependency("sheet3!J63", "sheet4_1000mm_calc!D55");
 			base.AddDependency("sheet3!J63", "sheet4!D43");
+			base.AddDependency("sheet3!J63", "sheet4!D44");
 		}
     }
 }
