@@ -545,6 +545,8 @@ namespace SelvaLia.Model
             AddDependency("sheet3!H63", "sheet4!D43");
             AddDependency("sheet3!H63", "sheet4!D44");
             AddDependency("sheet3!J63", "sheet3!L63");
+            AddDependency("sheet3!J63", "sheet4!D43");
+            AddDependency("sheet3!J63", "sheet4!D44");
 
         }
     }
