@@ -32,9 +32,9 @@ namespace SelvaLia.Model
                 // absent, IndexOf gives -1 and offset becomes 5, so the read then starts at the
                 // sixth character of the text.
                 int offset = modelText.IndexOf( "RTC - ", System.StringComparison.OrdinalIgnoreCase ) + 6;
-                // The clamp keeps start from going negative. With offset at least 5 on every path,
-                // start always equals offset.
-                int start = System.Math.Max( 0, offset );
+                // The clamp keeps start from going negative or past the end of the text. With offset
+                // at least 5 on every path, start equals offset unless the text is shorter than that.
+                int start = System.Math.Min( modelText.Length, System.Math.Max( 0, offset ) );
                 // This takes at most three characters and never more than remain after offset. For
                 // "RTC - 250 A" (length 11) it gives min(3, 5) = 3, which reads "250". For "RTC -
                 // 30" (length 8) it gives min(3, 2) = 2, which reads "30".
