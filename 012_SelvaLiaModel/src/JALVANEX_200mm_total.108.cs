@@ -134,10 +134,10 @@ namespace SelvaLia.Model
       internal CellValue cxrm(CompiledModelBase __m) => 0.5 * (0.7853981633974483 * (Math.Pow(__m.GetValue("Sheet2!D61").ToDouble(), 2) - Math.Pow(__m.GetValue("Sheet2!E61").ToDouble(), 2))) * 0.000001;
       internal CellValue cxrn(CompiledModelBase __m) => (_CellEq(__m.GetValue("Sheet2!AL31"), CellValue.FromNumber(1d)) ? 1d : 0d) == 0.0 ? (1.17) : (2.4);
       /// <summary>
-      /// This reads AM59, the same cell cxri reads, not AM61. Both methods return the same value
-      /// for any input. Changing one without the other makes them disagree.
+      /// This reads AM61, the row-61 counterpart of the AM59 cell that cxri reads. With the switch
+      /// off, both methods return the same fixed 0.29.
       /// </summary>
-      internal CellValue cxro(CompiledModelBase __m) => (_CellEq(__m.GetValue("Sheet2!AL31"), CellValue.FromNumber(1d)) ? 1d : 0d) == 0.0 ? (0.29) : 1.25 * __m.GetValue("Sheet2!AM59").ToDouble();
+      internal CellValue cxro(CompiledModelBase __m) => (_CellEq(__m.GetValue("Sheet2!AL31"), CellValue.FromNumber(1d)) ? 1d : 0d) == 0.0 ? (0.29) : 1.25 * __m.GetValue("Sheet2!AM61").ToDouble();
       internal CellValue cxrp(CompiledModelBase __m) => (_CellEq(__m.GetValue("Sheet2!AL31"), CellValue.FromNumber(1d)) ? 1d : 0d) == 0.0 ? (15d) : (4d);
       internal CellValue cxrq(CompiledModelBase __m) => 0.5 * (0.7853981633974483 * (Math.Pow(__m.GetValue("Sheet2!D62").ToDouble(), 2) - Math.Pow(__m.GetValue("Sheet2!E62").ToDouble(), 2))) * 0.000001;
       internal CellValue cxrr(CompiledModelBase __m) => 1.25 * __m.GetValue("Sheet2!AM62").ToDouble();
