@@ -524,8 +524,8 @@ public partial class JALVANEX_200mm_total : CompiledModelBase
             {
                 return CellValue.FromNumber(0.29);
             }
-            // With AL31 equal to 1, this is 1.25 times AM75. Otherwise it is 0.29.
-            return 1.25 * __m.GetValue("Sheet2!AM75").ToDouble();
+            // With AL31 equal to 1, this is 1.25 times AM77. Otherwise it is 0.29.
+            return 1.25 * __m.GetValue("Sheet2!AM77").ToDouble();
         }
 
         internal CellValue cxud(CompiledModelBase __m)
