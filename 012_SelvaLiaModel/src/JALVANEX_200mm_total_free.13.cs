@@ -463,7 +463,7 @@ namespace SelvaLia.Model
             this.RegisterInput("Sheet2!AD29");
             this.RegisterInput("Sheet2!AH29");
             this.RegisterInput("Sheet2!AI29");
-            // Row 31 registers AB, AD and AF through AK, while AC and AE are left out.
+            // Row 31 registers AB, AD, AF and AH through AK, while AC, AE and AG are left out.
             this.RegisterInput("Sheet2!AB31");
             this.RegisterInput("Sheet2!AD31");
             this.RegisterInput("Sheet2!AF31");
