@@ -47,7 +47,7 @@ int __exArg6=__m.GetValue("Sheet5!O7").ToString().Length;
 // The length is the smaller of 3 and the characters left after the start, and never below 0. For
 // "RTC - 31", the length is min(3, 8-6) = 2, which gives "31". _IfErr turns text that does not
 // parse into 0, and 0 fails the >=200 test, so a bad code counts as out of range.
-__exValue=__exValue.Substring(__exArg3,System.Math.Min(__exArg4,System.Math.Max(__exArg5,__exArg6-(__m.GetValue("Sheet5!O7").ToString().IndexOf("RTC - ", System.StringComparison.OrdinalIgnoreCase)+1+6-1))));double fb_val_28=0;if(_IfErr(((ExcelModel.Core.CellValue)__exValue).ToDouble(),0)>=200){
+__exValue=__exValue.Substring(System.Math.Min(__exArg3,__exArg6),System.Math.Min(__exArg4,System.Math.Max(__exArg5,__exArg6-(__m.GetValue("Sheet5!O7").ToString().IndexOf("RTC - ", System.StringComparison.OrdinalIgnoreCase)+1+6-1))));double fb_val_28=0;if(_IfErr(((ExcelModel.Core.CellValue)__exValue).ToDouble(),0)>=200){
 // The upper bound is checked only after the lower bound passes. The code is extracted again here
 // in the same way, so any change to the extraction must be made in both places.
 string __exValue2=__m.GetValue("Sheet5!O7").ToString();
@@ -72,7 +72,7 @@ int __exArg5=0;
 int __exArg6=__m.GetValue("Sheet5!O7").ToString().Length;
 // The size code is extracted here exactly as in dvkm. Both methods must be changed together, or
 // the two checks will disagree on the same model string.
-__exValue=__exValue.Substring(__exArg3,System.Math.Min(__exArg4,System.Math.Max(__exArg5,__exArg6-(__m.GetValue("Sheet5!O7").ToString().IndexOf("RTC - ", System.StringComparison.OrdinalIgnoreCase)+1+6-1))));double fb_val_51=0;if(_IfErr(((ExcelModel.Core.CellValue)__exValue).ToDouble(),0)>=200){
+__exValue=__exValue.Substring(System.Math.Min(__exArg3,__exArg6),System.Math.Min(__exArg4,System.Math.Max(__exArg5,__exArg6-(__m.GetValue("Sheet5!O7").ToString().IndexOf("RTC - ", System.StringComparison.OrdinalIgnoreCase)+1+6-1))));double fb_val_51=0;if(_IfErr(((ExcelModel.Core.CellValue)__exValue).ToDouble(),0)>=200){
 string __exValue2=__m.GetValue("Sheet5!O7").ToString();
 int __exArg8=0;
 int __exArg9=System.Math.Max( __exArg8,(__m.GetValue("Sheet5!O7").ToString().IndexOf("RTC - ", System.StringComparison.OrdinalIgnoreCase)+1+6-1));
