@@ -50,7 +50,7 @@ namespace SelvaLia.Model
 
         /// <summary>
         /// Runs steps first in, first out, while steps may queue more. A step's exception is
-        /// discarded and the loop goes on. After about 100000 steps it writes STATUSCODE and
+        /// recorded in global_error and the loop goes on. After about 100000 steps it writes STATUSCODE and
         /// ERRORS_LONG, if the model has them, and returns the step count.
         /// </summary>
         internal int Calculate()
@@ -65,6 +65,7 @@ namespace SelvaLia.Model
                 }
                 catch (Exception e)
                 {
+                    global_error = $"Calculation step {act} failed: {e.Message}";
                 }
                 if(step++ > 100000)
                 {
