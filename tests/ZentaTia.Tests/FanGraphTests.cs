@@ -1,6 +1,8 @@
 using System.Linq;
+using Newtonsoft.Json;
 using SkiaSharp;
 using Xunit;
+using ZentaTia.DataModel;
 using ZentaTia.Enums;
 using ZentaTia.Interface;
 
@@ -27,6 +29,13 @@ namespace ZentaTia.Tests
                 Assert.Equal(640, bitmap.Width);
                 Assert.Equal(480, bitmap.Height);
             }
+        }
+
+        [Fact]
+        public void GraphSettingsWithoutCurveColoursLoadBack()
+        {
+            var json = JsonConvert.SerializeObject(new GraphControl());
+            Assert.Null(JsonConvert.DeserializeObject<GraphControl>(json).curveColor);
         }
     }
 }

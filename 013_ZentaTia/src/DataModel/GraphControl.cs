@@ -114,7 +114,8 @@ namespace ZentaTia.DataModel
         private void DeserializeCurveColor(Dictionary<CurveType, string> value)
         {
             // Clears any existing entries so that assigned data replaces the colours instead of
-            // merging with them. A null value throws in the loop below.
+            // merging with them. A null value leaves curveColor null, as it was when serialized.
+            if (value == null) { curveColor = null; return; }
             if (curveColor == null) { curveColor = new Dictionary<CurveType, SKColor>(); }
             else { curveColor.Clear(); }
             foreach (KeyValuePair<CurveType, string> entry in value)
