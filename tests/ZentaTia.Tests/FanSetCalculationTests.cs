@@ -56,6 +56,34 @@ namespace ZentaTia.Tests
         }
 
         [Fact]
+        public void OutputActualPressureIsThePressureEnteredAtAltitude()
+        {
+            var input = Duty();
+            input.altitude = 1500;
+            var output = FanSetCalculation.Calculate(input);
+            Assert.NotEqual(1, output.densityRatio);
+            Assert.Equal(400, output.actualPressure);
+        }
+
+        // At 1500 m the 450 is overloaded at its top speed; the same point at sea level (the
+        // pressure divided by the density ratio) has the same efficiency.
+        [Fact]
+        public void OverloadedFanAtAltitudeKeepsTheEfficiencyOfItsSeaLevelPoint()
+        {
+            FanInputData Overload(double altitude, double pressure) => new FanInputData
+            {
+                airVolume = 3000, pressure = pressure, temperature = 20, altitude = altitude, overloadFactor = 0.3
+            };
+            var high = FanSetCalculation.Calculate(Overload(1500, 1100));
+            var fan = high.calculatedFanData.Single(f => f.productCode == "SR-FS-A-450-EC-4K0");
+            var sea = FanSetCalculation.Calculate(Overload(0, 1100 / high.densityRatio)).calculatedFanData.Single(f => f.productCode == "SR-FS-A-450-EC-4K0");
+            Assert.True(fan.isOverloaded);
+            Assert.True(sea.isOverloaded);
+            Assert.Equal(sea.actualPressure * high.densityRatio, fan.actualPressure, 6);
+            Assert.Equal(sea.efficiency, fan.efficiency, 6);
+        }
+
+        [Fact]
         public void AirflowBeyondEveryFanGivesAirFlowTooHigh()
         {
             var input = Duty();
@@ -93,6 +121,21 @@ namespace ZentaTia.Tests
             var fan = FanSetCalculation.Calculate(input).calculatedFanData.Single();
             Assert.True(fan.errors > 0);
             Assert.Equal("#E12", fan.statusCode);
+        }
+
+        // 8000 m³/h at 300 Pa on two fans: the 450 pair needs less power than the 355 pair.
+        [Fact]
+        public void EconomicMultifanKeepsTheWallOfLowestPower()
+        {
+            FanInputData Wall(SelectionType selection) => new FanInputData
+            {
+                calculationType = CalculationType.multifan, selectionType = selection, numberx = 2, numbery = 1,
+                airVolume = 8000, pressure = 300, temperature = 20, width = 3000, height = 3000
+            };
+            var all = FanSetCalculation.Calculate(Wall(SelectionType.All)).calculatedFanData;
+            var pick = FanSetCalculation.Calculate(Wall(SelectionType.Economic)).calculatedFanData.Single();
+            Assert.Equal("2 x SR-FS-A-450-EC-4K0", all.OrderBy(f => f.fanArrayPower).First().productCode);
+            Assert.Equal("2 x SR-FS-A-450-EC-4K0", pick.productCode);
         }
 
         [Fact]

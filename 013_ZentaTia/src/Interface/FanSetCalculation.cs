@@ -143,7 +143,7 @@ namespace ZentaTia.Interface
 
             // Each fan's static pressure is reset to the pressure as entered, replacing the
             // density-corrected value used during the calculation.
-            output.actualPressure = input.pressure;
+            output.actualPressure = oldPressure;
             foreach (var fan in output.calculatedFanData)
             {
                 fan.staticAirPress = oldPressure;
@@ -443,8 +443,8 @@ namespace ZentaTia.Interface
                 // The scaled flow is per second and is multiplied by 3600 to get the per-hour unit
                 // used by airFlow.
                 data.airFlow = overloadSolution.scaledToMaxRpmAirFlow * 3600;
-                data.staticAirPress = overloadSolution.scaledToMaxRpmPressure * data.densityRatio;
-                data.actualPressure = overloadSolution.scaledToMaxRpmPressure;
+                data.staticAirPress = overloadSolution.scaledToMaxRpmPressure;
+                data.actualPressure = overloadSolution.scaledToMaxRpmPressure * data.densityRatio;
                 data.overloadSolution = overloadSolution;
             }
 
@@ -783,6 +783,7 @@ namespace ZentaTia.Interface
             switch (output.calculationType)
             {
                 case CalculationType.fan:
+                case CalculationType.motorizedImpeller:
                     output.calculatedFanData.Sort(delegate (CalculatedFanData x, CalculatedFanData y)
                     {
                         if (x.fanSetPower < y.fanSetPower)
@@ -797,7 +798,24 @@ namespace ZentaTia.Interface
                             return 0;
                     });
                     break;
+                case CalculationType.plenumFan:
+                    // A plenum fan record carries the fan's power as shaftPower.
+                    output.calculatedFanData.Sort(delegate (CalculatedFanData x, CalculatedFanData y)
+                    {
+                        if (x.shaftPower < y.shaftPower)
+                        {
+                            return -1;
+                        }
+                        else if (x.shaftPower > y.shaftPower)
+                        {
+                            return 1;
+                        }
+                        else
+                            return 0;
+                    });
+                    break;
                 case CalculationType.fanArray:
+                case CalculationType.multifan:
                     output.calculatedFanData.Sort(delegate (CalculatedFanData x, CalculatedFanData y)
                     {
                         if (x.fanArrayPower < y.fanArrayPower)
