@@ -418,7 +418,7 @@ namespace Teltavel.Bl
             {
                 // A match is accepted on either the full description or the bare file name, and
                 // the first match wins if both could match different rows.
-                var fluids = GetFluidsList(iTipo).Where(f => f.ToFullDescription() == descr || f.Filename == descr).FirstOrDefault();
+                var fluids = GetFluidsList(iTipo)?.Where(f => f.ToFullDescription() == descr || f.Filename == descr).FirstOrDefault();
                 return fluids;
             }
 
