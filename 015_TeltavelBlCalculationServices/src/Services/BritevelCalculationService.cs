@@ -394,9 +394,12 @@ namespace Teltavel.Bl.CalculationServices.Services
             dPrezzoMatAlette = p.price_mat_aletta;
             dPrezzoMatTelaio = p.price_mat_telaio;
             dPrezzoMatCollettori = dPrezzoMatTubi; //molto approssimato!!!
-            dPrezzoMatCollettori = p.coll_in_price_mat;
-
-            dPrezzoMatCollettori = p.coll_out_price_mat;
+            double dPesoCollIn = p.b_coll_in ? p.coll_in_diamest * p.coll_in_spess * p.coll_in_dens_mat : 0.0;
+            double dPesoCollOut = p.b_coll_out ? p.coll_out_diamest * p.coll_out_spess * p.coll_out_dens_mat : 0.0;
+            if (dPesoCollIn + dPesoCollOut > 0)
+            {
+                dPrezzoMatCollettori = (dPesoCollIn * p.coll_in_price_mat + dPesoCollOut * p.coll_out_price_mat) / (dPesoCollIn + dPesoCollOut);
+            }
 
             return true;
         }
