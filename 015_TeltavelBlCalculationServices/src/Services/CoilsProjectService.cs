@@ -83,6 +83,8 @@ namespace Teltavel.Bl.CalculationServices.Services
             {
                 #region PreparaDati
                 double[] m_VV1 = this.PreparaDatiBatteria(teltavelTheBest, project);
+                if (project.CalculationData.ErrorCode == 101 || project.CalculationData.ErrorCode == 102)
+                    return project;
                 #endregion PreparaDati
 
                 // Input and output dumps go to the log only when a path is given. The output dump
@@ -350,7 +352,7 @@ namespace Teltavel.Bl.CalculationServices.Services
             if (project.Geometria.EUROVENT_CERT)
             {
                 IList<Tbl_LimitiCertificazione> limiti = this.LimitiCertificazioneService.GetLimitiCertificazioneByIdModalita((long)project.CalculationData.Modalita).ToList();
-                if (limiti != null)
+                if (limiti != null && limiti.Count > 0)
                 {
                     if (project.CalculationData.VelocitaFrontaleAria < limiti[0].VelFrontAria_Min)
                         bBatteriaCertificata = false;
@@ -538,7 +540,7 @@ namespace Teltavel.Bl.CalculationServices.Services
 
             // Signed difference in percent between obtained and requested duty. For 10.5 kW
             // obtained against 10 kW requested this gives +5. It is 0 when no duty is requested.
-            datiCal.RapportoRichiestaOttenuta = datiCal.PotenzaTotaleRichiesta > 0 ? (datiCal.PotenzaScambiataCalcolata - datiCal.PotenzaTotaleRichiesta) / datiCal.PotenzaTotaleRichiesta * 100 : 0;
+            datiCal.RapportoRichiestaOttenuta = datiCal.PotenzaTotaleRichiesta > 0 ? (datiCal.PotenzaScambiataCalcolata / 1000 - datiCal.PotenzaTotaleRichiesta) / datiCal.PotenzaTotaleRichiesta * 100 : 0;
 
 
             // lato aria
@@ -1462,6 +1464,7 @@ namespace Teltavel.Bl.CalculationServices.Services
         {
             teltavelTheBest.Proxy.INIZAPPLI(1);
             CoilCalculationData datiCal = project.CalculationData;
+            datiCal.ErrorCode = 0;
 
             // A missing atmospheric pressure defaults to 1.01325.
             datiCal.PressioneAtmosferica = (datiCal.PressioneAtmosferica > 0) ? datiCal.PressioneAtmosferica : 1.01325;
@@ -2299,7 +2302,7 @@ namespace Teltavel.Bl.CalculationServices.Services
                             }
                         }
                     }
-                    else if (nrangPrec != 1)
+                    else
                     {
                         xRif[g] = rifPrecedente;
                         yRif[g] = FUN1(DeltaFittizio, (n - 1), ref x, ref y, ref PuntoFuori);
