@@ -90,9 +90,8 @@ namespace Teltavel.Bl.CalculationServices.Services
             project.CoolingCoilProject.CalculationData.PortataVolumetricaFluido = project.CalculationData.PortataFluido;
 
             // Searches the cooling-coil inlet fluid temperature between the EXT air inlet +1 and
-            // the EXP air inlet -3. The result is left in the coil projects by the last call, and
-            // ier is not checked.
-            Rtmip(out double x, out double f, project.CalculationData.TempInAriaEXT + 1, project.CalculationData.TempInAriaEXP - 3, 0.001f, 100, out int ier, (ParTemp) =>
+            // the EXP air inlet -3. The coil projects are recalculated at the returned root.
+            Func<double, double> bilanciaPotenze = (ParTemp) =>
             {
                 project.CoolingCoilProject.CalculationData.TempIngressoFluido = ParTemp;
                 // The loop runs with a fixed 5 K fluid rise: the cooling coil outlet feeds the
@@ -107,7 +106,13 @@ namespace Teltavel.Bl.CalculationServices.Services
                 // Zero when the heat picked up by the cooling coil equals the heat given off by
                 // the heating coil.
                 return project.HeatingCoilProject.CalculationData.PotenzaScambiataCalcolata - project.CoolingCoilProject.CalculationData.PotenzaScambiataCalcolata;
-            });
+            };
+            Rtmip(out double x, out double f, project.CalculationData.TempInAriaEXT + 1, project.CalculationData.TempInAriaEXP - 3, 0.001f, 100, out int ier, bilanciaPotenze);
+            if (ier != 0)
+            {
+                throw new InvalidOperationException("Heat recovery balance not found (code " + ier + ").");
+            }
+            bilanciaPotenze(x);
 
             // Converts to kW, assuming the coil reports watts.
             project.CalculationData.Potenza = project.CoolingCoilProject.CalculationData.PotenzaScambiataCalcolata / 1000.0;
