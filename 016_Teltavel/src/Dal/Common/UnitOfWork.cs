@@ -50,9 +50,9 @@ namespace Teltavel.Dal.Common
         public void DiscardChanges()
         {
             // Copying the entries to a list first keeps the loop off the live tracker while each
-            // Reload changes entry state. Every tracked entity is re-read from the database, one
-            // query each.
-            _context.ChangeTracker.Entries().ToList().ForEach(x => x.Reload());
+            // Reload changes entry state. Every tracked entity that was not newly added is re-read
+            // from the database, one query each; newly added ones are detached.
+            _context.ChangeTracker.Entries().ToList().ForEach(x => { if (x.State == EntityState.Added) x.State = EntityState.Detached; else x.Reload(); });
         }
 
         #endregion
