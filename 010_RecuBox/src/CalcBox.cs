@@ -1136,6 +1136,7 @@ namespace RecuBox
 						}
 						else
 						{
+							esterno_bar = Math.Round(ModInterfaccia.dataInp.iPmmHg);
 							dOut[i, Conversions.ToInteger(ModConst.OUT_Qs_inlet_actual)] = ModInterfaccia.dataInp.iQar;
 							dOut[i, Conversions.ToInteger(ModConst.OUT_Qe_inlet_actual)] = ModInterfaccia.dataInp.iQae;
 						}
