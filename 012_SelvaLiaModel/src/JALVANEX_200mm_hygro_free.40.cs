@@ -196,9 +196,9 @@ namespace SelvaLia.Model
             // chosen by the same D9 < I9 test as D77.
             RegisterFormula("Sheet4!D79", __m => (__m.GetValue("Sheet4!D9").ToDouble() < __m.GetValue("Sheet4!I9").ToDouble() ? 1 : 0) == 0 ? __m.GetValue("Sheet4!D110").ToDouble() * __m.GetValue("Sheet2!G40").ToDouble() : CellValue.FromNumber(__m.GetValue("Sheet4!D110").ToDouble() * __m.GetValue("Sheet2!G35").ToDouble()));
             // The I-side moisture efficiency uses O35 or O40 by the D9 < I9 test. Any candidate
-            // above 100 is replaced by 98. The tested product uses I109 for the D9 < I9 case,
-            // while the returned one uses I110.
-            RegisterFormula("Sheet4!I79", __m => (((__m.GetValue("Sheet4!D9").ToDouble() < __m.GetValue("Sheet4!I9").ToDouble() ? 1 : 0) != 0 ? __m.GetValue("Sheet4!I109").ToDouble() * __m.GetValue("Sheet2!O35").ToDouble() : __m.GetValue("Sheet4!I110").ToDouble() * __m.GetValue("Sheet2!O40").ToDouble()) > 100 ? 1 : 0) == 0 ? (__m.GetValue("Sheet4!D9").ToDouble() < __m.GetValue("Sheet4!I9").ToDouble() ? 1 : 0) == 0 ? __m.GetValue("Sheet4!I110").ToDouble() * __m.GetValue("Sheet2!O40").ToDouble() : CellValue.FromNumber(__m.GetValue("Sheet4!I110").ToDouble() * __m.GetValue("Sheet2!O35").ToDouble()) : CellValue.FromNumber(98));
+            // above 100 is replaced by 98. The tested product is the returned one, I110 times O35
+            // or O40.
+            RegisterFormula("Sheet4!I79", __m => (((__m.GetValue("Sheet4!D9").ToDouble() < __m.GetValue("Sheet4!I9").ToDouble() ? 1 : 0) != 0 ? __m.GetValue("Sheet4!I110").ToDouble() * __m.GetValue("Sheet2!O35").ToDouble() : __m.GetValue("Sheet4!I110").ToDouble() * __m.GetValue("Sheet2!O40").ToDouble()) > 100 ? 1 : 0) == 0 ? (__m.GetValue("Sheet4!D9").ToDouble() < __m.GetValue("Sheet4!I9").ToDouble() ? 1 : 0) == 0 ? __m.GetValue("Sheet4!I110").ToDouble() * __m.GetValue("Sheet2!O40").ToDouble() : CellValue.FromNumber(__m.GetValue("Sheet4!I110").ToDouble() * __m.GetValue("Sheet2!O35").ToDouble()) : CellValue.FromNumber(98));
             // D77 scaled by the share of recovered power left after subtracting the fan term. The
             // fan term is D3/3600·(D93 + I93)/S10 + S11. For example, |D96| = 20 kW with a fan
             // term of 2000 W gives D77·0.9. Zero D96 divides by zero.
