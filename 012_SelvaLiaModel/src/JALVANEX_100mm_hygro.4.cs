@@ -1,8 +1,0 @@
-using ExcelModel.Core;
-
-namespace SelvaLia.Model
-{
-    public partial class JALVANEX_100mm_hygro : CompiledModelBase
-    {
-    }
-}
