@@ -8,7 +8,7 @@ namespace SelvaLia.Model
         /// Row flags Sheet2!W187:W198 of the exchanger-code check (Sheet2!W263, "Model code wrong"):
         /// each is 1 when its row's code in column V equals EXCHANGER (Sheet5!O7). W187:W192 take the dead
         /// helpers that read their rows; W193:W198 have none in the compiled sources and take the formula
-        /// of their neighbours W186 and W199 on their own row (JALVANEX_200mm_hygro.85.cs, another
+        /// of their neighbours W186 and W199 on their own row (JALVANEX_200mm_hygro.OtherGenerator.SetupFunctionTable.cs, another
         /// generator's copy of this workbook, holds the same body for W196:W198). Each reads Sheet5!O7 and
         /// its row's constant code, and gives the cached value at the default inputs (1 for W198,
         /// "RTC - 1800", 0 for the others).
