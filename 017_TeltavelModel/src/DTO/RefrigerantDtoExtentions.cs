@@ -13,11 +13,7 @@ namespace Teltavel.Model.DTO
         /// </summary>
         public static string ToFullDescription(this FluidDtoFull obj)
         {
-            var desc = "";
-            var t = obj.DescriptionId;
-
-            desc = Path.GetFileNameWithoutExtension(obj.Filename);
-            return desc;
+            return Path.GetFileNameWithoutExtension(obj.Filename);
         }
     }
 
@@ -29,11 +25,7 @@ namespace Teltavel.Model.DTO
         /// </summary>
         public static string ToFullDescription(this RefrigerantDtoFull obj)
         {
-            var desc = "";
-            var t = obj.DescriptionId;
-
-            desc = Path.GetFileNameWithoutExtension(obj.Filename);
-            return desc;
+            return Path.GetFileNameWithoutExtension(obj.Filename);
         }
     }
 }
