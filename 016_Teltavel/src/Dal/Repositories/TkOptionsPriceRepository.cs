@@ -13,8 +13,7 @@ namespace Teltavel.Dal.Repositories
         public TkOptionsPrice GetOptionsPrice()
         {
             // ToArray loads every row to return only the first.
-            var res = GetAll().ToArray()[0];
-            return res;
+            return GetAll().ToArray()[0];
         }
     }
 }
