@@ -58,30 +58,30 @@ namespace Teltavel.Model
                 EntityConnectionStringBuilder ecBuilder = new EntityConnectionStringBuilder(ConfigurationManager.ConnectionStrings[name].ConnectionString);
 
                 // find the db file in the installation folder
-                DbConnectionStringBuilder bd = DbProviderFactories.GetFactory(ecBuilder.Provider).CreateConnectionStringBuilder();
-                bd.ConnectionString = ecBuilder.ProviderConnectionString;
+                DbConnectionStringBuilder providerBuilder = DbProviderFactories.GetFactory(ecBuilder.Provider).CreateConnectionStringBuilder();
+                providerBuilder.ConnectionString = ecBuilder.ProviderConnectionString;
 
-                string eraPath = ConfigurationManager.AppSettings.Get("InstallationFolderPath");
+                string installedDbPath = ConfigurationManager.AppSettings.Get("InstallationFolderPath");
                 string dbPassword = ConfigurationManager.AppSettings.Get("dbPassword");
                 // Only the file name of the configured data source is kept. For example,
                 // "C:\db\main.sdf" gives "main.sdf", and with the folder "D:\App" the path becomes
                 // "D:\App\main.sdf".
-                var path = bd["data source"].ToString().Split(new string[] { "\\" },StringSplitOptions.None);
+                var dataSourceParts = providerBuilder["data source"].ToString().Split(new string[] { "\\" },StringSplitOptions.None);
 
-                eraPath = eraPath + "\\" + path.ElementAt(path.Length - 1);
+                installedDbPath = installedDbPath + "\\" + dataSourceParts.ElementAt(dataSourceParts.Length - 1);
 
                 // check for existance
-                if (File.Exists(eraPath))
+                if (File.Exists(installedDbPath))
                 {
                     // update the connection
-                    bd["data source"] = eraPath;
+                    providerBuilder["data source"] = installedDbPath;
                 }
                 // With an empty dbPassword setting, no Password key is added to the connection.
                 if(dbPassword != "")
                 {
-                    bd.Add("Password", dbPassword);
+                    providerBuilder.Add("Password", dbPassword);
                 }
-                ecBuilder.ProviderConnectionString = bd.ToString();
+                ecBuilder.ProviderConnectionString = providerBuilder.ToString();
                 return ecBuilder.ToString();
             }
 
