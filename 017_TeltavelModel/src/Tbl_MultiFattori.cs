@@ -7,8 +7,8 @@ namespace Teltavel.Model
     {
         public Tbl_MultiFattori()
         {
-            // Rif starts at zero. The float literal widens to double.
-            Rif = 0.0f;
+            // Rif starts at zero.
+            Rif = 0.0;
         }
 
         public long    IdGeometria { get; set; }
