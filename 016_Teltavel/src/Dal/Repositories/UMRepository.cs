@@ -10,7 +10,7 @@ namespace Teltavel.Dal.Repositories
 
         public IQueryable<Tbl_UnitaMisura> GetUMListByCategory(string category)
         {
-            // Despite the parameter name, the filter is on UnitDescription.
+            // UnitDescription holds the category; MappingProfile maps it to UMDto.Categoria.
             return FindBy(u => u.UnitDescription == category);
         }
 
