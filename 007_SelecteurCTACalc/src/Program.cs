@@ -171,7 +171,7 @@ namespace SelecteurCTACalc
                     {
                         // selectOutput may already hold a partial result or an error set by
                         // Selection.Select, so it is reused here rather than replaced.
-                        XmlSerializer CelXmlOutput = CreateOverrider();
+                        XmlSerializer serializer = CreateOverrider();
                       
                         // A supplier error number is kept, and its description is only cleaned so
                         // it stays safe to embed in the output.
@@ -188,7 +188,7 @@ namespace SelecteurCTACalc
                             selectOutput.ErrorNumber = -1;
                             selectOutput.ErrorDescription = CleanInput("Friterm " + error.Message);
                         }
-                        CelXmlOutput.Serialize(streamWriter, selectOutput);
+                        serializer.Serialize(streamWriter, selectOutput);
                         streamWriter.Close();
                     }
 
