@@ -76,7 +76,7 @@ namespace SelecteurCTACalc
             XmlAttributeOverrides xOver = new XmlAttributeOverrides();
 
             XmlAttributes attrs = new XmlAttributes();
-            attrs.XmlIgnore = true; ;
+            attrs.XmlIgnore = true;
           
             xOver.Add(typeof(SelectionProduct), "CustomOutput", attrs);
             xOver.Add(typeof(SelectionProduct), "priceInput", attrs);
