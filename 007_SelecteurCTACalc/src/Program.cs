@@ -360,7 +360,7 @@ namespace SelecteurCTACalc
         private static void SwissRotorFanCalculate(string xmlInputPath, string pModel, string pImageGraphe)
         {
             ZentaTia.Interface.FanInputData fanInputData;
-            ZentaTia.Interface.CalculatedFanData CalculatedFanData = null;
+            ZentaTia.Interface.CalculatedFanData calculatedFanData = null;
 
             if (File.Exists(xmlInputPath))
             {
@@ -387,10 +387,10 @@ namespace SelecteurCTACalc
                     {
                         // When several fans share the same product code, only the first one
                         // returned is used.
-                        CalculatedFanData = FanSetCalculation.Calculate(fanInputData).calculatedFanData.FirstOrDefault(f => f.productCode == pModel) ;
-                        if (CalculatedFanData != null)
+                        calculatedFanData = FanSetCalculation.Calculate(fanInputData).calculatedFanData.FirstOrDefault(f => f.productCode == pModel) ;
+                        if (calculatedFanData != null)
                         {
-                            byte[] picByte = FanGraph.GetDrawingStatic(CalculatedFanData, true, 800, GraphType.StaticPressure, 1);
+                            byte[] picByte = FanGraph.GetDrawingStatic(calculatedFanData, true, 800, GraphType.StaticPressure, 1);
                             // The drawing is returned as encoded bytes. The bitmap is copied from
                             // the stream before saving, so the saved file does not depend on the
                             // stream staying open.
@@ -406,11 +406,11 @@ namespace SelecteurCTACalc
                         
                         // A missing model is reported as a normal result with errors set to 1, not
                         // as an exception, so an output file is still written.
-                        if (CalculatedFanData == null)
+                        if (calculatedFanData == null)
                         {
-                            CalculatedFanData = new CalculatedFanData();
-                            CalculatedFanData.errors = 1;
-                            CalculatedFanData.statusCodeLong = "Model " + pModel + " invalid for the input data";
+                            calculatedFanData = new CalculatedFanData();
+                            calculatedFanData.errors = 1;
+                            calculatedFanData.statusCodeLong = "Model " + pModel + " invalid for the input data";
                         }
                     }
                     catch (Exception Ex1)
@@ -418,18 +418,18 @@ namespace SelecteurCTACalc
                         // This only fills in an error when no fan was found yet. If the drawing
                         // fails after a fan was selected, that fan's data is written without an
                         // error flag, and the image may be missing.
-                        if (CalculatedFanData == null)
+                        if (calculatedFanData == null)
                         {
-                            CalculatedFanData = new CalculatedFanData();
-                            CalculatedFanData.errors = 1;
-                            CalculatedFanData.statusCodeLong = (Ex1.InnerException ?? Ex1).ToString();
+                            calculatedFanData = new CalculatedFanData();
+                            calculatedFanData.errors = 1;
+                            calculatedFanData.statusCodeLong = (Ex1.InnerException ?? Ex1).ToString();
                         }
                     }
 
                     // Ecrirture des résultats dans le fichier XML output!
                     using (System.IO.StreamWriter streamWriter = new System.IO.StreamWriter(xmlOutputPath))
                     {
-                        new XmlSerializer(typeof(CalculatedFanData)).Serialize(streamWriter, CalculatedFanData);
+                        new XmlSerializer(typeof(CalculatedFanData)).Serialize(streamWriter, calculatedFanData);
                         streamWriter.Close();
                     }
 
