@@ -1001,7 +1001,7 @@ namespace SelecteurCTACalc
 
             try
             {
-                int _res = DLL(input.mode,
+                int returnCode = DLL(input.mode,
                      input.geometry,
                       input.tybesType,
                        input.finSpacing,
@@ -1094,10 +1094,10 @@ namespace SelecteurCTACalc
 
                 // Any non-zero return is an error. The numeric code is translated to its name, and
                 // the output values may be only partly filled.
-                if (_res != 0)
+                if (returnCode != 0)
                 {
                     resultData.HasError = true;
-                    resultData.Messages = GetErrorMessage(_res);
+                    resultData.Messages = GetErrorMessage(returnCode);
                 }
                 else
                 {
