@@ -217,7 +217,7 @@ namespace SelecteurCTACalc
             {
                 CoilNEW celFrtCoil = new CoilNEW();
                 CoilInputNEW celXmlInput = new CoilInputNEW();
-                CoilOutputNEW celXmlOuput = new CoilOutputNEW();
+                CoilOutputNEW celXmlOutput = new CoilOutputNEW();
 
 
 
@@ -239,12 +239,12 @@ namespace SelecteurCTACalc
                     }
 
                     //Process!
-                    celXmlOuput = celFrtCoil.Compute(celXmlInput);
+                    celXmlOutput = celFrtCoil.Compute(celXmlInput);
 
                     // Ecrirture des résultats dans le fichier XML output!
                     using (System.IO.StreamWriter streamWriter = new System.IO.StreamWriter(xmlOutputPath))
                     {
-                        new XmlSerializer(celXmlOuput.GetType()).Serialize(streamWriter, celXmlOuput);
+                        new XmlSerializer(celXmlOutput.GetType()).Serialize(streamWriter, celXmlOutput);
                         streamWriter.Close();
                     }
 
@@ -271,7 +271,7 @@ namespace SelecteurCTACalc
         private static void SwissRotorCalculate(string xmlInputPath, string typeEchangeur)
         {
             SelvaLia.Interface.CalculationInputData celXmlInput;
-            SelvaLia.Interface.CalcuationOutputData calcuationOutput = null;
+            SelvaLia.Interface.CalcuationOutputData calculationOutput = null;
             // Nullable so that an unrecognised letter can be detected. Any other value leaves it
             // null and takes the else branch without touching the output file.
             ExchangerModel? exchangerModel = null;
@@ -312,28 +312,28 @@ namespace SelecteurCTACalc
                     { 
                         // Units are fixed to CalculationUnits.Imperial, so the input XML values are read
                         // in those units.
-                        calcuationOutput = ExchangerCalculation.Calculate((ExchangerModel)exchangerModel, SelvaLia.Enums.CalculationUnits.Imperial, celXmlInput); 
+                        calculationOutput = ExchangerCalculation.Calculate((ExchangerModel)exchangerModel, SelvaLia.Enums.CalculationUnits.Imperial, celXmlInput); 
                     }
                     catch (Exception Ex1) 
                     {
                         // Calculation failures are turned into an output object with Errors set to
                         // 1. That way the caller still receives an XML file. Only read or write
                         // failures reach the outer catch.
-                        if (calcuationOutput == null)
+                        if (calculationOutput == null)
                         {                           
-                            calcuationOutput = new CalcuationOutputData();
-                            calcuationOutput.Errors = 1;  
+                            calculationOutput = new CalcuationOutputData();
+                            calculationOutput.Errors = 1;  
                             // The inner exception is preferred because it usually carries the
                             // library's own cause. The full ToString, including the stack trace,
                             // goes into the output.
-                            calcuationOutput.StatusCodeLong = (Ex1.InnerException ?? Ex1).ToString();
+                            calculationOutput.StatusCodeLong = (Ex1.InnerException ?? Ex1).ToString();
                         }
                     }
 
                     // Ecrirture des résultats dans le fichier XML output!
                     using (System.IO.StreamWriter streamWriter = new System.IO.StreamWriter(xmlOutputPath))
                     {
-                        new XmlSerializer(typeof(CalcuationOutputData)).Serialize(streamWriter, calcuationOutput);
+                        new XmlSerializer(typeof(CalcuationOutputData)).Serialize(streamWriter, calculationOutput);
                         streamWriter.Close();
                     }
 
