@@ -18,7 +18,7 @@ namespace ZentaTia.Logic {
         /// <summary>
         /// Tolerance in Pa between fitted and requested static pressure that ends the bisection.
         /// </summary>
-        private static readonly double requiredRpmAcuracy = 0.1;
+        private static readonly double staticPressureTolerance = 0.1;
         /// <summary>
         /// In overload mode, the bisection midpoint may reach this multiple of the upper speed
         /// before it is rejected.
@@ -147,7 +147,7 @@ namespace ZentaTia.Logic {
                 staticPressureMaxRpm = Polynomial.Evaluate(airflowPerSecond, polynomial);
 
                 deltaStatic = Math.Abs(staticPressureMaxRpm - staticPressure);
-                if (deltaStatic < requiredRpmAcuracy) {
+                if (deltaStatic < staticPressureTolerance) {
                     if (!belowWorkingAreaSolved) {
                         // Rounded up so the returned speed never delivers less than the requested
                         // pressure.
@@ -234,16 +234,16 @@ namespace ZentaTia.Logic {
                 double airflowPerSecond = airflow / 3600; // airflow in m3/sec
                 // Affinity law: the flow is mapped to the flow it would be at rpmMax, where the
                 // power polynomial is defined.
-                double airfowAtMaxRpm = (fanData.rpmMax / rpm) * airflowPerSecond; // airflow volume at max rpm
-                double powerParameters = Polynomial.Evaluate(airfowAtMaxRpm, this.fanData.powerRpmConstFactors);
+                double airflowAtMaxRpm = (fanData.rpmMax / rpm) * airflowPerSecond; // airflow volume at max rpm
+                double powerParameters = Polynomial.Evaluate(airflowAtMaxRpm, this.fanData.powerRpmConstFactors);
                 double factorConstAtMinRpm = Polynomial.Evaluate(fanData.rpmMin, fanData.powerRpmConstScalingFactors);
-                double requestedFanArrangement = powerParameters * Math.Pow(fanData.rpmMin / fanData.rpmMax, factorConstAtMinRpm);
-                powerParameters = requestedFanArrangement;
+                double power = powerParameters * Math.Pow(fanData.rpmMin / fanData.rpmMax, factorConstAtMinRpm);
+                powerParameters = power;
                 // The correction runs linearly from powerRpmExponentMinRpm at rpmMinTechnical to 1
                 // at rpmMin. Power then scales with the cube of speed below rpmMin.
                 double scaleExpCurrentRpm = fanData.powerRpmExponentMinRpm + (rpm - fanData.rpmMinTechnical) * (1 - fanData.powerRpmExponentMinRpm) / (fanData.rpmMin - fanData.rpmMinTechnical);
-                requestedFanArrangement = powerParameters * Math.Pow(rpm / fanData.rpmMin, 3) * scaleExpCurrentRpm; 
-                return requestedFanArrangement * densityRatio / 1000; // Returns required input power in kW
+                power = powerParameters * Math.Pow(rpm / fanData.rpmMin, 3) * scaleExpCurrentRpm; 
+                return power * densityRatio / 1000; // Returns required input power in kW
             }
         }
 
@@ -253,11 +253,11 @@ namespace ZentaTia.Logic {
         /// </summary>
         public double CalculatePower(double airflow, double rpm, double densityRatio) {
             double airflowPerSecond = airflow / 3600;
-            double airfowAtMaxRpm = (fanData.rpmMax / rpm) * airflowPerSecond;
-            double powerParameters = Polynomial.Evaluate(airfowAtMaxRpm, this.fanData.powerRpmConstFactors);
-            double factorConstAtMinRpm = Polynomial.Evaluate(rpm, fanData.powerRpmConstScalingFactors);
-            double requestedFanArrangement = powerParameters * Math.Pow(rpm / fanData.rpmMax, factorConstAtMinRpm);
-            return requestedFanArrangement * densityRatio / 1000; // Returns required input power in kW
+            double airflowAtMaxRpm = (fanData.rpmMax / rpm) * airflowPerSecond;
+            double powerParameters = Polynomial.Evaluate(airflowAtMaxRpm, this.fanData.powerRpmConstFactors);
+            double exponentAtRpm = Polynomial.Evaluate(rpm, fanData.powerRpmConstScalingFactors);
+            double power = powerParameters * Math.Pow(rpm / fanData.rpmMax, exponentAtRpm);
+            return power * densityRatio / 1000; // Returns required input power in kW
         }
 
         public double CalculateEfficiency(double airflow, double staticPressure, double power) {
@@ -501,8 +501,7 @@ namespace ZentaTia.Logic {
         }
 
         private double Interpolate(double y0, double y1, double x0, double x1, double x) {
-            double data = y0 + (y1 - y0) / (x1 - x0) * (x - x0);
-            return data;
+            return y0 + (y1 - y0) / (x1 - x0) * (x - x0);
         }
 
         /// <summary>
