@@ -86,16 +86,16 @@ namespace ZentaTia.Interface
                     // single result carrying the error is returned and no models are calculated.
                     if (input.numberx < 2 && input.numbery < 2)
                     {
-                        CalculatedFanData _output = new CalculatedFanData();
-                        _output.errors++;
-                        _output.airFlow = input.airVolume;
-                        _output.staticAirPress = output.pressure;
-                        _output.errors++;
-                        _output.dllVersion = GetDllVersion();
+                        CalculatedFanData errorFan = new CalculatedFanData();
+                        errorFan.errors++;
+                        errorFan.airFlow = input.airVolume;
+                        errorFan.staticAirPress = output.pressure;
+                        errorFan.errors++;
+                        errorFan.dllVersion = GetDllVersion();
                         ImperialConverterOutput(input, output);
                         FanFormula formula = new FanFormula(string.Empty);
-                        formula.FormatErrorMessage(_output, ErrorCode.NumberOfFansTooLow, false);
-                        output.calculatedFanData.Add(_output);
+                        formula.FormatErrorMessage(errorFan, ErrorCode.NumberOfFansTooLow, false);
+                        output.calculatedFanData.Add(errorFan);
 
                         return output;
                     }
@@ -158,17 +158,17 @@ namespace ZentaTia.Interface
         private void CheckGeometry(CalculatedFanData fan, FanInputData input)
         {
             var fanCount = input.numberx * input.numbery;
-            var windowsSizeY = input.width;
-            var windowsSizeX = input.height;
+            var windowWidth = input.width;
+            var windowHeight = input.height;
 
             var fanY = fan.height;
             var fanX = fan.width;
 
-            if (CheckGeometryFit(fanCount, fanY, fanX, windowsSizeY, windowsSizeX, fan))
+            if (CheckGeometryFit(fanCount, fanY, fanX, windowWidth, windowHeight, fan))
             {
                 return;
             }
-            if (CheckGeometryFit(fanCount, fanX, fanY, windowsSizeY, windowsSizeX, fan))
+            if (CheckGeometryFit(fanCount, fanX, fanY, windowWidth, windowHeight, fan))
             {
                 return;
             }
@@ -177,12 +177,12 @@ namespace ZentaTia.Interface
             formula.FormatErrorMessage(fan, ErrorCode.WindowTooSmallForFans, false);
         }
 
-        private bool CheckGeometryFit(int fanCount, double fanY, double fanX, double windowsSizeY, double windowsSizeX, CalculatedFanData fan)
+        private bool CheckGeometryFit(int fanCount, double fanY, double fanX, double windowWidth, double windowHeight, CalculatedFanData fan)
         {
             // Fans are counted as needing 1.5 times the impeller diameter each. For example, a
             // 2000 mm width with a 400 mm diameter gives floor(2000 / 600) = 3 fans.
-            var fitX = Math.Floor(windowsSizeY / (fan.diameter * 1.5));
-            var fitY = Math.Floor(windowsSizeX / (fan.diameter * 1.5));
+            var fitX = Math.Floor(windowWidth / (fan.diameter * 1.5));
+            var fitY = Math.Floor(windowHeight / (fan.diameter * 1.5));
 
             int maxCount;
             // The count is capped at 30000 so that it stays within the Int16 range of the
@@ -520,7 +520,7 @@ namespace ZentaTia.Interface
             data.bladeCount = formula.fanData.bladeCount;
             data.totalEfficiency = formula.CalculateEfficiency(data.airFlow, data.totalAirPress, data.fanSetPower);
             // Integer percent of maximum speed, truncated. For example, 1500 of 2000 rpm gives 75.
-            data.speedRatio = (int)((double)data.rpmWorking / (double)data.rpmMax * 100);
+            data.speedRatio = (int)((double)data.rpmWorking / data.rpmMax * 100);
             data.sfp = formula.CalculateSFP(data, data.airFlow);
             data.isPlastic = formula.fanData.plastic;
             data.isAluminum = formula.fanData.aluminum;
@@ -533,12 +533,12 @@ namespace ZentaTia.Interface
             string[] splitted = data.fanCode.Split(new char[] { '-' });
             // The fallback motor lookup uses the last two dash-separated parts. For example,
             // "A-B-C-D" gives "C-D". This requires at least two parts.
-            string fanCode = splitted[splitted.Length - 2] + "-" + splitted[splitted.Length - 1]; // take last two strings as motor code
+            string fallbackMotorCode = splitted[splitted.Length - 2] + "-" + splitted[splitted.Length - 1]; // take last two strings as motor code
             var motorData = FanDataFactory.getInstance.getMotorData(data.fanCode);
 
             if (motorData == null)
             {
-                motorData = FanDataFactory.getInstance.getMotorData(fanCode);
+                motorData = FanDataFactory.getInstance.getMotorData(fallbackMotorCode);
             }
 
             // For six-part codes, the voltage key is the third character of the fourth part. This
@@ -632,13 +632,13 @@ namespace ZentaTia.Interface
             bool hPa = true;
             // Reference air density. The ratio of the actual density to this value scales the
             // pressure.
-            double Resource = 1.193;
+            double referenceDensity = 1.193;
 
             output.altitudePressure = Convert.ToDouble(hlpr.AltitudeAtmoP(input.altitude, hPa));
             // Density is the inverse of the specific volume at the given temperature and altitude
             // pressure.
             output.density = 1 / Convert.ToDouble(hlpr.Volume(input.temperature, output.altitudePressure, 3, 0.4, hPa));
-            output.densityRatio = output.density / Resource;
+            output.densityRatio = output.density / referenceDensity;
             // The ratio is rounded to 4 decimals, and this rounded value is used for every later
             // correction.
             output.densityRatio = Math.Round(output.densityRatio, 4);
@@ -675,8 +675,6 @@ namespace ZentaTia.Interface
 
         private FanOutputData ReturnHighEfficiency(FanOutputData output)
         {
-            var copiedList = new List<CalculatedFanData>(output.calculatedFanData);
-
             switch (output.calculationType)
             {
                 case CalculationType.fan:
@@ -733,8 +731,6 @@ namespace ZentaTia.Interface
 
         private FanOutputData ReturnLowNoise(FanOutputData output)
         {
-            var copiedList = new List<CalculatedFanData>(output.calculatedFanData);
-
             switch (output.calculationType)
             {
                 case CalculationType.fan:
@@ -778,8 +774,6 @@ namespace ZentaTia.Interface
 
         private FanOutputData ReturnEconomic(FanOutputData output)
         {
-            var copiedList = new List<CalculatedFanData>(output.calculatedFanData);
-
             switch (output.calculationType)
             {
                 case CalculationType.fan:
