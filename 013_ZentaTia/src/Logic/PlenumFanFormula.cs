@@ -149,31 +149,31 @@ namespace ZentaTia.Logic
         private double InterpolateEfficiencyLine(PlenumFanEfficiency interpolatedLine, CalculatedFanData returnFan)
         {
             double searchedFrequency = returnFan.pfFrequencyWorking;
-            double lowerFrequencyProperty = double.MinValue;
-            double higherFrequencyProperty = double.MaxValue;
+            double lowerFrequency = double.MinValue;
+            double higherFrequency = double.MaxValue;
 
             // The line starts at 60 Hz: both bounds start at least at 60, so a frequency under 60
             // takes the 60 Hz value.
-            if (lowerFrequencyProperty < 60)
-                lowerFrequencyProperty = 60;
-            if (higherFrequencyProperty < 60)
-                higherFrequencyProperty = 60;
+            if (lowerFrequency < 60)
+                lowerFrequency = 60;
+            if (higherFrequency < 60)
+                higherFrequency = 60;
 
-            foreach (double property in interpolatedLine.motorEfficiency.Keys)
+            foreach (double frequency in interpolatedLine.motorEfficiency.Keys)
             {
-                if (property > lowerFrequencyProperty && property <= searchedFrequency)
+                if (frequency > lowerFrequency && frequency <= searchedFrequency)
                 {
-                    lowerFrequencyProperty = property;
+                    lowerFrequency = frequency;
                 }
 
-                if (property < higherFrequencyProperty && property >= searchedFrequency)
+                if (frequency < higherFrequency && frequency >= searchedFrequency)
                 {
-                    higherFrequencyProperty = property;
+                    higherFrequency = frequency;
                 }
             }
 
             // A frequency equal to a key is bracketed by that key on both sides and takes its value.
-            return Interpolate(interpolatedLine.motorEfficiency[lowerFrequencyProperty], interpolatedLine.motorEfficiency[higherFrequencyProperty], lowerFrequencyProperty, higherFrequencyProperty, searchedFrequency);
+            return Interpolate(interpolatedLine.motorEfficiency[lowerFrequency], interpolatedLine.motorEfficiency[higherFrequency], lowerFrequency, higherFrequency, searchedFrequency);
         }
 
         private PlenumFanEfficiency InterpolateEfficiencyLines(PlenumFanEfficiency[] foundLines, CalculatedFanData returnFan)
@@ -215,26 +215,26 @@ namespace ZentaTia.Logic
             // The load factor is shaft power over the nominal output power. It is stored on
             // returnFan and then used by the line interpolation.
             returnFan.pfLoadFactor = returnFan.shaftPower / returnFan.pfMotorNominalData.pfACMotorNominalOutputPower;
-            PlenumFanEfficiency lowerTemp = null;
-            PlenumFanEfficiency higherTemp = null;
+            PlenumFanEfficiency lowerLine = null;
+            PlenumFanEfficiency higherLine = null;
             foreach (var line in plenumFanEfficiences)
             {
-                if ((lowerTemp == null || line.motorLoadInfo > lowerTemp.motorLoadInfo)
+                if ((lowerLine == null || line.motorLoadInfo > lowerLine.motorLoadInfo)
                     && line.motorLoadInfo <= returnFan.pfLoadFactor)
                 {
-                    lowerTemp = line;
+                    lowerLine = line;
                 }
 
-                if ((higherTemp == null || line.motorLoadInfo < higherTemp.motorLoadInfo)
+                if ((higherLine == null || line.motorLoadInfo < higherLine.motorLoadInfo)
                     && line.motorLoadInfo >= returnFan.pfLoadFactor)
                 {
-                    higherTemp = line;
+                    higherLine = line;
                 }
             }
             // The order is higher first, then lower. If no row lies on one side, that entry is
             // null, and the interpolation that follows dereferences both.
-            foundLines.Add(higherTemp);
-            foundLines.Add(lowerTemp);
+            foundLines.Add(higherLine);
+            foundLines.Add(lowerLine);
 
             return foundLines.ToArray();
         }
