@@ -245,7 +245,7 @@ namespace ZentaTia.Logic
         private FanNoiseData RescaleLineRpm(double rpm, FanNoiseData line)
         {
             double deltaDb = 50 * Math.Log10(rpm / line.baseRpm);
-            double deltaAirFlow = rpm / line.baseRpm;
+            double rpmRatio = rpm / line.baseRpm;
             FanNoiseData newLine = new FanNoiseData()
             {
                 baseRpm = line.baseRpm,
@@ -253,7 +253,7 @@ namespace ZentaTia.Logic
                 size = line.size,
                 baseSize = line.baseSize,
                 side = line.side,
-                Qv = line.Qv * deltaAirFlow,
+                Qv = line.Qv * rpmRatio,
                 LwA = line.LwA + deltaDb,
                 Hz63 = line.Hz63 + deltaDb,
                 Hz125 = line.Hz125 + deltaDb,
@@ -350,13 +350,11 @@ namespace ZentaTia.Logic
         /// </summary>
         internal double GetLwA(params double[] hzval)
         {
-            double[] val = (double[])hzval;
-
             double sum = 0;
 
-            for (int i = 0; i < val.Length; i++)
+            for (int i = 0; i < hzval.Length; i++)
             {
-                sum += Math.Pow(10, 0.1 * Math.Max(val[i], 0));
+                sum += Math.Pow(10, 0.1 * Math.Max(hzval[i], 0));
             }
 
             return 10 * Math.Log10(sum);
