@@ -341,12 +341,12 @@ namespace ZentaTia.Interface
                 // Sound-level lines start at twice the base level minus 2 and step down toward 0.
                 // Levels above the base have a negative exponent below, so their lines are
                 // enlarged rather than shrunk.
-                double lwaStep = 2 * startLwA;
-                double delta2 = 2;
+                double lwaLevel = 2 * startLwA;
+                double lwaLevelStep = 2;
                 firstCurve = true;
-                lwaStep -= delta2;
+                lwaLevel -= lwaLevelStep;
 
-                while (lwaStep > 0)
+                while (lwaLevel > 0)
                 {
                     var scaledPoints = new List<SKPoint>();
                     firstPoint = true;
@@ -354,15 +354,15 @@ namespace ZentaTia.Interface
                     {
                         // Example: a base of 80 and a level of 70 give x / 10^0.2 = x / 1.585 and
                         // y / 10^0.4 = y / 2.512.
-                        double newX = point.X / Math.Pow(10, (startLwA - lwaStep) / 50);
-                        double newY = point.Y / Math.Pow(10, (startLwA - lwaStep) / 25);
+                        double newX = point.X / Math.Pow(10, (startLwA - lwaLevel) / 50);
+                        double newY = point.Y / Math.Pow(10, (startLwA - lwaLevel) / 25);
                         // Thinning applies only below the base level. The first such curve records
                         // its first pressure. Each later curve is kept only if its first pressure
                         // drops by more than half of (base first pressure − that recorded
                         // pressure). Otherwise the level step grows by a factor of 1.3. The break
                         // happens at the first point, so scaledPoints stays empty and the curve is
                         // dropped.
-                        if (lwaStep < startLwA)
+                        if (lwaLevel < startLwA)
                         {
                             if (firstCurve)
                             {
@@ -378,7 +378,7 @@ namespace ZentaTia.Interface
                                 }
                                 else
                                 {
-                                    delta2 *= 1.3;
+                                    lwaLevelStep *= 1.3;
                                     break;
                                 }
                             }
@@ -400,23 +400,23 @@ namespace ZentaTia.Interface
                                 yValue = Value.Pressure,
                                 rpm = fanFormula.fanData.rpmMax,
                                 type = CurveType.StaticLwaLine,
-                                label = $"{MathNet.Numerics.Precision.Round(lwaStep, 0)}dBbA"
+                                label = $"{MathNet.Numerics.Precision.Round(lwaLevel, 0)}dBbA"
                             });
                         }
                     }
-                    lwaStep -= delta2;
+                    lwaLevel -= lwaLevelStep;
                 }
 
                 // All generated curves hold air flow in m³/s up to here. This converts x to m³/h
                 // (×3600) and leaves y unchanged, before caching. Cached curves are therefore
                 // always in m³/h and Pa.
-                List<Curve> converterdCurve = new List<Curve>();
-                Curve converterdPoints;
+                List<Curve> convertedCurves = new List<Curve>();
+                Curve convertedCurve;
                 CurveType type;
 
                 foreach (var curve in graphCurves)
                 {
-                    converterdPoints = new Curve
+                    convertedCurve = new Curve
                     {
                         points = new List<SKPoint>(),
                         rpm = curve.rpm,
@@ -425,15 +425,15 @@ namespace ZentaTia.Interface
                         yValue = curve.yValue,
                         label = curve.label
                     };
-                    converterdCurve.Add(converterdPoints);
+                    convertedCurves.Add(convertedCurve);
                     foreach (var point in curve.points)
                     {
                         type = curve.type;
-                        converterdPoints.points.Add(new SKPoint(point.X * 3600f, point.Y));
+                        convertedCurve.points.Add(new SKPoint(point.X * 3600f, point.Y));
                     }
                 }
 
-                graphCurves = converterdCurve;
+                graphCurves = convertedCurves;
 
                 PlenumFanGraphCacheEntry cacheEntry = new PlenumFanGraphCacheEntry();
                 cacheEntry.cGraphControl = graphControl;
@@ -637,11 +637,11 @@ namespace ZentaTia.Interface
 
             double powerConsumption, efficiency, yValue, xValue;
             List<Curve> efficiencyCurves = new List<Curve>();
-            Curve convertChain;
+            Curve efficiencyCurve;
             double areaCalcFactor = calculatedFanData.xSize * calculatedFanData.ySize;
             foreach (var pressureCurve in curves)
             {
-                convertChain = new Curve { points = new List<SKPoint>(), rpm = pressureCurve.rpm, type = pressureCurve.type == CurveType.StaticPressureLine ? CurveType.StaticEfficiencyLine : CurveType.StaticEfficiencyLineWorking, xValue = pressureCurve.xValue, yValue = Value.Efficiency };
+                efficiencyCurve = new Curve { points = new List<SKPoint>(), rpm = pressureCurve.rpm, type = pressureCurve.type == CurveType.StaticPressureLine ? CurveType.StaticEfficiencyLine : CurveType.StaticEfficiencyLineWorking, xValue = pressureCurve.xValue, yValue = Value.Efficiency };
                 foreach (var point in pressureCurve.points)
                 {
                     yValue = point.Y;
@@ -657,9 +657,9 @@ namespace ZentaTia.Interface
                     // Example: 7200 m³/h, i.e. 2 m³/s, at 500 Pa with a power of 1.25 gives 2 ·
                     // 500 / 1.25 / 10 = 80.
                     efficiency = xValue / 3600 * yValue / powerConsumption / 10;
-                    convertChain.points.Add(new SKPoint((float)xValue, (float)efficiency));
+                    efficiencyCurve.points.Add(new SKPoint((float)xValue, (float)efficiency));
                 }
-                efficiencyCurves.Add(convertChain);
+                efficiencyCurves.Add(efficiencyCurve);
 
             }
             powerConsumption = fanFormula.CalculatePower(calculatedFanData.airFlow / areaCalcFactor, calculatedFanData.rpmWorking, densityRatio, calculatedFanData.belowWorkingArea) * areaCalcFactor;
@@ -704,7 +704,7 @@ namespace ZentaTia.Interface
             double Δairflow = fanFormula.fanData.airFlowMax / xPoints;
 
 
-            double currentRpm, maxAirflow;
+            double power, maxAirflow;
             foreach (var rpm in rpmList)
             {
                 airflow = 0;
@@ -721,12 +721,12 @@ namespace ZentaTia.Interface
 
                 while (airflow <= maxAirflow)
                 {
-                    // The value is input power, despite the variable name: power per unit ×1000,
+                    // The value is input power: power per unit ×1000,
                     // times the number of units. The working point below uses the same scaling, so
                     // both sit on one axis.
-                    currentRpm = fanFormula.CalculatePower(airflow, rpm, calculatedFanData.densityRatio) * 1000 * areaCalcFactor;
+                    power = fanFormula.CalculatePower(airflow, rpm, calculatedFanData.densityRatio) * 1000 * areaCalcFactor;
 
-                    powerLine.points.Add(new SKPoint((float)(airflow * areaCalcFactor), (float)currentRpm));
+                    powerLine.points.Add(new SKPoint((float)(airflow * areaCalcFactor), (float)power));
                     airflow += Δairflow;
                 }
                 graphCurves.Add(powerLine);
@@ -735,7 +735,7 @@ namespace ZentaTia.Interface
 
             // The working-rpm line is computed separately so belowWorkingArea can switch it to the
             // power model for operation below the working area.
-            double rpm3 = calculatedFanData.rpmWorking;
+            double workingRpm = calculatedFanData.rpmWorking;
             airflow = 0;
             Curve workingPowerLine = new Curve
             {
@@ -743,15 +743,15 @@ namespace ZentaTia.Interface
                 type = CurveType.PowerLineWorking,
                 xValue = Value.AirFlow,
                 yValue = Value.Power,
-                rpm = rpm3
+                rpm = workingRpm
             };
-            maxAirflow = fanFormula.MaxAirflow(rpm3);
+            maxAirflow = fanFormula.MaxAirflow(workingRpm);
 
             while (airflow <= maxAirflow)
             {
-                currentRpm = fanFormula.CalculatePower(airflow, rpm3, calculatedFanData.densityRatio, calculatedFanData.belowWorkingArea) * 1000 * areaCalcFactor;
+                power = fanFormula.CalculatePower(airflow, workingRpm, calculatedFanData.densityRatio, calculatedFanData.belowWorkingArea) * 1000 * areaCalcFactor;
 
-                workingPowerLine.points.Add(new SKPoint((float)(areaCalcFactor * airflow), (float)currentRpm));
+                workingPowerLine.points.Add(new SKPoint((float)(areaCalcFactor * airflow), (float)power));
                 airflow += Δairflow;
             }
             graphCurves.Add(workingPowerLine);
@@ -1109,7 +1109,7 @@ namespace ZentaTia.Interface
                 double[] polyPntX = renderingPoints.Select(p => (double)p.X).ToArray(), polyPntY = renderingPoints.Select(p => (double)p.Y).ToArray();
                 var poly = MathNet.Numerics.Fit.Polynomial(polyPntX, polyPntY, 5, DirectRegressionMethod.QR);
 
-                float yMin = (float)polyPntX.Min(), yMax = (float)polyPntX.Max();
+                float xMin = (float)polyPntX.Min(), xMax = (float)polyPntX.Max();
                 var isStaticEfficiencyLine = curve.type == CurveType.StaticEfficiencyLine || curve.type == CurveType.StaticEfficiencyLineWorking;
                 var isWorkingLine = curve.type == CurveType.StaticPressureLineWorking || curve.type == CurveType.PowerLineWorking || curve.type == CurveType.StaticEfficiencyLineWorking;
                 var label = $"{(int)Math.Round(curve.rpm)} RPM";
@@ -1123,20 +1123,20 @@ namespace ZentaTia.Interface
                       labelHeight = tempLabelBounds.Height;
 
                 // Efficiency labels sit at the right end and are pushed left on overlap. All
-                // others start centred and are pushed right. Here yMin and yMax hold pixel x
+                // others start centred and are pushed right. Here xMin and xMax hold pixel x
                 // bounds.
-                float minLabelX = yMin + 2,
-                      maxLabelX = isStaticEfficiencyLine ? (yMax - labelWidth - 2) : (yMax + labelWidth);
+                float minLabelX = xMin + 2,
+                      maxLabelX = isStaticEfficiencyLine ? (xMax - labelWidth - 2) : (xMax + labelWidth);
                 if (maxLabelX < minLabelX) maxLabelX = minLabelX;
 
                 float labelX;
                 if (isStaticEfficiencyLine)
                 {
-                    labelX = yMax - labelWidth;
+                    labelX = xMax - labelWidth;
                 }
                 else
                 {
-                    labelX = (yMin + yMax) / 2 - labelWidth / 2;
+                    labelX = (xMin + xMax) / 2 - labelWidth / 2;
                 }
                 labelX = Math.Max(minLabelX, Math.Min(maxLabelX, labelX));
 
@@ -1203,7 +1203,7 @@ namespace ZentaTia.Interface
         protected virtual void PrepareDrawingArea(SKCanvas g, GraphControl gc, string fanType)
         {
             string s;
-            int unsedColor = 0;
+            int bandIndex = 0;
             g.Clear(gc.backgroundColor);
 
             var legendPaint = new SKPaint { Color = SKColors.Black, IsAntialias = true, Style = SKPaintStyle.Fill, TextAlign = SKTextAlign.Left, TextSize = (float)(gc.baseFontSize / gc.axisFontScalingFactor), Typeface = SKTypeface.FromFamilyName(gc.fontFace, SKFontStyle.Normal) };
@@ -1216,7 +1216,7 @@ namespace ZentaTia.Interface
             for (double value = (double)gc.yMin; value <= (double)gc.yMax; value += (double)gc.yGridStep)
             {
                 SKColor color;
-                if (unsedColor % 2 == 0)
+                if (bandIndex % 2 == 0)
                 {
                     color = gc.backgroundColor1;
                 }
@@ -1234,7 +1234,7 @@ namespace ZentaTia.Interface
                     var backgroundFill = new SKPaint { Color = color, IsAntialias = true };
                     var r = new SKRect(bLeft.X, bLeft.Y, p.X, p.Y);
                     g.DrawRect(r, backgroundFill);
-                    unsedColor++;
+                    bandIndex++;
                 }
 
                 g.DrawLine(bLeft, uRight, gridPen);
