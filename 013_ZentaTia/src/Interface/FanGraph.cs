@@ -926,11 +926,11 @@ namespace ZentaTia.Interface
             // The half-width is (overloadFactor − 1) times the requested value on each axis.
             // Example: a factor of 1.1 at 10000 m³/h and 500 Pa gives 9000..11000 and 450..550.
             double valueX = requestedX * (overloadSolution.overloadFactor - 1), valueY = requestedY * (overloadSolution.overloadFactor - 1);
-            tolerancesBoundary.Add(MapPoint((double)(requestedX - valueX), (double)(requestedY - valueY), gc));
-            tolerancesBoundary.Add(MapPoint((double)(requestedX + valueX), (double)(requestedY - valueY), gc));
-            tolerancesBoundary.Add(MapPoint((double)(requestedX + valueX), (double)(requestedY + valueY), gc));
-            tolerancesBoundary.Add(MapPoint((double)(requestedX - valueX), (double)(requestedY + valueY), gc));
-            tolerancesBoundary.Add(MapPoint((double)(requestedX - valueX), (double)(requestedY - valueY), gc));
+            tolerancesBoundary.Add(MapPoint(requestedX - valueX, requestedY - valueY, gc));
+            tolerancesBoundary.Add(MapPoint(requestedX + valueX, requestedY - valueY, gc));
+            tolerancesBoundary.Add(MapPoint(requestedX + valueX, requestedY + valueY, gc));
+            tolerancesBoundary.Add(MapPoint(requestedX - valueX, requestedY + valueY, gc));
+            tolerancesBoundary.Add(MapPoint(requestedX - valueX, requestedY - valueY, gc));
             // In SKPointMode.Lines, points are joined in separate pairs (0–1, 2–3). An odd last
             // point is not drawn.
             g.DrawPoints(SKPointMode.Lines, tolerancesBoundary.ToArray(), graphPen);
@@ -946,11 +946,11 @@ namespace ZentaTia.Interface
             }
             // Two line pairs form the guides: one from the y axis to the point, and one from the
             // point down to the x axis.
-            points.Add(MapPoint(0, (double)y, gc));
+            points.Add(MapPoint(0, y, gc));
             SKPoint point;
-            points.Add(point = MapPoint((double)x, (double)y, gc));
-            points.Add(point = MapPoint((double)x, (double)y, gc));
-            points.Add(MapPoint((double)x, 0, gc));
+            points.Add(point = MapPoint(x, y, gc));
+            points.Add(point = MapPoint(x, y, gc));
+            points.Add(MapPoint(x, 0, gc));
             SKPaint graphPen = CreatePen(workingPointLinesType, gc);
             try
             {
@@ -958,7 +958,7 @@ namespace ZentaTia.Interface
             }
             catch (Exception) { }
             graphPen = CreatePen(workingPointType, gc);
-            float drawRadius = (float)graphPen.StrokeWidth / 2;
+            float drawRadius = graphPen.StrokeWidth / 2;
             // The marker is an oval centred on the point, with both radii equal to the stroke
             // width of the working-point pen.
             g.DrawOval((int)point.X, (int)point.Y, (int)(2 * drawRadius), (int)(2 * drawRadius), graphPen);
@@ -1213,7 +1213,7 @@ namespace ZentaTia.Interface
             // Horizontal bands alternate between the two background colours. The band for each
             // grid value above yMin spans up to the next value, clipped at yMax. Labels for 0 are
             // left out on both axes.
-            for (double value = (double)gc.yMin; value <= (double)gc.yMax; value += (double)gc.yGridStep)
+            for (double value = gc.yMin; value <= gc.yMax; value += gc.yGridStep)
             {
                 SKColor color;
                 if (bandIndex % 2 == 0)
@@ -1224,13 +1224,13 @@ namespace ZentaTia.Interface
                 {
                     color = gc.backgroundColor2;
                 }
-                bLeft = MapPoint((double)gc.xMin, value, gc);
-                uRight = MapPoint((double)gc.xMax, value, gc);
+                bLeft = MapPoint(gc.xMin, value, gc);
+                uRight = MapPoint(gc.xMax, value, gc);
 
-                if ((double)value != (double)gc.yMin)
+                if (value != gc.yMin)
                 {
-                    double valueUpper = value + (double)gc.yGridStep;
-                    var p = MapPoint((double)gc.xMax, Math.Min(valueUpper, (double)gc.yMax), gc);
+                    double valueUpper = value + gc.yGridStep;
+                    var p = MapPoint(gc.xMax, Math.Min(valueUpper, gc.yMax), gc);
                     var backgroundFill = new SKPaint { Color = color, IsAntialias = true };
                     var r = new SKRect(bLeft.X, bLeft.Y, p.X, p.Y);
                     g.DrawRect(r, backgroundFill);
@@ -1258,10 +1258,10 @@ namespace ZentaTia.Interface
             yPath.Dispose();
 
             bool xLabelDrawn = false;
-            for (double value = (double)gc.xMin; value <= (double)gc.xMax; value += (double)gc.xGridStep)
+            for (double value = gc.xMin; value <= gc.xMax; value += gc.xGridStep)
             {
-                bLeft = MapPoint(value, (double)gc.yMin, gc);
-                uRight = MapPoint(value, (double)gc.yMax, gc);
+                bLeft = MapPoint(value, gc.yMin, gc);
+                uRight = MapPoint(value, gc.yMax, gc);
                 g.DrawLine(bLeft, uRight, gridPen);
                 s = $"{value}";
                 legendPaint.MeasureText(s, ref labelBounds);
@@ -1438,8 +1438,8 @@ namespace ZentaTia.Interface
             graphControl.dwawingAreaY = yLenth;
             // Pixels per unit value. Example: 800 px for an axis maximum of 2500 gives 0.32 px per
             // m³/h.
-            double xMValue = (double)(xLenth / xMax);
-            double yMValue = (double)(yLenth / yMax);
+            double xMValue = xLenth / xMax;
+            double yMValue = yLenth / yMax;
             graphControl.xM = xMValue;
             graphControl.yM = yMValue;
 
@@ -1479,7 +1479,7 @@ namespace ZentaTia.Interface
             foreach (var step in graphControl.scalingSteps)
             {
                 current = all / step;
-                if (current > (double)graphControl.linesMin)
+                if (current > graphControl.linesMin)
                 {
                     return step;
                 }
