@@ -148,8 +148,7 @@ namespace ZentaTia.Models
 				{
 					if (item.motorPoles == motorPoles)
 					{
-						var i = ClonePlenumFanEfficiency(item);
-						result.Add(i);
+						result.Add(ClonePlenumFanEfficiency(item));
 					}
 				}
 			}
@@ -329,14 +328,14 @@ namespace ZentaTia.Models
 			// Halves the step until the axis has at least five ticks, then rounds max up to a
 			// whole number of steps. For max 10 and step 4: 3 ticks, step 2 gives 5 ticks, max 10.
 			// A zero step never enters the loop but yields NaN or infinity.
-			var nb = Math.Ceiling(max / step);
-			while (nb < 5)
+			var stepCount = Math.Ceiling(max / step);
+			while (stepCount < 5)
 			{
 				step = step / 2;
-				nb = Math.Ceiling(max / step);
+				stepCount = Math.Ceiling(max / step);
 			}
 
-			max = step * nb;
+			max = step * stepCount;
 		}
 
 		private void LoadNoiseData()
