@@ -68,9 +68,9 @@ namespace ExcelModel.Core
                     if (!nodeOf.ContainsKey(c)) nodeOf[c] = next++;
 
                 int n = next;
-                string[] meta = new string[n];           // solo nodeId → its own cell
+                string[] soloCell = new string[n];       // solo nodeId → its own cell
                 foreach (var kv in nodeOf)
-                    if (kv.Value >= groupCount) meta[kv.Value] = kv.Key;
+                    if (kv.Value >= groupCount) soloCell[kv.Value] = kv.Key;
 
                 var succ = new HashSet<int>[n];
                 for (int i = 0; i < n; i++) succ[i] = new HashSet<int>();
@@ -97,7 +97,7 @@ namespace ExcelModel.Core
                         EvaluationPlan.Add(new EvalStep(CircularGroups[node]));
                     else
                     {
-                        string cell = meta[node];
+                        string cell = soloCell[node];
                         // Nodes with no formula, such as inputs, still release their successors
                         // but add no step.
                         if (cell != null && Formulas.ContainsKey(cell))
@@ -113,7 +113,7 @@ namespace ExcelModel.Core
                 // the values settle.
                 for (int i = 0; i < n; i++)
                     if (inDeg[i] > 0 && i < groupCount) EvaluationPlan.Add(new EvalStep(CircularGroups[i]));
-                    else if (inDeg[i] > 0 && meta[i] != null && Formulas.ContainsKey(meta[i])) EvaluationPlan.Add(new EvalStep(meta[i]));
+                    else if (inDeg[i] > 0 && soloCell[i] != null && Formulas.ContainsKey(soloCell[i])) EvaluationPlan.Add(new EvalStep(soloCell[i]));
             }
         }
 
