@@ -992,16 +992,16 @@ namespace ExcelModel.Core
 
         private static string ColName(int index)
         {
-            var sb = string.Empty;
+            var name = string.Empty;
             while (index > 0)
             {
                 // The decrement turns the 1-based number into a 0-based digit. For example, 27
                 // gives "AA", matching ColIndex.
                 index--;
-                sb = ((char)('A' + index % 26)) + sb;
+                name = ((char)('A' + index % 26)) + name;
                 index /= 26;
             }
-            return sb;
+            return name;
         }
     }
 }
