@@ -620,7 +620,7 @@ namespace ExcelModel.Core
                 ? double.NaN : Psychrometrics.Humidity(T, P, (int)situation, stateVar, si != 0);
 
         /// <summary>
-        /// Iterates BypassDepth from min-depth up to max-depth looking for the first
+        /// Iterates bypassDepth from min-depth up to max-depth looking for the first
         /// depth whose bypass ΔP is below the threshold, then computes the bypass width,
         /// rounded and raised to the next multiple of 5 mm.
         /// Inputs are dimensional (mm); the helper does its own conversions internally.
@@ -640,28 +640,28 @@ namespace ExcelModel.Core
             const double maxBypassPercent = 35d, minBypassPercent = 10d;
             const double packageHeightMulti = 2d;
 
-            double PackageLength = packageLength / 1000d;
+            double lengthM = packageLength / 1000d;
             // The height is halved before the mm-to-m conversion. For example, 1000 mm becomes 0.5
             // m.
-            double PackageHeight = packageHeight / packageHeightMulti / 1000d;
-            double FaceAirVelocitySupplyIn = Math.Round(faceAirVelocitySupplyIn, 1);
+            double halfHeightM = packageHeight / packageHeightMulti / 1000d;
+            double faceVelocity = Math.Round(faceAirVelocitySupplyIn, 1);
 
             // Tries depths 10 through 35 in ascending order and returns the first one whose ΔP is
             // below the limit.
-            for (int BypassDepth = (int)minBypassPercent; BypassDepth <= (int)maxBypassPercent; BypassDepth++)
+            for (int bypassDepth = (int)minBypassPercent; bypassDepth <= (int)maxBypassPercent; bypassDepth++)
             {
                 // The face velocity is scaled by 100/depth. For example, 2.5 m/s at depth 10 gives
                 // 25 m/s.
-                double vBypass = FaceAirVelocitySupplyIn * yBypasspercentage / BypassDepth;
+                double vBypass = faceVelocity * yBypasspercentage / bypassDepth;
                 // The width argument stays in mm (packageWidth*depth/100), unlike length and
                 // height; 1002 is passed as density.
-                double fDpBypass = DpBypass(PackageLength, PackageHeight, packageWidth * BypassDepth / yBypasspercentage, vBypass, 1002d);
+                double fDpBypass = DpBypass(lengthM, halfHeightM, packageWidth * bypassDepth / yBypasspercentage, vBypass, 1002d);
 
                 if (fDpBypass < pressureDropSupplyOut)
                 {
                     // Example: depth 10 with width 1000 gives round(150) = 150, which is already a
                     // multiple of 5.
-                    double rawBypass = Math.Round(BypassDepth * 0.015 * packageWidth);
+                    double rawBypass = Math.Round(bypassDepth * 0.015 * packageWidth);
                     if (double.IsNaN(rawBypass) || double.IsInfinity(rawBypass)) return -99999d;
 
                     // Round up to nearest multiple of 5
