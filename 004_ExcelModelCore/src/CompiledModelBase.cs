@@ -676,11 +676,11 @@ namespace ExcelModel.Core
         // Bypass ΔP (helper used by _SolveBypassWidth).
         private static double DpBypass(double a, double b, double bypassDepth, double velocity, double density)
         {
-            double lineC = Math.Sqrt(a * a + b * b);
+            double diagonal = Math.Sqrt(a * a + b * b);
             // This is the hydraulic-diameter form 2ab/(a+b) of b and the bypass depth; if both are
             // zero it divides 0 by 0 and gives NaN.
-            double E_I = 2 * b * bypassDepth / (b + bypassDepth);
-            return 0.001 * density * velocity * velocity * lineC / (E_I * 2);
+            double hydraulicDiameter = 2 * b * bypassDepth / (b + bypassDepth);
+            return 0.001 * density * velocity * velocity * diagonal / (hydraulicDiameter * 2);
         }
 
         /// <summary>
