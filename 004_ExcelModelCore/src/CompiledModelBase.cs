@@ -665,9 +665,8 @@ namespace ExcelModel.Core
                     if (double.IsNaN(rawBypass) || double.IsInfinity(rawBypass)) return -99999d;
 
                     // Round up to nearest multiple of 5
-                    double v = rawBypass;
-                    while (v % 5 != 0) v += 1;
-                    return v;
+                    while (rawBypass % 5 != 0) rawBypass += 1;
+                    return rawBypass;
                 }
             }
             return -99999d;  // sentinel for out-of-range
