@@ -1099,8 +1099,7 @@ namespace CymeDex
             // Multiplies the humidity ratio by 7000 grains per lb. If HumidRatio returns an error
             // string, MultiplyObject tries to convert it and throws. There is no SI flag, so the
             // result is imperial.
-            object GRlb = Operators.MultiplyObject(7000, HumidRatio(T, P, Situation, StateVar));
-            return GRlb;
+            return Operators.MultiplyObject(7000, HumidRatio(T, P, Situation, StateVar));
         }
 
         // Calculate Sat Temp from Enthalpy & AtmP
