@@ -1194,10 +1194,7 @@ namespace CymeDex
                 }
                 while (!(OneMinusHumidity < 0.00005));
 
-                // What is returned is the temperature, not a humidity ratio. Wfinal is reused as
-                // the return slot.
-                Wfinal = T;
-                return Wfinal;
+                return T;
             }
         }
 
@@ -1271,11 +1268,9 @@ namespace CymeDex
             }
             while (!(OneMinusHumidity < 0.00005));
 
-            Wfinal = T;
             // Rounding to 15 digits has effect only on the last bits of a double. The returned
             // value is the saturation temperature in C.
-            Wfinal = Math.Round(T, 15);
-            return Wfinal;
+            return Math.Round(T, 15);
         }
     }
 }
