@@ -42,9 +42,8 @@ namespace EBMFanDLL
         
         public void cacheDatabase()
         {
-            int num;
             string fanDatabaseFolderPath = AppDomain.CurrentDomain.BaseDirectory;
-            num = this.setPath(fanDatabaseFolderPath);
+            this.setPath(fanDatabaseFolderPath);
             if (!Directory.Exists(fanDatabaseFolderPath))
             {
                 throw new Exception("Fan DLL database can not loaded");
@@ -66,8 +65,7 @@ namespace EBMFanDLL
                 num = SET_XML_PATH_PC(path);
                 this.show_Results(num, path);
             }
-            num = -1;
-            return num;
+            return -1;
         }
 
         public void show_Results(int n, string path)
