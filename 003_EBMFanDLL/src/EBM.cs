@@ -70,12 +70,12 @@ namespace EBMFanDLL
 
         public void show_Results(int n, string path)
         {
-            int num = path.Length;
+            int length = path.Length;
             // The database file is checked only for a path ending in ';'; any other path returns
             // without a check.
-            if (path[num - 1] == ';')
+            if (path[length - 1] == ';')
             {
-                path = path.Remove(num - 1, 1);
+                path = path.Remove(length - 1, 1);
                 if (File.Exists(path + @"\Data.sqlite"))
                 {
                 }
