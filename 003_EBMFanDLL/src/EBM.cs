@@ -89,10 +89,9 @@ namespace EBMFanDLL
         public static string GetFanDetails(string ID, ModePressure pressureMode, InstallationType installationType, string airDensity, string altitude, string airTemperature, string pressureDrop, string volumetricFlow, string voltage)
         {
             string buffer = new string('\0', 0xfa0);
-            string fanDescription = "";
             // The field order is fixed and every field ends with ';'. For example, ID "A1", total
             // pressure and FIDO give "A1;1;1;" followed by the remaining six values.
-            fanDescription = string.Concat(
+            string fanDescription = string.Concat(
                 new object[] { 
                     ID, ";", (int) pressureMode, ";", (int) installationType, ";", airDensity, ";", altitude, ";", airTemperature, ";", pressureDrop, ";", volumetricFlow, ";", 
                     voltage, ";"
