@@ -144,7 +144,7 @@ namespace AxJalbeBex
                 bottom,
                 top,
                 "arial",
-                ((float)(7))
+                7f
             };
 			
 			
