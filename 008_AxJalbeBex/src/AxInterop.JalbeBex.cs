@@ -112,8 +112,7 @@ namespace AxJalbeBex
 			}
 
 
-			string result =ocx.BMPFileName;
-			return result;
+			return ocx.BMPFileName;
 		}
 		
 		public virtual void SaveBMPFile()
