@@ -223,17 +223,16 @@ namespace SelvaLia.Model
         }
 
         /// <summary>
-        /// dh is the diagonal of the AaA by bBb rectangle. pom is 2bh/(b+h), the hydraulic diameter
-        /// of a bBb by hloublabBypass rectangle. Example: AaA 1, bBb 0.5, depth 0.5, speed 2, hust
-        /// 1002 give dh 1.118, pom 0.5 and a result of about 4.48.
+        /// dh is the diagonal of the length by halfHeight rectangle. pom is 2bh/(b+h), the hydraulic
+        /// diameter of a halfHeight by bypassDepth rectangle. Example: length 1, halfHeight 0.5,
+        /// bypassDepth 0.5, velocity 2, density 1002 give dh 1.118, pom 0.5 and a result of about 4.48.
         /// </summary>
-        private double dp_bypass(double AaA, double bBb, double hloublabBypass, double w_rychl, double hust)
+        private double dp_bypass(double length, double halfHeight, double bypassDepth, double velocity, double density)
         {
-            double dh = Math.Sqrt((double)Math.Pow((double)AaA, 2d) + (double)Math.Pow((double)bBb, 2d));
-            double pom = 2d * bBb * hloublabBypass / (bBb + hloublabBypass);
-            double re = w_rychl * pom / 0.000014;
+            double dh = Math.Sqrt(Math.Pow(length, 2d) + Math.Pow(halfHeight, 2d));
+            double pom = 2d * halfHeight * bypassDepth / (halfHeight + bypassDepth);
 
-            return 0.001 * (double)hust * Math.Pow(w_rychl, 2d) * dh / (pom * 2);
+            return 0.001 * density * Math.Pow(velocity, 2d) * dh / (pom * 2);
         }
 
         internal DataUnit SQRT(DataUnit arg1)
