@@ -177,29 +177,29 @@ namespace SelvaLia.Model
                                              DataUnit _pressureDrop_supplyOut)
         {
 
-            double w1;
-            double w2;
-            double p;
-            double dp;
+            double length;
+            double halfHeight;
+            double faceVelocity;
+            double targetPressureDrop;
             double step;
             double retval = 0;
 
             // Length and half the height are divided by 1000.
-            w1 = _PackageLength.GetDoubleValue() / 1000d;
-            w2 = _PackageHeight.GetDoubleValue() / 2d / 1000;
+            length = _PackageLength.GetDoubleValue() / 1000d;
+            halfHeight = _PackageHeight.GetDoubleValue() / 2d / 1000;
             // Velocity is rounded to one decimal before the search.
-            p = Math.Round(_faceAirVelocity_supplyIn.GetDoubleValue(), 1);
-            dp = _pressureDrop_supplyOut.GetDoubleValue();
+            faceVelocity = Math.Round(_faceAirVelocity_supplyIn.GetDoubleValue(), 1);
+            targetPressureDrop = _pressureDrop_supplyOut.GetDoubleValue();
             double _PackageWidth_d = _PackageWidth.GetDoubleValue();
 
             Console.WriteLine($"{_PackageLength.GetDoubleValue()},{_PackageHeight.GetDoubleValue()},{_PackageWidth.GetDoubleValue()},{_faceAirVelocity_supplyIn.GetDoubleValue()},{_pressureDrop_supplyOut.GetDoubleValue()}");
 
             retval = -99999;
 
-            if(Double.IsNaN(w1)
-                | Double.IsNaN(w2)
-                | Double.IsNaN(p)
-                | Double.IsNaN(dp)
+            if(Double.IsNaN(length)
+                | Double.IsNaN(halfHeight)
+                | Double.IsNaN(faceVelocity)
+                | Double.IsNaN(targetPressureDrop)
                 | Double.IsNaN(_PackageWidth_d))
             {
                 return new DataUnit(retval);
@@ -207,11 +207,11 @@ namespace SelvaLia.Model
 
             for (step = 10d; step <= 35; step = step + 1)
             {
-                double w_rychl = p * 100d / step;
+                double bypassVelocity = faceVelocity * 100d / step;
 
-                double dp_z = dp_bypass(w1, w2, _PackageWidth_d * step / 100, w_rychl, 1002);
+                double bypassPressureDrop = dp_bypass(length, halfHeight, _PackageWidth_d * step / 100, bypassVelocity, 1002);
 
-                if (dp_z < dp)
+                if (bypassPressureDrop < targetPressureDrop)
                 {
                     retval = Math.Round((step * 0.015 * _PackageWidth_d));
                     for (; retval % 5 != 0; retval++)
