@@ -67,51 +67,51 @@ namespace SelvaLia.Logic
         private double TemperaturetoC(double temperature)
         {
             // Fahrenheit to Celsius. For example, 68 °F gives (68 - 32) / 1.8 = 20 °C.
-            return ((double)temperature - 32.0) / 1.8;
+            return (temperature - 32.0) / 1.8;
         }
         private double VolumetoSI(double velocity)
         {
             // The factor 1.69901082 is the same one VolumetoIU divides by, so a round trip returns
             // the original value. For example, 1000 becomes 1699.01.
-            return (double)velocity * 1.69901082;
+            return velocity * 1.69901082;
         }
 
         private double PressureToSI(double pressure)
         {
            // Multiplies by 100000, a bar-to-pascal scale. For example, 1.01325 becomes 101325.
-           return (double) pressure * 100000.00;
+           return pressure * 100000.00;
         }
 
 
         private double massflowtoIU(double exhaustInputMassFlow)
         {
-            return (double)exhaustInputMassFlow * 2.204623;
+            return exhaustInputMassFlow * 2.204623;
         }
 
         private double LenghtuIU(double lenght)
         {
-            return (double)lenght * 0.0393701;
+            return lenght * 0.0393701;
         }
 
         private double LenghtToSI(double lenght)
         {
             // This is the inverse of LenghtuIU. For example, 1 in becomes about 25.4 mm.
-            return (double)lenght / 0.0393701;
+            return lenght / 0.0393701;
         }
 
         private double MassToIU(double mass)
         {
-            return (double)mass* 2.20462;
+            return mass* 2.20462;
         }
 
         private double heattoIU(double heat)
         {
-            return (double)heat* 3412.142;
+            return heat* 3412.142;
         }
 
         private double pressuredroptoIU(double pressure)
         {
-            return (double)pressure * 0.00401463786617777;
+            return pressure * 0.00401463786617777;
         }
 
         CymeDex.Helpers helpers = new CymeDex.Helpers();
@@ -127,7 +127,7 @@ namespace SelvaLia.Logic
             {
                 // Temperature and wet bulb are passed as they are at this point. ConvertOutput
                 // only calls this after they have already been converted to Fahrenheit.
-                result = (double)helpers.Enthalpy((double)temperature, (double)pressure, 1, (double)wet_bulb, false);
+                result = (double)helpers.Enthalpy(temperature, pressure, 1, wet_bulb, false);
             }catch(Exception)
             { }
             return result;
@@ -135,29 +135,29 @@ namespace SelvaLia.Logic
 
         private double velocitytoIU(double velocity)
         {
-            return (double)velocity * 196.850393700787;
+            return velocity * 196.850393700787;
         }
 
         private double abshumiditytoIU(double absoluteHumidity)
         {
             // Multiplies by 7. For example, 10 becomes 70.
-            return (double)absoluteHumidity * 7.0;
+            return absoluteHumidity * 7.0;
         }
 
         private double VolumetoIU(double velocity)
         {
-            return (double)velocity / 1.69901082;
+            return velocity / 1.69901082;
         }
 
         private double temperaturetoF(double temperature)
         {
-            return ((double)temperature * 1.8) + 32.0;
+            return (temperature * 1.8) + 32.0;
         }
 
 
         private double moistureStreamToIU(double stream)
         {
-            return (double)stream * 2.20462;
+            return stream * 2.20462;
         }
 
         /// <summary>
