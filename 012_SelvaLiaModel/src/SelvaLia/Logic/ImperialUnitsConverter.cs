@@ -27,11 +27,11 @@ namespace SelvaLia.Logic
 
             // The sign is removed here and put back after the lookup below, so the table only has
             // to list non-negative values. For example, -1.0 becomes -250.0.
-            double inputPressDiff = 1.0;
+            double pressDiffSign = 1.0;
 
             if (input.PressDiff < 0.0)
             {
-               inputPressDiff     = -1.0;
+               pressDiffSign     = -1.0;
                input.PressDiff *= -1.0;
             }
 
@@ -51,7 +51,7 @@ namespace SelvaLia.Logic
             else
               input.PressDiff = 999.0;
 
-            input.PressDiff *= inputPressDiff;
+            input.PressDiff *= pressDiffSign;
 
              // Wet-bulb humidity is a temperature, so it is converted like one. Humidity given in
              // other units passes through unchanged.
@@ -69,11 +69,11 @@ namespace SelvaLia.Logic
             // Fahrenheit to Celsius. For example, 68 °F gives (68 - 32) / 1.8 = 20 °C.
             return (temperature - 32.0) / 1.8;
         }
-        private double VolumetoSI(double velocity)
+        private double VolumetoSI(double volume)
         {
             // The factor 1.69901082 is the same one VolumetoIU divides by, so a round trip returns
             // the original value. For example, 1000 becomes 1699.01.
-            return velocity * 1.69901082;
+            return volume * 1.69901082;
         }
 
         private double PressureToSI(double pressure)
@@ -83,20 +83,20 @@ namespace SelvaLia.Logic
         }
 
 
-        private double massflowtoIU(double exhaustInputMassFlow)
+        private double massflowtoIU(double massFlow)
         {
-            return exhaustInputMassFlow * 2.204623;
+            return massFlow * 2.204623;
         }
 
-        private double LenghtuIU(double lenght)
+        private double LenghtuIU(double length)
         {
-            return lenght * 0.0393701;
+            return length * 0.0393701;
         }
 
-        private double LenghtToSI(double lenght)
+        private double LenghtToSI(double length)
         {
             // This is the inverse of LenghtuIU. For example, 1 in becomes about 25.4 mm.
-            return lenght / 0.0393701;
+            return length / 0.0393701;
         }
 
         private double MassToIU(double mass)
@@ -144,9 +144,9 @@ namespace SelvaLia.Logic
             return absoluteHumidity * 7.0;
         }
 
-        private double VolumetoIU(double velocity)
+        private double VolumetoIU(double volume)
         {
-            return velocity / 1.69901082;
+            return volume / 1.69901082;
         }
 
         private double temperaturetoF(double temperature)
