@@ -592,7 +592,7 @@ namespace SelvaLia.Interface
                 input = this.units_converter.ConvertInput(input);
             }
 
-            string orginal_size = null;
+            string original_size = null;
             string mapped_size = null;
             if (input.Exchanger != null)
             {
@@ -600,7 +600,7 @@ namespace SelvaLia.Interface
                 // name is put back into WheelType after the calculation.
                 if (sizes_map.ContainsKey(input.Exchanger))
                 {
-                    orginal_size = input.Exchanger;
+                    original_size = input.Exchanger;
                     input.Exchanger = mapped_size = sizes_map[input.Exchanger];
                 }
             }
@@ -672,14 +672,14 @@ namespace SelvaLia.Interface
             output.StatusCode = model.GetText("STATUSCODE");
             output.StatusCodeLong = model.GetText("ERRORS_LONG");
 
-            double s0;
+            double supplyFaceVelocity;
             // A face velocity that does not parse as a number becomes NaN rather than 0.
-            var b0 = double.TryParse(model.GetText("SUP_I_FACE_VELOCITY"), out s0);
-            output.SupplyInputFaceVelocity = b0 ? s0 : double.NaN;
+            var supplyParsed = double.TryParse(model.GetText("SUP_I_FACE_VELOCITY"), out supplyFaceVelocity);
+            output.SupplyInputFaceVelocity = supplyParsed ? supplyFaceVelocity : double.NaN;
 
-            double s1;
-            var b1 = double.TryParse(model.GetText("EXH_I_FACE_VELOCITY"), out s1);
-            output.ExhaustInputFaceVelocity = b1 ? s1 : double.NaN;
+            double exhaustFaceVelocity;
+            var exhaustParsed = double.TryParse(model.GetText("EXH_I_FACE_VELOCITY"), out exhaustFaceVelocity);
+            output.ExhaustInputFaceVelocity = exhaustParsed ? exhaustFaceVelocity : double.NaN;
 
             output.PurgeAngle = input.PurgeAngle;
 
@@ -708,14 +708,14 @@ namespace SelvaLia.Interface
 
             // SupplyInputWetBubl is written only when the text parses, so it otherwise keeps its
             // default value.
-            var val = -999.0;
-            if ((double.TryParse(model.GetText("SUP_I_WB"), out val)))
-                output.SupplyInputWetBubl = val;
+            var wetBulb = -999.0;
+            if ((double.TryParse(model.GetText("SUP_I_WB"), out wetBulb)))
+                output.SupplyInputWetBubl = wetBulb;
 
-            // TryParse sets xxx to 0 on failure, so an unparseable enthalpy reads as 0, not -999.
-            double xxx = -999;
-            double.TryParse(model.GetText("SUP_I_ENTHALPY"), out xxx);
-            output.SupplyInputEnthalpy = xxx;
+            // TryParse sets enthalpy to 0 on failure, so an unparseable enthalpy reads as 0, not -999.
+            double enthalpy = -999;
+            double.TryParse(model.GetText("SUP_I_ENTHALPY"), out enthalpy);
+            output.SupplyInputEnthalpy = enthalpy;
 
             output.SupplyOutputAirVolume = model.GetDouble("SUP_O_AIR_VOLUME");
             output.SupplyOutputTemperature = model.GetDouble("SUP_O_TEMPERATURE");
@@ -913,9 +913,9 @@ namespace SelvaLia.Interface
             // Spaces are removed before the size name is restored, so mapped_size must match
             // without spaces.
             output.WheelType = output.WheelType.Replace(" ", "");
-            if (orginal_size != null)
+            if (original_size != null)
             {
-                output.BaseWheelType = output.WheelType = output.WheelType.Replace(mapped_size, orginal_size);
+                output.BaseWheelType = output.WheelType = output.WheelType.Replace(mapped_size, original_size);
             }
 
             ExchangerMotorsAndCases.GetMotors(output, input);
