@@ -50,7 +50,7 @@ namespace SelvaLia.Interface
         /// takes the rating out of certification scope.
         /// </summary>
         private readonly double si_humidity = 1.43;
-        private readonly double ui_humidity = 10;
+        private readonly double iu_humidity = 10;
 
 
         /// <summary>
@@ -275,17 +275,17 @@ namespace SelvaLia.Interface
             // out-of-scope notice.
             if (model_units == CalculationUnits.Imperial || output.Logo.Contains("AHRI"))
             {
-                double[] ttab;
-                double RH;
+                double[] temperatureLimits;
+                double minAbsoluteHumidity;
                 if (model_units == CalculationUnits.Metric)
                 {
-                    RH = this.si_humidity;
-                    ttab = this.si_temperatures;
+                    minAbsoluteHumidity = this.si_humidity;
+                    temperatureLimits = this.si_temperatures;
                 }
                 else
                 {
-                    RH = this.ui_humidity;
-                    ttab = this.iu_temperatures;
+                    minAbsoluteHumidity = this.iu_humidity;
+                    temperatureLimits = this.iu_temperatures;
                 }
 
                 // The flow ratio must stay between 0.8 and 1.25. For example, 1300 supply against
@@ -296,16 +296,16 @@ namespace SelvaLia.Interface
                 if (flowratio > 1.25 || flowratio < 0.8)
                     output.Warnings += 1;
 
-                if (output.SupplyInputTemperature > ttab[0] || output.SupplyInputTemperature < ttab[1])
+                if (output.SupplyInputTemperature > temperatureLimits[0] || output.SupplyInputTemperature < temperatureLimits[1])
                     output.Warnings += 1;
 
-                if (output.ExhaustInputTemperature > ttab[0] || output.ExhaustInputTemperature < ttab[1])
+                if (output.ExhaustInputTemperature > temperatureLimits[0] || output.ExhaustInputTemperature < temperatureLimits[1])
                     output.Warnings += 1;
 
-                if (output.SupplyInputWetBubl > ttab[2])
+                if (output.SupplyInputWetBubl > temperatureLimits[2])
                     output.Warnings += 1;
 
-                if (output.ExhaustInputWetBulb > ttab[2])
+                if (output.ExhaustInputWetBulb > temperatureLimits[2])
                     output.Warnings += 1;
 
                 if (output.SupplyInputRelativeHumidity > 95)
@@ -314,10 +314,10 @@ namespace SelvaLia.Interface
                 if (output.ExhaustInputRelativeHumidity > 95)
                     output.Warnings += 1;
 
-                if (output.SupplyInputAbsoluteHumidity < RH)
+                if (output.SupplyInputAbsoluteHumidity < minAbsoluteHumidity)
                     output.Warnings += 1;
 
-                if (output.ExhaustInputAbsoluteHumidity < RH)
+                if (output.ExhaustInputAbsoluteHumidity < minAbsoluteHumidity)
                     output.Warnings += 1;
 
                 if (output.Warnings > 0)
@@ -331,16 +331,16 @@ namespace SelvaLia.Interface
                     output.AHRIWarning = "Certified in accordance with the AHRI ERV Certification Program, which is based on AHRI Standard 1060. Certified units may be found in the AHRI Directory at www.ahridirectory.org.";
                 }
 
-                if (output.SupplyInputTemperature > ttab[0] || output.SupplyInputTemperature < ttab[1])
+                if (output.SupplyInputTemperature > temperatureLimits[0] || output.SupplyInputTemperature < temperatureLimits[1])
                     output.Warnings += 1;
 
-                if (output.ExhaustInputTemperature > ttab[0] || output.ExhaustInputTemperature < ttab[1])
+                if (output.ExhaustInputTemperature > temperatureLimits[0] || output.ExhaustInputTemperature < temperatureLimits[1])
                     output.Warnings += 1;
 
-                if (output.SupplyInputWetBubl > ttab[2])
+                if (output.SupplyInputWetBubl > temperatureLimits[2])
                     output.Warnings += 1;
 
-                if (output.ExhaustInputWetBulb > ttab[2])
+                if (output.ExhaustInputWetBulb > temperatureLimits[2])
                     output.Warnings += 1;
 
                 if (output.SupplyInputRelativeHumidity > 95)
@@ -349,10 +349,10 @@ namespace SelvaLia.Interface
                 if (output.ExhaustInputRelativeHumidity > 95)
                     output.Warnings += 1;
 
-                if (output.SupplyInputAbsoluteHumidity < RH)
+                if (output.SupplyInputAbsoluteHumidity < minAbsoluteHumidity)
                     output.Warnings += 1;
 
-                if (output.ExhaustInputAbsoluteHumidity < RH)
+                if (output.ExhaustInputAbsoluteHumidity < minAbsoluteHumidity)
                     output.Warnings += 1;
 
             }
