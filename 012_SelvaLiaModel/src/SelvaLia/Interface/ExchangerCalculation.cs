@@ -441,21 +441,21 @@ namespace SelvaLia.Interface
         /// </summary>
         private int CountOutputErrors(CalcuationOutputData output)
         {
-            var ret = output.Errors;
-            var v = output.StatusCodeLong.Split('#');
-            foreach (var s in v)
+            var count = output.Errors;
+            var segments = output.StatusCodeLong.Split('#');
+            foreach (var segment in segments)
             {
-                if (s.ToUpper().Contains("ERROR"))
+                if (segment.ToUpper().Contains("ERROR"))
                 {
-                    if (!s.ToUpper().Contains("NOERROR"))
+                    if (!segment.ToUpper().Contains("NOERROR"))
                     {
-                        ret++;
+                        count++;
                     }
                 }
             }
 
 
-            return ret;
+            return count;
         }
 
 
@@ -465,8 +465,8 @@ namespace SelvaLia.Interface
         /// </summary>
         private void FilterOutputDataIfError(ref CalcuationOutputData output)
         {
-            var props = typeof(CalcuationOutputData).GetProperties();
-            foreach (var p in props)
+            var outputProps = typeof(CalcuationOutputData).GetProperties();
+            foreach (var p in outputProps)
             {
                 if (!ExchangerCalculation.skipNames.Contains(p.Name))
                 {
