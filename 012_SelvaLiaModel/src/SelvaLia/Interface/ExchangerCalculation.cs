@@ -544,9 +544,7 @@ namespace SelvaLia.Interface
         private ICompiledModel GetModelInstance(ExchangerModel? sfc_model = null)
         {
 
-            var model = this.InitializeModel(sfc_model);
-
-            return model;
+            return this.InitializeModel(sfc_model);
         }
 
         /// <summary>
@@ -779,7 +777,7 @@ namespace SelvaLia.Interface
             output.HexWidth = model.GetDouble("HEX_W");
             output.HexAirPassingLenght = model.GetDouble("HEX_DW");
             output.HexLength = model.GetDouble("HEX_L");
-            output.HexType = Convert.ToString(model.GetText("HEX_TYPE"));
+            output.HexType = model.GetText("HEX_TYPE");
 
             output.HexE = model.GetDouble("HEX_L_E");
             output.HexF = model.GetDouble("HEX_L_F");
@@ -979,8 +977,6 @@ namespace SelvaLia.Interface
                     max = Convert.ToDouble(splitted[1]);
                 }
 
-                var ret = new Tuple<double, double>(Math.Min(min, max), Math.Max(min, max));
-
             }
             catch (Exception _)
             {
@@ -1113,8 +1109,7 @@ namespace SelvaLia.Interface
         /// </summary>
         public static string GetDllVersion()
         {
-            var build = new StringBuilder();
-            return Release.VersionNumber.version_formated + build.ToString();
+            return Release.VersionNumber.version_formated;
         }
 
 
