@@ -17,12 +17,12 @@ namespace SelvaLia.Logic
         static readonly WheelOverrideCode[] wheels = DeserializeFields(); 
         static WheelOverrideCode[] DeserializeFields()
         {
-            WheelOverrideCode[] wheelsXXX = JsonConvert.DeserializeObject<WheelOverrideCode[] >(Resources.WheelSizes);
-            foreach (WheelOverrideCode wheel in wheelsXXX)
+            WheelOverrideCode[] loadedWheels = JsonConvert.DeserializeObject<WheelOverrideCode[] >(Resources.WheelSizes);
+            foreach (WheelOverrideCode wheel in loadedWheels)
             {
                 wheel.WheelCode = wheel.WheelCode.Trim().ToUpper().Replace(" ","");
             }
-            return wheelsXXX;
+            return loadedWheels;
         }
 
         /// <summary>
@@ -31,11 +31,10 @@ namespace SelvaLia.Logic
         /// </summary>
         internal  static CalcuationOutputData CheckOverride(CalculationInputData input, bool with_erp, ExchangerCalculation exch)
         {
-            CalcuationOutputData result = null;
-            string wheelType = (input.Exchanger == null)?string.Empty: input.Exchanger.Trim().ToUpper().Replace(" ", "");
+            string wheelCode = (input.Exchanger == null)?string.Empty: input.Exchanger.Trim().ToUpper().Replace(" ", "");
             foreach (WheelOverrideCode wheel in wheels)
             {
-                if ((wheel.WheelCode == wheelType) && (wheel.WaveHeight == input.WaveHeight))
+                if ((wheel.WheelCode == wheelCode) && (wheel.WaveHeight == input.WaveHeight))
                 {
                     CalcuationOutputData output = OverridenCalculation(input, with_erp, exch, wheel);
 
@@ -48,7 +47,7 @@ namespace SelvaLia.Logic
                     return output;
                 }
             }
-            return result;
+            return null;
         }
        
 
@@ -58,10 +57,10 @@ namespace SelvaLia.Logic
         /// </summary>
         private static CalcuationOutputData OverridenCalculation(CalculationInputData input, bool with_erp, ExchangerCalculation exch, WheelOverrideCode wheel)
         {
-            CalculationInputData converted = ExchangerCalculation.CloneObject(input);
+            CalculationInputData clone = ExchangerCalculation.CloneObject(input);
 
-            converted.Exchanger = wheel.WheelDiameter.ToString();
-            return exch.Calculate(converted, with_erp);
+            clone.Exchanger = wheel.WheelDiameter.ToString();
+            return exch.Calculate(clone, with_erp);
         }
     }
 }
