@@ -41,7 +41,7 @@ namespace SelvaLia.Logic
         /// </summary>
         internal static void CorrectCaseSize(CalcuationOutputData output)
         {
-            var wheelDiameter = output.WheelType.Substring(0, 5);
+            var wheelCode = output.WheelType.Substring(0, 5);
 
             // A null BaseWheelType becomes "" so that Replace below does not throw.
             if (output.BaseWheelType == null)
@@ -49,7 +49,7 @@ namespace SelvaLia.Logic
 
             foreach (var c in cases)
             {
-                if (c.iu_exchanger_code == wheelDiameter)
+                if (c.iu_exchanger_code == wheelCode)
                 {
                     // Only the first matching code is applied; if no code matches, both strings
                     // are left unchanged.
@@ -69,11 +69,9 @@ namespace SelvaLia.Logic
             string wheelSize, wheelType;
             ExtractWheelParameters(output.WheelType, out wheelSize, out wheelType);
 
-            var d = input.WaveHeight;
-
             foreach (var motor in motorsData)
             {
-                if (motor.Exchanger == wheelSize && motor.Wave == d && motor.Mode == wheelType)
+                if (motor.Exchanger == wheelSize && motor.Wave == input.WaveHeight && motor.Mode == wheelType)
                 {
                     output.FLADLowVolt = motor.FLADLowVolt;
                     output.FLADHighVolt = motor.FLADHighVolt;
@@ -127,9 +125,9 @@ namespace SelvaLia.Logic
 
             if (wheelCode.StartsWith("AVS"))
             {
-                var s = wheelCode.Split('-');
-                wheelSize = s[0] + "-" + s[1];
-                wheelType = s[3];
+                var parts = wheelCode.Split('-');
+                wheelSize = parts[0] + "-" + parts[1];
+                wheelType = parts[3];
                 return;
             }
             wheelSize = "";
