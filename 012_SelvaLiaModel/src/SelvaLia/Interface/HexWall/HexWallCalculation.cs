@@ -39,7 +39,7 @@ namespace SelvaLia.Interface.HexWall
             // Plate distance and wave height get the same value. The 2 mm setting maps to 2.16 and
             // any other setting maps to 3.16. Pressure difference is fixed at zero and length at
             // 1000.
-            CalculationInputData calcInpout = new CalculationInputData
+            CalculationInputData calcInput = new CalculationInputData
             {
                 SuppStdFlow = input.SuppStdFlow,
                 SuppTemp = input.SuppTemp,
@@ -62,14 +62,14 @@ namespace SelvaLia.Interface.HexWall
             // height.
             if (input.exchangerMaterial == ExhangerMaterial.Material_Aluminium)
             {
-                calcInpout.PlateDistance -= 0.06;
-                calcInpout.WaveHeight -= 0.06;
+                calcInput.PlateDistance -= 0.06;
+                calcInput.WaveHeight -= 0.06;
             }
 
             lock (exchanger)
             {
                 // The second argument is always true here.
-                calcOut = exchanger.Calculate(calcInpout, true);
+                calcOut = exchanger.Calculate(calcInput, true);
             }
             // Status, warnings and errors are copied like any other field. The output is returned
             // even when the calculation reports errors, so callers must check these fields.
