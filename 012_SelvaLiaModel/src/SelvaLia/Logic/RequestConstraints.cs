@@ -27,26 +27,26 @@ namespace SelvaLia.Logic
             // reported even if its wave height would also be rejected.
             if(CheckIfThisIsGloballyLockedModel(input.Exchanger))
             {
-                return GenrateErrorCode("E06#", input.Exchanger + " is not valid exhanger code#");
+                return GenerateErrorCode("E06#", input.Exchanger + " is not valid exhanger code#");
             }
             // The wave height is compared with == on doubles. Only an exact 1.2 matches this
             // check.
             if (input.WaveHeight == 1.2 && currentModel == ExchangerModel.jalvanex_100_non_hygroscopic)
             {
-                return GenrateErrorCode("E06#", "1.2 WaveHeight not supported by JALVANEX 100 HN Model#");
+                return GenerateErrorCode("E06#", "1.2 WaveHeight not supported by JALVANEX 100 HN Model#");
             }
 
             // No wave depth of 1.9 is valid
             if ( input.WaveHeight == 1.9)
             {
-                return GenrateErrorCode("E06#", "1.9 WaveHeight is invalid#");
+                return GenerateErrorCode("E06#", "1.9 WaveHeight is invalid#");
             }
             // Null means the request is allowed. The caller has to treat any non-null result as
             // the final response.
             return null;
         }
 
-        private static CalcuationOutputData GenrateErrorCode(string errorCode, string errorDescription)
+        private static CalcuationOutputData GenerateErrorCode(string errorCode, string errorDescription)
         {
             // The result carries only the error fields, and every numeric field is left at 0.
             return new CalcuationOutputData { Errors = 1, StatusCode = errorCode, StatusCodeLong = errorDescription };
