@@ -429,12 +429,12 @@ namespace SelvaLia.Model
             double retval;
             try
             {
-                double a1 = arg1.GetDoubleValue();
-                int a2 = Convert.ToInt32(arg2.GetDoubleValue());
+                double number = arg1.GetDoubleValue();
+                int digits = Convert.ToInt32(arg2.GetDoubleValue());
 
-                retval = Math.Round(a1, a2);
-                if (retval < a1)
-                    retval = retval + Math.Pow(10, -a2);
+                retval = Math.Round(number, digits);
+                if (retval < number)
+                    retval = retval + Math.Pow(10, -digits);
             }
             catch (Exception e)
             {
