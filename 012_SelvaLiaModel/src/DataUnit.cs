@@ -64,7 +64,7 @@ namespace SelvaLia.Model
             }
             else
             {
-                SetCellValue(value); ;
+                SetCellValue(value);
             }
         }
 
