@@ -182,9 +182,9 @@ namespace CP4.Net6
         /// <summary>
         /// Starts at one circuit and keeps adding circuits until the saturation-temperature penalty
         /// trs4 falls below the allowed trs3, or until Circuits reaches twice TubesHigh. The result
-        /// is stored in the local copy's CoilSpec.Circuits.
+        /// is stored in the caller's CoilSpec.Circuits.
         /// </summary>
-        public static void SetOptimumCircuits(float kWT, int Category, modHxCoil.CoilType ThisCoil)
+        public static void SetOptimumCircuits(float kWT, int Category, ref modHxCoil.CoilType ThisCoil)
         {
             float e, e1, Lr, trs3, trs4;
             // The start value of 1 has to be set before GetCalcVars, because the calc vars depend
