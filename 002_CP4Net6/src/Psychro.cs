@@ -72,7 +72,7 @@ namespace CP4.Net6
             //0°C to +200°C
             float C8 = -5800.2206f;
             float C9 = 1.3914993f;
-            float C10 = -0.04860239f;
+            float C10 = -0.048640239f;
             float C11 = 0.000041764768f;
             float C12 = -0.000000014452093f;
             float C13 = 6.5459673f;
