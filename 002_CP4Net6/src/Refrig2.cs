@@ -173,12 +173,16 @@ namespace CP4.Net6
         }
 
         /// <summary>
-        /// Dew pressure uses the ad coefficients with no refrigerant switch, so for refrigerants
-        /// that do not set ad (all but 4) it evaluates whatever values remain from earlier calls.
+        /// Dew pressure for refrigerant 4 from the ad fit and for 5 from SatPressure. Only 4 sets
+        /// ad, so for 6 to 8 it evaluates whatever values remain from earlier calls.
         /// </summary>
         public static float DewPressure(int RefrigNum, float T)
         {
             Refrig2.GetConstants(RefrigNum);
+            // Refrigerant 5 is a single substance with no ad fields, so, as in BubblePressure, its
+            // dew pressure is its saturation pressure.
+            if (RefrigNum == 5)
+                return Refrig2.SatPressure(RefrigNum, T);
             double d1 = (double)T + 273.16;
             double num1 = Refrig2.ad1 / d1;
             double num2 = num1 + Refrig2.ad2;
