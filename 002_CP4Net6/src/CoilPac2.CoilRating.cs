@@ -68,7 +68,7 @@ namespace CP4.Net6
 
 								default:
 									{
-										Condenser_2(ThisCoil);
+										Condenser_2(ref ThisCoil);
 										if ((double)CoilPac0.Qt == 0.0 & (double)CoilPac0.Qs == 0.0)
 										{
 											CoilPac2B.CoilError = -10;

@@ -6,7 +6,7 @@ namespace CP4.Net6
     [StandardModule]
     public sealed class CoilPac2
     {
-        public static void Condenser_2(modHxCoil.CoilType ThisCoil)
+        public static void Condenser_2(ref modHxCoil.CoilType ThisCoil)
         {
             // When tube and fin materials match the model's base configuration, a single combined
             // factor is used. Otherwise the air-side factor is added to the fin and tube terms.
@@ -118,7 +118,7 @@ namespace CP4.Net6
             ThisCoil.CoilSpec.CoilString = CoilPac2.GetCoilString(ThisCoil);
         }
 
-        public static void Condenser_3(modHxCoil.CoilType ThisCoil)
+        public static void Condenser_3(ref modHxCoil.CoilType ThisCoil)
         {
             if ((CoilPac0.CoilData[CoilPac0.ModelNum].Config.Mat_t == ThisCoil.Material.Tubes) & (CoilPac0.CoilData[CoilPac0.ModelNum].Config.Mat_f == ThisCoil.Material.Fins))
             {
