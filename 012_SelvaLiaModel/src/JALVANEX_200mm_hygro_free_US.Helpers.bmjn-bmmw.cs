@@ -63,7 +63,7 @@ namespace SelvaLia.Model
 			/// <summary>
 			/// A cell equal to exactly 1 short-circuits to 0 instead of evaluating the quartic. The
 			/// equality test goes through _CellEq, so a text or error cell in N31 takes the
-			/// polynomial branch. Worked number: at N31 = 1 the quartic would give 0.884, not 0.
+			/// polynomial branch. Worked number: at N31 = 1 the quartic would give -0.114, not 0.
 			/// </summary>
 			internal CellValue bmkd(CompiledModelBase __m) => (CompiledModelBase._CellEq(__m.GetValue("Sheet4!N31"), CellValue.FromNumber(1)) ? 1 : 0) != 0 ? 0d : -15.806 * Pow(__m.GetValue("Sheet4!N31").ToDouble(), 4) + 94.853 * Pow(__m.GetValue("Sheet4!N31").ToDouble(), 3) - 196.75 * Pow(__m.GetValue("Sheet4!N31").ToDouble(), 2) + 130.76 * __m.GetValue("Sheet4!N31").ToDouble() - 13.171;
 			internal CellValue bmke(CompiledModelBase __m) =>
