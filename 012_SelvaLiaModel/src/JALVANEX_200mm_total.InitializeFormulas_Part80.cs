@@ -163,7 +163,7 @@ namespace SelvaLia.Model
             // otherwise. An x of zero or below makes the logarithm argument invalid, and the
             // result is NaN.
             RegisterFormula("Sheet4!D108", (__m) => (CellValue)((__m.GetValue("Sheet4!D9").ToDouble()<__m.GetValue("Sheet4!I9").ToDouble()?1.0:0.0) == 0.0?(Math.Abs((double)(5427/Math.Log((Math.Pow(10, 7)/(__m.GetValue("Sheet4!D14").ToDouble()*6.19))))-273)):(Math.Abs((double)(5427/Math.Log((Math.Pow(10, 7)/(__m.GetValue("Sheet4!I14").ToDouble()*6.19))))-273))));
-            // The degree-1 factor 3e-4 is added as a constant, with no power of D108. Powers 5, 4,
+            // The degree-3 factor 3e-4 is added as a constant, with no power of D108. Powers 5, 4,
             // 2 and 1 carry D108.
             RegisterFormula("Sheet4!F108", (__m) => (CellValue)(((5*Math.Pow(10, -8))*Math.Pow(__m.GetValue("Sheet4!D108").ToDouble(), 5)+(2*Math.Pow(10, -6))*Math.Pow(__m.GetValue("Sheet4!D108").ToDouble(), 4)+(3*Math.Pow(10, -4))+0.0095*Math.Pow(__m.GetValue("Sheet4!D108").ToDouble(), 2)+0.2936*__m.GetValue("Sheet4!D108").ToDouble()+3.6649)));
             // Repeats the D72 correlation inline and adds the offset N33. Edits to D72 do not
