@@ -109,11 +109,11 @@ namespace SelvaLia.Model {
             internal ExcelModel.Core.CellValue acvd(ExcelModel.Core.CompiledModelBase __m) {
                 // A result differing from the table value by the W56/X56 ratio is applied only
                 // when the _CellEq test on W56 and X56 passes. When it fails, the plain second-row
-                // value from AB64:AI65 is returned unchanged.
+                // value from AA64:AI65 is returned unchanged.
                 if ((ExcelModel.Core.CompiledModelBase._CellEq(__m.GetValue("Sheet1!W56"), __m.GetValue("Sheet1!X56")) ? 1d : 0d) == 0d) {
                     // Row index 2 of the two-row range returns the row-65 value beneath the header
                     // in row 64 that matches Sheet5!O12.
-                    return __m.HLookup(__m.GetValue("Sheet5!O12"), __m.GetRange2D("Sheet1", "AB64", "AI65"), 2, false);
+                    return __m.HLookup(__m.GetValue("Sheet5!O12"), __m.GetRange2D("Sheet1", "AA64", "AI65"), 2, false);
                 }
                 // If the cells are equal, W56/X56 is 1 and this branch subtracts 0.015 from the
                 // lookup. For example, a table value of 0.500 gives 0.485. With both cells at zero
