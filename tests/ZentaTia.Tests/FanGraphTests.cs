@@ -31,6 +31,35 @@ namespace ZentaTia.Tests
             }
         }
 
+        // A repeated plenum graph for the same fan must be laid out for the units and size asked
+        // this time, not for those of an earlier call.
+        [Fact]
+        public void RepeatedPlenumGraphUsesTheAskedUnitsAndSize()
+        {
+            var input = new FanInputData { calculationType = CalculationType.plenumFan, calculationUnits = CalculationUnits.Metric, airVolume = 6000, pressure = 800, temperature = 20 };
+            var fan = FanSetCalculation.Calculate(input).calculatedFanData.First();
+            var graph = new LayoutSpy();
+
+            foreach (var (units, dpi) in new[] { (CalculationUnits.Metric, 640), (CalculationUnits.Imperial, 320), (CalculationUnits.Metric, 320) })
+            {
+                graph.GetDrawingCustom(fan, units, true, dpi, GraphType.PlenumFan, 0.75);
+                Assert.Equal(units, graph.layout.calculationUnits);
+                Assert.Equal(dpi, graph.layout.drawingSizeX);
+                Assert.Equal(dpi * 3 / 4, graph.layout.drawingSizeY);
+            }
+        }
+
+        private class LayoutSpy : Interface.FanGraph
+        {
+            public GraphControl layout;
+
+            protected override void PrepareDrawingArea(SKCanvas g, GraphControl gc, string fanType)
+            {
+                layout = gc;
+                base.PrepareDrawingArea(g, gc, fanType);
+            }
+        }
+
         [Fact]
         public void GraphSettingsWithoutCurveColoursLoadBack()
         {

@@ -26,11 +26,11 @@ namespace ZentaTia.Interface
             var plenumFanGraphPolynominals = FanDataFactory.getInstance.GetPlenumFanGraphData(calculatedFanData.pfImpelerDiameter);
             var graphCurves = new List<Curve>();
 
-            // Plenum results are cached per product code and unit system. A cache hit skips all
-            // curve generation and reuses the stored curves, which hold air flow in m³/h and are
-            // still in metric. Two calls for the same product therefore share one curve set, even
-            // if the requested air flow or pressure differs.
-            string cacheKey = $"{calculatedFanData.productCode}_{calculatedFanData.calculationUnits}";
+            // Plenum results are cached per product code, output unit system and drawing size. A
+            // cache hit skips all curve generation and reuses the stored curves, which hold air
+            // flow in m³/h and are still in metric. Two calls for the same product therefore share
+            // one curve set, even if the requested air flow or pressure differs.
+            string cacheKey = $"{calculatedFanData.productCode}_{graphUnits}_{graphControl.drawingSizeX}x{graphControl.drawingSizeY}";
             if (!graphCache.ContainsKey(cacheKey))
             {
                 double[] rpmList = FindFixedRpms(graphControl);
@@ -446,9 +446,8 @@ namespace ZentaTia.Interface
             else
             {
                 // On a cache hit the GraphControl stored with the first call replaces the one
-                // passed in. Its size, fonts and the scale fields set by PrecalculateDrawingArea
-                // all come from that first call. The drawing surface, however, was already created
-                // from the size of the GraphControl passed in.
+                // passed in. The key ties it to the same output units and size, and
+                // PrecalculateDrawingArea below sets its scale fields afresh.
                 PlenumFanGraphCacheEntry cacheEntry = graphCache[cacheKey];
                 graphControl = cacheEntry.cGraphControl;
                 graphCurves = cacheEntry.cGraphCurves;
