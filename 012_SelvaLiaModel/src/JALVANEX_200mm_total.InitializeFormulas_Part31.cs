@@ -303,9 +303,7 @@ namespace SelvaLia.Model
             this.RegisterOutput("Sheet5!D59");
             this.RegisterOutput("Sheet5!D60");
             this.RegisterOutput("Sheet5!D61");
-            // This output's address is used here exactly as written. The same string is bound to
-            // WHEEL_PLATE_THICKNESS further down, so both places must change together.
-            this.RegisterOutput("Setup!0.055");
+            this.RegisterOutput("Sheet5!D62");
             this.RegisterOutput("Sheet5!D63");
             this.RegisterOutput("Sheet5!D65");
             this.RegisterOutput("Sheet5!D66");
@@ -471,8 +469,7 @@ namespace SelvaLia.Model
             this.RegisterNamedOutput("EXCHANGER_TYPE", "Sheet5!D59");
             this.RegisterNamedOutput("WHEEL_DEPTH", "Sheet5!D60");
             this.RegisterNamedOutput("WHEEL_WAVE", "Sheet5!D61");
-            // This key is bound to the same address string as the Setup output registered above.
-            this.RegisterNamedOutput("WHEEL_PLATE_THICKNESS", "Setup!0.055");
+            this.RegisterNamedOutput("WHEEL_PLATE_THICKNESS", "Sheet5!D62");
             this.RegisterNamedOutput("BASIC_MATERIAL", "Sheet5!D63");
             this.RegisterNamedOutput("TEMPERATURE_EFFECTIVENESS", "Sheet5!D65");
             this.RegisterNamedOutput("HUMIDITY_EFFECTIVENESS", "Sheet5!D66");

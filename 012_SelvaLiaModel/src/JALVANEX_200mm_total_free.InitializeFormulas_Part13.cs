@@ -385,10 +385,7 @@ namespace SelvaLia.Model {
             this.RegisterOutput("Sheet5!D59");
             this.RegisterOutput("Sheet5!D60");
             this.RegisterOutput("Sheet5!D61");
-            // This address has a number where the other entries have a cell reference. It is named
-            // WHEEL_PLATE_THICKNESS below, and both strings must stay identical for the name to
-            // resolve to this output.
-            this.RegisterOutput("Setup!0.055");
+            this.RegisterOutput("Sheet5!D62");
             this.RegisterOutput("Sheet5!D63");
             this.RegisterOutput("Sheet5!D65");
             this.RegisterOutput("Sheet5!D66");
@@ -564,9 +561,7 @@ namespace SelvaLia.Model {
             this.RegisterNamedOutput("EXCHANGER_TYPE", "Sheet5!D59");
             this.RegisterNamedOutput("WHEEL_DEPTH", "Sheet5!D60");
             this.RegisterNamedOutput("WHEEL_WAVE", "Sheet5!D61");
-            // The address string must equal the one passed to RegisterOutput for this entry above,
-            // or the name will not resolve to that output.
-            this.RegisterNamedOutput("WHEEL_PLATE_THICKNESS", "Setup!0.055");
+            this.RegisterNamedOutput("WHEEL_PLATE_THICKNESS", "Sheet5!D62");
             this.RegisterNamedOutput("BASIC_MATERIAL", "Sheet5!D63");
             this.RegisterNamedOutput("TEMPERATURE_EFFECTIVENESS", "Sheet5!D65");
             this.RegisterNamedOutput("HUMIDITY_EFFECTIVENESS", "Sheet5!D66");

@@ -186,12 +186,15 @@ namespace SelvaLia.Tests
             Assert.NotEmpty(cold.WheelType + cold.HexType);
         }
 
-        [Fact]
-        public void HygroscopicFreeWheelReportsItsPlateThickness()
+        [Theory]
+        [InlineData(ExchangerModel.jalvanex_200_hygroscopic_free, "1190", 8000)]
+        [InlineData(ExchangerModel.jalvanex_200_total, "RTC - 1800", 15000)]
+        [InlineData(ExchangerModel.jalvanex_200_total_free, "1200", 8000)]
+        public void WheelReportsItsPlateThickness(ExchangerModel model, string exchanger, double flow)
         {
-            var output = ExchangerCalculation.Calculate(ExchangerModel.jalvanex_200_hygroscopic_free, CalculationUnits.Metric, new CalculationInputData
+            var output = ExchangerCalculation.Calculate(model, CalculationUnits.Metric, new CalculationInputData
             {
-                Exchanger = "1190", SuppStdFlow = 8000, ExhStdFlow = 8000, SuppTemp = 0, SuppHumidity = 70, ExhTemp = 22,
+                Exchanger = exchanger, SuppStdFlow = flow, ExhStdFlow = flow, SuppTemp = 0, SuppHumidity = 70, ExhTemp = 22,
                 ExhHumidity = 40, AtmPress = 101325, WaveHeight = 1.6, PurgeAngle = 8, Region = "EU",
             });
 
