@@ -61,8 +61,8 @@ namespace Teltavel.C8DllNet.Public
 
             catch (Exception ex)
             {
-                // Any failure while building gives a null container; callers must check for it.
-                return null;
+                // A failure while building reaches the caller with its own error.
+                throw;
             }
         }
 
