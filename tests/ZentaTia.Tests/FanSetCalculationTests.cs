@@ -40,6 +40,18 @@ namespace ZentaTia.Tests
             Assert.Equal(1740m, fan.priceSrp.priceUsd);
         }
 
+        // The 450's efficiency 100 q(1100 - 128 q²)/(1000 + 800 q) peaks where 32 q³ + 60 q² =
+        // 171.875, at q = 1.3005 m³/s; the overall efficiency corrects it by the power there.
+        [Fact]
+        public void OverallEfficiencyTakesThePowerAtThePeakEfficiency()
+        {
+            var output = FanSetCalculation.Calculate(Duty());
+            var fan = output.calculatedFanData.Single(f => f.productCode == "SR-FS-A-450-EC-4K0");
+            double q = 1.3005, power = 1000 + 800 * q, eff = 100 * q * (1100 - 128 * q * q) / power;
+            double expected = eff * (-0.03 * Math.Log(power * output.densityRatio / 1000) + 1.088);
+            Assert.InRange(fan.overallEfficiecny, expected - 0.001, expected + 0.001);
+        }
+
         [Fact]
         public void SelectionTypesKeepTheFanTheirRuleRanksFirst()
         {

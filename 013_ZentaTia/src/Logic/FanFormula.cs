@@ -395,6 +395,7 @@ namespace ZentaTia.Logic {
                 x = xn = x_array[best_eff_index - 1];
                 air_flow_max = x_array[best_eff_index + 1];
                 x_space = (air_flow_max - xn) / 20;
+                max_eff = 0;
                 min_eff = 10000;
                 for (int i = 0; i < intervals; i++) {
                     eff = EfficiencyHelper(fan, x);
