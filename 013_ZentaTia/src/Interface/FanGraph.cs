@@ -862,8 +862,8 @@ namespace ZentaTia.Interface
         /// <summary>
         /// For each rpm, the base points px/py are scaled to that rpm. Below the working area, the
         /// technical-minimum points and the minimum-rpm exponent are used instead. Points are
-        /// stored with x ×3600, i.e. m³/h. At rpmMax the base arrays are used directly rather than
-        /// copied.
+        /// stored with x ×3600, i.e. m³/h. At rpmMax the base arrays are copied unchanged, so px/py
+        /// stay unscaled for the rpms after it.
         /// </summary>
         protected List<double[]> DrawStaticPressureCurves(FanFormula fanFormula, double[] rpmList, List<Curve> graphCurves, double[] px, double[] py, CurveType curveType, int factorsOrder, bool belowWorkingArea = false)
         {
@@ -877,8 +877,8 @@ namespace ZentaTia.Interface
 
                 if (rpm == fanFormula.fanData.rpmMax)
                 {
-                    scaledPoleX = px;
-                    scaledPoleY = py;
+                    Array.Copy(px, scaledPoleX, px.Length);
+                    Array.Copy(py, scaledPoleY, py.Length);
                 }
                 else if (belowWorkingArea)
                 {
@@ -1361,7 +1361,8 @@ namespace ZentaTia.Interface
         /// <summary>
         /// Fixed graph data give a fixed step and maximum. Otherwise both are found from the data,
         /// with the maximum rounded up to a whole step. Example: data up to 2350 with a step of 500
-        /// gives an axis to 2500. Values are scaled by numberOfFans, but y only for input power.
+        /// gives an axis to 2500. Steps and fixed maxima are per unit and scaled by numberOfFans,
+        /// but y only for input power; the curves passed in already hold the array totals.
         /// </summary>
         protected virtual void PrecalculateDrawingArea(List<Curve> graphCurves, GraphControl graphControl, SKCanvas g, double numberOfFans)
         {
@@ -1389,10 +1390,10 @@ namespace ZentaTia.Interface
             }
             else
             {
-                xStep = FindStep(0, xMax, graphControl) * numberOfFans;
-                yStep = FindStep(0, yMax, graphControl) * (graphControl.graphType == GraphType.InputPower ? numberOfFans : 1);
-                xMax = FindnewMaxValue(0, xMax, xStep) * numberOfFans;
-                yMax = FindnewMaxValue(0, yMax, yStep) * (graphControl.graphType == GraphType.InputPower ? numberOfFans : 1);
+                xStep = FindStep(0, xMax / numberOfFans, graphControl) * numberOfFans;
+                yStep = FindStep(0, yMax / (graphControl.graphType == GraphType.InputPower ? numberOfFans : 1), graphControl) * (graphControl.graphType == GraphType.InputPower ? numberOfFans : 1);
+                xMax = FindnewMaxValue(0, xMax, xStep);
+                yMax = FindnewMaxValue(0, yMax, yStep);
             }
             graphControl.xMax = xMax;
             graphControl.yMax = yMax;
