@@ -396,10 +396,10 @@ namespace SelvaLia.Model
             RegisterFormula("sheet4!I93", __m => (__m.VLookup(__m.GetValue("sheet4!N7"), __m.GetRange2D("sheet4", "R14", "AA16"), 10, false)));
             // The D94 and I94 cells read each other, and the comparison of D9 with I9 breaks the
             // loop unless the two are equal; then each is the other's negative, and the pair is
-            // iterated as the circular group it is declared as. When D9 > I9, D94 is D110 if that is negative and 0 otherwise, and I94 then
-            // mirrors it as -D94. When D9 < I9, I94 is worked out first from D109, and D94 is -I94
-            // / (N31 * P31). For example, I94 = -2 with N31 = 1 gives P31 = 1.25, so D94 = 2 /
-            // 1.25 = 1.6.
+            // iterated as the circular group it is declared as. When D9 > I9, D94 is D110 if that
+            // is negative and 0 otherwise, and I94 then mirrors it as -D94. When D9 < I9, I94 is
+            // worked out first from D109, and D94 is -I94 / (N31 * P31). For example, I94 = -2
+            // with N31 = 1 gives P31 = 1.25, so D94 = 2 / 1.25 = 1.6.
             RegisterFormula("sheet4!D94", __m => (((__m.GetValue("sheet4!D9").ToDouble() < __m.GetValue("sheet4!I9").ToDouble() ? 1.0 : 0.0) == 0.0 ? ((__m.GetValue("sheet4!D9").ToDouble() > __m.GetValue("sheet4!I9").ToDouble() ? 1.0 : 0.0) == 0.0 ? CellValue.FromNumber(-__m.GetValue("sheet4!I94").ToDouble()) : ((__m.GetValue("sheet4!D110").ToDouble() < 0.0 ? 1.0 : 0.0) == 0.0 ? CellValue.FromNumber(0.0) : __m.GetValue("sheet4!D110"))) : ((__m.GetValue("sheet4!D9").ToDouble() > __m.GetValue("sheet4!I9").ToDouble() ? 1.0 : 0.0) != 0.0 ? (__m.GetValue("sheet4!D110").ToDouble() < 0.0 ? 1.0 : 0.0) != 0.0 ? __m.GetValue("sheet4!D110").ToDouble() : 0.0 : -__m.GetValue("sheet4!I94").ToDouble()) / (__m.GetValue("sheet4!N31").ToDouble() * __m.GetValue("sheet4!P31").ToDouble()))));
             // This is the other half of the D94 pairing. When D9 < I9, this cell holds D109 if
             // that is negative and 0 otherwise, with no reference to D94. In every other case it
