@@ -1379,19 +1379,20 @@ namespace ZentaTia.Interface
                 }
             }
             double xStep, yStep;
+            // Only input power adds up over the units in an array. Pressure is the same for
+            // every unit, so y is left unscaled for the other graph types.
+            double yFans = graphControl.graphType == GraphType.InputPower ? numberOfFans : 1;
             if (graphControl.staticGraphData != null)
             {
                 xStep = graphControl.staticGraphData.xStep * numberOfFans;
-                // Only input power adds up over the units in an array. Pressure is the same for
-                // every unit, so y is left unscaled for the other graph types.
-                yStep = graphControl.staticGraphData.yStep * (graphControl.graphType == GraphType.InputPower ? numberOfFans : 1);
+                yStep = graphControl.staticGraphData.yStep * yFans;
                 xMax = graphControl.staticGraphData.xMax * numberOfFans;
-                yMax = graphControl.staticGraphData.yMax * (graphControl.graphType == GraphType.InputPower ? numberOfFans : 1);
+                yMax = graphControl.staticGraphData.yMax * yFans;
             }
             else
             {
                 xStep = FindStep(0, xMax / numberOfFans, graphControl) * numberOfFans;
-                yStep = FindStep(0, yMax / (graphControl.graphType == GraphType.InputPower ? numberOfFans : 1), graphControl) * (graphControl.graphType == GraphType.InputPower ? numberOfFans : 1);
+                yStep = FindStep(0, yMax / yFans, graphControl) * yFans;
                 xMax = FindnewMaxValue(0, xMax, xStep);
                 yMax = FindnewMaxValue(0, yMax, yStep);
             }
